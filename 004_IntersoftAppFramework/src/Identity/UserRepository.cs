@@ -1,0 +1,11 @@
+using Intersoft.Crosslight.Data;
+
+namespace Intersoft.AppFramework.Identity
+{		
+	/// <summary>
+	/// User Repository Implementation
+	/// </summary>	
+	public class UserRepository : UserRepositoryBase<User>
+	{
+	}
+}

@@ -1,0 +1,13 @@
+namespace Intersoft.Crosslight.Android
+{
+    /// <summary>
+    /// Lifecycle stage of an activity.
+    /// </summary>
+    public enum ActivityState
+    {
+        Active,
+        Paused,
+        Stopped,
+        Destroyed
+    }
+}

@@ -1,0 +1,12 @@
+namespace Intersoft.Crosslight.Android
+{
+    /// <summary>
+    /// How a content presenter shows its content.
+    /// </summary>
+    public enum ContentPresentationStyle
+    {
+        FormSheet,
+        FullScreen,
+        Edge
+    }
+}

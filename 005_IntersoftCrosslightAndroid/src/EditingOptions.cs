@@ -1,0 +1,15 @@
+using System;
+namespace Intersoft.Crosslight.Android
+{
+    /// <summary>
+    /// Flags may be combined; 2 is not assigned.
+    /// </summary>
+    [Flags]
+    public enum EditingOptions
+    {
+        Default = 1,
+        AllowEditing = 4,
+        AllowReorder = 8,
+        AllowMultipleSelection = 16
+    }
+}

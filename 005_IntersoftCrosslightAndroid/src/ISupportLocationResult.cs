@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+using Android.Locations;
+using Android.OS;
+
+namespace Intersoft.Crosslight.Android
+{
+    /// <summary>
+    /// Subscribes to location updates, reporting each event kind to the callback.
+    /// </summary>
+    public interface ISupportLocationResult
+    {
+        void RequestLocationUpdates(string provider, long minTime, float minDistance, Action<LocationRequest, List<object>> locationCallback);
+    }
+}

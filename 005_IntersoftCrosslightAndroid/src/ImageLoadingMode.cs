@@ -1,0 +1,11 @@
+namespace Intersoft.Crosslight.Android
+{
+    /// <summary>
+    /// Chooses between default and immediate image loading.
+    /// </summary>
+    internal enum ImageLoadingMode
+    {
+        Default,
+        Immediate
+    }
+}

@@ -1,0 +1,13 @@
+namespace Intersoft.Crosslight.Android
+{
+    /// <summary>
+    /// Kinds of location events passed to update callbacks.
+    /// </summary>
+    public enum LocationRequest
+    {
+        OnLocationChanged,
+        OnProviderDisabled,
+        OnProviderEnabled,
+        OnStatusChanged
+    }
+}

@@ -1,0 +1,12 @@
+namespace Intersoft.Crosslight.Android
+{
+    /// <summary>
+    /// Logging entry point whose calls currently produce no output.
+    /// </summary>
+    internal class Log
+    {
+        internal static void Write(string category, string text)
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace Intersoft.Crosslight.Android
+{
+    /// <summary>
+    /// Part of a rounded button that content fills.
+    /// </summary>
+    public enum RoundedButtonContentStyle
+    {
+        Title,
+        Subtitle,
+        Image
+    }
+}

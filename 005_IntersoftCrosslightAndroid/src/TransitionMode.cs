@@ -1,0 +1,15 @@
+namespace Intersoft.Crosslight.Android
+{
+    /// <summary>
+    /// Custom uses the custom transition resources.
+    /// </summary>
+    public enum TransitionMode
+    {
+        Fade,
+        SlideLeft,
+        SlideRight,
+        SlideUp,
+        SlideDown,
+        Custom
+    }
+}

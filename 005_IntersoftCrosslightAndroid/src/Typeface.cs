@@ -1,0 +1,22 @@
+namespace Intersoft.Crosslight.Android
+{
+    /// <summary>
+    /// Font family choices, plus a style enum kept separate from them.
+    /// </summary>
+    public enum Typeface
+    {
+        Default,
+        DefaultBold,
+        Serif,
+        SansSerif,
+        Monospace
+    }
+
+    public enum TypefaceStyle
+    {
+        Bold,
+        Italic,
+        BoldItalic,
+        Normal
+    }
+}

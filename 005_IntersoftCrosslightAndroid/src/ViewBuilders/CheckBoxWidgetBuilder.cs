@@ -1,0 +1,26 @@
+using Intersoft.Crosslight.Android.Views;
+using Intersoft.Crosslight.Forms;
+
+namespace Intersoft.Crosslight.Android.ViewBuilders
+{
+	public class CheckBoxWidgetBuilder : ComponentViewBuilder
+	{
+		public override string EditorIdentifier
+		{
+			get
+			{
+				return "Checkbox";
+			}
+		}
+
+		public override IComponentView Build(object viewHost, PropertyDefinition property)
+		{
+			// A fragment host is checked first and passed as a fragment; any other host is cast to
+			// Context, so it must be one.
+			if (viewHost is global::Android.Support.V4.App.Fragment)
+				return new CheckBoxWidget((global::Android.Support.V4.App.Fragment) viewHost, property);
+			else
+				return new CheckBoxWidget((global::Android.Content.Context) viewHost, property);
+		}
+	}
+}

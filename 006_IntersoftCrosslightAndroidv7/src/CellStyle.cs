@@ -1,0 +1,14 @@
+namespace Intersoft.Crosslight.Android.v7
+{
+	/// <summary>
+	/// Layout variants available for list cells.
+	/// </summary>
+	public enum CellStyle
+	{
+		Default,
+		LeftDetail,
+		RightDetail,
+		SubTitle,
+		NavigationDrawer
+	} 
+}

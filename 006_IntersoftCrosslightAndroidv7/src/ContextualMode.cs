@@ -1,0 +1,11 @@
+namespace Intersoft.Crosslight.Android.v7
+{
+	/// <summary>
+	/// Selects how contextual menus are presented.
+	/// </summary>
+	public enum ContextualMode
+	{
+		Popup,
+		Default
+	}
+}

@@ -1,0 +1,15 @@
+namespace Intersoft.Crosslight.Android.v7
+{
+	/// <summary>
+	/// Anchor corner or edge for the floating action button.
+	/// </summary>
+	public enum FloatingActionButtonPosition
+	{
+		TopRight,
+		TopLeft,
+		TopCenter,
+		BottomRight,
+		BottomLeft,
+		BottomCenter
+	}
+}

@@ -1,0 +1,11 @@
+namespace Intersoft.Crosslight.Android.v7
+{
+	/// <summary>
+	/// Plain toolbar or one that collapses as content scrolls.
+	/// </summary>
+	public enum ToolbarMode
+	{
+		Simple,
+		Collapsing
+	}
+}

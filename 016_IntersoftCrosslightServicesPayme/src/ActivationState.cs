@@ -1,0 +1,12 @@
+namespace Intersoft.Crosslight.Services.Payment
+{
+    /// <summary>
+    /// Success is zero and so is the default value of this enum.
+    /// </summary>
+    public enum ActivationState
+    {
+        Success,
+        Error,
+        Blocked
+    }
+}

@@ -1,0 +1,13 @@
+namespace Intersoft.Crosslight.Services.Payment
+{
+    /// <summary>
+    /// Stage reached in a transaction; None is the default before one starts.
+    /// </summary>
+    public enum TransactionPhase
+    {
+        None,
+        Start,
+        Online,
+        Receive
+    }
+}

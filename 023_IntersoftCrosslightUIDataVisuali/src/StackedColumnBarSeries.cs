@@ -1,0 +1,12 @@
+namespace Intersoft.Crosslight.UI.DataVisualization
+{
+	/// <summary>
+	/// Abstract base for the stacked column and bar series.
+	/// </summary>
+	public abstract class StackedColumnBarSeries : ColumnBarSeries
+	{
+		protected StackedColumnBarSeries()
+		{
+		}
+	}
+}

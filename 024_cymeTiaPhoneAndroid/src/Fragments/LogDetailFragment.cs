@@ -1,0 +1,36 @@
+using cyleTec.ViewModels;
+
+namespace cymeTia.Phone.Android.Fragments
+{
+    /// <summary>
+    /// Read-only detail form for a single log entry, with separators between fields.
+    /// </summary>
+    public class LogDetailFragment : Intersoft.Crosslight.Android.v7.FormFragment<LogDetailViewModel>
+    {
+        public LogDetailFragment()
+        {
+        }
+
+        public LogDetailFragment(System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+
+        protected override bool ShowActionBarUpButton
+        {
+            get
+            {
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// Separators are enabled after base initialization so they apply to the form built there.
+        /// </summary>
+        protected override void Initialize()
+        {
+            base.Initialize();
+            this.ShowSeparator = true;
+        }
+    }
+}
