@@ -1,0 +1,10 @@
+// Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+namespace Android.Animation
+{
+    public partial class ValueAnimator : global::Android.Animation.Animator
+    {
+        public partial class AnimatorUpdateEventArgs : global::Java.Lang.Object
+        {
+        }
+    }
+}

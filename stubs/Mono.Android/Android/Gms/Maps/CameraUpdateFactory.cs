@@ -1,0 +1,7 @@
+// Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+namespace Android.Gms.Maps
+{
+    public partial class CameraUpdateFactory : global::Java.Lang.Object
+    {
+    }
+}

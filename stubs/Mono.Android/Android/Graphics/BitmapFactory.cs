@@ -1,0 +1,10 @@
+// Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+namespace Android.Graphics
+{
+    public partial class BitmapFactory : global::Java.Lang.Object
+    {
+        public partial class Options : global::Java.Lang.Object
+        {
+        }
+    }
+}

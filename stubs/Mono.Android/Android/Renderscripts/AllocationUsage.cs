@@ -1,0 +1,8 @@
+// Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+namespace Android.Renderscripts
+{
+    public enum AllocationUsage
+    {
+        Script
+    }
+}

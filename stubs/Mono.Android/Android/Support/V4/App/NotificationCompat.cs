@@ -1,0 +1,10 @@
+// Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+namespace Android.Support.V4.App
+{
+    public partial class NotificationCompat : global::Java.Lang.Object
+    {
+        public partial class Builder : global::Java.Lang.Object
+        {
+        }
+    }
+}

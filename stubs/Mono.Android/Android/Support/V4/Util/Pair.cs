@@ -1,0 +1,7 @@
+// Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+namespace Android.Support.V4.Util
+{
+    public partial class Pair : global::Java.Lang.Object
+    {
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+namespace Android.Support.V7.Widget
+{
+    public partial class GridLayoutManager : global::Android.Support.V7.Widget.LinearLayoutManager
+    {
+        public partial class SpanSizeLookup : global::Java.Lang.Object
+        {
+        }
+    }
+}

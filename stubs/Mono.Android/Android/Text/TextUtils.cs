@@ -1,0 +1,10 @@
+// Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+namespace Android.Text
+{
+    public partial class TextUtils : global::Java.Lang.Object
+    {
+        public partial class TruncateAt : global::Java.Lang.Object
+        {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+namespace Android.Views
+{
+    public enum GravityFlags
+    {
+        Bottom,
+        Center,
+        CenterHorizontal,
+        CenterVertical,
+        End,
+        FillHorizontal,
+        Left,
+        Right,
+        Start,
+        Top
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+namespace Android.Views
+{
+    public enum MotionEventActions
+    {
+        Cancel,
+        Down,
+        MaskAction,
+        Move,
+        Up
+    }
+}

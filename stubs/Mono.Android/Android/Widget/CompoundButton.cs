@@ -1,0 +1,10 @@
+// Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+namespace Android.Widget
+{
+    public partial class CompoundButton : global::Android.Widget.Button
+    {
+        public partial class CheckedChangeEventArgs : global::Java.Lang.Object
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+namespace Android.Widget
+{
+    public enum ToastLength
+    {
+        Long,
+        Short
+    }
+}
