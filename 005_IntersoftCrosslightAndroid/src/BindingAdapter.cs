@@ -1,8 +1,6 @@
 using System;
 using Android.Text;
 using Android.Views;
-using Intersoft.Crosslight.InputValidation;
-using Intersoft.Crosslight.Bindings;
 using Android.Widget;
 
 namespace Intersoft.Crosslight.Android

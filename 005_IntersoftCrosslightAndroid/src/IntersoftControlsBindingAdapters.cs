@@ -109,7 +109,7 @@ namespace Intersoft.Crosslight.Android
 
                 // UnspecifiedValue means the context does not handle this property, so the base
                 // adapter reads it instead.
-                if (value != Intersoft.Crosslight.BindingAdapter.UnspecifiedValue)
+                if (value != Intersoft.Crosslight.Android.BindingAdapter.UnspecifiedValue)
                     return value;
             }
 
@@ -131,7 +131,7 @@ namespace Intersoft.Crosslight.Android
             // A property the context does not handle is set by the base adapter on the UI thread,
             // so calls from background threads reach the control safely.
             if (!handled)
-                Crosslight.BindingAdapter.RunOnUIThread(() => { base.SetValue(obj, property, value); });
+                Crosslight.Android.BindingAdapter.RunOnUIThread(() => { base.SetValue(obj, property, value); });
         }
 
         /// <summary>

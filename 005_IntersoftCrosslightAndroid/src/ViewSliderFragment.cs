@@ -18,7 +18,6 @@ using ViewPager = Android.Support.V4.View.ViewPager;
 using PagerAdapter = Android.Support.V4.View.PagerAdapter;
 using Fragment = Android.Support.V4.App.Fragment;
 using Intersoft.Crosslight.Android.Controls;
-using Intersoft.Crosslight.Binding;
 
 namespace Intersoft.Crosslight.Android
 {

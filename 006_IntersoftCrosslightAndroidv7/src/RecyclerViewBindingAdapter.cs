@@ -1,7 +1,6 @@
 using Intersoft.Crosslight.Android.BindingAdapters;
 using Intersoft.Crosslight.Android.v7.Controls;
 using Intersoft.Crosslight.Android.v7.BindingAdapters;
-using Intersoft.Crosslight.Collections;
 
 using ObjectCollection = System.Collections.ObjectModel.ObservableCollection<object>;
 

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using Intersoft.Crosslight.Collections.Generic;
 using Intersoft.Crosslight.Services.Connectivity;
 
 namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android

@@ -13,8 +13,6 @@ using AndroidTransitionMode = Intersoft.Crosslight.Android.TransitionMode;
 using AndroidDialogViewMode = Intersoft.Crosslight.Android.DialogViewMode;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
-using Intersoft.Crosslight.Converters;
-using Intersoft.Crosslight.ComponentModel;
 using Intersoft.Crosslight.Android.v7;
 using CoreUtility = iSeller.Utility;
 using ListContextualToolbarSettings = Intersoft.Crosslight.Android.v7.ListContextualToolbarSettings;
