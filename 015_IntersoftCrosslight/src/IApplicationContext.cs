@@ -1,0 +1,23 @@
+namespace Intersoft.Crosslight
+{
+	using System;
+	using Intersoft.Crosslight.Mobile;
+
+	/// <summary>
+	/// What the application knows of where it runs, and its root view model.
+	/// </summary>
+	public interface IApplicationContext
+	{
+		DeviceInfo Device { get; }
+
+		PlatformInfo Platform { get; }
+
+		IViewModel RootViewModel { get; set; }
+
+		Type RootViewModelType { get; set; }
+
+		Type[] ExportedTypes { get; }
+
+		void AddExportedType(Type type);
+	}
+}

@@ -1,0 +1,14 @@
+namespace Intersoft.Crosslight
+{
+	/// <summary>
+	/// A view model that shows one item.
+	/// </summary>
+	public interface IDetailViewModel : IViewModel
+	{
+		object Item { get; }
+
+		object GetPropertyPathValue(string propertyPath);
+
+		T GetPropertyPathValue<T>(string propertyPath);
+	}
+}

@@ -1,0 +1,14 @@
+namespace Intersoft.Crosslight
+{
+	using System.Collections;
+
+	/// <summary>
+	/// A group of items with a title.
+	/// </summary>
+	public interface IGroupItem
+	{
+		string Title { get; }
+
+		IEnumerable Items { get; }
+	}
+}

@@ -1,0 +1,10 @@
+namespace Intersoft.Crosslight
+{
+	/// <summary>
+	/// An operation that can be cancelled.
+	/// </summary>
+	public interface ISupportCancellation
+	{
+		void Cancel();
+	}
+}
