@@ -6,9 +6,5 @@ namespace Intersoft.Crosslight
 	public interface IDetailViewModel : IViewModel
 	{
 		object Item { get; }
-
-		object GetPropertyPathValue(string propertyPath);
-
-		T GetPropertyPathValue<T>(string propertyPath);
 	}
 }

@@ -12,11 +12,5 @@ namespace Intersoft.Crosslight
 		object SelectedItem { get; set; }
 
 		IList SelectedItems { get; set; }
-
-		IEnumerable FilterItems { get; }
-
-		void Filter(string filterText, object filterScope);
-
-		T GetPropertyPathValue<T>(string propertyPath);
 	}
 }
