@@ -266,7 +266,7 @@ namespace Intersoft.Crosslight
 				// not end.
 				while (this._session == null)
 				{
-					await System.Threading.Tasks.TaskEx.Delay(10);
+					await System.Threading.Tasks.Task.Delay(10);
 				}
 
 				var cachedItem = cache.GetCachedItem(this._session, url);

@@ -4,7 +4,6 @@ namespace Intersoft.Crosslight
     using System.Collections.Generic;
     using System.Linq;
     using System.Threading.Tasks;
-    using Intersoft.Crosslight.ServiceProcess;
     using Intersoft.Crosslight.Mobile;
     
 

@@ -7,7 +7,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using System.Linq;
-using Microsoft.Runtime.CompilerServices;
 using Intersoft.Crosslight.Mobile;
 
 namespace Intersoft.Crosslight.Services
