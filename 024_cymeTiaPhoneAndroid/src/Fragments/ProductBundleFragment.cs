@@ -7,6 +7,7 @@ using Android.Views;
 using Android.Widget;
 using Android.Content.PM;
 using Android.Content.Res;
+using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
 using Android.Support.V7.Widget;
