@@ -57,6 +57,6 @@ namespace Intersoft.Crosslight
 
         public bool AnimateChanges { get; set; }
 
-        public double AnimationDuration { get; set; }
+        public int AnimationDuration { get; set; }
     }
 }

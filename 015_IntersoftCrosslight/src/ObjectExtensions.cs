@@ -137,6 +137,24 @@ namespace Intersoft.Crosslight
         }
 
         /// <summary>
+        /// Finds the view named <paramref name="name"/> inside <paramref name="view"/> (a view, or
+        /// a screen holding views) through the platform's view service; null when there is none.
+        /// </summary>
+        public static object FindName(this object view, string name)
+        {
+            if (view == null || string.IsNullOrEmpty(name))
+                return null;
+
+            IViewService viewService = ServiceProvider.GetService<IViewService>();
+            return viewService != null ? viewService.FindName(view, name) : null;
+        }
+
+        public static T FindName<T>(this object view, string name) where T : class
+        {
+            return FindName(view, name) as T;
+        }
+
+        /// <summary>
         /// Gets the binding that targets <paramref name="property"/> of <paramref name="target"/>;
         /// null when there is none.
         /// </summary>
