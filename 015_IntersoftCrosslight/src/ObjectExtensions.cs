@@ -74,7 +74,10 @@ namespace Intersoft.Crosslight
 
             PropertyInfo info = PropertyPath.FindProperty(obj.GetType(), propertyName);
             if (info != null && info.CanWrite)
-                info.SetValue(obj, PropertyPath.ConvertTo(value, info.PropertyType), null);
+            {
+                // A value that does not fit the property (and cannot be converted to it) is ignored.
+                PropertyPath.Parse(propertyName).SetValue(obj, value);
+            }
             else
                 ManagedPropertyBag.SetValueCore(obj, NameKey(propertyName), value);
         }

@@ -121,17 +121,22 @@ namespace Intersoft.Crosslight.Parsing
             PropertyInfo property = PropertyPath.FindProperty(obj.GetType(), name);
             if (property != null)
             {
-                if (!property.CanWrite)
+                object converted = PropertyPath.ConvertTo(value, property.PropertyType);
+                if (!property.CanWrite || !Fits(converted, property.PropertyType))
                     return false;
 
-                property.SetValue(obj, PropertyPath.ConvertTo(value, property.PropertyType), null);
+                property.SetValue(obj, converted, null);
                 return true;
             }
 
             FieldInfo field = obj.GetType().GetField(name, BindingFlags.Public | BindingFlags.Instance);
             if (field != null && !field.IsInitOnly)
             {
-                field.SetValue(obj, PropertyPath.ConvertTo(value, field.FieldType));
+                object converted = PropertyPath.ConvertTo(value, field.FieldType);
+                if (!Fits(converted, field.FieldType))
+                    return false;
+
+                field.SetValue(obj, converted);
                 return true;
             }
 
@@ -143,6 +148,18 @@ namespace Intersoft.Crosslight.Parsing
             }
 
             return false;
+        }
+
+        /// <summary>
+        /// Tells whether <paramref name="value"/> can be stored in a member of <paramref name="type"/>
+        /// (a value that could not be converted, such as text that is no number, cannot).
+        /// </summary>
+        private static bool Fits(object value, Type type)
+        {
+            if (value == null)
+                return !type.IsValueType || Nullable.GetUnderlyingType(type) != null;
+
+            return type.IsInstanceOfType(value);
         }
 
         private static object GetIndexed(object container, string index)
