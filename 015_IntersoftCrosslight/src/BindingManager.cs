@@ -259,16 +259,18 @@ namespace Intersoft.Crosslight
         }
 
         /// <summary>
-        /// Gets the last registered view context that shows a view model of the target's type
-        /// (or that is itself of that type).
+        /// Gets the registered view contexts prepared for the navigation target: those that show
+        /// a view model of the target's type (or that are themselves of that type), in the order
+        /// they were registered.
         /// </summary>
-        public static IViewContext GetViewContext(NavigationTarget navigationTarget)
+        public static IViewContext[] GetViewContext(NavigationTarget navigationTarget)
         {
             if (navigationTarget == null || navigationTarget.Type == null)
-                return null;
+                return new IViewContext[0];
 
             Type type = navigationTarget.Type;
-            return FindLast(o => type.IsInstanceOfType(o) || (o.ViewModel != null && type.IsInstanceOfType(o.ViewModel)));
+            lock (sync)
+                return viewContexts.Where(o => type.IsInstanceOfType(o) || (o.ViewModel != null && type.IsInstanceOfType(o.ViewModel))).ToArray();
         }
 
         /// <summary>
