@@ -224,7 +224,7 @@ namespace Intersoft.Crosslight
                     subscriptions.Add(new KeyValuePair<INotifyPropertyChanged, string>(notifier, segment.Name));
                 }
 
-                current = path.Segments.Length > 0 ? GetSegmentValue(segment, current) : null;
+                current = GetSegmentValue(segment, current);
             }
         }
 
