@@ -4,7 +4,6 @@ using Android.OS;
 using Android.Runtime;
 using Android.Support.V4.App;
 using Android.Views;
-using Intersoft.Crosslight.Android.Converters;
 using Intersoft.Crosslight.Android.Views;
 using Intersoft.Crosslight.Forms;
 using Java.Lang;
