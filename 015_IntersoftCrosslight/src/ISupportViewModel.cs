@@ -1,12 +1,10 @@
 namespace Intersoft.Crosslight
 {
 	/// <summary>
-	/// A view that is bound to a view model.
+	/// An object (a view, an adapter) that is bound to a view model.
 	/// </summary>
 	public interface ISupportViewModel
 	{
 		IViewModel ViewModel { get; }
-
-		IViewContext View { get; }
 	}
 }

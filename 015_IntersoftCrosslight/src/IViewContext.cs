@@ -3,10 +3,8 @@ namespace Intersoft.Crosslight
 	/// <summary>
 	/// The code class of a view (an activity, fragment and so on) that shows one view model.
 	/// </summary>
-	public interface IViewContext
+	public interface IViewContext : ISupportViewModel
 	{
-		IViewModel ViewModel { get; }
-
 		object FindName(string name);
 
 		T FindName<T>(string name) where T : class;

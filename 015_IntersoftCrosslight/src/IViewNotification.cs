@@ -3,8 +3,7 @@ namespace Intersoft.Crosslight
 	/// <summary>
 	/// A view whose view model is told of the view's state.
 	/// </summary>
-	public interface IViewNotification
+	public interface IViewNotification : ISupportViewModel
 	{
-		IViewModel ViewModel { get; }
 	}
 }

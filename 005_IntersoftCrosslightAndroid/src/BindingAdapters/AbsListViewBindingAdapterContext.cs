@@ -17,7 +17,7 @@ using Android.Views;
 using Android.Widget;
 
 using Intersoft.Crosslight.Android.Controls;
-using IViewContext = Intersoft.Crosslight.UI.IViewContext;
+using IViewContext = Intersoft.Crosslight.IViewContext;
 
 namespace Intersoft.Crosslight.Android.BindingAdapters {
     /// <summary>
