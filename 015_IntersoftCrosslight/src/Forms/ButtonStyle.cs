@@ -1,0 +1,11 @@
+namespace Intersoft.Crosslight.Forms
+{
+    /// <summary>
+    /// How a button editor is drawn.
+    /// </summary>
+    public enum ButtonStyle
+    {
+        Default,
+        Image
+    }
+}

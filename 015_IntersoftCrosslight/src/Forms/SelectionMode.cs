@@ -1,0 +1,12 @@
+namespace Intersoft.Crosslight.Forms
+{
+    /// <summary>
+    /// How many values a selection editor takes.
+    /// </summary>
+    public enum SelectionMode
+    {
+        Single,
+        Multiple,
+        MultipleItem
+    }
+}

@@ -1,0 +1,12 @@
+namespace Intersoft.Crosslight.Forms
+{
+    /// <summary>
+    /// Horizontal alignment of the text of an editor.
+    /// </summary>
+    public enum TextAlignment
+    {
+        Left,
+        Center,
+        Right
+    }
+}

@@ -1,0 +1,9 @@
+namespace Intersoft.Crosslight.Mobile
+{
+    /// <summary>
+    /// Places phone calls.
+    /// </summary>
+    public interface ITelephonyService : IMobileComponentService
+    {
+    }
+}
