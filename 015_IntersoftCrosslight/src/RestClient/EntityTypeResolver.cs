@@ -30,10 +30,5 @@ namespace Intersoft.Crosslight.RestClient
                 return type;
             }
         }
-
-        public virtual string GetTypeName(Type type)
-        {
-            return type.FullName;
-        }
     }
 }

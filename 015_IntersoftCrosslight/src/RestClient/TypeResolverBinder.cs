@@ -23,8 +23,7 @@ namespace Intersoft.Crosslight.RestClient
 
         public void BindToName(Type serializedType, out string assemblyName, out string typeName)
         {
-            assemblyName = null;
-            typeName = this._resolver.GetTypeName(serializedType);
+            this._default.BindToName(serializedType, out assemblyName, out typeName);
         }
     }
 }
