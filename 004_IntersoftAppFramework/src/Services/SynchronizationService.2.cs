@@ -23,6 +23,7 @@ namespace Intersoft.AppFramework.Services
     {
         #region SynchronizationInfo
 
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.7.cs
         /// <summary>
         /// Gets the asynchronous task that provides an instance of the SynchronizationInfo component.
         /// </summary>
@@ -71,7 +72,9 @@ namespace Intersoft.AppFramework.Services
 
             return SynchronizationInfo;
         }
+#endif
 
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.7.cs
         /// <summary>
         /// Loads the data to the local repository.
         /// This will clear the local database before calling.
@@ -267,6 +270,7 @@ namespace Intersoft.AppFramework.Services
             if (hasExceptionOccured)
                 throw new AggregateException(exceptions);
         }
+#endif
 
         /// <summary>
         /// Gets or sets the LocalDataRepository component that is used to handle and persist enities 
@@ -427,6 +431,7 @@ namespace Intersoft.AppFramework.Services
 
         #region StartImmediately
 
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.8.cs
         /// <summary>
         /// Performs a manual, immediate synchronization.
         /// </summary>
@@ -468,6 +473,7 @@ namespace Intersoft.AppFramework.Services
             synchronizationResult.IsSynchronizing = false;
             PublishSynchronized(synchronizationResult);
         }
+#endif
 
         /// <summary>
         /// Performs a manual, immediate synchronization.
@@ -631,6 +637,7 @@ namespace Intersoft.AppFramework.Services
             return synchronizationResult;
         }
 
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.3.cs
         private async Task ExecuteSynchronizeSmartPagedDataAsync(SynchronizationChannel synchronizationChannel, SynchronizeAction action, SynchronizationUserInfo synchronizationInfo, ChannelSyncInfo channelSyncInfo, SynchronizationInfo syncInfo, List<Exception> exceptions, bool finalizeUnsyncNewDeletedItems = false)
         {
             // This first pass runs with no pending changes. Pending changes are prepared and
@@ -655,6 +662,7 @@ namespace Intersoft.AppFramework.Services
                 }
             }
         }
+#endif
 
         private void PublishPagedProgress(ISynchronizationResult synchronizationResult, int fetchedEntitiesCount, int totalItemCount, int totalPages, double rangePercentage, double startPercentage)
         {

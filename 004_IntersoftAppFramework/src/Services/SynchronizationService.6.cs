@@ -46,7 +46,7 @@ public partial class SynchronizationService : ISynchronizationService, IService
                 SynchronizationChannel synchronizationChannel = null;
                 // The dequeue happens under the queue's SyncRoot so that two concurrent calls
                 // never take the same head item.
-                lock (SynchronizationQueue.SyncRoot)
+                lock (((ICollection)SynchronizationQueue).SyncRoot)
                 {
                     if (SynchronizationQueue.Count > 0)
                     {

@@ -25,6 +25,7 @@ namespace Intersoft.AppFramework.Services
     public partial class SynchronizationService : ISynchronizationService, IService
     {
         #region Methods
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.7.cs
         /// <inheritdoc/>
         public async Task SynchronizeDataAsync(
             SynchronizationChannel synchronizationChannel, SynchronizeAction synchronizeAction = SynchronizeAction.SyncData)
@@ -50,13 +51,14 @@ namespace Intersoft.AppFramework.Services
                 await this.Start(synchronizationChannel);
             }
         }
+#endif
 
         /// <summary>
         /// Runs a channel outside the queue. A channel already running immediately, or already
         /// running from the queue, is not started again; if it has newer pending changes it is
         /// marked pending so it runs once more after the current run ends.
         /// </summary>
-        internal async Task StartImmediately(SynchronizationChannel synchronizationChannel)
+        public async Task StartImmediately(SynchronizationChannel synchronizationChannel)
         {
             // A channel waiting in the queue is removed from it here, so it runs only on this
             // immediate path and not a second time when the queue reaches it.

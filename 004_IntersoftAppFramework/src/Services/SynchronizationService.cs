@@ -234,6 +234,7 @@ namespace Intersoft.AppFramework.Services
 			}
 		}
 
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.3.cs
         async Task ExecuteSynchronizeDataAsync(SynchronizationChannel synchronizationChannel, SynchronizeAction action, SynchronizationUserInfo synchronizationInfo, ChannelSyncInfo channelSyncInfo, IEnumerable<IEntity> pendingChanges, SynchronizationInfo syncInfo, List<Exception> exceptions, SynchronizationMode? synchronizationMode, bool finalizeUnsyncNewDeletedItems = false)
         {
             switch (action)
@@ -248,6 +249,7 @@ namespace Intersoft.AppFramework.Services
 
             await ExecuteSynchronizePagedDataAsync(synchronizationChannel, action, synchronizationInfo, channelSyncInfo, syncInfo, exceptions, finalizeUnsyncNewDeletedItems);
         }
+#endif
 
 		async Task ExecuteSynchronizeDataAsync(SynchronizationChannel synchronizationChannel, SynchronizeAction action, SynchronizationUserInfo synchronizationInfo, UserSyncInfo userSyncInfo, ChannelSyncInfo channelSyncInfo, IEnumerable<IEntity> pendingChanges, List<Exception> exceptions)
 		{
@@ -273,6 +275,7 @@ namespace Intersoft.AppFramework.Services
 			}
 		}
 
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.3.cs
 		async Task<ISynchronizationResult> ExecuteSynchronizeDataCoreAsync(SynchronizationChannel synchronizationChannel, SynchronizeAction action, SynchronizationUserInfo synchronizationInfo, ChannelSyncInfo channelSyncInfo, IEnumerable<IEntity> pendingChanges, SynchronizationInfo syncInfo, List<Exception> exceptions,
 																		    List<ISynchronizationResult> pagedSynchronizationResults, bool finalizeUnsyncNewDeletedItems)
         {
@@ -280,7 +283,9 @@ namespace Intersoft.AppFramework.Services
             
             return synchronizationResult;
         }
+#endif
 		
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.3.cs
 		async Task ExecuteSynchronizePagedDataAsync(SynchronizationChannel synchronizationChannel, SynchronizeAction action, SynchronizationUserInfo synchronizationInfo, ChannelSyncInfo channelSyncInfo, SynchronizationInfo syncInfo, List<Exception> exceptions, bool finalizeUnsyncNewDeletedItems = false)
         {
 			try
@@ -302,7 +307,9 @@ namespace Intersoft.AppFramework.Services
                 exceptions.Add(ex);
 			}
 		}
+#endif
 
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.4.cs
 		/// <summary>
 		/// This is async void, so callers cannot await it, and exceptions are caught inside it
 		/// rather than reaching the caller. The nested finally blocks make sure the status is
@@ -418,6 +425,7 @@ namespace Intersoft.AppFramework.Services
 				}
 			}
 		}
+#endif
 
 		/// <summary>
 		/// The event is published on the UI thread so subscribers can update views directly.
@@ -428,6 +436,7 @@ namespace Intersoft.AppFramework.Services
          ViewService.RunOnUIThread(() => EventAggregator.Default.Publish<SynchronizedEvent, ISynchronizationResult>(syncResult));
 		}
 
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.4.cs
 		async Task<ISynchronizationResult> ExecuteSynchronizePagedDataAsync(SynchronizationChannel synchronizationChannel, SynchronizeAction action, SynchronizationUserInfo synchronizationInfo, ChannelSyncInfo channelSyncInfo,
 			TypeSyncInfo typeSyncInfo, SynchronizationInfo syncInfo, List<Exception> exceptions, List<ISynchronizationResult> pagedSynchronizationResults,
 			bool finalizeUnsyncNewDeletedItems)
@@ -509,6 +518,7 @@ namespace Intersoft.AppFramework.Services
 
 			return syncResult;
 		}
+#endif
 		
 		protected virtual void FinalizePendingChanges(IEnumerable pendingChanges, List<object> fetchesEntities)
 		{
@@ -778,6 +788,7 @@ namespace Intersoft.AppFramework.Services
 				RunSynchronizationQueueCore();
 		}
 
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.6.cs
 		async void RunSynchronizationQueueCore()
 		{
 			try
@@ -961,6 +972,7 @@ namespace Intersoft.AppFramework.Services
                 StoreSynchronizationInfoAsync(SynchronizationInfo);
             }
 		}
+#endif
 
         /// <summary>
         /// The log entry holds the method name, the full exception, its message and stack, and the
@@ -1015,14 +1027,17 @@ namespace Intersoft.AppFramework.Services
             return SynchronizeDataAsync(synchronizationChannel, synchronizeAction ?? SynchronizeAction.Default);
         }
 
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.6.cs
 		async protected virtual Task StoreSynchronizationInfoAsync(SynchronizationUserInfo synchronizationInfo)
         {
         }
+#endif
 
         protected virtual void InitializeSynchronizationInfo(SynchronizationUserInfo synchronizationInfo)
         {
         }
 
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.7.cs
 		async Task SynchronizeDataAsync(SynchronizationChannel synchronizationChannel, SynchronizeAction synchronizeAction)
         {
             SynchronizationInfo.UpdateCheckCount();
@@ -1107,6 +1122,7 @@ namespace Intersoft.AppFramework.Services
                 }
             }
         }
+#endif
 
         public SynchronizationChannel GetSynchronizationChannel(string name)
         {
