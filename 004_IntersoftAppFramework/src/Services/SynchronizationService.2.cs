@@ -5,12 +5,10 @@ using System.Linq;
 using System.Threading.Tasks;
 using Intersoft.AppFramework.Models;
 using Intersoft.AppFramework.ModelServices;
-using Intersoft.AppFramework.Properties;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Data;
 using Intersoft.Crosslight.Data.EntityModel;
 using Intersoft.Crosslight.Services.Auth;
-using Intersoft.Crosslight.Threading;
 
 namespace Intersoft.AppFramework.Services
 {

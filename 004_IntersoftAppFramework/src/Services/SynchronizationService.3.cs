@@ -3,15 +3,11 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Intersoft.AppFramework.Events;
-using Intersoft.AppFramework.Extensions;
 using Intersoft.AppFramework.Logging;
 using Intersoft.AppFramework.Models;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Data.EntityModel;
-using Intersoft.Crosslight.Diagnostics;
 using Intersoft.Crosslight.Logging;
-using Intersoft.Crosslight.Security;
 
 namespace Intersoft.AppFramework.Services
 {

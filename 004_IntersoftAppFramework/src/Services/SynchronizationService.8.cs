@@ -3,18 +3,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Intersoft.AppFramework.Errors;
-using Intersoft.AppFramework.Managers;
 using Intersoft.AppFramework.Models;
-using Intersoft.AppFramework.Pagination;
-using Intersoft.AppFramework.Validation;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Data;
-using Intersoft.Crosslight.Data.Sqlite;
-using Intersoft.Crosslight.Queryable;
-using Intersoft.Crosslight.Services.Authentication;
 using Intersoft.Crosslight.Services.Social;
-using Intersoft.Crosslight.Utilities;
 using Intersoft.Crosslight.Data.EntityModel;
 
 namespace Intersoft.AppFramework.Services

@@ -118,12 +118,12 @@ namespace Intersoft.Crosslight.Services.Auth
             if (!interactive)
                 authResult = new AuthenticationResult();
 
-            return TaskEx.FromResult(authResult);
+            return Task.FromResult(authResult);
         }
 
         public virtual Task<string> GetUsernameAsync(IDictionary<string, string> accountProperties)
         {
-            return TaskEx.FromResult(string.Empty);
+            return Task.FromResult(string.Empty);
         }
 
         #endregion
@@ -154,7 +154,7 @@ namespace Intersoft.Crosslight.Services.Auth
         /// <returns>Url that user must visit in order to authorize the app</returns>
         public virtual Task<Uri> GetLoginUrlAsync()
         {
-            return TaskEx.FromResult(this.LoginUrl);
+            return Task.FromResult(this.LoginUrl);
         }
 
         /// <summary>
