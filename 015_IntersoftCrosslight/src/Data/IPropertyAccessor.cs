@@ -10,5 +10,8 @@ namespace Intersoft.Crosslight.Data
         object GetValue(string propertyName);
 
         void SetValue(string propertyName, object value);
+
+        /// <summary>Returns the type of the property of the given name, or null.</summary>
+        System.Type GetType(string propertyName);
     }
 }
