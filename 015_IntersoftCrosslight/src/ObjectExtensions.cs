@@ -74,7 +74,10 @@ namespace Intersoft.Crosslight
 
             PropertyInfo info = PropertyPath.FindProperty(obj.GetType(), propertyName);
             if (info != null && info.CanWrite)
-                info.SetValue(obj, PropertyPath.ConvertTo(value, info.PropertyType), null);
+            {
+                // A value that does not fit the property (and cannot be converted to it) is ignored.
+                PropertyPath.Parse(propertyName).SetValue(obj, value);
+            }
             else
                 ManagedPropertyBag.SetValueCore(obj, NameKey(propertyName), value);
         }
@@ -134,6 +137,24 @@ namespace Intersoft.Crosslight
                 return null;
 
             return PropertyPath.Parse(path).GetPropertyInfo(obj);
+        }
+
+        /// <summary>
+        /// Finds the view named <paramref name="name"/> inside <paramref name="view"/> (a view, or
+        /// a screen holding views) through the platform's view service; null when there is none.
+        /// </summary>
+        public static object FindName(this object view, string name)
+        {
+            if (view == null || string.IsNullOrEmpty(name))
+                return null;
+
+            IViewService viewService = ServiceProvider.GetService<IViewService>();
+            return viewService != null ? viewService.FindName(view, name) : null;
+        }
+
+        public static T FindName<T>(this object view, string name) where T : class
+        {
+            return FindName(view, name) as T;
         }
 
         /// <summary>
