@@ -124,7 +124,7 @@ namespace Intersoft.AppFramework
         /// Logs a successful save operation.
         /// </summary>        
         /// <param name="saveResult">The result of the save operation.</param>
-        public virtual void OnSaveSuccess(SaveResult saveResult)
+        public virtual void OnSaveSuccess(Crosslight.Data.EntityModel.SaveResult saveResult)
         {
             // Logged at debug level only; failures are reported through OnSaveError instead.
             var formattedMsg = String.Format("Save success, affected rows {0}", saveResult.AffectedRows);

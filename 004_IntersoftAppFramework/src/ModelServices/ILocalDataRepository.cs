@@ -55,7 +55,7 @@ namespace Intersoft.AppFramework.ModelServices
         /// <summary>
         /// The conflict resolution controls what SQLite does when a row already exists.
         /// </summary>
-        Task<SaveResult> SaveChangesAsync(IEnumerable<IEntity> items, SqliteConflictResolution conflicResolution);
+        Task<Crosslight.Data.EntityModel.SaveResult> SaveChangesAsync(IEnumerable<IEntity> items, SqliteConflictResolution conflicResolution);
         Task<int> UpdateAsync(object item);
     }
 }

@@ -92,7 +92,7 @@ namespace Intersoft.AppFramework.ModelServices
             if (queryDescriptor.PageDescriptor.PageSize > 0)
                 itemCount = await connection.Table<TEntity>().CountAsync();
 
-            ISelectResult<TEntity> selectResult = new SelectResult<TEntity>()
+            ISelectResult<TEntity> selectResult = new Models.SelectResult<TEntity>()
             {
                 Items = items,
                 ItemCount = itemCount
@@ -527,7 +527,7 @@ namespace Intersoft.AppFramework.ModelServices
         /// <param name="items">The items.</param>
         /// <param name="conflicResolution">The confilc resolution.</param>
         /// <returns>Task.</returns>
-        public Task<SaveResult> SaveChangesAsync(IEnumerable<IEntity> items, SqliteConflictResolution conflicResolution)
+        public Task<Crosslight.Data.EntityModel.SaveResult> SaveChangesAsync(IEnumerable<IEntity> items, SqliteConflictResolution conflicResolution)
         {
             // Unlike most members here, this method is not virtual, so subclasses cannot intercept
             // saving.

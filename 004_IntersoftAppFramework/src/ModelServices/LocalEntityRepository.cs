@@ -197,7 +197,7 @@ namespace Intersoft.AppFramework.ModelServices
             // container.
             if (EnableDataSynchronization && DataSynchronizationMode == DataSynchronizationMode.LoadAll)
             {
-                var syncResult = new SelectResult<TEntity>();
+                var syncResult = new Models.SelectResult<TEntity>();
                 syncResult.Items = GetAll(selectParameter);
                 syncResult.ItemCount = syncResult.Items.Count;
                 return syncResult;
@@ -219,7 +219,7 @@ namespace Intersoft.AppFramework.ModelServices
                     // ordering produce a different key and go to the store.
                     if (LocalEntityContainer.LoadedQueries.Contains(key))
                     {
-                        var loadedResult = new SelectResult<TEntity>();
+                        var loadedResult = new Models.SelectResult<TEntity>();
                         loadedResult.Items = GetAll(selectParameter);
                         loadedResult.ItemCount = loadedResult.Items.Count;
                         return loadedResult;
@@ -230,7 +230,7 @@ namespace Intersoft.AppFramework.ModelServices
                     // For a container that is not local, a cache result is returned only when it
                     // has at least one item. An empty result falls through to the store, so an
                     // empty list from the cache is never returned here.
-                    var selectResult = new SelectResult<TEntity>();
+                    var selectResult = new Models.SelectResult<TEntity>();
 
                     var list =
                         GetAll(selectParameter).Where(p => p.EntityAspect.IsDeleted == false).ToList();

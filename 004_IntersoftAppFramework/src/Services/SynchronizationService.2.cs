@@ -355,7 +355,7 @@ namespace Intersoft.AppFramework.Services
         /// <returns>The asynchronous task that completes when the process has finished.</returns>
         public async Task Start(SynchronizationChannel synchronizationChannel)
         {
-            var synchronizationResult = new SynchronizationResult();
+            var synchronizationResult = new Models.SynchronizationResult();
 
             synchronizationResult.IsSynchronizing = true;
 

@@ -121,7 +121,7 @@ namespace Intersoft.AppFramework.Services
                 // message always have a result object to work with.
                 if (result == null)
                 {
-                    result = new SynchronizationResult()
+                    result = new Models.SynchronizationResult()
                     {
                         FetchedEntities = new List<object>()
                     };

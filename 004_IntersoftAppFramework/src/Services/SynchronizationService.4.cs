@@ -199,7 +199,7 @@ namespace Intersoft.AppFramework.Services
 
                 await StoreSynchronizationInfoAsync(synchronizationInfo);
 
-                var syncResult = new SynchronizationResult {FetchedEntities = new List<object>(), ChannelName = synchronizationChannel.Name};
+                var syncResult = new Models.SynchronizationResult {FetchedEntities = new List<object>(), ChannelName = synchronizationChannel.Name};
                 var localEntities = new List<object>();
                 foreach (var pagedSynchronizationResult in pagedSynchronizationResults)
                 {
@@ -239,7 +239,7 @@ namespace Intersoft.AppFramework.Services
             }
             else
             {
-                var syncResult = new SynchronizationResult
+                var syncResult = new Models.SynchronizationResult
                 {
                     FetchedEntities = new List<object>(),
                     ChannelName = synchronizationChannel.Name

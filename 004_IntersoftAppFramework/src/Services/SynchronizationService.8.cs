@@ -295,7 +295,7 @@ namespace Intersoft.AppFramework.Services
                 // from receiving null.
                 if (result == null)
                 {
-                    result = new SynchronizationResult()
+                    result = new Models.SynchronizationResult()
                     {
                         FetchedEntities = new List<object>()
                     };
