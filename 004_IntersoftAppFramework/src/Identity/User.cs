@@ -96,7 +96,7 @@ namespace Intersoft.AppFramework.Identity
         /// UserDetail is a scalar navigation with QueryDirection.WantRelated. Whether it is
         /// populated depends on the query that loaded this user.
         /// </summary>
-        public static EntityProperty UserDetailPropertyMetadata = EntityMetadata.Register(new NavigationScalarEntityProperty<User, UserDetail>("UserDetail", false, "", QueryDirection.WantRelated));
+        public static EntityProperty UserDetailPropertyMetadata = EntityMetadata.Register(new NavigationScalarEntityProperty<User, UserDetail>("UserDetail", false, "", QueryDirection.Children));
         [NavigationProperty(NavigationPropertyType.Scalar)]
         public virtual UserDetail UserDetail
         {

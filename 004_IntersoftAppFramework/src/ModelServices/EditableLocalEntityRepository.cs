@@ -167,7 +167,7 @@ namespace Intersoft.AppFramework.ModelServices
         public virtual async Task<ISaveResult> SaveChangesAsync()
         {
             // Retrieves the entities to save from the container
-            IEnumerable<IEntity> entities = EntityContainer.FindEntities(FindEntityState.Added).ToList();
+            IEnumerable<IEntity> entities = EntityContainer.FindEntities(FindEntityState.AnyAddedModifiedOrDeleted).ToList();
 
             try
             {

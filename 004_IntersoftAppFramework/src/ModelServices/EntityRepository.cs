@@ -98,7 +98,7 @@ namespace Intersoft.AppFramework.ModelServices
             // Fetched entities are merged into the container with server values winning conflicts,
             // and the instances held by the container replace the raw results.
             result.Results = await EntityContainer.AttachEntitiesAsync<TEntity>(
-                response.Data.Results, EntityConflictResolution.ServerFirst);
+                response.Data.Results, EntityConflictResolution.Replace);
 
             // The base handler runs after attaching so that subscribers to the completed event
             // receive the container instances.

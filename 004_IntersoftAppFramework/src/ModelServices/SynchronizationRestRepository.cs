@@ -73,7 +73,7 @@ namespace Intersoft.AppFramework.ModelServices
         {
             // Defaults are set here instead of in constructors, so every constructor path goes
             // through this virtual hook.
-            OptimisticConcurrencyStrategy = OptimisticConcurrencyStrategy.ClientWins;
+            OptimisticConcurrencyStrategy = OptimisticConcurrencyStrategy.Client;
             SynchronizationSource = "SynchronizeChanges";
             EntityContainer = entityContainer;
         }

@@ -191,7 +191,7 @@ namespace Intersoft.AppFramework.Services
 
 									switch (existingUnsynced.EntityAspect.EntityState)
 									{
-										case EntityState.None:
+										case EntityState.Unchanged:
 										case EntityState.Deleted:
 											if (isAllEqual)
 											{
@@ -199,7 +199,7 @@ namespace Intersoft.AppFramework.Services
 												// untouched items or deleted items that were never
 												// synced; a deleted item that has synced before only
 												// has its dates restamped.
-												if (existingUnsynced.EntityAspect.EntityState == EntityState.None ||
+												if (existingUnsynced.EntityAspect.EntityState == EntityState.Unchanged ||
 													existingUnsynced.EntityAspect.LastSyncDate == null)
 												{
 													if (keyProperty != null && synchronizationResult.KeyMappings != null)
@@ -217,7 +217,7 @@ namespace Intersoft.AppFramework.Services
 														}
 													}
 
-													if (existingUnsynced.EntityAspect.EntityState == EntityState.None)
+													if (existingUnsynced.EntityAspect.EntityState == EntityState.Unchanged)
 													{
 														existingUnsynced.Merge(ent);
 														// Make sure that changes are stored locally. It could be the case that the local properties were untouched but the client has decided to apply new
@@ -420,7 +420,7 @@ namespace Intersoft.AppFramework.Services
 					await LoadLocalDataAsync(definition);
 
 					// Our local data is filled with temporary items, raise load event
-					this.EventSource.LoadedFromLocalStorage(this.EntityContainer.FindEntities(FindEntityState.Added).Count());
+					this.EventSource.LoadedFromLocalStorage(this.EntityContainer.FindEntities(FindEntityState.AnyAddedModifiedOrDeleted).Count());
 				}
 				catch (Exception exc)
 				{

@@ -188,7 +188,7 @@ public partial class SynchronizationService : ISynchronizationService, IService
 
                 // Only runs in Auto mode once a server save date is known. Pending changes older
                 // than that date count as invalid.
-                if (InvalidPendingChangesStrategy == InvalidPendingChangesStrategy.Auto
+                if (InvalidPendingChangesStrategy == InvalidPendingChangesStrategy.Automatic
                     && channelSyncInfo.LastServerSavedDate.HasValue
                     && channelSyncInfo.LastServerSavedDate.Value
                                                 < serverDate) /*local pending items that are older than the last sync date*/
@@ -245,7 +245,7 @@ public partial class SynchronizationService : ISynchronizationService, IService
 
                 // Overwrite makes the pending copy win over any entity already attached under the
                 // same key.
-                pendingChangesList = entityContainer.AttachEntities(pendingChangesList, EntityConflictResolution.Overwrite);
+                pendingChangesList = entityContainer.AttachEntities(pendingChangesList, EntityConflictResolution.Replace);
                 localPendingChanges = entityContainer.PrepareSavedEntities();
 
                 foreach (IEntity item in localPendingChanges)

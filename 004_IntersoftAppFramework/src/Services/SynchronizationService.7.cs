@@ -47,7 +47,7 @@ namespace Intersoft.AppFramework.Services
 
         this.InitializeSynchronizationInfo(synchronizationInfo);
 
-        if (synchronizeAction == SynchronizeAction.SyncDataAppInitiated || synchronizeAction == SynchronizeAction.SyncDataUserInitiated)
+        if (synchronizeAction == SynchronizeAction.SyncData || synchronizeAction == SynchronizeAction.SyncDataUserInitiated)
         {
           if (Intersoft.Crosslight.ServiceProvider.GetService<IReachabilityService>().GetConnectionStatus() != NetworkConnectionStatus.NotReachable)
           {
@@ -69,7 +69,7 @@ namespace Intersoft.AppFramework.Services
                 this.ShowSynchronizationStatus(synchronizationChannel, string.Format("Synchronizing {0}...", synchronizationChannel.Name), null);
                 await this.ExecuteSynchronizeDataAsync(synchronizationChannel, synchronizeAction, synchronizationInfo, userSyncInfo, channelSyncInfo, items, exceptions);
               }
-              else if (!hasUnsyncNewDeletedItems && (channelSyncInfo.State == SynchronizationState.NeverSync || channelSyncInfo.State == SynchronizationState.LastSyncSuccess))
+              else if (!hasUnsyncNewDeletedItems && (channelSyncInfo.State == SynchronizationState.Ready || channelSyncInfo.State == SynchronizationState.LastSyncSuccess))
               {
                 this.ShowSynchronizationStatus(synchronizationChannel, string.Format("Synchronizing {0}...", synchronizationChannel.Name), null);
                 await this.ExecuteSynchronizeDataAsync(synchronizationChannel, synchronizeAction, synchronizationInfo, userSyncInfo, channelSyncInfo, items, exceptions);
@@ -190,7 +190,7 @@ namespace Intersoft.AppFramework.Services
           EntityBase entityBase = attached as EntityBase;
           // Freshly loaded entities are marked unchanged so attaching them does not show up as
           // pending local changes.
-          if (entityBase != null && (entityBase.EntityAspect.EntityState == EntityState.Unmodified || entityBase.EntityAspect.EntityState == EntityState.New))
+          if (entityBase != null && (entityBase.EntityAspect.EntityState == EntityState.Unchanged || entityBase.EntityAspect.EntityState == EntityState.Added))
             entityBase.EntityAspect.AcceptChanges();
         }
       }

@@ -951,7 +951,7 @@ namespace Intersoft.AppFramework.ViewModels
                 // Only rows whose incremental date is at or after the last query date are
                 // requested. Without a recorded date, the full query runs.
                 if (queryDescriptor.PageDescriptor.LastQueryDate != null)
-                    queryDescriptor.FilterDescriptors.Add(new FilterDescriptor(metadata.IncrementalDatePropertyName, FilterOperator.GreaterThanOrEqualTo, queryDescriptor.PageDescriptor.LastQueryDate));
+                    queryDescriptor.FilterDescriptors.Add(new FilterDescriptor(metadata.IncrementalDatePropertyName, FilterOperator.IsGreaterThanOrEqualTo, queryDescriptor.PageDescriptor.LastQueryDate));
             }
 
             LoadDataCore(queryDescriptor, DataLoadingMode.RefreshIncremental);
