@@ -54,7 +54,7 @@ namespace Intersoft.Crosslight.Data.EntityModel
 
 			List<IEntity> entitiesToBeMarkedAsAdded = new List<IEntity>();
 
-			// With behavior None, every entity in the graph that is not yet in a container is
+			// With behavior Traverse, every entity in the graph that is not yet in a container is
 			// collected before attaching, because attaching sets their container.
 			if (AttachEntityBehavior == AttachEntityBehavior.Traverse)
 			{
