@@ -3,6 +3,8 @@ namespace Android.App
 {
     public enum ActionBarNavigationMode
     {
-        Tabs
+        Standard = 0,
+        List = 1,
+        Tabs = 2
     }
 }

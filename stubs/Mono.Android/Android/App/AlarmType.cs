@@ -3,6 +3,9 @@ namespace Android.App
 {
     public enum AlarmType
     {
-        ElapsedRealtimeWakeup
+        RtcWakeup = 0,
+        Rtc = 1,
+        ElapsedRealtimeWakeup = 2,
+        ElapsedRealtime = 3
     }
 }

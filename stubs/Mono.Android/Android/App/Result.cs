@@ -3,7 +3,8 @@ namespace Android.App
 {
     public enum Result
     {
-        Canceled,
-        Ok
+        Canceled = 0,
+        Ok = -1,
+        FirstUser = 1
     }
 }

@@ -3,5 +3,8 @@ namespace Android.App
 {
     public partial class SearchManager : global::Java.Lang.Object
     {
+        public const string Query = "query";
+
+        public virtual SearchableInfo GetSearchableInfo(global::Android.Content.ComponentName componentName) => componentName == null ? null : new SearchableInfo(componentName);
     }
 }

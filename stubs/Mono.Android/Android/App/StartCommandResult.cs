@@ -3,6 +3,8 @@ namespace Android.App
 {
     public enum StartCommandResult
     {
-        NotSticky
+        NotSticky = 2,
+        RedeliverIntent = 3,
+        Sticky = 1
     }
 }

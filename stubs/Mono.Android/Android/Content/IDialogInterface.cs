@@ -3,5 +3,7 @@ namespace Android.Content
 {
     public partial interface IDialogInterface : Android.Runtime.IJavaObject, System.IDisposable
     {
+        void Cancel();
+        void Dismiss();
     }
 }

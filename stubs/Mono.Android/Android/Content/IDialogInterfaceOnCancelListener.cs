@@ -3,5 +3,6 @@ namespace Android.Content
 {
     public partial interface IDialogInterfaceOnCancelListener : Android.Runtime.IJavaObject, System.IDisposable
     {
+        void OnCancel(IDialogInterface dialog);
     }
 }

@@ -3,5 +3,13 @@ namespace Android.Database
 {
     public partial interface ICursor : Android.Runtime.IJavaObject, System.IDisposable
     {
+        int Count { get; }
+        bool MoveToFirst();
+        bool MoveToNext();
+        int GetColumnIndex(string columnName);
+        string GetString(int columnIndex);
+        int GetInt(int columnIndex);
+        byte[] GetBlob(int columnIndex);
+        void Close();
     }
 }

@@ -3,5 +3,7 @@ namespace Android.OS
 {
     public partial interface IParcelable : Android.Runtime.IJavaObject, System.IDisposable
     {
+        int DescribeContents();
+        void WriteToParcel(Parcel dest, ParcelableWriteFlags flags);
     }
 }

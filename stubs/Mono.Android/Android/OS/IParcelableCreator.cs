@@ -3,5 +3,7 @@ namespace Android.OS
 {
     public partial interface IParcelableCreator : Android.Runtime.IJavaObject, System.IDisposable
     {
+        global::Java.Lang.Object CreateFromParcel(Parcel source);
+        global::Java.Lang.Object[] NewArray(int size);
     }
 }

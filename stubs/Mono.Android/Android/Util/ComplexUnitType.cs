@@ -3,8 +3,11 @@ namespace Android.Util
 {
     public enum ComplexUnitType
     {
-        Dip,
-        Px,
-        Sp
+        Px = 0,
+        Dip = 1,
+        Sp = 2,
+        Pt = 3,
+        In = 4,
+        Mm = 5
     }
 }

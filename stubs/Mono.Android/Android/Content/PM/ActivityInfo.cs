@@ -3,5 +3,8 @@ namespace Android.Content.PM
 {
     public partial class ActivityInfo : global::Java.Lang.Object
     {
+        public string Name { get; set; }
+        public string PackageName { get; set; }
+        public ApplicationInfo ApplicationInfo { get; set; }
     }
 }

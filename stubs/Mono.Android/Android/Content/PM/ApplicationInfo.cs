@@ -3,5 +3,9 @@ namespace Android.Content.PM
 {
     public partial class ApplicationInfo : global::Java.Lang.Object
     {
+        public string PackageName { get; set; }
+        public string ProcessName { get; set; }
+        public global::Android.OS.Bundle MetaData { get; set; }
+        public int LabelRes { get; set; }
     }
 }

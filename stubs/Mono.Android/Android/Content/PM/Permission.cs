@@ -3,6 +3,7 @@ namespace Android.Content.PM
 {
     public enum Permission
     {
-        Granted
+        Denied = -1,
+        Granted = 0
     }
 }

@@ -3,5 +3,7 @@ namespace Android.Content.PM
 {
     public partial class ProviderInfo : global::Java.Lang.Object
     {
+        public string Authority { get; set; }
+        public bool IsSyncable { get; set; }
     }
 }

@@ -3,7 +3,9 @@ namespace Android.Content.PM
 {
     public enum ScreenOrientation
     {
-        Landscape,
-        SensorPortrait
+        Unspecified = -1,
+        Landscape = 0,
+        Portrait = 1,
+        SensorPortrait = 7
     }
 }

@@ -3,7 +3,8 @@ namespace Android.Content.Res
 {
     public enum Orientation
     {
-        Landscape,
-        Portrait
+        Undefined = 0,
+        Portrait = 1,
+        Landscape = 2
     }
 }
