@@ -5,6 +5,7 @@ namespace Android
     {
         public partial class Permission : global::Java.Lang.Object
         {
+            public const string AccessFineLocation = "android.permission.ACCESS_FINE_LOCATION";
         }
     }
 }

@@ -3,5 +3,6 @@ namespace Android.Accounts
 {
     public partial interface IAccountManagerCallback : Android.Runtime.IJavaObject, System.IDisposable
     {
+        void Run(IAccountManagerFuture future);
     }
 }

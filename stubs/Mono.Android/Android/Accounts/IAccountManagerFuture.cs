@@ -3,5 +3,7 @@ namespace Android.Accounts
 {
     public partial interface IAccountManagerFuture : Android.Runtime.IJavaObject, System.IDisposable
     {
+        global::Java.Lang.Object Result { get; }
+        bool IsDone { get; }
     }
 }

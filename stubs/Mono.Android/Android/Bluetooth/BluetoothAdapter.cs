@@ -1,7 +1,34 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+// The device has no Bluetooth: DefaultAdapter is null, as on a device without the hardware.
+using System.Collections.Generic;
+
 namespace Android.Bluetooth
 {
     public partial class BluetoothAdapter : global::Java.Lang.Object
     {
+        public const string ActionConnectionStateChanged = "android.bluetooth.adapter.action.CONNECTION_STATE_CHANGED";
+        public const string ActionDiscoveryFinished = "android.bluetooth.adapter.action.DISCOVERY_FINISHED";
+        public const string ActionDiscoveryStarted = "android.bluetooth.adapter.action.DISCOVERY_STARTED";
+        public const string ActionStateChanged = "android.bluetooth.adapter.action.STATE_CHANGED";
+        public const string ExtraConnectionState = "android.bluetooth.adapter.extra.CONNECTION_STATE";
+        public const string ExtraState = "android.bluetooth.adapter.extra.STATE";
+        public const int StateDisconnected = 0;
+        public const int StateConnecting = 1;
+        public const int StateConnected = 2;
+        public const int StateDisconnecting = 3;
+        public const int StateOff = 10;
+        public const int StateTurningOn = 11;
+        public const int StateOn = 12;
+        public const int StateTurningOff = 13;
+
+        BluetoothAdapter() { }
+
+        public static BluetoothAdapter DefaultAdapter => null;
+
+        public virtual bool IsEnabled => false;
+        public virtual ICollection<BluetoothDevice> BondedDevices => new List<BluetoothDevice>();
+        public virtual bool StartDiscovery() => false;
+        public virtual bool CancelDiscovery() => false;
+        public virtual BluetoothDevice GetRemoteDevice(string address) => new BluetoothDevice(address);
     }
 }

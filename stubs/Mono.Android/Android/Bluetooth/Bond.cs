@@ -3,8 +3,8 @@ namespace Android.Bluetooth
 {
     public enum Bond
     {
-        Bonded,
-        Bonding,
-        None
+        None = 10,
+        Bonding = 11,
+        Bonded = 12
     }
 }

@@ -3,5 +3,8 @@ namespace Android.Content
 {
     public partial class ClipboardManager : global::Java.Lang.Object
     {
+        static ClipData clip;
+        public virtual ClipData PrimaryClip { get => clip; set => clip = value; }
+        public virtual bool HasPrimaryClip => clip != null;
     }
 }

@@ -3,5 +3,6 @@ namespace Android.Content
 {
     public partial class ContentProviderClient : global::Java.Lang.Object
     {
+        internal ContentProviderClient() { }
     }
 }

@@ -3,5 +3,9 @@ namespace Android.Database
 {
     public partial class DataSetObserver : global::Java.Lang.Object
     {
+        public DataSetObserver() { }
+        protected DataSetObserver(global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) { }
+        public virtual void OnChanged() { }
+        public virtual void OnInvalidated() { }
     }
 }

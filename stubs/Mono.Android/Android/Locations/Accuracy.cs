@@ -3,6 +3,8 @@ namespace Android.Locations
 {
     public enum Accuracy
     {
-        Fine
+        NoRequirement = 0,
+        Fine = 1,
+        Coarse = 2
     }
 }

@@ -3,6 +3,8 @@ namespace Android.Locations
 {
     public enum Availability
     {
-        
+        OutOfService = 0,
+        TemporarilyUnavailable = 1,
+        Available = 2
     }
 }

@@ -3,5 +3,6 @@ namespace Android.Locations
 {
     public partial class Criteria : global::Java.Lang.Object
     {
+        public virtual Accuracy Accuracy { get; set; }
     }
 }

@@ -3,7 +3,7 @@ namespace Android.Net
 {
     public enum ConnectivityType
     {
-        Mobile,
-        Wifi
+        Mobile = 0,
+        Wifi = 1
     }
 }

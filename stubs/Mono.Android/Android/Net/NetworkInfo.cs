@@ -3,5 +3,8 @@ namespace Android.Net
 {
     public partial class NetworkInfo : global::Java.Lang.Object
     {
+        internal NetworkInfo(bool connected) { IsConnected = connected; }
+        public virtual bool IsConnected { get; }
+        public virtual bool IsAvailable => true;
     }
 }

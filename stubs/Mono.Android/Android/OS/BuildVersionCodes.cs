@@ -3,9 +3,14 @@ namespace Android.OS
 {
     public enum BuildVersionCodes
     {
-        Honeycomb,
-        IceCreamSandwich,
-        JellyBean,
-        Lollipop
+        Honeycomb = 11,
+        IceCreamSandwich = 14,
+        JellyBean = 16,
+        Kitkat = 19,
+        Lollipop = 21,
+        M = 23,
+        N = 24,
+        O = 26,
+        P = 28
     }
 }

@@ -3,5 +3,6 @@ namespace Android.OS
 {
     public partial interface IInterface : Android.Runtime.IJavaObject, System.IDisposable
     {
+        IBinder AsBinder();
     }
 }

@@ -3,6 +3,9 @@ namespace Android.Telephony
 {
     public enum PhoneType
     {
-        None
+        None = 0,
+        Gsm = 1,
+        Cdma = 2,
+        Sip = 3
     }
 }

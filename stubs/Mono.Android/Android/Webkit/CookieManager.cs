@@ -3,5 +3,8 @@ namespace Android.Webkit
 {
     public partial class CookieManager : global::Java.Lang.Object
     {
+        CookieManager() { }
+        public static CookieManager Instance { get; } = new CookieManager();
+        public virtual void RemoveAllCookie() { }
     }
 }

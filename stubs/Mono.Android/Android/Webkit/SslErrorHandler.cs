@@ -3,5 +3,7 @@ namespace Android.Webkit
 {
     public partial class SslErrorHandler : global::Java.Lang.Object
     {
+        internal SslErrorHandler() { }
+        public virtual void Cancel() { }
     }
 }

@@ -3,5 +3,9 @@ namespace Android.Webkit
 {
     public partial class WebSettings : global::Java.Lang.Object
     {
+        internal WebSettings() { }
+        public virtual bool JavaScriptEnabled { get; set; }
+        public virtual bool LoadWithOverviewMode { get; set; }
+        public virtual bool UseWideViewPort { get; set; }
     }
 }

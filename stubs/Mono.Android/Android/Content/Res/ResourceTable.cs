@@ -38,7 +38,12 @@ namespace Android.Content.Res
                 if (asms.Length == assemblyCount) return;
                 var ids = new Dictionary<int, (string, string)>();
                 var names = new Dictionary<string, int>();
-                var vals = new Dictionary<string, string>();
+                // the platform's own colors that the code reads (android.R.color)
+                var vals = new Dictionary<string, string>
+                {
+                    ["color/HoloBlueBright"] = "#ff00ddff", ["color/HoloGreenLight"] = "#ff99cc00",
+                    ["color/HoloOrangeLight"] = "#ffffbb33", ["color/HoloRedLight"] = "#ffff4444",
+                };
                 // the platform's own Resource (Android.Resource) last, so app names win
                 foreach (var asm in asms.OrderBy(a => a == typeof(ResourceTable).Assembly ? 1 : 0))
                 {

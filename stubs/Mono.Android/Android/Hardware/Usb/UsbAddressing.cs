@@ -3,7 +3,8 @@ namespace Android.Hardware.Usb
 {
     public enum UsbAddressing
     {
-        Out,
-        XferBulk
+        Out = 0,
+        XferBulk = 2,
+        In = 128
     }
 }

@@ -3,5 +3,8 @@ namespace Android.Hardware.Usb
 {
     public partial class UsbEndpoint : global::Java.Lang.Object
     {
+        internal UsbEndpoint() { }
+        public virtual UsbAddressing Direction { get; internal set; }
+        public virtual UsbAddressing Type { get; internal set; }
     }
 }

@@ -3,5 +3,8 @@ namespace Android.Hardware.Usb
 {
     public partial class UsbInterface : global::Java.Lang.Object
     {
+        internal UsbInterface() { }
+        public virtual int EndpointCount => 0;
+        public virtual UsbEndpoint GetEndpoint(int index) => throw new global::System.ArgumentOutOfRangeException(nameof(index));
     }
 }

@@ -3,5 +3,6 @@ namespace Android.Net.Http
 {
     public partial class SslError : global::Java.Lang.Object
     {
+        public virtual string Url { get; internal set; }
     }
 }

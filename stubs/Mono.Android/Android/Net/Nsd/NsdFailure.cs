@@ -3,6 +3,8 @@ namespace Android.Net.Nsd
 {
     public enum NsdFailure
     {
-        
+        InternalError = 0,
+        AlreadyActive = 3,
+        MaxLimit = 4
     }
 }

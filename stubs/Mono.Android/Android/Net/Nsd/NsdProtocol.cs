@@ -3,6 +3,6 @@ namespace Android.Net.Nsd
 {
     public enum NsdProtocol
     {
-        
+        DnsSd = 1
     }
 }

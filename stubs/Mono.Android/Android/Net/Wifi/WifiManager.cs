@@ -3,5 +3,7 @@ namespace Android.Net.Wifi
 {
     public partial class WifiManager : global::Java.Lang.Object
     {
+        public virtual WifiInfo ConnectionInfo => new WifiInfo();
+        public virtual bool IsWifiEnabled => true;
     }
 }
