@@ -46,7 +46,7 @@ namespace Android.Content
             {
                 lock (registered) targets.AddRange(registered.Where(r => r.Filter != null && r.Filter.MatchesAction(intent.Action)).Select(r => r.Receiver));
                 foreach (var t in global::Android.App.ActivityThread.AppTypes())
-                    if (typeof(BroadcastReceiver).IsAssignableFrom(t) && !t.IsAbstract && t.GetCustomAttribute<global::Android.App.BroadcastReceiverAttribute>(false) != null
+                    if (typeof(BroadcastReceiver).IsAssignableFrom(t) && !t.IsAbstract && t.GetCustomAttribute<BroadcastReceiverAttribute>(false) != null
                         && t.GetCustomAttributes<global::Android.App.IntentFilterAttribute>(false).Any(f => f.Actions != null && f.Actions.Contains(intent.Action))
                         && t.GetConstructor(Type.EmptyTypes) != null)
                         targets.Add((BroadcastReceiver)Activator.CreateInstance(t));

@@ -9,6 +9,7 @@ namespace Android.Content
 
         public IntentFilter() { }
         public IntentFilter(string action) { AddAction(action); }
+        public IntentFilter(IntentFilter o) { if (o != null) actions.AddRange(o.actions); }
 
         public virtual void AddAction(string action) { if (action != null && !actions.Contains(action)) actions.Add(action); }
         public virtual bool HasAction(string action) => actions.Contains(action);

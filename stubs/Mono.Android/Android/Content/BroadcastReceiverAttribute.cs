@@ -1,7 +1,7 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
 using System;
 
-namespace Android.App
+namespace Android.Content
 {
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
     public partial class BroadcastReceiverAttribute : Attribute
