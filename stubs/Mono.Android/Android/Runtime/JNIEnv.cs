@@ -1,7 +1,289 @@
-// Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+// Stand-in for the Android platform (Mono.Android): the JNI entry points of the binding code, over the stand-in's
+// handle table (JniHandles). There is no Java VM: instances, strings, arrays and references get handles so that
+// peers and values round-trip; every call into a Java method or field has no effect and returns the type's
+// default. Nothing here throws, as these run in the type initializers of the bindings too.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
 namespace Android.Runtime
 {
-    public partial class JNIEnv : global::Java.Lang.Object
+    public static partial class JNIEnv
     {
+        static readonly object idGate = new object ();
+        static readonly Dictionary<string, IntPtr> ids = new Dictionary<string, IntPtr> ();
+        static long nextId = 0x100;
+
+        // ---- classes and member ids
+
+        public static IntPtr FindClass (string classname)
+        {
+            return JniHandles.Class (classname);
+        }
+
+        public static IntPtr FindClass (string className, ref IntPtr cachedJniClassHandle)
+        {
+            if (cachedJniClassHandle == IntPtr.Zero)
+                cachedJniClassHandle = FindClass (className);
+            return cachedJniClassHandle;
+        }
+
+        public static IntPtr FindClass (Type type)
+        {
+            return FindClass (JavaName (type));
+        }
+
+        static IntPtr MemberId (string kind, IntPtr jclass, string name, string sig)
+        {
+            string key = kind + ":" + jclass.ToInt64 () + ":" + name + ":" + sig;
+            lock (idGate) {
+                if (!ids.TryGetValue (key, out var id))
+                    ids [key] = id = new IntPtr (++nextId);
+                return id;
+            }
+        }
+
+        public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => MemberId ("m", kls, name, signature);
+
+        public static IntPtr GetStaticMethodID (IntPtr jclass, string name, string sig) => MemberId ("sm", jclass, name, sig);
+
+        public static IntPtr GetFieldID (IntPtr jclass, string name, string sig) => MemberId ("f", jclass, name, sig);
+
+        public static IntPtr GetStaticFieldID (IntPtr jclass, string name, string sig) => MemberId ("sf", jclass, name, sig);
+
+        public static IntPtr GetObjectClass (IntPtr jobject)
+        {
+            if (jobject == IntPtr.Zero)
+                return IntPtr.Zero;
+            return JniHandles.Alias (FindClass (GetClassNameFromInstance (jobject)));
+        }
+
+        public static bool IsInstanceOf (IntPtr obj, IntPtr clazz)
+        {
+            return JniHandles.Contains (obj);
+        }
+
+        public static string GetClassNameFromInstance (IntPtr jobject)
+        {
+            object target = JniHandles.Get (jobject);
+            if (target == null)
+                return "java/lang/Object";
+            if (target is string)
+                return "java/lang/String";
+            return JavaName (target.GetType ());
+        }
+
+        // The Java name that a type's [Register] gives, else its managed name.
+        static string JavaName (Type type)
+        {
+            for (Type t = type; t != null; t = t.BaseType) {
+                foreach (var a in t.GetCustomAttributes (typeof (RegisterAttribute), false)) {
+                    var r = (RegisterAttribute) a;
+                    if (t == type || r.DoNotGenerateAcw)
+                        return r.Name;
+                }
+                if (t == type)
+                    break;
+            }
+            return type.FullName.Replace ('.', '/');
+        }
+
+        // ---- instances and references
+
+        public static unsafe IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue* constructorParameters) => JniHandles.AddEmpty ();
+
+        public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue[] constructorParameters) => JniHandles.AddEmpty ();
+
+        public static unsafe IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, JValue* constructorParameters) => JniHandles.AddEmpty ();
+
+        public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue[] constructorParameters) => JniHandles.AddEmpty ();
+
+        public static unsafe IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) => JniHandles.AddEmpty ();
+
+        public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) => JniHandles.AddEmpty ();
+
+        public static unsafe void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters) { }
+
+        public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, params JValue[] constructorParameters) { }
+
+        public static unsafe void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) { }
+
+        public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) { }
+
+        public static IntPtr NewGlobalRef (IntPtr jobject) => JniHandles.Alias (jobject);
+
+        public static IntPtr NewLocalRef (IntPtr jobject) => JniHandles.Alias (jobject);
+
+        public static void DeleteGlobalRef (IntPtr jobject) => JniHandles.Delete (jobject);
+
+        public static void DeleteLocalRef (IntPtr jobject) => JniHandles.Delete (jobject);
+
+        public static IntPtr ToLocalJniHandle (IJavaObject value)
+        {
+            if (value == null)
+                return IntPtr.Zero;
+            IntPtr h = value.Handle;
+            return JniHandles.Contains (h) ? JniHandles.Alias (h) : JniHandles.Add (value);
+        }
+
+        // ---- strings
+
+        public static IntPtr NewString (string text)
+        {
+            return text == null ? IntPtr.Zero : JniHandles.Add (text);
+        }
+
+        public static IntPtr NewString (Java.Lang.ICharSequence text)
+        {
+            return text == null ? IntPtr.Zero : JniHandles.Add (text.ToString ());
+        }
+
+        public static string GetString (IntPtr value, JniHandleOwnership transfer)
+        {
+            object target = JniHandles.Get (value);
+            JniHandles.Transfer (value, transfer);
+            return target?.ToString ();
+        }
+
+        // ---- arrays: a handle names a managed copy of the array
+
+        public static IntPtr NewArray<T> (T[] array)
+        {
+            return array == null ? IntPtr.Zero : JniHandles.Add (array.Clone ());
+        }
+
+        public static object GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
+        {
+            var source = JniHandles.Get (array_ptr) as Array;
+            JniHandles.Transfer (array_ptr, transfer);
+            if (source == null)
+                return null;
+            Array copy = Array.CreateInstance (element_type ?? source.GetType ().GetElementType (), source.Length);
+            for (int i = 0; i < source.Length; i++)
+                copy.SetValue (ToElement (source.GetValue (i), copy.GetType ().GetElementType ()), i);
+            return copy;
+        }
+
+        public static T[] GetArray<T> (IntPtr array_ptr)
+        {
+            return (T[]) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
+        }
+
+        public static void CopyArray<T> (IntPtr src, T[] dest)
+        {
+            if (JniHandles.Get (src) is Array source && dest != null)
+                for (int i = 0; i < Math.Min (source.Length, dest.Length); i++)
+                    dest [i] = (T) ToElement (source.GetValue (i), typeof (T));
+        }
+
+        public static void CopyArray<T> (T[] src, IntPtr dest)
+        {
+            if (JniHandles.Get (dest) is Array target && src != null)
+                for (int i = 0; i < Math.Min (src.Length, target.Length); i++)
+                    target.SetValue (ToElement (src [i], target.GetType ().GetElementType ()), i);
+        }
+
+        static object ToElement (object value, Type type)
+        {
+            if (value == null || type.IsInstanceOfType (value))
+                return value;
+            if (value is IntPtr h)
+                return type == typeof (string) ? GetString (h, JniHandleOwnership.DoNotTransfer) : JniHandles.Get (h);
+            if (value is IConvertible && typeof (IConvertible).IsAssignableFrom (type))
+                return Convert.ChangeType (value, type);
+            return null;
+        }
+
+        // ---- calls into Java: no Java side, so no effect and default results
+
+        public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) { return default; }
+        public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return default; }
+        public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { return default; }
+        public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return default; }
+        public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return default; }
+        public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return default; }
+        public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod) { return default; }
+        public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return default; }
+        public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return default; }
+        public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) { return default; }
+        public static bool GetStaticBooleanField (IntPtr jclass, IntPtr jfieldID) { return default; }
+        public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) { }
+        public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, bool val) { }
+
+        public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod) { return default; }
+        public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return default; }
+        public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { return default; }
+        public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return default; }
+        public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return default; }
+        public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return default; }
+        public static unsafe int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod) { return default; }
+        public static unsafe int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return default; }
+        public static unsafe int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return default; }
+        public static int GetIntField (IntPtr jobject, IntPtr jfieldID) { return default; }
+        public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID) { return default; }
+        public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) { }
+        public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, int val) { }
+
+        public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod) { return default; }
+        public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return default; }
+        public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { return default; }
+        public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return default; }
+        public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return default; }
+        public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return default; }
+        public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod) { return default; }
+        public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return default; }
+        public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return default; }
+        public static long GetLongField (IntPtr jobject, IntPtr jfieldID) { return default; }
+        public static void SetField (IntPtr jobject, IntPtr jfieldID, long val) { }
+        public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, long val) { }
+
+        public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod) { return default; }
+        public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return default; }
+        public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { return default; }
+        public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return default; }
+        public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return default; }
+        public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return default; }
+        public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod) { return default; }
+        public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return default; }
+        public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return default; }
+        public static float GetFloatField (IntPtr jobject, IntPtr jfieldID) { return default; }
+        public static void SetField (IntPtr jobject, IntPtr jfieldID, float val) { }
+        public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, float val) { }
+
+        public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) { return default; }
+        public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return default; }
+        public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { return default; }
+        public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return default; }
+        public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return default; }
+        public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return default; }
+        public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod) { return default; }
+        public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return default; }
+        public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return default; }
+        public static void SetField (IntPtr jobject, IntPtr jfieldID, double val) { }
+        public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, double val) { }
+
+        public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) { return IntPtr.Zero; }
+        public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return IntPtr.Zero; }
+        public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { return IntPtr.Zero; }
+        public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return IntPtr.Zero; }
+        public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return IntPtr.Zero; }
+        public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return IntPtr.Zero; }
+        public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) { return IntPtr.Zero; }
+        public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return IntPtr.Zero; }
+        public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return IntPtr.Zero; }
+        public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) { return IntPtr.Zero; }
+        public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) { return IntPtr.Zero; }
+        public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) { }
+        public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, IntPtr val) { }
+
+        public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod) {  }
+        public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) {  }
+        public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) {  }
+        public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) {  }
+        public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) {  }
+        public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) {  }
+        public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) {  }
+        public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) {  }
+        public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) {  }
     }
 }

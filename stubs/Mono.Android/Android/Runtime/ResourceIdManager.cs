@@ -1,7 +1,11 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
 namespace Android.Runtime
 {
-    public partial class ResourceIdManager : global::Java.Lang.Object
+    public static class ResourceIdManager
     {
+        // The designer's ids are final in this build: nothing to update.
+        public static void UpdateIdValues ()
+        {
+        }
     }
 }

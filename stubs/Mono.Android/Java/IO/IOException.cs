@@ -1,7 +1,18 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+using System;
+using Android.Runtime;
+
 namespace Java.IO
 {
-    public partial class IOException : global::Java.Lang.Object
+    [Register ("java/io/IOException", DoNotGenerateAcw = true)]
+    public partial class IOException : global::Java.Lang.Exception
     {
+        public IOException () { }
+
+        public IOException (string message) : base (message) { }
+
+        public IOException (string message, global::Java.Lang.Throwable cause) : base (message, cause) { }
+
+        protected IOException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
     }
 }

@@ -1,7 +1,10 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+using Android.Runtime;
+
 namespace Java.Lang
 {
-    public partial interface IComparable : Android.Runtime.IJavaObject, System.IDisposable
+    public partial interface IComparable : IJavaObject, System.IDisposable
     {
+        int CompareTo (Java.Lang.Object another);
     }
 }

@@ -1,7 +1,10 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+using Android.Runtime;
+
 namespace Java.Lang
 {
-    public partial interface IRunnable : Android.Runtime.IJavaObject, System.IDisposable
+    public partial interface IRunnable : IJavaObject, System.IDisposable
     {
+        void Run ();
     }
 }

@@ -1,7 +1,22 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+using System;
+using Android.Runtime;
+
 namespace Java.Lang
 {
-    public partial class Number : global::Java.Lang.Object
+    [Register ("java/lang/Number", DoNotGenerateAcw = true)]
+    public abstract partial class Number : global::Java.Lang.Object
     {
+        protected Number ()
+        {
+        }
+
+        protected Number (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+        {
+        }
+
+        public abstract int IntValue ();
+
+        public abstract long LongValue ();
     }
 }

@@ -1,7 +1,72 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+// Every peer gets a handle of the stand-in's handle table, so that GetObject<T> finds it again.
+using System;
+using Android.Runtime;
+
 namespace Java.Lang
 {
-    public partial class Object
+    [Register ("java/lang/Object", DoNotGenerateAcw = true)]
+    public partial class Object : IJavaObject, IDisposable
     {
+        IntPtr handle;
+
+        // A managed object made with `new` (listeners, views...) gets a handle of its own.
+        public Object ()
+        {
+            SetHandle (JniHandles.AddEmpty (), JniHandleOwnership.TransferLocalRef);
+        }
+
+        public Object (IntPtr handle, JniHandleOwnership transfer)
+        {
+            if (handle != IntPtr.Zero)
+                SetHandle (handle, transfer);
+        }
+
+        public IntPtr Handle => handle;
+
+        protected virtual IntPtr ThresholdClass => JNIEnv.FindClass ("java/lang/Object");
+
+        protected virtual Type ThresholdType => typeof (Java.Lang.Object);
+
+        public Java.Lang.Class Class => new Java.Lang.Class (GetType ());
+
+        protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
+        {
+            if (handle != IntPtr.Zero && handle != value)
+                JniHandles.Release (handle);
+            handle = value;
+            JniHandles.SetPeer (value, this);
+        }
+
+        public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
+        {
+            return (T) GetObject (handle, transfer, typeof (T));
+        }
+
+        public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
+        {
+            return GetObject<T> (handle, transfer);
+        }
+
+        public static object GetObject (IntPtr handle, JniHandleOwnership transfer, Type type)
+        {
+            object target = JniHandles.Get (handle);
+            JniHandles.Transfer (handle, transfer);
+            if (target is string s && type.IsAssignableFrom (typeof (Java.Lang.String)))
+                return new Java.Lang.String (s);
+            return type.IsInstanceOfType (target) ? target : null;
+        }
+
+        public void Dispose ()
+        {
+            Dispose (true);
+            JniHandles.Release (handle);
+            handle = IntPtr.Zero;
+            GC.SuppressFinalize (this);
+        }
+
+        protected virtual void Dispose (bool disposing)
+        {
+        }
     }
 }

@@ -1,7 +1,18 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+using System;
+using Android.Runtime;
+
 namespace Java.Lang
 {
-    public partial class SecurityException : global::Java.Lang.Object
+    [Register ("java/lang/SecurityException", DoNotGenerateAcw = true)]
+    public partial class SecurityException : global::Java.Lang.Exception
     {
+        public SecurityException () { }
+
+        public SecurityException (string message) : base (message) { }
+
+        public SecurityException (string message, Throwable cause) : base (message, cause) { }
+
+        protected SecurityException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
     }
 }

@@ -1,7 +1,100 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+// A Java thread is a real managed thread here; CurrentThread() gives one object per managed thread.
+using System;
+using Android.Runtime;
+
 namespace Java.Lang
 {
-    public partial class Thread : global::Java.Lang.Object
+    [Register ("java/lang/Thread", DoNotGenerateAcw = true)]
+    public partial class Thread : global::Java.Lang.Object, IRunnable
     {
+        [ThreadStatic] static Thread current;
+
+        readonly Action runHandler;
+        readonly IRunnable runnable;
+        System.Threading.Thread thread;
+        volatile bool interrupted;
+
+        public Thread ()
+        {
+        }
+
+        public Thread (Action runHandler)
+        {
+            this.runHandler = runHandler;
+        }
+
+        public Thread (IRunnable runnable)
+        {
+            this.runnable = runnable;
+        }
+
+        protected Thread (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+        {
+        }
+
+        public string Name { get; set; }
+
+        public bool IsAlive => thread != null && thread.IsAlive;
+
+        public bool IsInterrupted => interrupted;
+
+        public static Thread CurrentThread ()
+        {
+            if (current == null)
+                current = new Thread { thread = System.Threading.Thread.CurrentThread, Name = System.Threading.Thread.CurrentThread.Name };
+            return current;
+        }
+
+        public static void Sleep (long millis)
+        {
+            System.Threading.Thread.Sleep (TimeSpan.FromMilliseconds (millis));
+        }
+
+        public virtual void Run ()
+        {
+            if (runHandler != null)
+                runHandler ();
+            else
+                runnable?.Run ();
+        }
+
+        public virtual void Start ()
+        {
+            lock (this) {
+                if (thread != null)
+                    throw new InvalidOperationException ("Thread already started.");
+                thread = new System.Threading.Thread (() => {
+                    current = this;
+                    Run ();
+                });
+                thread.IsBackground = true;
+                if (Name != null)
+                    thread.Name = Name;
+            }
+            thread.Start ();
+        }
+
+        public void Join ()
+        {
+            var t = thread;
+            if (t != null && t != System.Threading.Thread.CurrentThread)
+                t.Join ();
+        }
+
+        public void Join (long millis)
+        {
+            var t = thread;
+            if (t != null && t != System.Threading.Thread.CurrentThread)
+                t.Join (TimeSpan.FromMilliseconds (millis));
+        }
+
+        public virtual void Interrupt ()
+        {
+            interrupted = true;
+            var t = thread;
+            if (t != null && t != System.Threading.Thread.CurrentThread)
+                t.Interrupt ();
+        }
     }
 }

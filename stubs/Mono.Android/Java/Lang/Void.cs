@@ -1,7 +1,13 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+using Android.Runtime;
+
 namespace Java.Lang
 {
-    public partial class Void : global::Java.Lang.Object
+    [Register ("java/lang/Void", DoNotGenerateAcw = true)]
+    public sealed partial class Void : global::Java.Lang.Object
     {
+        Void ()
+        {
+        }
     }
 }

@@ -1,7 +1,0 @@
-// Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
-namespace Java.Interop
-{
-    public partial class JavaTypeParameters : global::Java.Lang.Object
-    {
-    }
-}

@@ -1,0 +1,11 @@
+// Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+namespace Java.Lang
+{
+    public static partial class ICharSequenceExtensions
+    {
+        public static string SubSequence (this ICharSequence self, int start, int end)
+        {
+            return self?.SubSequenceFormatted (start, end)?.ToString ();
+        }
+    }
+}
