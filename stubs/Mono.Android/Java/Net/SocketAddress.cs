@@ -1,7 +1,10 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+using Android.Runtime;
+
 namespace Java.Net
 {
-    public partial class SocketAddress : global::Java.Lang.Object
+    [Register ("java/net/SocketAddress", DoNotGenerateAcw = true)]
+    public abstract partial class SocketAddress : global::Java.Lang.Object
     {
     }
 }

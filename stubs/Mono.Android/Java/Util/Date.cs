@@ -1,6 +1,10 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+// The code names this type only in bound signatures; no member of it is used.
+using Android.Runtime;
+
 namespace Java.Util
 {
+    [Register ("java/util/Date", DoNotGenerateAcw = true)]
     public partial class Date : global::Java.Lang.Object
     {
     }

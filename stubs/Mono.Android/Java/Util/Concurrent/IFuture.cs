@@ -1,0 +1,9 @@
+// Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+using Android.Runtime;
+
+namespace Java.Util.Concurrent
+{
+    public partial interface IFuture : IJavaObject, System.IDisposable
+    {
+    }
+}
