@@ -4,7 +4,7 @@ namespace Com.Albenix.Sdk
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.albenix.sdk']/interface[@name='ReversalInterfaceListener']"
 	[Register ("com/albenix/sdk/ReversalInterfaceListener", "", "Com.Albenix.Sdk.IReversalInterfaceListenerInvoker")]
-	public interface IReversalInterfaceListener : IJavaObject
+	public partial interface IReversalInterfaceListener : IJavaObject
 	{
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.albenix.sdk']/interface[@name='ReversalInterfaceListener']/method[@name='onReceiveReversalResult' and count(parameter)=1 and parameter[1][@type='java.util.HashMap']]"

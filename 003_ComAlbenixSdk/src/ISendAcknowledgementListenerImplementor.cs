@@ -4,7 +4,7 @@ namespace Com.Albenix.Sdk
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.albenix.sdk']/interface[@name='SendAcknowledgementListener']"
 	[Register ("com/albenix/sdk/SendAcknowledgementListener", "", "Com.Albenix.Sdk.ISendAcknowledgementListenerInvoker")]
-	public interface ISendAcknowledgementListener : IJavaObject
+	public partial interface ISendAcknowledgementListener : IJavaObject
 	{
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.albenix.sdk']/interface[@name='SendAcknowledgementListener']/method[@name='onReceiveSendAcknowledgementResult' and count(parameter)=1 and parameter[1][@type='java.util.HashMap']]"

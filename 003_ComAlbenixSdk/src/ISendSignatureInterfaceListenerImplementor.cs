@@ -4,7 +4,7 @@ namespace Com.Albenix.Sdk
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.albenix.sdk']/interface[@name='sendSignatureInterfaceListener']"
 	[Register ("com/albenix/sdk/sendSignatureInterfaceListener", "", "Com.Albenix.Sdk.ISendSignatureInterfaceListenerInvoker")]
-	public interface ISendSignatureInterfaceListener : IJavaObject
+	public partial interface ISendSignatureInterfaceListener : IJavaObject
 	{
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.albenix.sdk']/interface[@name='sendSignatureInterfaceListener']/method[@name='onReceiveSendSignatureResult' and count(parameter)=1 and parameter[1][@type='java.util.HashMap']]"

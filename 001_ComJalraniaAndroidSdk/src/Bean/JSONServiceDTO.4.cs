@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Com.Jalrania.Android.Sdk.Bean
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.jalrania.android.sdk.bean']/class[@name='JSONServiceDTO']"
-	[global::Android.Runtime.Register ("com/jalrania/android/sdk/bean/JSONServiceDTO", DoNotGenerateAcw=true)]
 	public partial class JSONServiceDTO : global::Java.Lang.Object {
 		public virtual unsafe global::Com.Jalrania.Android.Sdk.Model.CLHost Host {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.jalrania.android.sdk.bean']/class[@name='JSONServiceDTO']/method[@name='getHost' and count(parameter)=0]"

@@ -422,7 +422,6 @@ namespace Com.Jalrania.Android.Sdk.Bean
 		static Delegate cb_setAppLoyaltyType_Ljava_lang_String_;
 		static IntPtr id_getAppLoyaltyType;
 		static IntPtr id_setAppLoyaltyType_Ljava_lang_String_;
-		static Delegate cb_getAppPointRedeemed;
 		static Delegate cb_setAppPointRedeemed_Ljava_lang_String_;
 		static IntPtr id_getAppPointRedeemed;
 		static IntPtr id_setAppPointRedeemed_Ljava_lang_String_;

@@ -17,22 +17,6 @@ using Org.Json;
 
 namespace Com.Jalrania.Android.Sdk.Sendreceipt {
 
-	[Register ("com/jalrania/android/sdk/sendreceipt/CLSendReceiptHandlerCallback", "", "Com.Jalrania.Android.Sdk.Sendreceipt.ICLSendReceiptHandlerCallbackInvoker")]
-	public partial interface ICLSendReceiptHandlerCallback : IJavaObject {
-
-		/// <summary>
-		/// The third Register argument names the static handler getter on the invoker type;
-		/// renaming that getter or the assembly breaks method registration when Java calls into
-		/// .NET.
-		/// </summary>
-		[Register ("onSendReceiptError", "(Lcom/jalrania/android/sdk/CLErrorResponse;)V", "GetOnSendReceiptError_Lcom_jalrania_android_sdk_CLErrorResponse_Handler:Com.Jalrania.Android.Sdk.Sendreceipt.ICLSendReceiptHandlerCallbackInvoker, VallaBex")]
-		void OnSendReceiptError (CLErrorResponse p0);
-
-		[Register ("onSendReceiptSuccess", "(Lcom/jalrania/android/sdk/sendreceipt/CLSendReceiptResponse;)V", "GetOnSendReceiptSuccess_Lcom_jalrania_android_sdk_sendreceipt_CLSendReceiptResponse_Handler:Com.Jalrania.Android.Sdk.Sendreceipt.ICLSendReceiptHandlerCallbackInvoker, VallaBex")]
-		void OnSendReceiptSuccess (CLSendReceiptResponse p0);
-
-	}
-
 	[global::Android.Runtime.Register ("com/jalrania/android/sdk/sendreceipt/CLSendReceiptHandlerCallback", DoNotGenerateAcw=true)]
 	internal class ICLSendReceiptHandlerCallbackInvoker : Java.Lang.Object, ICLSendReceiptHandlerCallback {
 
@@ -167,21 +151,6 @@ namespace Com.Jalrania.Android.Sdk.Sendreceipt {
 			__args [0] = new JValue (p0);
 			JNIEnv.CallVoidMethod  (Handle, id_onSendReceiptSuccess_Lcom_jalrania_android_sdk_sendreceipt_CLSendReceiptResponse_, __args);
 		}
-
-	}
-
-	[Register ("com/jalrania/android/sdk/sendreceipt/ICLSendReceiptService", "", "Com.Jalrania.Android.Sdk.Sendreceipt.ICLSendReceiptServiceInvoker")]
-	public partial interface ICLSendReceiptService : IJavaObject {
-
-		/// <summary>
-		/// This interface declares the same two callbacks as ICLSendReceiptHandlerCallback, each
-		/// registered through its own invoker type.
-		/// </summary>
-		[Register ("onSendReceiptError", "(Lcom/jalrania/android/sdk/CLErrorResponse;)V", "GetOnSendReceiptError_Lcom_jalrania_android_sdk_CLErrorResponse_Handler:Com.Jalrania.Android.Sdk.Sendreceipt.ICLSendReceiptServiceInvoker, VallaBex")]
-		void OnSendReceiptError (CLErrorResponse p0);
-
-		[Register ("onSendReceiptSuccess", "(Lcom/jalrania/android/sdk/sendreceipt/CLSendReceiptResponse;)V", "GetOnSendReceiptSuccess_Lcom_jalrania_android_sdk_sendreceipt_CLSendReceiptResponse_Handler:Com.Jalrania.Android.Sdk.Sendreceipt.ICLSendReceiptServiceInvoker, VallaBex")]
-		void OnSendReceiptSuccess (CLSendReceiptResponse p0);
 
 	}
 

@@ -108,13 +108,4 @@ namespace Com.Jalrania.Android.Sdk.Settlement
 		}
 	}
 
-	/// <summary>
-	/// Managed view of the Java settlement handler interface. Java calls reach the implementing
-	/// object through the invoker named in Register.
-	/// </summary>
-	[Register ("com/jalrania/android/sdk/settlement/ICLSettlementHandler", DoNotGenerateAcw=true)]
-	public interface ICLSettlementHandler : IJavaObject {
-		[global::Android.Runtime.Register ("doSettlement", "(Ljava/lang/String;Ljava/lang/String;)V", "GetDoSettlement_Ljava_lang_String_Ljava_lang_String_Handler:Com.Jalrania.Android.Sdk.Settlement.ICLSettlementHandlerInvoker, VallaBex")]
-		void DoSettlement (string? p0, string? p1);
-	}
 }

@@ -103,13 +103,4 @@ namespace Com.Jalrania.Android.Sdk.Settlement
 		}
 	}
 
-	/// <summary>
-	/// Managed view of the Java response callback. Java invokes it through
-	/// ICLSettlementHandlerCallbackInvoker as named in Register.
-	/// </summary>
-	[Register ("com/jalrania/android/sdk/settlement/CLSettlementHandlerCallback", DoNotGenerateAcw=true)]
-	public interface ICLSettlementHandlerCallback : IJavaObject {
-		[global::Android.Runtime.Register ("onGetSettlementResponse", "(Lcom/jalrania/android/sdk/CLResponse;)V", "GetOnGetSettlementResponse_Lcom_jalrania_android_sdk_CLResponse_Handler:Com.Jalrania.Android.Sdk.Settlement.ICLSettlementHandlerCallbackInvoker, VallaBex")]
-		void OnGetSettlementResponse (global::Com.Jalrania.Android.Sdk.CLResponse? p0);
-	}
 }

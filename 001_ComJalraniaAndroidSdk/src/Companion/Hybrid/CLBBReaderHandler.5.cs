@@ -6,10 +6,8 @@ using Android.Runtime;
 namespace Com.Jalrania.Android.Sdk.Companion.Hybrid
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.jalrania.android.sdk.companion.hybrid']/class[@name='CLBBReaderHandler']"
-	[global::Android.Runtime.Register ("com/jalrania/android/sdk/companion/hybrid/CLBBReaderHandler", DoNotGenerateAcw=true)]
 	public partial class CLBBReaderHandler : global::Java.Lang.Object, global::Com.Jalrania.Android.Sdk.Companion.Printer.ICLPrinterController, global::Com.Jalrania.Android.Sdk.Companion.Reader.ICLReaderController {
 		
-		[global::Android.Runtime.Register ("com/jalrania/android/sdk/companion/hybrid/CLBBReaderHandler$CLBBDeviceListener", DoNotGenerateAcw=true)]
 		public partial class CLBBDeviceListener : global::Java.Lang.Object {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.jalrania.android.sdk.companion.hybrid']/class[@name='CLBBReaderHandler.CLBBDeviceListener']/method[@name='onRequestPrintData' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='boolean']]"
 			[global::Android.Runtime.Register ("onRequestPrintData", "(IZ)V", "GetOnRequestPrintData_IZHandler")]

@@ -48,7 +48,6 @@ namespace Com.Jalrania.Android.Sdk.Companion.Hybrid
 				}
 			}
 
-			static Delegate cb_onReturnDeviceInfo_Ljava_util_Hashtable_;
 #pragma warning disable 0169
 
 			/// <summary>
@@ -85,11 +84,6 @@ namespace Com.Jalrania.Android.Sdk.Companion.Hybrid
 #pragma warning restore 0169
 
 			/// <summary>
-			/// The method id is cached per instance and resolved on first use from class_ref.
-			/// IntPtr.Zero means it has not been looked up yet.
-			/// </summary>
-			IntPtr id_onReturnDeviceInfo_Ljava_util_Hashtable_;
-			/// <summary>
 			/// The JNI signature "(Ljava/util/Hashtable;)V" must match the Java method exactly. The
 			/// third argument must name the handler getter above, or the Java callback cannot be
 			/// bound.
@@ -118,7 +112,6 @@ namespace Com.Jalrania.Android.Sdk.Companion.Hybrid
 			/// Boolean-only callbacks need no reference cleanup, since nothing but primitives
 			/// crosses the boundary.
 			/// </summary>
-			static Delegate cb_onReturnDisableAccountSelectionResult_Z;
 #pragma warning disable 0169
 
 			static Delegate GetOnReturnDisableAccountSelectionResult_ZHandler ()
@@ -138,7 +131,6 @@ namespace Com.Jalrania.Android.Sdk.Companion.Hybrid
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onReturnDisableAccountSelectionResult_Z;
 			[Register ("onReturnDisableAccountSelectionResult", "(Z)V", "GetOnReturnDisableAccountSelectionResult_ZHandler")]
 			public unsafe virtual void OnReturnDisableAccountSelectionResult (bool b)
 			{
@@ -152,7 +144,6 @@ namespace Com.Jalrania.Android.Sdk.Companion.Hybrid
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onReturnDisableAccountSelectionResult", "(Z)V"), __args);
 			}
 
-			static Delegate cb_onReturnDisableInputAmountResult_Z;
 #pragma warning disable 0169
 
 			static Delegate GetOnReturnDisableInputAmountResult_ZHandler ()
@@ -169,11 +160,6 @@ namespace Com.Jalrania.Android.Sdk.Companion.Hybrid
 			}
 #pragma warning restore 0169
 
-			/// <summary>
-			/// This id is cached per instance in the same way as the others, so each listener
-			/// object resolves it once.
-			/// </summary>
-			IntPtr id_onReturnDisableInputAmountResult_Z;
 			[Register ("onReturnDisableInputAmountResult", "(Z)V", "GetOnReturnDisableInputAmountResult_ZHandler")]
 			public unsafe virtual void OnReturnDisableInputAmountResult (bool b)
 			{
@@ -187,7 +173,6 @@ namespace Com.Jalrania.Android.Sdk.Companion.Hybrid
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onReturnDisableInputAmountResult", "(Z)V"), __args);
 			}
 
-			static Delegate cb_onReturnEmvCardDataResult_ZLjava_lang_String_;
 #pragma warning disable 0169
 
 			static Delegate GetOnReturnEmvCardDataResult_ZLjava_lang_String_Handler ()
@@ -211,7 +196,6 @@ namespace Com.Jalrania.Android.Sdk.Companion.Hybrid
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onReturnEmvCardDataResult_ZLjava_lang_String_;
 			[Register ("onReturnEmvCardDataResult", "(ZLjava/lang/String;)V", "GetOnReturnEmvCardDataResult_ZLjava_lang_String_Handler")]
 			public unsafe virtual void OnReturnEmvCardDataResult (bool b, string s)
 			{
@@ -233,7 +217,6 @@ namespace Com.Jalrania.Android.Sdk.Companion.Hybrid
 				}
 			}
 
-			static Delegate cb_onReturnEmvCardNumber_ZLjava_lang_String_;
 #pragma warning disable 0169
 
 			static Delegate GetOnReturnEmvCardNumber_ZLjava_lang_String_Handler ()
@@ -251,7 +234,6 @@ namespace Com.Jalrania.Android.Sdk.Companion.Hybrid
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onReturnEmvCardNumber_ZLjava_lang_String_;
 			[Register ("onReturnEmvCardNumber", "(ZLjava/lang/String;)V", "GetOnReturnEmvCardNumber_ZLjava_lang_String_Handler")]
 			public unsafe virtual void OnReturnEmvCardNumber (bool b, string s)
 			{
@@ -273,7 +255,6 @@ namespace Com.Jalrania.Android.Sdk.Companion.Hybrid
 				}
 			}
 
-			static Delegate cb_onReturnEmvReport_Ljava_lang_String_;
 #pragma warning disable 0169
 
 			static Delegate GetOnReturnEmvReport_Ljava_lang_String_Handler ()
@@ -291,7 +272,6 @@ namespace Com.Jalrania.Android.Sdk.Companion.Hybrid
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onReturnEmvReport_Ljava_lang_String_;
 			[Register ("onReturnEmvReport", "(Ljava/lang/String;)V", "GetOnReturnEmvReport_Ljava_lang_String_Handler")]
 			public unsafe virtual void OnReturnEmvReport (string s)
 			{
@@ -312,7 +292,6 @@ namespace Com.Jalrania.Android.Sdk.Companion.Hybrid
 				}
 			}
 
-			static Delegate cb_onReturnEmvReportList_Ljava_util_Hashtable_;
 #pragma warning disable 0169
 
 			static Delegate GetOnReturnEmvReportList_Ljava_util_Hashtable_Handler ()
@@ -330,7 +309,6 @@ namespace Com.Jalrania.Android.Sdk.Companion.Hybrid
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onReturnEmvReportList_Ljava_util_Hashtable_;
 			[Register ("onReturnEmvReportList", "(Ljava/util/Hashtable;)V", "GetOnReturnEmvReportList_Ljava_util_Hashtable_Handler")]
 			public unsafe virtual void OnReturnEmvReportList (global::Java.Util.Hashtable hashtable)
 			{
@@ -344,7 +322,6 @@ namespace Com.Jalrania.Android.Sdk.Companion.Hybrid
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onReturnEmvReportList", "(Ljava/util/Hashtable;)V"), __args);
 			}
 
-			static Delegate cb_onReturnEnableAccountSelectionResult_Z;
 #pragma warning disable 0169
 
 			static Delegate GetOnReturnEnableAccountSelectionResult_ZHandler ()
@@ -361,7 +338,6 @@ namespace Com.Jalrania.Android.Sdk.Companion.Hybrid
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onReturnEnableAccountSelectionResult_Z;
 			[Register ("onReturnEnableAccountSelectionResult", "(Z)V", "GetOnReturnEnableAccountSelectionResult_ZHandler")]
 			public unsafe virtual void OnReturnEnableAccountSelectionResult (bool b)
 			{
@@ -375,7 +351,6 @@ namespace Com.Jalrania.Android.Sdk.Companion.Hybrid
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onReturnEnableAccountSelectionResult", "(Z)V"), __args);
 			}
 
-			static Delegate cb_onReturnEnableInputAmountResult_Z;
 #pragma warning disable 0169
 
 			static Delegate GetOnReturnEnableInputAmountResult_ZHandler ()
@@ -392,7 +367,6 @@ namespace Com.Jalrania.Android.Sdk.Companion.Hybrid
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onReturnEnableInputAmountResult_Z;
 			[Register ("onReturnEnableInputAmountResult", "(Z)V", "GetOnReturnEnableInputAmountResult_ZHandler")]
 			public unsafe virtual void OnReturnEnableInputAmountResult (bool b)
 			{
@@ -406,7 +380,6 @@ namespace Com.Jalrania.Android.Sdk.Companion.Hybrid
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onReturnEnableInputAmountResult", "(Z)V"), __args);
 			}
 
-			static Delegate cb_onReturnEncryptDataResult_ZLjava_util_Hashtable_;
 #pragma warning disable 0169
 
 			static Delegate GetOnReturnEncryptDataResult_ZLjava_util_Hashtable_Handler ()
@@ -428,7 +401,6 @@ namespace Com.Jalrania.Android.Sdk.Companion.Hybrid
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onReturnEncryptDataResult_ZLjava_util_Hashtable_;
 			[Register ("onReturnEncryptDataResult", "(ZLjava/util/Hashtable;)V", "GetOnReturnEncryptDataResult_ZLjava_util_Hashtable_Handler")]
 			public unsafe virtual void OnReturnEncryptDataResult (bool isSuccess, global::Java.Util.Hashtable data)
 			{
@@ -445,7 +417,6 @@ namespace Com.Jalrania.Android.Sdk.Companion.Hybrid
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onReturnEncryptDataResult", "(ZLjava/util/Hashtable;)V"), __args);
 			}
 
-			static Delegate cb_onReturnEncryptPinResult_ZLjava_util_Hashtable_;
 #pragma warning disable 0169
 
 			static Delegate GetOnReturnEncryptPinResult_ZLjava_util_Hashtable_Handler ()
@@ -463,7 +434,6 @@ namespace Com.Jalrania.Android.Sdk.Companion.Hybrid
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onReturnEncryptPinResult_ZLjava_util_Hashtable_;
 			/// <summary>
 			/// This is the PIN encryption result. Because the Hashtable is passed by handle, the
 			/// Java side sees the same instance and not a copy made by this layer.
@@ -482,7 +452,6 @@ namespace Com.Jalrania.Android.Sdk.Companion.Hybrid
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onReturnEncryptPinResult", "(ZLjava/util/Hashtable;)V"), __args);
 			}
 
-			static Delegate cb_onReturnInjectSessionKeyResult_ZLjava_util_Hashtable_;
 #pragma warning disable 0169
 
 			static Delegate GetOnReturnInjectSessionKeyResult_ZLjava_util_Hashtable_Handler ()
@@ -500,7 +469,6 @@ namespace Com.Jalrania.Android.Sdk.Companion.Hybrid
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onReturnInjectSessionKeyResult_ZLjava_util_Hashtable_;
 			/// <summary>
 			/// This is the session key injection result. It uses the same bool-plus-Hashtable
 			/// marshaling as the encryption results.
@@ -524,7 +492,6 @@ namespace Com.Jalrania.Android.Sdk.Companion.Hybrid
 			/// static caching as the other callbacks, so the delegate stays alive for the lifetime
 			/// of the process.
 			/// </summary>
-			static Delegate cb_onReturnNfcDataExchangeResult_ZLjava_util_Hashtable_;
 #pragma warning disable 0169
 
 			/// <summary>
