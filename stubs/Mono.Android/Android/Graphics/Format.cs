@@ -3,6 +3,9 @@ namespace Android.Graphics
 {
     public enum Format
     {
-        Translucent
+        Unknown = 0,
+        Translucent = -3,
+        Transparent = -2,
+        Opaque = -1
     }
 }

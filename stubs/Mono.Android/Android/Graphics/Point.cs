@@ -3,5 +3,10 @@ namespace Android.Graphics
 {
     public partial class Point : global::Java.Lang.Object
     {
+        public Point() { }
+        public Point(int x, int y) { X = x; Y = y; }
+        public int X { get; set; }
+        public int Y { get; set; }
+        public void Set(int x, int y) { X = x; Y = y; }
     }
 }

@@ -3,5 +3,10 @@ namespace Android.Graphics
 {
     public partial class PointF : global::Java.Lang.Object
     {
+        public PointF() { }
+        public PointF(float x, float y) { X = x; Y = y; }
+        public float X { get; set; }
+        public float Y { get; set; }
+        public void Set(float x, float y) { X = x; Y = y; }
     }
 }

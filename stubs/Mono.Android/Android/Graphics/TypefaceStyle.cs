@@ -3,9 +3,9 @@ namespace Android.Graphics
 {
     public enum TypefaceStyle
     {
-        Bold,
-        BoldItalic,
-        Italic,
-        Normal
+        Normal = 0,
+        Bold = 1,
+        Italic = 2,
+        BoldItalic = 3
     }
 }

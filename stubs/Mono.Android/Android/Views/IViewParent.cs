@@ -3,5 +3,8 @@ namespace Android.Views
 {
     public partial interface IViewParent : Android.Runtime.IJavaObject, System.IDisposable
     {
+        IViewParent Parent { get; }
+        void RequestDisallowInterceptTouchEvent(bool disallowIntercept);
+        void RequestLayout();
     }
 }

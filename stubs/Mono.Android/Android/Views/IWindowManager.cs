@@ -3,5 +3,6 @@ namespace Android.Views
 {
     public partial interface IWindowManager : Android.Runtime.IJavaObject, System.IDisposable
     {
+        Display DefaultDisplay { get; }
     }
 }

@@ -3,6 +3,8 @@ namespace Android.Views
 {
     public enum KeyEventActions
     {
-        Down
+        Down = 0,
+        Up = 1,
+        Multiple = 2
     }
 }

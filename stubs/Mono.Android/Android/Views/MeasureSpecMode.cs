@@ -3,6 +3,8 @@ namespace Android.Views
 {
     public enum MeasureSpecMode
     {
-        Unspecified
+        Unspecified = 0,
+        Exactly = 1073741824,
+        AtMost = -2147483648
     }
 }

@@ -3,7 +3,9 @@ namespace Android.Views
 {
     public enum SurfaceOrientation
     {
-        Rotation0,
-        Rotation180
+        Rotation0 = 0,
+        Rotation90 = 1,
+        Rotation180 = 2,
+        Rotation270 = 3
     }
 }

@@ -3,5 +3,9 @@ namespace Android.Views
 {
     public partial class ViewAnimationUtils : global::Java.Lang.Object
     {
+        public static global::Android.Animation.Animator CreateCircularReveal(View view, int centerX, int centerY, float startRadius, float endRadius)
+        {
+            return global::Android.Animation.ValueAnimator.OfFloat(startRadius, endRadius);
+        }
     }
 }

@@ -3,6 +3,8 @@ namespace Android.Views
 {
     public enum WindowFeatures
     {
-        NoTitle
+        OptionsPanel = 0,
+        NoTitle = 1,
+        ActionBar = 8
     }
 }

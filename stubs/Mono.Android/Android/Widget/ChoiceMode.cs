@@ -3,9 +3,9 @@ namespace Android.Widget
 {
     public enum ChoiceMode
     {
-        Multiple,
-        MultipleModal,
-        None,
-        Single
+        None = 0,
+        Single = 1,
+        Multiple = 2,
+        MultipleModal = 3
     }
 }

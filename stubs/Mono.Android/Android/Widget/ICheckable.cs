@@ -3,5 +3,7 @@ namespace Android.Widget
 {
     public partial interface ICheckable : Android.Runtime.IJavaObject, System.IDisposable
     {
+        bool Checked { get; set; }
+        void Toggle();
     }
 }

@@ -3,5 +3,6 @@ namespace Android.Widget
 {
     public partial interface IFilterable : Android.Runtime.IJavaObject, System.IDisposable
     {
+        Filter Filter { get; }
     }
 }

@@ -1,7 +1,9 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
 namespace Android.Widget
 {
-    public partial interface IListAdapter : Android.Runtime.IJavaObject, System.IDisposable
+    public partial interface IListAdapter : IAdapter
     {
+        bool AreAllItemsEnabled();
+        bool IsEnabled(int position);
     }
 }

@@ -3,5 +3,8 @@ namespace Android.Widget
 {
     public partial interface ISectionIndexer : Android.Runtime.IJavaObject, System.IDisposable
     {
+        int GetPositionForSection(int sectionIndex);
+        int GetSectionForPosition(int position);
+        global::Java.Lang.Object[] GetSections();
     }
 }

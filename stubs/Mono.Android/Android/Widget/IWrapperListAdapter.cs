@@ -1,7 +1,8 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
 namespace Android.Widget
 {
-    public partial interface IWrapperListAdapter : Android.Runtime.IJavaObject, System.IDisposable
+    public partial interface IWrapperListAdapter : IListAdapter
     {
+        IListAdapter WrappedAdapter { get; }
     }
 }

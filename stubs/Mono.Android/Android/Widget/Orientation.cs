@@ -3,7 +3,7 @@ namespace Android.Widget
 {
     public enum Orientation
     {
-        Horizontal,
-        Vertical
+        Horizontal = 0,
+        Vertical = 1
     }
 }

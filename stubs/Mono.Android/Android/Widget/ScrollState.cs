@@ -3,6 +3,8 @@ namespace Android.Widget
 {
     public enum ScrollState
     {
-        
+        Idle = 0,
+        TouchScroll = 1,
+        Fling = 2
     }
 }

@@ -3,7 +3,8 @@ namespace Android.Views.Animations
 {
     public enum Dimension
     {
-        Absolute,
-        RelativeToSelf
+        Absolute = 0,
+        RelativeToSelf = 1,
+        RelativeToParent = 2
     }
 }

@@ -1,0 +1,108 @@
+// Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Xml.Linq;
+
+namespace Android.Views
+{
+    // The app's resources as the stand-in finds them: ids and names from every loaded class named Resource
+    // (nested Layout, Id, Menu, String, Drawable...), files from the embedded resources named "<type>/<name>.xml".
+    internal static class ResourceTable
+    {
+        private static readonly object gate = new object();
+        private static readonly Dictionary<string, int> generatedIds = new Dictionary<string, int>();
+        private static int nextGeneratedId = 0x7f7f0000;
+
+        private static IEnumerable<Assembly> Assemblies()
+        {
+            return AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic && !a.FullName.StartsWith("System", StringComparison.Ordinal) && !a.FullName.StartsWith("Microsoft", StringComparison.Ordinal));
+        }
+        private static IEnumerable<Type> ResourceKinds(string kind)
+        {
+            foreach (var a in Assemblies())
+            {
+                Type[] types;
+                try { types = a.GetTypes(); } catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
+                foreach (var t in types)
+                    if (t.Name == kind && t.DeclaringType != null && t.DeclaringType.Name == "Resource") yield return t;
+            }
+        }
+
+        // The name of a resource id of the given kind ("Layout", "Id", "Menu"...), or null.
+        public static string NameOf(string kind, int id)
+        {
+            foreach (var t in ResourceKinds(kind))
+                foreach (var f in t.GetFields(BindingFlags.Public | BindingFlags.Static))
+                    if (f.FieldType == typeof(int) && (int)f.GetValue(null) == id) return f.Name;
+            return null;
+        }
+
+        // The id of a named resource, app's Resource classes first, then the platform's Android.Resource; 0 if none.
+        public static int IdOf(string kind, string name)
+        {
+            foreach (var t in ResourceKinds(kind))
+            {
+                if (t.Namespace == "Android" && t.DeclaringType.FullName == "Android.Resource") continue;
+                var f = t.GetField(name, BindingFlags.Public | BindingFlags.Static);
+                if (f != null && f.FieldType == typeof(int)) return (int)f.GetValue(null);
+            }
+            foreach (var t in ResourceKinds(kind))
+            {
+                var f = t.GetField(ToPascal(name), BindingFlags.Public | BindingFlags.Static) ?? t.GetField(name, BindingFlags.Public | BindingFlags.Static);
+                if (f != null && f.FieldType == typeof(int)) return (int)f.GetValue(null);
+            }
+            return 0;
+        }
+
+        // An id for a name no Resource class holds ("@+id/x" in a layout only): the same number each time.
+        public static int GeneratedId(string name)
+        {
+            lock (gate)
+            {
+                int id;
+                if (!generatedIds.TryGetValue(name, out id)) generatedIds[name] = id = nextGeneratedId++;
+                return id;
+            }
+        }
+
+        private static string ToPascal(string snake)
+        {
+            return string.Concat(snake.Split('_').Where(p => p.Length > 0).Select(p => char.ToUpperInvariant(p[0]) + p.Substring(1)));
+        }
+
+        // The embedded XML "<folder>/<name>.xml" from the loaded assemblies, or null.
+        public static XDocument LoadXml(string folder, string name)
+        {
+            string logical = folder + "/" + name + ".xml";
+            foreach (var a in Assemblies())
+            {
+                string found = a.GetManifestResourceNames().FirstOrDefault(n => string.Equals(n, logical, StringComparison.Ordinal))
+                    ?? a.GetManifestResourceNames().FirstOrDefault(n => string.Equals(n, logical, StringComparison.OrdinalIgnoreCase));
+                if (found == null) continue;
+                using (var s = a.GetManifestResourceStream(found)) return XDocument.Load(s);
+            }
+            return null;
+        }
+
+        // A value from the embedded values XML (<string name="x">, <color name="x">, <dimen name="x">...).
+        public static string Value(string type, string name)
+        {
+            foreach (var a in Assemblies())
+                foreach (var n in a.GetManifestResourceNames())
+                {
+                    if (!n.StartsWith("values/", StringComparison.OrdinalIgnoreCase) || !n.EndsWith(".xml", StringComparison.OrdinalIgnoreCase)) continue;
+                    XDocument doc;
+                    using (var s = a.GetManifestResourceStream(n))
+                    {
+                        try { doc = XDocument.Load(s); } catch (System.Xml.XmlException) { continue; }
+                    }
+                    var e = doc.Root == null ? null : doc.Root.Elements(type).FirstOrDefault(x => (string)x.Attribute("name") == name);
+                    if (e != null) return e.Value;
+                }
+            return null;
+        }
+    }
+}
