@@ -3,5 +3,7 @@ namespace Android.Views
 {
     public partial interface IMenuItemOnActionExpandListener : Android.Runtime.IJavaObject, System.IDisposable
     {
+        bool OnMenuItemActionCollapse(IMenuItem item);
+        bool OnMenuItemActionExpand(IMenuItem item);
     }
 }

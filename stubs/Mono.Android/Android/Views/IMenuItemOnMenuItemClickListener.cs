@@ -3,5 +3,6 @@ namespace Android.Views
 {
     public partial interface IMenuItemOnMenuItemClickListener : Android.Runtime.IJavaObject, System.IDisposable
     {
+        bool OnMenuItemClick(IMenuItem item);
     }
 }

@@ -1,7 +1,70 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+using System;
+using Android.Content;
+using Android.Graphics;
+using Android.Graphics.Drawables;
+
 namespace Android.Views
 {
+    // A window holds flags, its layout attributes and a decor view (a FrameLayout) that holds the content.
     public partial class Window : global::Java.Lang.Object
     {
+        public const int IdAndroidContent = 0x01020002;
+        private global::Android.Widget.FrameLayout decor;
+
+        public Window(Context context) { Context = context; }
+        public Context Context { get; private set; }
+        public WindowManagerLayoutParams Attributes { get; set; } = new WindowManagerLayoutParams();
+        public IWindowManager WindowManager { get { return WindowManagerImpl.Instance; } }
+        public View DecorView
+        {
+            get
+            {
+                if (decor == null) decor = new global::Android.Widget.FrameLayout(Context) { Id = IdAndroidContent };
+                return decor;
+            }
+        }
+        public View PeekDecorView() { return decor; }
+        public View CurrentFocus { get { return decor == null ? null : decor.FindFocus(); } }
+        public Drawable BackgroundDrawable { get; private set; }
+        public Color StatusBarColor { get; set; }
+        public Color NavigationBarColor { get; set; }
+        public SoftInput SoftInputMode { get { return Attributes.SoftInputMode; } }
+        public string Title { get; private set; }
+
+        public void AddFlags(WindowManagerFlags flags) { Attributes.Flags |= flags; }
+        public void ClearFlags(WindowManagerFlags flags) { Attributes.Flags &= ~flags; }
+        public void SetFlags(WindowManagerFlags flags, WindowManagerFlags mask) { Attributes.Flags = (Attributes.Flags & ~mask) | (flags & mask); }
+        public bool HasFlag(WindowManagerFlags flag) { return (Attributes.Flags & flag) == flag; }
+        public bool RequestFeature(WindowFeatures featureId) { return true; }
+        public void SetBackgroundDrawable(Drawable drawable) { BackgroundDrawable = drawable; }
+        public void SetBackgroundDrawableResource(int resId) { BackgroundDrawable = null; }
+        public void SetSoftInputMode(SoftInput mode) { Attributes.SoftInputMode = mode; }
+        public void SetLayout(int width, int height) { Attributes.Width = width; Attributes.Height = height; }
+        public void SetGravity(GravityFlags gravity) { Attributes.Gravity = gravity; }
+        public void SetDimAmount(float amount) { Attributes.DimAmount = amount; }
+        public void SetStatusBarColor(Color color) { StatusBarColor = color; }
+        public void SetTitle(string title) { Title = title; }
+        public void SetWindowAnimations(int resId) { }
+
+        // Content: the decor view holds exactly the content view.
+        public void SetContentView(View view)
+        {
+            var d = (global::Android.Widget.FrameLayout)DecorView;
+            d.RemoveAllViews();
+            if (view != null) d.AddView(view, view.LayoutParameters ?? new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent));
+        }
+        public void SetContentView(int layoutResId)
+        {
+            var d = (global::Android.Widget.FrameLayout)DecorView;
+            d.RemoveAllViews();
+            LayoutInflater.From(Context).Inflate(layoutResId, d, true);
+        }
+        public void AddContentView(View view, ViewGroup.LayoutParams @params) { ((ViewGroup)DecorView).AddView(view, @params); }
+        public View FindViewById(int id) { return decor == null ? null : decor.FindViewById(id); }
+        public T FindViewById<T>(int id) where T : View { return FindViewById(id) as T; }
+        // Shown: the decor view and its tree are attached to the window.
+        public void Attach() { DecorView.DispatchAttachedToWindow(); }
+        public void Detach() { if (decor != null) decor.DispatchDetachedFromWindow(); }
     }
 }

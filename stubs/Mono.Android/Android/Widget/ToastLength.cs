@@ -3,7 +3,7 @@ namespace Android.Widget
 {
     public enum ToastLength
     {
-        Long,
-        Short
+        Short = 0,
+        Long = 1
     }
 }

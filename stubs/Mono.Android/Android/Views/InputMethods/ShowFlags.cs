@@ -1,8 +1,10 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
 namespace Android.Views.InputMethods
 {
+    [System.Flags]
     public enum ShowFlags
     {
-        Forced
+        Implicit = 1,
+        Forced = 2
     }
 }
