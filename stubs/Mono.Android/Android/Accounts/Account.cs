@@ -17,7 +17,6 @@ namespace Android.Accounts
 
         public virtual int DescribeContents() => 0;
         public virtual void WriteToParcel(global::Android.OS.Parcel dest, global::Android.OS.ParcelableWriteFlags flags) => dest.WriteValue(this);
-        void IDisposable.Dispose() { }
 
         public override bool Equals(object obj) => obj is Account a && a.Name == Name && a.Type == Type;
         public override int GetHashCode() => (Name + "/" + Type).GetHashCode();

@@ -38,7 +38,6 @@ namespace Android.Accounts
             public Future(Exception error) { this.error = error; }
             public global::Java.Lang.Object Result => throw error;
             public bool IsDone => true;
-            void IDisposable.Dispose() { }
         }
     }
 }

@@ -20,8 +20,6 @@ namespace Android.App
         internal bool NoHistory { get; private set; }
         Application application;
         Window window;
-        View contentView;
-        readonly List<View> addedViews = new List<View>();
         ActionBar actionBar;
         FragmentManager fragmentManager;
         global::Java.Lang.Object lastNonConfigurationInstance;
@@ -49,46 +47,24 @@ namespace Android.App
         public virtual string Title { get; set; }
         public virtual void SetTitle(int titleId) => Title = GetString(titleId);
         public virtual global::Java.Lang.Object LastNonConfigurationInstance => lastNonConfigurationInstance;
-        public virtual global::Android.Views.Window Window => window ?? (window = global::Android.StandInLinks.NewWindow(this));
+        public virtual global::Android.Views.Window Window => window ?? (window = new Window(this));
         public virtual global::Android.Views.IWindowManager WindowManager => GetSystemService(WindowService) as global::Android.Views.IWindowManager;
-        public virtual global::Android.Views.LayoutInflater LayoutInflater => global::Android.StandInLinks.NewLayoutInflater(this);
-        public virtual global::Android.Views.MenuInflater MenuInflater => global::Android.StandInLinks.NewMenuInflater(this);
+        public virtual global::Android.Views.LayoutInflater LayoutInflater => global::Android.Views.LayoutInflater.From(this);
+        public virtual global::Android.Views.MenuInflater MenuInflater => new global::Android.Views.MenuInflater(this);
         public virtual ActionBar ActionBar => actionBar ?? (actionBar = new ActionBar());
         public virtual FragmentManager FragmentManager => fragmentManager ?? (fragmentManager = new FragmentManager(this));
-        public virtual View CurrentFocus => global::Android.StandInLinks.Get(Window, "CurrentFocus") as View;
+        public virtual View CurrentFocus => Window.CurrentFocus;
 
-        // ---- content
-        public virtual void SetContentView(int layoutResID)
-            => SetContentView(global::Android.StandInLinks.Inflate(this, layoutResID, null, false));
-        public virtual void SetContentView(View view)
-        {
-            contentView = view;
-            addedViews.Clear();
-            global::Android.StandInLinks.Invoke(Window, "SetContentView", view);
-        }
+        // ---- content: held by the window's decor view
+        public virtual void SetContentView(int layoutResID) => Window.SetContentView(layoutResID);
+        public virtual void SetContentView(View view) => Window.SetContentView(view);
         public virtual void SetContentView(View view, ViewGroup.LayoutParams @params)
         {
-            global::Android.StandInLinks.Invoke(view, "set_LayoutParameters", @params);
-            SetContentView(view);
+            view.LayoutParameters = @params;
+            Window.SetContentView(view);
         }
-        public virtual void AddContentView(View view, ViewGroup.LayoutParams @params)
-        {
-            global::Android.StandInLinks.Invoke(view, "set_LayoutParameters", @params);
-            addedViews.Add(view);
-            global::Android.StandInLinks.Invoke(Window, "AddContentView", view, @params);
-        }
-        /// <summary>Stand-in: the views this activity shows (its content view, then views added to it), for the host.</summary>
-        public IReadOnlyList<View> ContentViews { get { var l = new List<View>(); if (contentView != null) l.Add(contentView); l.AddRange(addedViews); return l; } }
-
-        public virtual View FindViewById(int id)
-        {
-            foreach (var v in ContentViews)
-            {
-                var found = global::Android.StandInLinks.FindViewById(v, id);
-                if (found != null) return found;
-            }
-            return null;
-        }
+        public virtual void AddContentView(View view, ViewGroup.LayoutParams @params) => Window.AddContentView(view, @params);
+        public virtual View FindViewById(int id) => Window.FindViewById(id);
         public T FindViewById<T>(int id) where T : View => (T)FindViewById(id);
 
         public virtual bool RequestWindowFeature(WindowFeatures featureId) => true;
@@ -106,7 +82,7 @@ namespace Android.App
             if (Looper.OnMainThread) action();
             else ActivityThread.Post(action);
         }
-        public void RunOnUiThread(global::Java.Lang.IRunnable action) => RunOnUiThread(() => typeof(global::Java.Lang.IRunnable).GetMethod("Run")?.Invoke(action, null));
+        public void RunOnUiThread(global::Java.Lang.IRunnable action) => RunOnUiThread(() => action.Run());
 
         // ---- starting and finishing
         public override void StartActivity(Intent intent) => ActivityThread.StartActivity(this, intent, -1);
@@ -136,10 +112,25 @@ namespace Android.App
         internal void PerformStart() { State = LifeState.Started; OnStart(); Application?.DispatchActivityStarted(this); }
         internal void PerformPostCreate(Bundle state) => OnPostCreate(state);
         internal void PerformRestart() { OnRestart(); PerformStart(); }
-        internal void PerformResume() { State = LifeState.Resumed; OnResume(); Application?.DispatchActivityResumed(this); OnPostResume(); }
+        bool visible;
+        internal void PerformResume()
+        {
+            State = LifeState.Resumed;
+            OnResume();
+            Application?.DispatchActivityResumed(this);
+            OnPostResume();
+            if (!visible) { visible = true; Window.Attach(); }
+        }
         internal void PerformPause() { State = LifeState.Paused; OnPause(); Application?.DispatchActivityPaused(this); }
         internal void PerformStop() { State = LifeState.Stopped; OnStop(); Application?.DispatchActivityStopped(this); }
-        internal void PerformDestroy() { State = LifeState.Destroyed; IsFinishing = true; OnDestroy(); Application?.DispatchActivityDestroyed(this); }
+        internal void PerformDestroy()
+        {
+            State = LifeState.Destroyed;
+            IsFinishing = true;
+            if (visible) { visible = false; Window.Detach(); }
+            OnDestroy();
+            Application?.DispatchActivityDestroyed(this);
+        }
         internal void PerformNewIntent(Intent intent) => OnNewIntent(intent);
         internal void PerformActivityResult(int requestCode, Result resultCode, Intent data) => OnActivityResult(requestCode, resultCode, data);
 

@@ -12,23 +12,18 @@ namespace Android.App
         public DatePickerDialog(Context context, EventHandler<DateSetEventArgs> callBack, int year, int monthOfYear, int dayOfMonth) : base(context)
         {
             this.callBack = callBack;
-            DatePicker = global::Android.StandInLinks.NewView<global::Android.Widget.DatePicker>(context);
-            global::Android.StandInLinks.Invoke(DatePicker, "UpdateDate", year, monthOfYear, dayOfMonth);
-            if (DatePicker != null) SetView(DatePicker);
+            DatePicker = new global::Android.Widget.DatePicker(context);
+            DatePicker.UpdateDate(year, monthOfYear, dayOfMonth);
+            SetView(DatePicker);
             SetButton((int)DialogButtonType.Positive, "OK", (s, e) => OnSet());
             SetButton((int)DialogButtonType.Negative, "Cancel", null);
         }
 
         public virtual global::Android.Widget.DatePicker DatePicker { get; }
 
-        void OnSet()
-        {
-            int Get(string p) => global::Android.StandInLinks.Get(DatePicker, p) is int i ? i : 0;
-            var date = new DateTime(Get("Year"), Get("Month") + 1, Math.Max(1, Get("DayOfMonth")));
-            callBack?.Invoke(this, new DateSetEventArgs(date));
-        }
+        void OnSet() => callBack?.Invoke(this, new DateSetEventArgs(DatePicker.DateTime));
 
-        public virtual void UpdateDate(int year, int month, int dayOfMonth) => global::Android.StandInLinks.Invoke(DatePicker, "UpdateDate", year, month, dayOfMonth);
+        public virtual void UpdateDate(int year, int month, int dayOfMonth) => DatePicker.UpdateDate(year, month, dayOfMonth);
 
         public partial class DateSetEventArgs : EventArgs
         {

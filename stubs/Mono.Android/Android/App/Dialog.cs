@@ -11,8 +11,6 @@ namespace Android.App
     public partial class Dialog : global::Java.Lang.Object, IDialogInterface
     {
         Window window;
-        View contentView;
-        readonly List<View> addedViews = new List<View>();
         bool cancelable = true;
         bool created;
         IDialogInterfaceOnCancelListener cancelListener;
@@ -29,8 +27,8 @@ namespace Android.App
         public virtual bool IsShowing { get; private set; }
         /// <summary>Stand-in: the title set on the dialog, for the host.</summary>
         public string TitleText { get; private set; }
-        public virtual Window Window => window ?? (window = global::Android.StandInLinks.NewWindow(Context));
-        public virtual LayoutInflater LayoutInflater => global::Android.StandInLinks.NewLayoutInflater(Context);
+        public virtual Window Window => window ?? (window = new Window(Context));
+        public virtual LayoutInflater LayoutInflater => LayoutInflater.From(Context);
 
         public event EventHandler DismissEvent;
         public event EventHandler CancelEvent;
@@ -44,26 +42,10 @@ namespace Android.App
         public virtual void SetOnCancelListener(IDialogInterfaceOnCancelListener listener) => cancelListener = listener;
         public virtual void SetDismissMessage(global::Android.OS.Message msg) => dismissMessage = msg;
 
-        public virtual void SetContentView(int layoutResID) => SetContentView(global::Android.StandInLinks.Inflate(Context, layoutResID, null, false));
-        public virtual void SetContentView(View view) { contentView = view; addedViews.Clear(); global::Android.StandInLinks.Invoke(Window, "SetContentView", view); }
-        public virtual void AddContentView(View view, ViewGroup.LayoutParams @params)
-        {
-            global::Android.StandInLinks.Invoke(view, "set_LayoutParameters", @params);
-            addedViews.Add(view);
-            global::Android.StandInLinks.Invoke(Window, "AddContentView", view, @params);
-        }
-        /// <summary>Stand-in: the views this dialog shows, for the host.</summary>
-        public virtual IReadOnlyList<View> ContentViews { get { var l = new List<View>(); if (contentView != null) l.Add(contentView); l.AddRange(addedViews); return l; } }
-
-        public virtual View FindViewById(int id)
-        {
-            foreach (var v in ContentViews)
-            {
-                var f = global::Android.StandInLinks.FindViewById(v, id);
-                if (f != null) return f;
-            }
-            return null;
-        }
+        public virtual void SetContentView(int layoutResID) => Window.SetContentView(layoutResID);
+        public virtual void SetContentView(View view) => Window.SetContentView(view);
+        public virtual void AddContentView(View view, ViewGroup.LayoutParams @params) => Window.AddContentView(view, @params);
+        public virtual View FindViewById(int id) => Window.FindViewById(id);
         public T FindViewById<T>(int id) where T : View => (T)FindViewById(id);
 
         protected virtual void OnCreate(global::Android.OS.Bundle savedInstanceState) { }
@@ -83,6 +65,7 @@ namespace Android.App
             Create();
             OnStart();
             IsShowing = true;
+            Window.Attach();
             ActivityThread.DialogShown(this);
             ShowEvent?.Invoke(this, EventArgs.Empty);
         }
@@ -93,6 +76,7 @@ namespace Android.App
         {
             if (!IsShowing) return;
             IsShowing = false;
+            Window.Detach();
             ActivityThread.DialogDismissed(this);
             OnStop();
             DismissEvent?.Invoke(this, EventArgs.Empty);
@@ -102,12 +86,11 @@ namespace Android.App
         public virtual void Cancel()
         {
             CancelEvent?.Invoke(this, EventArgs.Empty);
-            if (cancelListener != null) typeof(IDialogInterfaceOnCancelListener).GetMethod("OnCancel")?.Invoke(cancelListener, new object[] { this });
+            cancelListener?.OnCancel(this);
             Dismiss();
         }
 
         public virtual void OnBackPressed() { if (cancelable) Cancel(); }
 
-        void IDisposable.Dispose() { }
     }
 }

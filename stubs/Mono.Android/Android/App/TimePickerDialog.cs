@@ -32,7 +32,7 @@ namespace Android.App
         void OnSet()
         {
             callBack?.Invoke(this, new TimeSetEventArgs(hour, minute));
-            if (listener != null) typeof(IOnTimeSetListener).GetMethod("OnTimeSet")?.Invoke(listener, new object[] { null, hour, minute });
+            listener?.OnTimeSet(null, hour, minute);
         }
 
         public virtual void UpdateTime(int hourOfDay, int minuteOfHour) { hour = hourOfDay; minute = minuteOfHour; }

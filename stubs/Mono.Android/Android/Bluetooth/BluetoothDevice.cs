@@ -25,6 +25,5 @@ namespace Android.Bluetooth
 
         public virtual int DescribeContents() => 0;
         public virtual void WriteToParcel(global::Android.OS.Parcel dest, global::Android.OS.ParcelableWriteFlags flags) => dest.WriteValue(this);
-        void IDisposable.Dispose() { }
     }
 }

@@ -48,12 +48,12 @@ namespace Android.Content
             Directory.CreateDirectory(d);
             return d;
         }
-        public virtual global::Java.IO.File FilesDir => global::Android.StandInLinks.NewFile(Dir("files"));
-        public virtual global::Java.IO.File CacheDir => global::Android.StandInLinks.NewFile(Dir("cache"));
-        public virtual global::Java.IO.File ExternalCacheDir => global::Android.StandInLinks.NewFile(Dir("external/cache"));
-        public virtual global::Java.IO.File GetFileStreamPath(string name) => global::Android.StandInLinks.NewFile(Path.Combine(Dir("files"), name));
-        public virtual global::Java.IO.File GetDir(string name, FileCreationMode mode) => global::Android.StandInLinks.NewFile(Dir("app_" + name));
-        public virtual global::Java.IO.File GetExternalFilesDir(string type) => global::Android.StandInLinks.NewFile(Dir(type == null ? "external/files" : "external/files/" + type));
+        public virtual global::Java.IO.File FilesDir => new global::Java.IO.File(Dir("files"));
+        public virtual global::Java.IO.File CacheDir => new global::Java.IO.File(Dir("cache"));
+        public virtual global::Java.IO.File ExternalCacheDir => new global::Java.IO.File(Dir("external/cache"));
+        public virtual global::Java.IO.File GetFileStreamPath(string name) => new global::Java.IO.File(Path.Combine(Dir("files"), name));
+        public virtual global::Java.IO.File GetDir(string name, FileCreationMode mode) => new global::Java.IO.File(Dir("app_" + name));
+        public virtual global::Java.IO.File GetExternalFilesDir(string type) => new global::Java.IO.File(Dir(type == null ? "external/files" : "external/files/" + type));
         public virtual Stream OpenFileInput(string name) => File.OpenRead(Path.Combine(Dir("files"), name));
         public virtual Stream OpenFileOutput(string name, FileCreationMode mode)
             => new FileStream(Path.Combine(Dir("files"), name), (mode & FileCreationMode.Append) != 0 ? FileMode.Append : FileMode.Create);
@@ -75,7 +75,7 @@ namespace Android.Content
         readonly Dictionary<string, global::Java.Lang.Object> services = new Dictionary<string, global::Java.Lang.Object>();
         public virtual global::Java.Lang.Object GetSystemService(string name)
         {
-            if (name == LayoutInflaterService) return global::Android.StandInLinks.NewLayoutInflater(this);
+            if (name == LayoutInflaterService) return global::Android.Views.LayoutInflater.From(this);
             lock (services)
             {
                 if (services.TryGetValue(name, out var s)) return s;

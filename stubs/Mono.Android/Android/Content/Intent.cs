@@ -142,7 +142,6 @@ namespace Android.Content
 
         public virtual int DescribeContents() => 0;
         public virtual void WriteToParcel(global::Android.OS.Parcel dest, global::Android.OS.ParcelableWriteFlags flags) => dest.WriteValue(new Intent(this));
-        void IDisposable.Dispose() { }
 
         public override string ToString()
             => "Intent { " + (Action != null ? "act=" + Action + " " : "") + (Data != null ? "dat=" + Data + " " : "") + (Component != null ? "cmp=" + Component.ClassName + " " : "") + (extras != null ? "(has extras) " : "") + "}";

@@ -68,7 +68,6 @@ namespace Android.Content
 
         T Get<T>(string key, T defValue) { lock (map) return map.TryGetValue(key, out var v) && v is T t ? t : defValue; }
 
-        void IDisposable.Dispose() { }
         public IDictionary<string, object> All { get { lock (map) return new Dictionary<string, object>(map); } }
         public bool Contains(string key) { lock (map) return map.ContainsKey(key); }
         public ISharedPreferencesEditor Edit() => new Editor(this);
@@ -88,7 +87,6 @@ namespace Android.Content
             public Editor(SharedPreferences owner) { this.owner = owner; }
 
             ISharedPreferencesEditor Put(string key, object value) { if (value == null) return Remove(key); changes[key] = value; removed.Remove(key); return this; }
-            void IDisposable.Dispose() { }
             public void Apply() => Commit();
             public ISharedPreferencesEditor Clear() { clear = true; return this; }
             public bool Commit()

@@ -11,7 +11,7 @@ namespace Android.Net
 
         public static Uri Parse(string uriString) => new Uri(uriString);
         public static Uri FromFile(global::Java.IO.File file)
-            => new Uri("file://" + (global::Android.StandInLinks.Get(file, "AbsolutePath") as string ?? file?.ToString()));
+            => new Uri("file://" + file?.AbsolutePath);
         public static readonly Uri Empty = new Uri("");
 
         System.Uri Parsed => System.Uri.TryCreate(text, UriKind.Absolute, out var u) ? u : null;
@@ -43,7 +43,6 @@ namespace Android.Net
 
         public virtual int DescribeContents() => 0;
         public virtual void WriteToParcel(global::Android.OS.Parcel dest, global::Android.OS.ParcelableWriteFlags flags) => dest.WriteValue(this);
-        void IDisposable.Dispose() { }
 
         public override string ToString() => text;
         public override bool Equals(object obj) => obj is Uri u && u.text == text;

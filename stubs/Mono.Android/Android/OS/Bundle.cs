@@ -88,7 +88,6 @@ namespace Android.OS
 
         public virtual int DescribeContents() => 0;
         public virtual void WriteToParcel(Parcel dest, ParcelableWriteFlags flags) => dest.WriteValue(new Bundle(this));
-        void IDisposable.Dispose() { }
 
         public override string ToString() => "Bundle[" + string.Join(", ", Map.Keys) + "]";
     }

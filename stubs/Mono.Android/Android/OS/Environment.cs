@@ -15,7 +15,7 @@ namespace Android.OS
             {
                 var d = Path.Combine(global::Android.App.ActivityThread.DataDirectory, "external");
                 Directory.CreateDirectory(d);
-                return global::Android.StandInLinks.NewFile(d);
+                return new global::Java.IO.File(d);
             }
         }
 

@@ -21,7 +21,7 @@ namespace Android.OS
         public virtual void DispatchMessage(Message msg)
         {
             if (msg.Callback != null) msg.Callback();
-            else if (msg.Runnable != null) typeof(global::Java.Lang.IRunnable).GetMethod("Run")?.Invoke(msg.Runnable, null);
+            else if (msg.Runnable != null) msg.Runnable.Run();
             else HandleMessage(msg);
         }
 

@@ -41,7 +41,7 @@ namespace Android.OS
         {
             get
             {
-                if (javaThread == null && IsCurrentThread) javaThread = global::Android.StandInLinks.CurrentJavaThread();
+                if (javaThread == null && IsCurrentThread) javaThread = global::Java.Lang.Thread.CurrentThread();
                 return javaThread;
             }
         }

@@ -28,7 +28,7 @@ namespace Android.OS
         public virtual IDictionary ReadHashMap(global::Java.Lang.ClassLoader loader)
         {
             var d = Read() as IDictionary;
-            return d == null ? null : StandInLinks.NewJavaDictionary(d);
+            return d == null ? null : new global::Android.Runtime.JavaDictionary(d);
         }
     }
 }

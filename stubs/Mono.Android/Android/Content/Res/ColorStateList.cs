@@ -11,7 +11,7 @@ namespace Android.Content.Res
 
         public ColorStateList(int[][] states, int[] colors) { this.states = states ?? new int[0][]; this.colors = colors ?? new int[0]; }
 
-        public static ColorStateList ValueOf(global::Android.Graphics.Color color) => new ColorStateList(new[] { new int[0] }, new[] { StandInLinks.ColorToArgb(color) });
+        public static ColorStateList ValueOf(global::Android.Graphics.Color color) => new ColorStateList(new[] { new int[0] }, new[] { color.ToArgb() });
 
         public virtual int DefaultColor => colors.Length > 0 ? colors[colors.Length - 1] : 0;
 

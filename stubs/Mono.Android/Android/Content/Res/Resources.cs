@@ -16,7 +16,7 @@ namespace Android.Content.Res
         public virtual string GetString(int id, params global::Java.Lang.Object[] formatArgs) => Format(GetString(id), formatArgs);
         public virtual string[] GetStringArray(int id) => ResourceTable.GetRawValue(id).Split('\n');
 
-        public virtual global::Android.Graphics.Color GetColor(int id) => StandInLinks.NewColor(GetColorValue(id));
+        public virtual global::Android.Graphics.Color GetColor(int id) => new global::Android.Graphics.Color(GetColorValue(id));
         public virtual global::Android.Graphics.Color GetColor(int id, Theme theme) => GetColor(id);
         internal int GetColorValue(int id) => ResourceTable.ParseColor(ResourceTable.GetRawValue(id));
         public virtual ColorStateList GetColorStateList(int id) => ColorStateList.ValueOf(GetColor(id));
@@ -32,7 +32,7 @@ namespace Android.Content.Res
         {
             if (!ResourceTable.TryGetName(id, out var kind, out var name)) throw new NotFoundException("Resource ID #0x" + id.ToString("x"));
             var v = ResourceTable.FindValue(kind, name);
-            return v != null && v.Trim().StartsWith("#") ? StandInLinks.NewColorDrawable(ResourceTable.ParseColor(v)) : null;
+            return v != null && v.Trim().StartsWith("#") ? new global::Android.Graphics.Drawables.ColorDrawable(new global::Android.Graphics.Color(ResourceTable.ParseColor(v))) : null;
         }
         public virtual global::Android.Graphics.Drawables.Drawable GetDrawable(int id, Theme theme) => GetDrawable(id);
 

@@ -50,7 +50,7 @@ namespace Android.Content.Res
         public virtual global::Android.Graphics.Color GetColor(int index, global::Android.Graphics.Color defValue)
         {
             var v = Value(index);
-            return v != null && v.Trim().StartsWith("#") ? StandInLinks.NewColor(ResourceTable.ParseColor(v)) : defValue;
+            return v != null && v.Trim().StartsWith("#") ? new global::Android.Graphics.Color(ResourceTable.ParseColor(v)) : defValue;
         }
         public virtual int GetColor(int index, int defValue)
         {
@@ -60,7 +60,7 @@ namespace Android.Content.Res
         public virtual ColorStateList GetColorStateList(int index)
         {
             var v = Value(index);
-            return v != null && v.Trim().StartsWith("#") ? ColorStateList.ValueOf(StandInLinks.NewColor(ResourceTable.ParseColor(v))) : null;
+            return v != null && v.Trim().StartsWith("#") ? ColorStateList.ValueOf(new global::Android.Graphics.Color(ResourceTable.ParseColor(v))) : null;
         }
         public virtual float GetDimension(int index, float defValue)
         {
@@ -80,7 +80,7 @@ namespace Android.Content.Res
         public virtual global::Android.Graphics.Drawables.Drawable GetDrawable(int index)
         {
             var v = Value(index);
-            return v != null && v.Trim().StartsWith("#") ? StandInLinks.NewColorDrawable(ResourceTable.ParseColor(v)) : null;
+            return v != null && v.Trim().StartsWith("#") ? new global::Android.Graphics.Drawables.ColorDrawable(new global::Android.Graphics.Color(ResourceTable.ParseColor(v))) : null;
         }
         public virtual void Recycle() { }
 
