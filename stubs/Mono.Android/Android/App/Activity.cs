@@ -107,9 +107,8 @@ namespace Android.App
         {
             State = LifeState.Created;
             OnCreate(state);
-            Application?.DispatchActivityCreated(this, state);
         }
-        internal void PerformStart() { State = LifeState.Started; OnStart(); Application?.DispatchActivityStarted(this); }
+        internal void PerformStart() { State = LifeState.Started; OnStart(); }
         internal void PerformPostCreate(Bundle state) => OnPostCreate(state);
         internal void PerformRestart() { OnRestart(); PerformStart(); }
         bool visible;
@@ -117,32 +116,31 @@ namespace Android.App
         {
             State = LifeState.Resumed;
             OnResume();
-            Application?.DispatchActivityResumed(this);
             OnPostResume();
             if (!visible) { visible = true; Window.Attach(); }
         }
-        internal void PerformPause() { State = LifeState.Paused; OnPause(); Application?.DispatchActivityPaused(this); }
-        internal void PerformStop() { State = LifeState.Stopped; OnStop(); Application?.DispatchActivityStopped(this); }
+        internal void PerformPause() { State = LifeState.Paused; OnPause(); }
+        internal void PerformStop() { State = LifeState.Stopped; OnStop(); }
         internal void PerformDestroy()
         {
             State = LifeState.Destroyed;
             IsFinishing = true;
             if (visible) { visible = false; Window.Detach(); }
             OnDestroy();
-            Application?.DispatchActivityDestroyed(this);
         }
         internal void PerformNewIntent(Intent intent) => OnNewIntent(intent);
         internal void PerformActivityResult(int requestCode, Result resultCode, Intent data) => OnActivityResult(requestCode, resultCode, data);
 
-        protected virtual void OnCreate(Bundle savedInstanceState) { }
-        protected virtual void OnStart() { }
+        // As on a device, the application's lifecycle callbacks run from these base methods.
+        protected virtual void OnCreate(Bundle savedInstanceState) => Application?.DispatchActivityCreated(this, savedInstanceState);
+        protected virtual void OnStart() => Application?.DispatchActivityStarted(this);
         protected virtual void OnRestart() { }
         protected virtual void OnPostCreate(Bundle savedInstanceState) { }
-        protected virtual void OnResume() { }
+        protected virtual void OnResume() => Application?.DispatchActivityResumed(this);
         protected virtual void OnPostResume() { }
-        protected virtual void OnPause() { }
-        protected virtual void OnStop() { }
-        protected virtual void OnDestroy() { }
+        protected virtual void OnPause() => Application?.DispatchActivityPaused(this);
+        protected virtual void OnStop() => Application?.DispatchActivityStopped(this);
+        protected virtual void OnDestroy() => Application?.DispatchActivityDestroyed(this);
         protected virtual void OnNewIntent(Intent intent) { }
         protected virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
         protected virtual void OnSaveInstanceState(Bundle outState) { }

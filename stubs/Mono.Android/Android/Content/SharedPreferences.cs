@@ -59,7 +59,7 @@ namespace Android.Content
                     case ICollection<string> set: e = new XElement("set", set.Select(x => new XElement("string", x))); break;
                     default: continue;
                 }
-                e.AddFirst(new XAttribute("name", kv.Key));
+                e.SetAttributeValue("name", kv.Key);
                 root.Add(e);
             }
             Directory.CreateDirectory(Path.GetDirectoryName(path));
