@@ -107,6 +107,12 @@ namespace Android.App
 
         internal static void StartActivity(Context from, Intent intent, int requestCode)
         {
+            // The system chooser finds no other app on this device to offer: it closes, cancelled.
+            if (intent?.Action == Intent.ActionChooser && intent.Component == null)
+            {
+                if (from is Activity a && requestCode >= 0) Post(() => a.PerformActivityResult(requestCode, Result.Canceled, null));
+                return;
+            }
             var type = Resolve(intent);
             if (type == null || !typeof(Activity).IsAssignableFrom(type))
                 throw new InvalidOperationException("No Activity found to handle " + intent);

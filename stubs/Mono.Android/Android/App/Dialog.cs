@@ -20,7 +20,7 @@ namespace Android.App
         public Dialog(Context context) : this(context, 0) { }
         public Dialog(Context context, int themeResId) { Context = context; OwnerActivity = context as Activity; }
         protected Dialog(Context context, bool cancelable, EventHandler cancelHandler) : this(context) { this.cancelable = cancelable; if (cancelHandler != null) CancelEvent += cancelHandler; }
-        protected Dialog(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) { }
+        protected Dialog(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public Context Context { get; private set; }
         public Activity OwnerActivity { get; set; }

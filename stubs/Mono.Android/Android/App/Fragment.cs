@@ -9,7 +9,7 @@ namespace Android.App
     public partial class Fragment : global::Java.Lang.Object
     {
         public Fragment() { }
-        protected Fragment(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) { }
+        protected Fragment(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public Activity Activity { get; internal set; }
         public global::Android.Content.Context Context => Activity;

@@ -8,7 +8,7 @@ namespace Android.Content
     {
         protected AbstractThreadedSyncAdapter(Context context, bool autoInitialize) { Context = context; }
         protected AbstractThreadedSyncAdapter(Context context, bool autoInitialize, bool allowParallelSyncs) : this(context, autoInitialize) { }
-        protected AbstractThreadedSyncAdapter(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) { }
+        protected AbstractThreadedSyncAdapter(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public Context Context { get; }
         public global::Android.OS.IBinder SyncAdapterBinder => null;

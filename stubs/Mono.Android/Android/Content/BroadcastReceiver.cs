@@ -14,7 +14,7 @@ namespace Android.Content
         static readonly List<(Context Context, BroadcastReceiver Receiver, IntentFilter Filter)> registered = new List<(Context, BroadcastReceiver, IntentFilter)>();
 
         public BroadcastReceiver() { }
-        protected BroadcastReceiver(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) { }
+        protected BroadcastReceiver(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public virtual void OnReceive(Context context, Intent intent) { }
 

@@ -6,7 +6,7 @@ namespace Android.Content
     public partial class ContentProvider : global::Java.Lang.Object
     {
         public ContentProvider() { }
-        protected ContentProvider(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) { }
+        protected ContentProvider(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public virtual Context Context => global::Android.App.Application.Context;
         public virtual bool OnCreate() => true;

@@ -44,7 +44,7 @@ namespace Android.Content
             categories.AddRange(o.categories);
             if (o.extras != null) extras = new global::Android.OS.Bundle(o.extras);
         }
-        protected Intent(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) { }
+        protected Intent(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public virtual string Action { get; set; }
         public virtual global::Android.Net.Uri Data { get; set; }

@@ -12,7 +12,7 @@ namespace Android.OS
         Task<global::Java.Lang.Object> work;
 
         public AsyncTask() { }
-        protected AsyncTask(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) { }
+        protected AsyncTask(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public bool IsCancelled => cancelled;
 

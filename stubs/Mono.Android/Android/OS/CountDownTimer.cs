@@ -12,7 +12,7 @@ namespace Android.OS
         bool cancelled;
 
         public CountDownTimer(long millisInFuture, long countDownInterval) { this.millisInFuture = millisInFuture; interval = countDownInterval; }
-        protected CountDownTimer(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) { }
+        protected CountDownTimer(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public abstract void OnTick(long millisUntilFinished);
         public abstract void OnFinish();

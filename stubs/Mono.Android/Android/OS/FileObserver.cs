@@ -13,7 +13,7 @@ namespace Android.OS
 
         public FileObserver(string path) : this(path, FileObserverEvents.AllEvents) { }
         public FileObserver(string path, FileObserverEvents mask) { this.path = path; this.mask = mask; }
-        protected FileObserver(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) { }
+        protected FileObserver(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public abstract void OnEvent(FileObserverEvents e, string path);
 

@@ -12,7 +12,7 @@ namespace Android.OS
         public Handler(Looper looper) { this.looper = looper ?? throw new ArgumentNullException(nameof(looper)); }
         public Handler(Action<Message> handler) : this() { this.handler = handler; }
         public Handler(Looper looper, Action<Message> handler) : this(looper) { this.handler = handler; }
-        protected Handler(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) { looper = Looper.MainLooper; }
+        protected Handler(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { looper = Looper.MainLooper; }
 
         public virtual Looper Looper => looper;
 

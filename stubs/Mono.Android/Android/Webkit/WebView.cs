@@ -9,9 +9,9 @@ namespace Android.Webkit
     {
         WebViewClient client;
 
-        public WebView(global::Android.Content.Context context) { }
-        public WebView(global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs) { }
-        protected WebView(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) { }
+        public WebView(global::Android.Content.Context context) : base(context) { }
+        public WebView(global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs) : base(context, attrs) { }
+        protected WebView(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public virtual WebSettings Settings { get; } = new WebSettings();
         /// <summary>The last URL asked for.</summary>

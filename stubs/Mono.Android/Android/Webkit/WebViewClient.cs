@@ -4,7 +4,7 @@ namespace Android.Webkit
     public partial class WebViewClient : global::Java.Lang.Object
     {
         public WebViewClient() { }
-        protected WebViewClient(global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) { }
+        protected WebViewClient(global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public virtual bool ShouldOverrideUrlLoading(WebView view, string url) => false;
         public virtual void OnPageStarted(WebView view, string url, global::Android.Graphics.Bitmap favicon) { }
