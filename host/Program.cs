@@ -171,12 +171,13 @@ public static class Program
     {
         var a = ActivityThread.TopActivity ?? throw new InvalidOperationException("no activity");
         int id = name == "home" ? Android.Resource.Id.Home : IdOf(name);
+        if (ActionMode.Current is ActionMode mode && mode.Menu.FindItem(id) is IMenuItem modeItem) { Say(mode.ClickItem(modeItem), "menu"); return; }
         var menu = new SimpleMenu(a);
         if (name == "home") menu.Add(0, id, 0, "home");
-        else if (a.OnCreateOptionsMenu(menu)) a.OnPrepareOptionsMenu(menu);
+        else if (a.OnCreatePanelMenu(0, menu)) a.OnPreparePanel(0, null, menu);
         if (menu.FindItem(id) is SimpleMenuItem item)
         {
-            if (!item.Invoke()) Say(a.OnOptionsItemSelected(item), "menu");
+            if (!item.Invoke()) Say(a.OnMenuItemSelected(0, item), "menu");
             return;
         }
         foreach (var w in Windows())

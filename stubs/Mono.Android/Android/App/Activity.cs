@@ -73,7 +73,11 @@ namespace Android.App
         public virtual void InvalidateOptionsMenu() { }
         public virtual void SetDefaultKeyMode(DefaultKey mode) { }
         public virtual bool OnSearchRequested() => false;
-        public virtual ActionMode StartActionMode(ActionMode.ICallback callback) => null;
+        public virtual ActionMode StartActionMode(ActionMode.ICallback callback)
+        {
+            var mode = new ActionMode(this, callback);
+            return mode.Start() ? mode : null;
+        }
         public virtual bool MoveTaskToBack(bool nonRoot) => true;
 
         // ---- threads
@@ -152,6 +156,10 @@ namespace Android.App
         public virtual bool OnCreateOptionsMenu(IMenu menu) => true;
         public virtual bool OnPrepareOptionsMenu(IMenu menu) => true;
         public virtual bool OnOptionsItemSelected(IMenuItem item) => false;
+        // The device builds and uses the options menu through these (a fragment activity adds its fragments' items).
+        public virtual bool OnCreatePanelMenu(int featureId, IMenu menu) => OnCreateOptionsMenu(menu);
+        public virtual bool OnPreparePanel(int featureId, View view, IMenu menu) => OnPrepareOptionsMenu(menu);
+        public virtual bool OnMenuItemSelected(int featureId, IMenuItem item) => OnOptionsItemSelected(item);
         public virtual bool OnTouchEvent(MotionEvent e) => false;
         public virtual void OnUserInteraction() { }
         public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, global::Android.Content.PM.Permission[] grantResults) { }

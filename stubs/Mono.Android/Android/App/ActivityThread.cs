@@ -217,9 +217,10 @@ namespace Android.App
             foreach (var x in all) x.Finish();
         }
 
-        /// <summary>The BACK key: cancels the top showing dialog (if cancelable), else OnBackPressed of the top activity.</summary>
+        /// <summary>The BACK key: ends a contextual action mode, else cancels the top showing dialog (if cancelable), else OnBackPressed of the top activity.</summary>
         public static void Back()
         {
+            if (global::Android.Views.ActionMode.Current is global::Android.Views.ActionMode mode) { mode.Finish(); return; }
             var d = ShowingDialogs.LastOrDefault();
             if (d != null) { d.OnBackPressed(); return; }
             TopActivity?.OnBackPressed();
