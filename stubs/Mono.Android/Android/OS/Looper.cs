@@ -31,10 +31,25 @@ namespace Android.OS
             if (main != null) throw new InvalidOperationException("The main Looper has already been prepared.");
             Prepare();
             main = mine;
+            SynchronizationContext.SetSynchronizationContext(new LooperSynchronizationContext(main));
         }
 
         // If no host prepared it, the first thread to ask becomes the UI thread.
-        public static Looper MainLooper { get { if (main == null) lock (typeof(Looper)) if (main == null) { mine = mine ?? new Looper(); main = mine; } return main; } }
+        public static Looper MainLooper
+        {
+            get
+            {
+                if (main == null)
+                    lock (typeof(Looper))
+                        if (main == null)
+                        {
+                            mine = mine ?? new Looper();
+                            main = mine;
+                            SynchronizationContext.SetSynchronizationContext(new LooperSynchronizationContext(main));
+                        }
+                return main;
+            }
+        }
         public static Looper MyLooper() => mine;
 
         public virtual global::Java.Lang.Thread Thread
