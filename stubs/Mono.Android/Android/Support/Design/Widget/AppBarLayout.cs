@@ -1,16 +1,67 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+using System;
+using System.Collections.Generic;
+using Android.Content;
+using Android.Runtime;
+using Android.Util;
+using Android.Views.Animations;
+
 namespace Android.Support.Design.Widget
 {
+    /// <summary>A vertical bar at the top of a coordinator layout; nothing scrolls in the host, so its offset stays 0.</summary>
     public partial class AppBarLayout : global::Android.Widget.LinearLayout
     {
-        public partial interface IOnOffsetChangedListener : Android.Runtime.IJavaObject, System.IDisposable
+        private readonly List<IOnOffsetChangedListener> offsetListeners = new List<IOnOffsetChangedListener>();
+
+        public AppBarLayout(Context context) : base(context)
         {
         }
-        public partial class LayoutParams : global::Java.Lang.Object
+
+        public AppBarLayout(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
-        public partial class ScrollingViewBehavior : global::Java.Lang.Object
+
+        protected AppBarLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
+        }
+
+        public void AddOnOffsetChangedListener(IOnOffsetChangedListener listener)
+        {
+            if (listener != null && !offsetListeners.Contains(listener))
+                offsetListeners.Add(listener);
+        }
+
+        public partial interface IOnOffsetChangedListener : global::Android.Runtime.IJavaObject, IDisposable
+        {
+            void OnOffsetChanged(AppBarLayout appBarLayout, int verticalOffset);
+        }
+
+        public new partial class LayoutParams : global::Android.Widget.LinearLayout.LayoutParams
+        {
+            public const int ScrollFlagScroll = 0x1;
+            public const int ScrollFlagExitUntilCollapsed = 0x2;
+            public const int ScrollFlagEnterAlways = 0x4;
+            public const int ScrollFlagEnterAlwaysCollapsed = 0x8;
+            public const int ScrollFlagSnap = 0x10;
+
+            public LayoutParams(int width, int height) : base(width, height)
+            {
+            }
+
+            public int ScrollFlags { get; set; }
+
+            public IInterpolator ScrollInterpolator { get; set; }
+        }
+
+        public partial class ScrollingViewBehavior : CoordinatorLayout.Behavior
+        {
+            public ScrollingViewBehavior()
+            {
+            }
+
+            public ScrollingViewBehavior(Context context, IAttributeSet attrs) : base(context, attrs)
+            {
+            }
         }
     }
 }

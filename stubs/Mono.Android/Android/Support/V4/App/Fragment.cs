@@ -1,7 +1,217 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+using System;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+using Android.Views;
+
 namespace Android.Support.V4.App
 {
+    using View = global::Android.Views.View;
+
+    /// <summary>Support-library fragment: its lifecycle is run by the <see cref="FragmentManager"/> that holds it.</summary>
     public partial class Fragment : global::Java.Lang.Object
     {
+        // Lifecycle states, in the order a fragment moves up through them.
+        internal const int Initializing = 0;
+        internal const int Created = 1;
+        internal const int ActivityCreated = 2;
+        internal const int Started = 3;
+        internal const int Resumed = 4;
+
+        internal int State;
+        internal FragmentManager Manager;
+        internal FragmentActivity HostActivity;
+        internal Fragment Parent;
+        internal FragmentManager ChildManager;
+        internal int FragmentId;
+        internal string FragmentTag;
+        internal bool InAdded;
+        internal bool Removing;
+        internal bool Hidden;
+        internal bool Detached;
+        internal int BackStackNesting;
+        internal ViewGroup Container;
+        internal View CreatedView;
+
+        public Fragment()
+        {
+        }
+
+        protected Fragment(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public FragmentActivity Activity { get { return HostActivity; } }
+
+        public Context Context { get { return HostActivity; } }
+
+        public global::Android.Content.Res.Resources Resources { get { return HostActivity == null ? null : HostActivity.Resources; } }
+
+        public Bundle Arguments { get; set; }
+
+        public FragmentManager FragmentManager { get { return Manager; } }
+
+        public FragmentManager ChildFragmentManager
+        {
+            get
+            {
+                if (ChildManager == null)
+                {
+                    ChildManager = new FragmentManager(null, this);
+                    ChildManager.MoveToState(State);
+                }
+                return ChildManager;
+            }
+        }
+
+        public Fragment ParentFragment { get { return Parent; } }
+
+        public int Id { get { return FragmentId; } }
+
+        public string Tag { get { return FragmentTag; } }
+
+        public View View { get { return CreatedView; } }
+
+        public bool HasOptionsMenu { get; set; }
+
+        public bool RetainInstance { get; set; }
+
+        public bool IsAdded { get { return HostActivity != null && InAdded; } }
+
+        public bool IsHidden { get { return Hidden; } }
+
+        public bool IsDetached { get { return Detached; } }
+
+        public bool IsRemoving { get { return Removing; } }
+
+        public bool IsResumed { get { return State >= Resumed; } }
+
+        public bool IsVisible
+        {
+            get { return IsAdded && !Hidden && CreatedView != null && CreatedView.Visibility == ViewStates.Visible; }
+        }
+
+        public LayoutInflater LayoutInflater
+        {
+            get { return HostActivity == null ? null : LayoutInflater.From(HostActivity); }
+        }
+
+        public virtual global::Java.Lang.Object EnterTransition { get; set; }
+
+        public virtual global::Java.Lang.Object ExitTransition { get; set; }
+
+        public virtual global::Java.Lang.Object ReenterTransition { get; set; }
+
+        public virtual global::Java.Lang.Object ReturnTransition { get; set; }
+
+        public global::Java.Lang.Object SharedElementEnterTransition { get; set; }
+
+        public global::Java.Lang.Object SharedElementReturnTransition { get; set; }
+
+        public void SetHasOptionsMenu(bool hasMenu)
+        {
+            HasOptionsMenu = hasMenu;
+        }
+
+        public string GetString(int resId)
+        {
+            return Resources.GetString(resId);
+        }
+
+        public void StartActivity(Intent intent)
+        {
+            HostActivity.StartActivity(intent);
+        }
+
+        public void StartActivityForResult(Intent intent, int requestCode)
+        {
+            HostActivity.StartActivityForResult(intent, requestCode);
+        }
+
+        // Lifecycle callbacks, called by the FragmentManager in this order on the way up and the reverse on the way down.
+
+        public virtual void OnAttach(Context context)
+        {
+            var activity = context as global::Android.App.Activity;
+            if (activity != null)
+                OnAttach(activity);
+        }
+
+        public virtual void OnAttach(global::Android.App.Activity activity)
+        {
+        }
+
+        public virtual void OnCreate(Bundle savedInstanceState)
+        {
+        }
+
+        public virtual View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
+        {
+            return null;
+        }
+
+        public virtual void OnViewCreated(View view, Bundle savedInstanceState)
+        {
+        }
+
+        public virtual void OnActivityCreated(Bundle savedInstanceState)
+        {
+        }
+
+        public virtual void OnStart()
+        {
+        }
+
+        public virtual void OnResume()
+        {
+        }
+
+        public virtual void OnPause()
+        {
+        }
+
+        public virtual void OnStop()
+        {
+        }
+
+        public virtual void OnDestroyView()
+        {
+        }
+
+        public virtual void OnDestroy()
+        {
+        }
+
+        public virtual void OnDetach()
+        {
+        }
+
+        public virtual void OnHiddenChanged(bool hidden)
+        {
+        }
+
+        public virtual void OnLowMemory()
+        {
+            if (ChildManager != null)
+                ChildManager.DispatchLowMemory();
+        }
+
+        public virtual void OnSaveInstanceState(Bundle outState)
+        {
+        }
+
+        public virtual void OnCreateOptionsMenu(IMenu menu, MenuInflater inflater)
+        {
+        }
+
+        public virtual void OnPrepareOptionsMenu(IMenu menu)
+        {
+        }
+
+        public virtual bool OnOptionsItemSelected(IMenuItem item)
+        {
+            return false;
+        }
     }
 }

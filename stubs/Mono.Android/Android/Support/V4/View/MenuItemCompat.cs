@@ -3,5 +3,9 @@ namespace Android.Support.V4.View
 {
     public partial class MenuItemCompat : global::Java.Lang.Object
     {
+        public static global::Android.Views.View GetActionView(global::Android.Views.IMenuItem item)
+        {
+            return item.ActionView;
+        }
     }
 }

@@ -1,7 +1,145 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+using System;
+using System.Collections.Generic;
+using Android.Content;
+using Android.Runtime;
+using Android.Util;
+using Android.Views;
+
 namespace Android.Support.V4.Widget
 {
-    public partial class DrawerLayout : global::Android.Views.ViewGroup
+    using View = global::Android.Views.View;
+
+    /// <summary>
+    /// A layout whose first child is the content and whose other children are drawers (the first at the start edge,
+    /// the next at the end edge); it keeps which drawers are open and tells its listener when one opens or closes.
+    /// </summary>
+    public partial class DrawerLayout : ViewGroup
     {
+        private const int GravityLeft = 0x03;
+        private const int GravityRight = 0x05;
+        private const int GravityHorizontalMask = 0x07;
+
+        private readonly HashSet<View> openDrawers = new HashSet<View>();
+        private IDrawerListener drawerListener;
+
+        public DrawerLayout(Context context) : base(context)
+        {
+        }
+
+        public DrawerLayout(Context context, IAttributeSet attrs) : base(context, attrs)
+        {
+        }
+
+        public DrawerLayout(Context context, IAttributeSet attrs, int defStyle) : base(context, attrs, defStyle)
+        {
+        }
+
+        protected DrawerLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        protected override void OnLayout(bool changed, int l, int t, int r, int b)
+        {
+        }
+
+        [Obsolete]
+        public void SetDrawerListener(IDrawerListener listener)
+        {
+            drawerListener = listener;
+        }
+
+        public void SetDrawerShadow(int resId, int gravity)
+        {
+        }
+
+        public void SetScrimColor(int color)
+        {
+        }
+
+        public void OpenDrawer(int gravity)
+        {
+            var drawer = FindDrawerWithGravity(gravity);
+            if (drawer == null)
+                throw new ArgumentException("No drawer view found with gravity " + gravity);
+            OpenDrawer(drawer);
+        }
+
+        public void OpenDrawer(View drawerView)
+        {
+            if (!IsDrawerView(drawerView))
+                throw new ArgumentException("View " + drawerView + " is not a sliding drawer");
+            if (!openDrawers.Add(drawerView))
+                return;
+            if (drawerListener != null)
+            {
+                drawerListener.OnDrawerSlide(drawerView, 1f);
+                drawerListener.OnDrawerOpened(drawerView);
+            }
+        }
+
+        public void CloseDrawer(int gravity)
+        {
+            var drawer = FindDrawerWithGravity(gravity);
+            if (drawer == null)
+                throw new ArgumentException("No drawer view found with gravity " + gravity);
+            CloseDrawer(drawer);
+        }
+
+        public void CloseDrawer(View drawerView)
+        {
+            if (!IsDrawerView(drawerView))
+                throw new ArgumentException("View " + drawerView + " is not a sliding drawer");
+            if (!openDrawers.Remove(drawerView))
+                return;
+            if (drawerListener != null)
+            {
+                drawerListener.OnDrawerSlide(drawerView, 0f);
+                drawerListener.OnDrawerClosed(drawerView);
+            }
+        }
+
+        public bool IsDrawerOpen(int gravity)
+        {
+            var drawer = FindDrawerWithGravity(gravity);
+            return drawer != null && IsDrawerOpen(drawer);
+        }
+
+        public bool IsDrawerOpen(View drawer)
+        {
+            return openDrawers.Contains(drawer);
+        }
+
+        public override void RemoveView(View view)
+        {
+            openDrawers.Remove(view);
+            base.RemoveView(view);
+        }
+
+        private bool IsDrawerView(View view)
+        {
+            int index = IndexOfChild(view);
+            return index > 0;
+        }
+
+        // Start (and left) is the first drawer child, end (and right) the second one.
+        private View FindDrawerWithGravity(int gravity)
+        {
+            int edge = gravity & GravityHorizontalMask;
+            int index = edge == GravityRight ? 2 : (edge == GravityLeft ? 1 : -1);
+            if (index < 0 || ChildCount <= 1)
+                return null;
+            if (ChildCount == 2)
+                return index == 1 || edge == GravityRight ? GetChildAt(1) : null;
+            return index < ChildCount ? GetChildAt(index) : null;
+        }
+
+        public partial interface IDrawerListener : global::Android.Runtime.IJavaObject, IDisposable
+        {
+            void OnDrawerClosed(View drawerView);
+            void OnDrawerOpened(View drawerView);
+            void OnDrawerSlide(View drawerView, float slideOffset);
+            void OnDrawerStateChanged(int newState);
+        }
     }
 }

@@ -1,7 +1,66 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+using System;
+using Android.Runtime;
+using Android.Support.V4.Widget;
+using Android.Views;
+
 namespace Android.Support.V7.App
 {
-    public partial class ActionBarDrawerToggle : global::Java.Lang.Object
+    /// <summary>Ties the action bar's home button to a drawer: home opens or closes the start drawer.</summary>
+    public partial class ActionBarDrawerToggle : global::Java.Lang.Object, DrawerLayout.IDrawerListener
     {
+        // android.R.id.home
+        private const int HomeId = 0x0102002c;
+        // GravityCompat.Start
+        private const int StartGravity = 0x00800003;
+
+        private readonly DrawerLayout drawerLayout;
+
+        public ActionBarDrawerToggle(global::Android.App.Activity activity, DrawerLayout drawerLayout, int openDrawerContentDescRes, int closeDrawerContentDescRes)
+        {
+            this.drawerLayout = drawerLayout;
+            DrawerIndicatorEnabled = true;
+        }
+
+        protected ActionBarDrawerToggle(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public bool DrawerIndicatorEnabled { get; set; }
+
+        public void SyncState()
+        {
+        }
+
+        public void OnConfigurationChanged(global::Android.Content.Res.Configuration newConfig)
+        {
+        }
+
+        public bool OnOptionsItemSelected(IMenuItem item)
+        {
+            if (item == null || item.ItemId != HomeId || !DrawerIndicatorEnabled || drawerLayout == null)
+                return false;
+            if (drawerLayout.IsDrawerOpen(StartGravity))
+                drawerLayout.CloseDrawer(StartGravity);
+            else
+                drawerLayout.OpenDrawer(StartGravity);
+            return true;
+        }
+
+        public virtual void OnDrawerClosed(global::Android.Views.View drawerView)
+        {
+        }
+
+        public virtual void OnDrawerOpened(global::Android.Views.View drawerView)
+        {
+        }
+
+        public virtual void OnDrawerSlide(global::Android.Views.View drawerView, float slideOffset)
+        {
+        }
+
+        public virtual void OnDrawerStateChanged(int newState)
+        {
+        }
     }
 }
