@@ -8,7 +8,7 @@ using Android.Views;
 namespace Android.Support.Design.Widget
 {
     /// <summary>A drawer panel: header views as children, and a menu whose items run their click listeners when performed.</summary>
-    public partial class NavigationView : global::Android.Widget.FrameLayout
+    public partial class NavigationView : global::Android.Support.Design.Internal.ScrimInsetsFrameLayout
     {
         private IMenu menu;
 
