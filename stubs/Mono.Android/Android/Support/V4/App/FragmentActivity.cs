@@ -93,10 +93,17 @@ namespace Android.Support.V4.App
             base.OnBackPressed();
         }
 
+        // Set when the base calls below ran (a subclass that overrides them may not call base): the fragments'
+        // menus are then already handled.
+        private bool fragmentMenusCreated;
+        private bool fragmentMenusPrepared;
+        private bool fragmentItemsAsked;
+
         public override bool OnCreateOptionsMenu(IMenu menu)
         {
             bool show = base.OnCreateOptionsMenu(menu);
             show |= SupportFragmentManager.DispatchCreateOptionsMenu(menu, MenuInflater);
+            fragmentMenusCreated = true;
             return show;
         }
 
@@ -104,14 +111,41 @@ namespace Android.Support.V4.App
         {
             bool show = base.OnPrepareOptionsMenu(menu);
             show |= SupportFragmentManager.DispatchPrepareOptionsMenu(menu);
+            fragmentMenusPrepared = true;
             return show;
         }
 
         public override bool OnOptionsItemSelected(IMenuItem item)
         {
+            fragmentItemsAsked = true;
             if (base.OnOptionsItemSelected(item))
                 return true;
             return SupportFragmentManager.DispatchOptionsItemSelected(item);
+        }
+
+        /// <summary>Builds the options menu into the given menu: the activity's items, then those of fragments with a menu.</summary>
+        internal bool CreateOptionsMenu(IMenu menu)
+        {
+            fragmentMenusCreated = false;
+            bool show = OnCreateOptionsMenu(menu);
+            if (!fragmentMenusCreated)
+                show |= SupportFragmentManager.DispatchCreateOptionsMenu(menu, MenuInflater);
+            if (!show)
+                return false;
+            fragmentMenusPrepared = false;
+            show = OnPrepareOptionsMenu(menu);
+            if (!fragmentMenusPrepared)
+                show |= SupportFragmentManager.DispatchPrepareOptionsMenu(menu);
+            return show;
+        }
+
+        /// <summary>An options item was chosen: the activity first, then the fragments with a menu.</summary>
+        internal bool OptionsItemSelected(IMenuItem item)
+        {
+            fragmentItemsAsked = false;
+            if (OnOptionsItemSelected(item))
+                return true;
+            return !fragmentItemsAsked && SupportFragmentManager.DispatchOptionsItemSelected(item);
         }
     }
 }

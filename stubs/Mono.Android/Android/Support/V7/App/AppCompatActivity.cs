@@ -68,8 +68,7 @@ namespace Android.Support.V7.App
             menuInvalid = false;
             var menu = supportToolbar.Menu;
             menu.Clear();
-            if (OnCreateOptionsMenu(menu))
-                OnPrepareOptionsMenu(menu);
+            CreateOptionsMenu(menu);
         }
     }
 }

@@ -123,14 +123,14 @@ namespace Android.Support.V7.Widget
         }
 
         // The activity whose support action bar this toolbar is: its options menu lives in Menu.
-        internal global::Android.App.Activity ActionBarHost;
+        internal global::Android.Support.V4.App.FragmentActivity ActionBarHost;
 
         // A performed menu item goes to the MenuItemClick listeners, or else to the activity of the action bar.
         private bool OnMenuItemPerformed(IMenuItem item)
         {
             var handler = MenuItemClick;
             if (handler == null)
-                return ActionBarHost != null && ActionBarHost.OnOptionsItemSelected(item);
+                return ActionBarHost != null && ActionBarHost.OptionsItemSelected(item);
             var args = new MenuItemClickEventArgs(true, item);
             handler(this, args);
             return args.Handled;
