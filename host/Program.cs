@@ -2,7 +2,6 @@
 // the stand-in's device (Android.App.ActivityThread), runs the UI thread's queue, prints the screen as text
 // after each step and does what a user does on typed commands. It holds no logic of the app.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -227,13 +226,22 @@ public static class Program
         Console.WriteLine("================");
     }
 
-    // The fragments of the activity's fragment managers (platform and support), by class name and tag.
+    // The fragments of the activity's fragment managers (platform and support, with their child fragments).
     static IEnumerable<string> Fragments(Activity a)
     {
         foreach (var f in a.FragmentManager.Fragments) yield return f.GetType().Name + (f.Tag != null ? "(" + f.Tag + ")" : "");
-        var fm = a.GetType().GetProperty("SupportFragmentManager")?.GetValue(a);
-        if (fm?.GetType().GetProperty("Fragments")?.GetValue(fm) is IEnumerable list)
-            foreach (var f in list) if (f != null) yield return f.GetType().Name;
+        if (a is Android.Support.V4.App.FragmentActivity fa)
+            foreach (var s in SupportFragments(fa.SupportFragmentManager)) yield return s;
+    }
+
+    static IEnumerable<string> SupportFragments(Android.Support.V4.App.FragmentManager fm)
+    {
+        foreach (var f in fm.Fragments)
+        {
+            if (f == null || f.IsHidden) continue;
+            var children = SupportFragments(f.ChildFragmentManager).ToList();
+            yield return f.GetType().Name + (f.Tag != null ? "(" + f.Tag + ")" : "") + (children.Count > 0 ? " [" + string.Join(", ", children) + "]" : "");
+        }
     }
 
     // the content of a window: the children of its decor view
