@@ -101,6 +101,8 @@ namespace Android.Content
                 case TelephonyService: return new global::Android.Telephony.TelephonyManager();
                 case UsbService: return new global::Android.Hardware.Usb.UsbManager();
                 case VibratorService: return new global::Android.OS.Vibrator();
+                case WindowService: return global::Android.Views.WindowManagerImpl.Instance;
+                case InputMethodService: return global::Android.Views.InputMethods.InputMethodManager.Instance;
                 case WifiService: return new global::Android.Net.Wifi.WifiManager();
                 default: return null;
             }
