@@ -23,6 +23,10 @@ namespace Android.Graphics
         {
             bounds.Set(0, (int)-TextSize, (int)((end - start) * TextSize * 0.5f), 0);
         }
+        public void GetTextBounds(char[] text, int index, int count, Rect bounds)
+        {
+            bounds.Set(0, (int)-TextSize, (int)(count * TextSize * 0.5f), 0);
+        }
 
         public partial class Cap : global::Java.Lang.Object
         {

@@ -12,6 +12,6 @@ namespace Android.Views
         public void GetRealSize(global::Android.Graphics.Point outSize) { GetSize(outSize); }
         public void GetMetrics(global::Android.Util.DisplayMetrics outMetrics) { FillMetrics(outMetrics); }
         public void GetRealMetrics(global::Android.Util.DisplayMetrics outMetrics) { FillMetrics(outMetrics); }
-        private static void FillMetrics(global::Android.Util.DisplayMetrics m) { }
+        private static void FillMetrics(global::Android.Util.DisplayMetrics m) { m.SetToDefaults(); }
     }
 }

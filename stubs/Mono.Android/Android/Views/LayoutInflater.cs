@@ -32,9 +32,9 @@ namespace Android.Views
         public View Inflate(int resource, ViewGroup root, bool attachToRoot)
         {
             string name = ResourceTable.NameOf("Layout", resource);
-            if (name == null) throw new InvalidOperationException("Resource ID #0x" + resource.ToString("x") + " is not a layout");
+            if (name == null) throw new global::Android.Content.Res.Resources.NotFoundException("Resource ID #0x" + resource.ToString("x") + " is not a layout");
             var doc = ResourceTable.LoadXml("layout", name);
-            if (doc == null || doc.Root == null) throw new InvalidOperationException("Layout resource layout/" + name + ".xml is missing");
+            if (doc == null || doc.Root == null) throw new global::Android.Content.Res.Resources.NotFoundException("Layout resource layout/" + name + ".xml is missing");
             return Inflate(doc.Root, root, attachToRoot);
         }
 

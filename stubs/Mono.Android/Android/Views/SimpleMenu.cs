@@ -42,10 +42,9 @@ namespace Android.Views
         }
         public void Close() { }
 
-        internal static string ResourceString(int resId)
+        internal string ResourceString(int resId)
         {
-            string name = ResourceTable.NameOf("String", resId);
-            return name == null ? "" : ResourceTable.Value("string", name) ?? name;
+            return (Context != null ? Context.Resources : global::Android.Content.Res.Resources.System).GetString(resId);
         }
     }
 }

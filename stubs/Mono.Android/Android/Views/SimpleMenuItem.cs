@@ -21,7 +21,7 @@ namespace Android.Views
         public string Title { get; private set; }
         public global::Java.Lang.ICharSequence TitleFormatted { get { return Title == null ? null : new global::Java.Lang.String(Title); } }
         public IMenuItem SetTitle(string title) { Title = title; return this; }
-        public IMenuItem SetTitle(int title) { Title = SimpleMenu.ResourceString(title); return this; }
+        public IMenuItem SetTitle(int title) { Title = Menu.ResourceString(title); return this; }
         public Drawable Icon { get; private set; }
         public int IconResourceId { get; private set; }
         public IMenuItem SetIcon(Drawable icon) { Icon = icon; return this; }

@@ -38,6 +38,7 @@ namespace Android.Views
         protected View(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public Context Context { get { return context; } }
+        public global::Android.Content.Res.Resources Resources { get { return context != null ? context.Resources : global::Android.Content.Res.Resources.System; } }
         public virtual int Id { get; set; } = NoId;
         public virtual global::Java.Lang.Object Tag { get; set; }
         public virtual ViewGroup.LayoutParams LayoutParameters { get; set; }
@@ -170,7 +171,16 @@ namespace Android.Views
         public void ForceLayout() { IsLayoutRequested = true; }
         public void Invalidate() { }
         public void PostInvalidate() { }
-        public virtual void ScrollTo(int x, int y) { ScrollX = x; ScrollY = y; }
+        public bool IsScrollContainer { get; private set; }
+        public virtual void SetScrollContainer(bool isScrollContainer) { IsScrollContainer = isScrollContainer; }
+        public virtual void ScrollTo(int x, int y)
+        {
+            int ox = ScrollX, oy = ScrollY;
+            if (ox == x && oy == y) return;
+            ScrollX = x; ScrollY = y;
+            OnScrollChanged(x, y, ox, oy);
+        }
+        protected virtual void OnScrollChanged(int l, int t, int oldl, int oldt) { }
         public virtual void ScrollBy(int x, int y) { ScrollTo(ScrollX + x, ScrollY + y); }
         public void GetLocationInWindow(int[] location) { GetLocationOnScreen(location); }
         public void GetLocationOnScreen(int[] location)
@@ -220,7 +230,8 @@ namespace Android.Views
             Array.Copy(additionalState, 0, baseState, i + 1, Math.Min(additionalState.Length, baseState.Length - i - 1));
             return baseState;
         }
-        public int[] GetDrawableState() { return drawableState ?? (drawableState = OnCreateDrawableState(0)); }
+        public int[] GetDrawableState() { return drawableState ?? (drawableState = CreateDrawableState(0)); }
+        internal virtual int[] CreateDrawableState(int extraSpace) { return OnCreateDrawableState(extraSpace); }
         public void RefreshDrawableState() { drawableState = null; DrawableStateChanged(); }
         protected virtual void DrawableStateChanged() { if (Background != null) Background.SetState(GetDrawableState()); }
         public virtual void JumpDrawablesToCurrentState() { }

@@ -13,6 +13,7 @@ namespace Android.Widget
     public partial class GridView : global::Android.Widget.AbsListView
     {
         public const int AutoFit = -1;
+        public const int OrientationVertical = 1;
         public GridView(Context context) : base(context) { }
         public GridView(Context context, IAttributeSet attrs) : base(context, attrs) { }
         public GridView(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs, defStyleAttr) { }

@@ -20,6 +20,9 @@ namespace Android.Widget
         public ImageView(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs, defStyleAttr) { }
         public ImageView(Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base(context, attrs, defStyleAttr, defStyleRes) { }
         protected ImageView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        // ImageView makes the drawable state public, as the platform's ImageView does.
+        public new virtual int[] OnCreateDrawableState(int extraSpace) { return base.OnCreateDrawableState(extraSpace); }
+        internal override int[] CreateDrawableState(int extraSpace) { return OnCreateDrawableState(extraSpace); }
         public Drawable Drawable { get; private set; }
         public int ImageResourceId { get; private set; }
         public global::Android.Net.Uri ImageUri { get; private set; }

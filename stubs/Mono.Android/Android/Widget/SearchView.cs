@@ -35,6 +35,7 @@ namespace Android.Widget
         public global::Android.Views.InputMethods.ImeAction ImeOptions { get; set; }
         public global::Android.Text.InputTypes InputType { get; set; }
         public global::Java.Lang.Object SearchableInfo { get; private set; }
+        public bool DisposeDialogOnRemoveAllViews { get; set; } = true;
 
         public event EventHandler<QueryTextChangeEventArgs> QueryTextChange;
         public event EventHandler<QueryTextSubmitEventArgs> QueryTextSubmit;

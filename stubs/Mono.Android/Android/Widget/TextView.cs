@@ -39,6 +39,7 @@ namespace Android.Widget
             set { SetTextCore(value == null ? "" : value.ToString()); }
         }
         public void SetText(string value) { Text = value; }
+        public void SetText(int resid) { Text = Resources.GetString(resid); }
         public void SetText(string value, BufferType type) { Text = value; }
         public void SetText(global::Java.Lang.ICharSequence value, BufferType type) { TextFormatted = value; }
         public void SetText(char[] value, int start, int len) { Text = new string(value, start, len); }
@@ -105,7 +106,7 @@ namespace Android.Widget
         public global::Java.Lang.ICharSequence HintFormatted { get { return Hint == null ? null : new global::Java.Lang.String(Hint); } set { Hint = value == null ? null : value.ToString(); } }
         public int HintResourceId { get; private set; }
         public void SetHint(string hint) { Hint = hint; }
-        public void SetHint(int resid) { HintResourceId = resid; }
+        public void SetHint(int resid) { HintResourceId = resid; Hint = Resources.GetString(resid); }
 
         public float TextSize { get; private set; } = 14f;
         public ComplexUnitType TextSizeUnit { get; private set; } = ComplexUnitType.Sp;

@@ -23,9 +23,10 @@ namespace Android.Widget
 
         public static Toast MakeText(Context context, string text, ToastLength duration) { return new Toast(context) { Text = text ?? "", Duration = duration }; }
         public static Toast MakeText(Context context, global::Java.Lang.ICharSequence text, ToastLength duration) { return MakeText(context, text == null ? "" : text.ToString(), duration); }
-        public static Toast MakeText(Context context, int resId, ToastLength duration) { return MakeText(context, SimpleMenu.ResourceString(resId), duration); }
+        public static Toast MakeText(Context context, int resId, ToastLength duration) { return MakeText(context, ResourceString(context, resId), duration); }
         public void SetText(string s) { Text = s ?? ""; }
-        public void SetText(int resId) { Text = SimpleMenu.ResourceString(resId); }
+        public void SetText(int resId) { Text = ResourceString(Context, resId); }
+        private static string ResourceString(Context context, int resId) { return (context != null ? context.Resources : global::Android.Content.Res.Resources.System).GetString(resId); }
         public void SetGravity(GravityFlags gravity, int xOffset, int yOffset) { Gravity = gravity; XOffset = xOffset; YOffset = yOffset; }
         public virtual void Show() { lock (shown) shown.Add(this); }
         public virtual void Cancel() { IsCancelled = true; }
