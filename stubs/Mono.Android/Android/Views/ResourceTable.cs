@@ -20,24 +20,54 @@ namespace Android.Views
         {
             return AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic && !a.FullName.StartsWith("System", StringComparison.Ordinal) && !a.FullName.StartsWith("Microsoft", StringComparison.Ordinal));
         }
-        private static IEnumerable<Type> ResourceKinds(string kind)
+        private static readonly Dictionary<string, List<Type>> kindCache = new Dictionary<string, List<Type>>();
+        private static readonly Dictionary<string, Dictionary<int, string>> namesCache = new Dictionary<string, Dictionary<int, string>>();
+        private static int cachedAssemblyCount;
+
+        // The nested classes of kind ("Layout", "Id"...) in every class named Resource; cached until more assemblies load.
+        private static List<Type> ResourceKinds(string kind)
         {
-            foreach (var a in Assemblies())
+            lock (gate)
             {
-                Type[] types;
-                try { types = a.GetTypes(); } catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
-                foreach (var t in types)
-                    if (t.Name == kind && t.DeclaringType != null && t.DeclaringType.Name == "Resource") yield return t;
+                int count = AppDomain.CurrentDomain.GetAssemblies().Length;
+                if (count != cachedAssemblyCount) { kindCache.Clear(); namesCache.Clear(); cachedAssemblyCount = count; }
+                List<Type> found;
+                if (kindCache.TryGetValue(kind, out found)) return found;
+                found = new List<Type>();
+                foreach (var a in Assemblies())
+                {
+                    Type[] types;
+                    try { types = a.GetTypes(); } catch (ReflectionTypeLoadException e) { types = e.Types.Where(x => x != null).ToArray(); }
+                    foreach (var t in types)
+                        if (t.Name == kind && t.DeclaringType != null && t.DeclaringType.Name == "Resource") found.Add(t);
+                }
+                kindCache[kind] = found;
+                return found;
             }
         }
 
         // The name of a resource id of the given kind ("Layout", "Id", "Menu"...), or null.
         public static string NameOf(string kind, int id)
         {
-            foreach (var t in ResourceKinds(kind))
-                foreach (var f in t.GetFields(BindingFlags.Public | BindingFlags.Static))
-                    if (f.FieldType == typeof(int) && (int)f.GetValue(null) == id) return f.Name;
-            return null;
+            var kinds = ResourceKinds(kind);
+            lock (gate)
+            {
+                Dictionary<int, string> names;
+                if (!namesCache.TryGetValue(kind, out names))
+                {
+                    names = new Dictionary<int, string>();
+                    foreach (var t in kinds)
+                        foreach (var f in t.GetFields(BindingFlags.Public | BindingFlags.Static))
+                            if (f.FieldType == typeof(int))
+                            {
+                                int v = (int)f.GetValue(null);
+                                if (!names.ContainsKey(v)) names[v] = f.Name;
+                            }
+                    namesCache[kind] = names;
+                }
+                string name;
+                return names.TryGetValue(id, out name) ? name : null;
+            }
         }
 
         // The id of a named resource, app's Resource classes first, then the platform's Android.Resource; 0 if none.
@@ -66,6 +96,14 @@ namespace Android.Views
                 if (!generatedIds.TryGetValue(name, out id)) generatedIds[name] = id = nextGeneratedId++;
                 return id;
             }
+        }
+
+        // The name given to a generated id, or null.
+        public static string GeneratedName(int id)
+        {
+            lock (gate)
+                foreach (var kv in generatedIds) if (kv.Value == id) return kv.Key;
+            return null;
         }
 
         private static string ToPascal(string snake)

@@ -48,7 +48,12 @@ namespace Android.Widget
         private void SetTextCore(string value)
         {
             string old = text;
-            if (old == value && old.Length > 0) return;
+            foreach (var f in filters)
+            {
+                var filtered = f.FilterFormatted(new global::Java.Lang.String(value), 0, value.Length, new SpannedString(""), 0, 0);
+                if (filtered != null) value = filtered.ToString();
+            }
+            if (old == value) return;
             var before = BeforeTextChanged;
             if (before != null) before(this, new TextChangedEventArgs(new global::Java.Lang.String(old), 0, old.Length, value.Length));
             text = value;
