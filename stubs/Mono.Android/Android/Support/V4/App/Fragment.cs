@@ -73,7 +73,20 @@ namespace Android.Support.V4.App
 
         public View View { get { return CreatedView; } }
 
-        public bool HasOptionsMenu { get; set; }
+        private bool hasOptionsMenu;
+
+        public bool HasOptionsMenu
+        {
+            get { return hasOptionsMenu; }
+            set
+            {
+                if (hasOptionsMenu == value)
+                    return;
+                hasOptionsMenu = value;
+                if (IsAdded && !Hidden)
+                    HostActivity.InvalidateOptionsMenu();
+            }
+        }
 
         public bool RetainInstance { get; set; }
 
@@ -108,11 +121,6 @@ namespace Android.Support.V4.App
         public global::Java.Lang.Object SharedElementEnterTransition { get; set; }
 
         public global::Java.Lang.Object SharedElementReturnTransition { get; set; }
-
-        public void SetHasOptionsMenu(bool hasMenu)
-        {
-            HasOptionsMenu = hasMenu;
-        }
 
         public string GetString(int resId)
         {

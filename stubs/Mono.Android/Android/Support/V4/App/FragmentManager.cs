@@ -25,6 +25,7 @@ namespace Android.Support.V4.App
         private readonly Queue<Action> pending = new Queue<Action>();
         private readonly List<IOnBackStackChangedListener> backStackListeners = new List<IOnBackStackChangedListener>();
         private bool executing;
+        private bool runPosted;
         private bool destroyed;
         private int nextIndex;
 
@@ -124,10 +125,18 @@ namespace Android.Support.V4.App
             return index;
         }
 
+        // As on a device, committed transactions and pops run later on the UI thread (or at the next lifecycle
+        // step, or when ExecutePendingTransactions asks), not inside Commit.
         private void Enqueue(Action action)
         {
-            pending.Enqueue(action);
-            RunPending();
+            lock (pending)
+            {
+                pending.Enqueue(action);
+                if (runPosted)
+                    return;
+                runPosted = true;
+            }
+            new global::Android.OS.Handler(global::Android.OS.Looper.MainLooper).Post(() => RunPending());
         }
 
         private bool RunPending()
@@ -138,9 +147,17 @@ namespace Android.Support.V4.App
             executing = true;
             try
             {
-                while (pending.Count > 0)
+                while (true)
                 {
-                    pending.Dequeue()();
+                    Action next;
+                    lock (pending)
+                    {
+                        runPosted = false;
+                        if (pending.Count == 0)
+                            break;
+                        next = pending.Dequeue();
+                    }
+                    next();
                     didSomething = true;
                 }
             }
@@ -207,6 +224,21 @@ namespace Android.Support.V4.App
             {
                 backStack.Add(transaction);
                 ReportBackStackChanged();
+            }
+            InvalidateMenuFor(transaction);
+        }
+
+        // A fragment with an options menu came or went: the activity's options menu is built again.
+        private void InvalidateMenuFor(FragmentTransaction transaction)
+        {
+            foreach (var op in transaction.Ops)
+            {
+                if (op.Fragment.HasOptionsMenu || (op.Removed != null && op.Removed.Exists(r => r.HasOptionsMenu)))
+                {
+                    if (Host != null)
+                        Host.InvalidateOptionsMenu();
+                    return;
+                }
             }
         }
 
@@ -287,6 +319,7 @@ namespace Android.Support.V4.App
             foreach (var f in touched)
                 if (f.Removing && f.BackStackNesting <= 0)
                     MoveFragmentToState(f, Fragment.Initializing);
+            InvalidateMenuFor(transaction);
         }
 
         private void ReportBackStackChanged()
@@ -359,6 +392,7 @@ namespace Android.Support.V4.App
 
         internal void MoveToState(int state)
         {
+            RunPending();
             CurrentState = state;
             foreach (var f in active.ToArray())
             {
