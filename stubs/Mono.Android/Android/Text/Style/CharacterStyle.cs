@@ -1,7 +1,7 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
-namespace Android.Runtime
+namespace Android.Text.Style
 {
-    public partial class Preserve : global::Java.Lang.Object
+    public abstract partial class CharacterStyle : global::Java.Lang.Object
     {
     }
 }
