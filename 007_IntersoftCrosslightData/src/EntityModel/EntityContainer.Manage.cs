@@ -54,9 +54,9 @@ namespace Intersoft.Crosslight.Data.EntityModel
 
 			List<IEntity> entitiesToBeMarkedAsAdded = new List<IEntity>();
 
-			// With behavior Traverse, every entity in the graph that is not yet in a container is
+			// With behavior None, every entity in the graph that is not yet in a container is
 			// collected before attaching, because attaching sets their container.
-			if (AttachEntityBehavior == AttachEntityBehavior.Traverse)
+			if (AttachEntityBehavior == AttachEntityBehavior.None)
 			{
 				foreach (IEntity dependentToProcess in
 					entity.TraverseEntity().Where(dependentToProcess => dependentToProcess.EntityContainer == null))
@@ -350,7 +350,7 @@ namespace Intersoft.Crosslight.Data.EntityModel
 						entityTypes.Add(to.GetType());
 					}
 
-					if (AttachEntityBehavior == AttachEntityBehavior.Traverse)
+					if (AttachEntityBehavior == AttachEntityBehavior.None)
 					{
 						// The incoming entity's graph is traversed, not the merged instance's.
 						TraverseEntity(entity, conflictResolution, attachedEntities, entityTypes, path);
