@@ -51,7 +51,12 @@ namespace Intersoft.Crosslight.Data
         /// <summary>
         /// Attaches a single entity ignoring the hierarchy.
         /// </summary>
-        Single
+        Single,
+
+        /// <summary>
+        /// Attaches nothing.
+        /// </summary>
+        None
     }
 
     /// <summary>

@@ -4,7 +4,7 @@ using System.Linq.Expressions;
 namespace Intersoft.Crosslight.Data.ComponentModel
 {
     // QueryExpressionBuilder.FilterExpressionBuilder.cs
-    internal class FilterExpressionBuilder
+    internal partial class FilterExpressionBuilder
     {
         private IFilterValue description;
         private ExpressionBuilderOptions options;

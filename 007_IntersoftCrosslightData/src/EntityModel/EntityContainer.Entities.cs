@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Runtime.Serialization;
 using System.Threading;
 
-using Intersoft.Crosslight.Data.ComponentModel.Serialization;
 
 
 namespace Intersoft.Crosslight.Data.EntityModel

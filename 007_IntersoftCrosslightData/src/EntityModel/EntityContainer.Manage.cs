@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 
-using Intersoft.Crosslight.Data.ComponentModel.Serialization;
 
 
 namespace Intersoft.Crosslight.Data.EntityModel

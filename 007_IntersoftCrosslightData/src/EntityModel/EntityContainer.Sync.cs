@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Intersoft.Crosslight.Data.ComponentModel.Serialization;
 
 
 namespace Intersoft.Crosslight.Data.EntityModel

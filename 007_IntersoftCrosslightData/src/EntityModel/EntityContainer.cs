@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 
-using Intersoft.Crosslight.Data.ComponentModel.Serialization;
 
 
 namespace Intersoft.Crosslight.Data.EntityModel

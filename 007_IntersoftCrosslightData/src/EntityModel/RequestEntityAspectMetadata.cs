@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using Intersoft.Crosslight.Security;
 using Intersoft.Crosslight.Data.ComponentModel;
 using Intersoft.Crosslight.Internal;
 

@@ -1,5 +1,4 @@
 using System.Linq.Expressions;
-using Intersoft.Crosslight.Security;
 using Intersoft.Crosslight.Data.ComponentModel;
 using Intersoft.Crosslight.Internal;
 
