@@ -10,7 +10,7 @@ using System.Reflection;
 
 namespace Intersoft.Crosslight.Data.EntityModel
 {
-    public class EntityMetadata
+    public partial class EntityMetadata
     {
         private ReadOnlyCollection<DataEntityProperty> complexTypeProperties;
         private ReadOnlyCollection<DataEntityProperty> concurrencyProperties;
