@@ -9,16 +9,11 @@ using Intersoft.Crosslight.Services;
 using Intersoft.Crosslight.Services.PushNotification;
 using Intersoft.Crosslight.Services.Social;
 using Intersoft.Crosslight.Data;
-using Intersoft.Crosslight.Data.Connectivity;
 using Intersoft.Crosslight.Diagnostics;
 using Intersoft.Crosslight.Exceptions;
-using Intersoft.Crosslight.Rest;
-using Intersoft.Crosslight.Web;
 using Intersoft.AppFramework.Identity;
 using Intersoft.AppFramework.Models;
-using Intersoft.AppFramework.Serialization;
 using Intersoft.AppFramework.PushNotification;
-using Intersoft.AppFramework.Data;
 
 namespace Intersoft.AppFramework
 {

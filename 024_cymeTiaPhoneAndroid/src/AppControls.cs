@@ -12,7 +12,6 @@ using Android.Graphics;
 
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Forms;
-using Intersoft.Crosslight.Simulation;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.Scanning;
 using Intersoft.Crosslight.Android.v7.FormBuilders;
@@ -29,7 +28,6 @@ using cyleTec.DomainModels.Commerce;
 using cyleTec.Controls;
 using cyleTec.Converters;
 using Intersoft.Crosslight.Android.ViewBuilders;
-using Intersoft.Crosslight.Xml;
 using Android.Graphics.Drawables;
 using Android.Graphics.Drawables.Shapes;
 using Android.Support.V7.App;

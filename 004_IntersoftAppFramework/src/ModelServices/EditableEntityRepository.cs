@@ -6,7 +6,6 @@ using Intersoft.Crosslight;
 using Intersoft.Crosslight.Data;
 using Intersoft.Crosslight.Data.ComponentModel;
 using Intersoft.Crosslight.Data.EntityModel;
-using Intersoft.Crosslight.Data.Query;
 using Intersoft.Crosslight.Data.SQLite;
 using Intersoft.Crosslight.RestClient;
 

@@ -89,11 +89,11 @@ namespace Intersoft.AppFramework.ModelServices
         /// <param name="response">The <see cref="IRestResponse&lt;T&gt;"/> of the operation.</param>
         /// <returns>The <see cref="ISelectResult&lt;T&gt;"/> for the completed operation.</returns>
         /// <remarks>This method is called prior to dispatching the <see cref="IAsyncDataRepository&lt;T&gt;.GetAllAsyncCompleted"/> event.</remarks>
-        protected override async Task<ISelectResult<TEntity>> OnGetAllAsyncCompleted(IRestResponse<SelectResult<TEntity>> response)
+        protected override async Task<ISelectResult<TEntity>> OnGetAllAsyncCompleted(IRestResponse<Intersoft.Crosslight.Data.EntityModel.SelectResult<TEntity>> response)
         {
             // The result object is changed in place, so the base handler below sees the attached
             // entities through the same response.
-            SelectResult<TEntity> result = response.Data;
+            Intersoft.Crosslight.Data.EntityModel.SelectResult<TEntity> result = response.Data;
 
             // Fetched entities are merged into the container with server values winning conflicts,
             // and the instances held by the container replace the raw results.

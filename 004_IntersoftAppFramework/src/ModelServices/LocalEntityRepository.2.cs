@@ -2,7 +2,6 @@ using System.Threading.Tasks;
 
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Data.EntityModel;
-using Intersoft.Crosslight.Data.Utilities;
 
 namespace Intersoft.AppFramework.ModelServices
 {

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Intersoft.AppFramework.Models;
 using Intersoft.AppFramework.ModelServices;
-using Intersoft.AppFramework.Properties;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Data;
 using Intersoft.Crosslight.Data.EntityModel;

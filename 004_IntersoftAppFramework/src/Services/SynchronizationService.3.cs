@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Intersoft.AppFramework.Events;
-using Intersoft.AppFramework.Extensions;
 using Intersoft.AppFramework.Logging;
 using Intersoft.AppFramework.Models;
 using Intersoft.Crosslight;

@@ -2,14 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Intersoft.AppFramework.Interfaces;
-using Intersoft.AppFramework.Model;
 using Intersoft.AppFramework.Models;
-using Intersoft.AppFramework.Services.Messages;
 using Intersoft.AppFramework.ViewModels;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Data.EntityModel;
-using Intersoft.Crosslight.Data.EntityModel.ServiceModel;
 using Intersoft.Crosslight.Logging;
 using Intersoft.Crosslight.Messaging;
 

@@ -1,7 +1,5 @@
-using Intersoft.AppFramework.Metadata;
 using Intersoft.AppFramework.Models;
 using Intersoft.Crosslight;
-using Intersoft.Crosslight.AppFramework.Models.Synchronization;
 using Intersoft.Crosslight.Data;
 using Intersoft.Crosslight.Data.EntityModel;
 using Intersoft.Crosslight.Http;

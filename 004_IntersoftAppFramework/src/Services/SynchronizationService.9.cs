@@ -13,7 +13,6 @@ using Intersoft.Crosslight.Threading;
     using Windows.Storage;
     using Windows.Storage.Search;
 #else
-using Intersoft.Crosslight.Storage;
 
 #endif
 

@@ -13,7 +13,6 @@ using Intersoft.AppFramework.ModelServices;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Data;
 using Intersoft.Crosslight.Data.EntityModel;
-using Intersoft.Crosslight.Data.QueryFilters;
 using Intersoft.Crosslight.Mobile;
 
 namespace Intersoft.AppFramework.Services

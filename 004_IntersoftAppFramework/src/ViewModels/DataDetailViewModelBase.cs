@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Intersoft.AppFramework.Models.Tracking;
 using Intersoft.AppFramework.ModelServices;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Input;

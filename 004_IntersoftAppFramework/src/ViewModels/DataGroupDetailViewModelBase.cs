@@ -1,4 +1,3 @@
-using Intersoft.AppFramework.Models.Tracking;
 using Intersoft.AppFramework.ModelServices;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Input;

@@ -11,7 +11,6 @@ using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
 using Intersoft.Crosslight.Android.v7.ComponentModels;
 using Intersoft.Crosslight.Data;
-using Intersoft.Crosslight.QueryModel;
 using Intersoft.Crosslight.UI;
 using iSeller.Mocks;
 using System;
