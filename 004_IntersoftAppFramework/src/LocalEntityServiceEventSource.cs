@@ -6,7 +6,6 @@ using Intersoft.AppFramework.ModelServices;
 using Intersoft.AppFramework.Models;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Data.EntityModel;
-using SaveResult = Intersoft.Crosslight.Data.EntityModel.SaveResult;
 
 namespace Intersoft.AppFramework
 {

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Intersoft.AppFramework.Models;
 using Intersoft.Crosslight.Data.ComponentModel;
 using Intersoft.Crosslight.Data.EntityModel;
-using SaveResult = Intersoft.Crosslight.Data.EntityModel.SaveResult;
 
 namespace Intersoft.AppFramework.ModelServices
 {

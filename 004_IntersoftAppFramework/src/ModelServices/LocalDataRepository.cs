@@ -4,7 +4,6 @@ using Intersoft.Crosslight;
 using Intersoft.Crosslight.Data;
 using Intersoft.Crosslight.Data.ComponentModel;
 using Intersoft.Crosslight.Data.EntityModel;
-using SaveResult = Intersoft.Crosslight.Data.EntityModel.SaveResult;
 using Intersoft.Crosslight.Data.SQLite;
 using System;
 using System.Collections;
