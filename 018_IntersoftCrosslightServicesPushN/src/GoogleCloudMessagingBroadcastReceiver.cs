@@ -74,7 +74,7 @@ namespace Intersoft.Crosslight.Services.PushNotification.Android
             // the receiver returns quickly.
             GoogleCloudMessagingIntentService.RunIntentInService(context, intent);
 
-            SetResult(Result.Ok, null, null);
+            SetResult(global::Android.App.Result.Ok, null, null);
         }
 
         IEnumerable<Assembly> IApplicationHost.GetLoadedAssemblies()

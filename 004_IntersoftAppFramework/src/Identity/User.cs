@@ -10,7 +10,7 @@ namespace Intersoft.AppFramework.Identity
     public class User : EntityBase, IUser, ITrackChanges, IUserPhoto
     {
 
-        public static EntityProperty ClaimsPropertyMetadata = EntityMetadata.Register(new NavigationListEntityProperty<User, RelatedList<UserClaim>>("Claims"));
+        public static EntityProperty ClaimsPropertyMetadata = EntityMetadata.Register(new NavigationListEntityProperty<User, RelatedList<UserClaim>>("Claims", false, "", QueryDirection.Children));
         [NavigationProperty(NavigationPropertyType.List)]
         public virtual RelatedList<UserClaim> Claims
         {
@@ -18,14 +18,14 @@ namespace Intersoft.AppFramework.Identity
             set { SetValue(ClaimsPropertyMetadata, value); }
         }
 
-        public static EntityProperty DiscriminatorPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<User, string>("Discriminator"));
+        public static EntityProperty DiscriminatorPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<User, string>("Discriminator", false));
         public virtual String Discriminator
         {
             get { return (String)GetValue(DiscriminatorPropertyMetadata); }
             set { SetValue(DiscriminatorPropertyMetadata, value); }
         }
 
-        public static EntityProperty EmailPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<User, string>("Email"));
+        public static EntityProperty EmailPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<User, string>("Email", false));
         [Email("^([\\w-\\.]+)@((\\[[0-9]{1,3}\\.[0-9]{1,3}\\.[0-9]{1,3}\\.)|(([\\w-]+\\.)+))([a-zA-Z]{2,4}|[0-9]{1,3})(\\]?)$", ErrorMessageResourceName = "EmailPatternValidation")]
         [Required(ErrorMessageResourceName="EmailRequired")]
         public virtual String Email
@@ -47,7 +47,7 @@ namespace Intersoft.AppFramework.Identity
             set { SetValue(IdPropertyMetadata, value); }
         }
 
-        public static EntityProperty LoginsPropertyMetadata = EntityMetadata.Register(new NavigationListEntityProperty<User, RelatedList<UserLogin>>("Logins"));
+        public static EntityProperty LoginsPropertyMetadata = EntityMetadata.Register(new NavigationListEntityProperty<User, RelatedList<UserLogin>>("Logins", false, "", QueryDirection.Children));
         [NavigationProperty(NavigationPropertyType.List)]
         public virtual RelatedList<UserLogin> Logins
         {
@@ -70,14 +70,14 @@ namespace Intersoft.AppFramework.Identity
             set { UserDetail.IsVerified = value; }
         }
 
-        public static EntityProperty PasswordHashPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<User, string>("PasswordHash"));
+        public static EntityProperty PasswordHashPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<User, string>("PasswordHash", false));
         public virtual String PasswordHash
         {
             get { return (String)GetValue(PasswordHashPropertyMetadata); }
             set { SetValue(PasswordHashPropertyMetadata, value); }
         }
 
-        public static EntityProperty RolesPropertyMetadata = EntityMetadata.Register(new NavigationListEntityProperty<User, RelatedList<Role>>("Roles"));
+        public static EntityProperty RolesPropertyMetadata = EntityMetadata.Register(new NavigationListEntityProperty<User, RelatedList<Role>>("Roles", false, "", QueryDirection.Children));
         [NavigationProperty(NavigationPropertyType.List)]
         public virtual RelatedList<Role> Roles
         {
@@ -85,7 +85,7 @@ namespace Intersoft.AppFramework.Identity
             set { SetValue(RolesPropertyMetadata, value); }
         }
 
-        public static EntityProperty SecurityStampPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<User, string>("SecurityStamp"));
+        public static EntityProperty SecurityStampPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<User, string>("SecurityStamp", false));
         public virtual String SecurityStamp
         {
             get { return (String)GetValue(SecurityStampPropertyMetadata); }
@@ -104,7 +104,7 @@ namespace Intersoft.AppFramework.Identity
             set { SetValue(UserDetailPropertyMetadata, value); }
         }
 
-        public static EntityProperty UserNamePropertyMetadata = EntityMetadata.Register(new DataEntityProperty<User, string>("UserName"));
+        public static EntityProperty UserNamePropertyMetadata = EntityMetadata.Register(new DataEntityProperty<User, string>("UserName", false));
         [Required(ErrorMessageResourceName = "UsernameRequired")]
         public virtual String UserName
         {

@@ -109,7 +109,7 @@ namespace Intersoft.AppFramework.ModelServices
         public virtual ICollection<TEntity> GetAll()
         {
             // Returns only entities already in the local container; no service call is made.
-            return EntityContainer.FindEntities<TEntity>().ToList();
+            return EntityContainer.FindEntities<TEntity>(FindEntityState.All).ToList();
         }
 
         /// <inheritdoc />

@@ -137,7 +137,7 @@ namespace Intersoft.AppFramework.ModelServices
             // Results are attached to the container with StoreWins before the query is marked as
             // loaded, so a later cache hit on that key finds the entities already in the
             // container.
-            selectResult.Items = await EntityContainer.AttachEntitiesAsync(selectResult.Items, EntityConflictResolution.Replace);
+            selectResult.Items = await EntityContainer.AttachEntitiesAsync<TEntity>(selectResult.Items, EntityConflictResolution.Replace);
 
             // Loaded queries are only tracked in LoadPartial mode and only when the container is a
             // LocalEntityContainer. In other cases every request reaches the store again.
