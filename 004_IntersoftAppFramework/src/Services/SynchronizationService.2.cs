@@ -594,6 +594,7 @@ namespace Intersoft.AppFramework.Services
         #region Private Support Methods
         private static object serializationLock = new object();
 
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.8.cs
         private async Task<ISynchronizationResult> ExecuteSynchronizeDataAsyncFromSmartPaging(SynchronizationChannel synchronizationChannel, SynchronizeAction action, SynchronizationUserInfo synchronizationInfo, ChannelSyncInfo channelSyncInfo, IEnumerable<IEntity> pendingChanges, SynchronizationInfo syncInfo, List<Exception> exceptions, List<ISynchronizationResult> pagedSynchronizationResults = null, bool finalizeUnsyncNewDeletedItems = false)
         {
             // Local changes are pushed first, and the entities that come back from the push feed
@@ -634,6 +635,7 @@ namespace Intersoft.AppFramework.Services
 
             return synchronizationResult;
         }
+#endif
 
 #if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.3.cs
         private async Task ExecuteSynchronizeSmartPagedDataAsync(SynchronizationChannel synchronizationChannel, SynchronizeAction action, SynchronizationUserInfo synchronizationInfo, ChannelSyncInfo channelSyncInfo, SynchronizationInfo syncInfo, List<Exception> exceptions, bool finalizeUnsyncNewDeletedItems = false)

@@ -199,7 +199,7 @@ namespace Intersoft.AppFramework.Services
         /// <param name="channelSyncInfo">The channel sync info.</param>
         /// <param name="pendingChanges">The pending changes.</param>
         /// <param name="exceptions">The exceptions.</param>
-        private async Task ExecuteSynchronizeChannelAsync(SynchronizationChannel synchronizationChannel, SynchronizeAction action, SynchronizationUserInfo synchronizationInfo,
+        private async Task ExecuteSynchronizeDataAsync(SynchronizationChannel synchronizationChannel, SynchronizeAction action, SynchronizationUserInfo synchronizationInfo,
             UserSyncInfo userSyncInfo, ChannelSyncInfo channelSyncInfo, IEnumerable<IEntity> pendingChanges, List<Exception> exceptions)
         {
             // The same syncInfo object is passed to the save step and the fetch step, so values

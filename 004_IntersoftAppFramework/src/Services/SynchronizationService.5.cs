@@ -26,7 +26,7 @@ namespace Intersoft.AppFramework.Services
 		/// <param name="synchronizationResult">The synchronization result.</param>
 		/// <param name="finalizeUnsyncDeletedItems">if set to <c>true</c> , finalize the unsyncing of logically deleted items.</param>
 		/// <param name="exceptions">The list that collects the exceptions raised during the finalization.</param>
-		protected virtual async Task<IEnumerable> FinalizePendingChanges(SynchronizationChannel synchronizationChannel, ISynchronizationResult synchronizationResult, bool finalizeUnsyncDeletedItems, List<Exception> exceptions)
+		protected virtual async Task<IEnumerable> FinalizePendingChanges(SynchronizationChannel synchronizationChannel, ISynchronizationResult synchronizationResult, List<Exception> exceptions, bool finalizeUnsyncDeletedItems)
 		{
 			try
 			{

@@ -160,7 +160,7 @@ public partial class SynchronizationService : ISynchronizationService, IService
     /// Never throws. Failures go into exceptions with kind LoadLocalData, and Items stays null in
     /// that case or for a channel that is not TwoWay or FromClient.
     /// </summary>
-    private async Task<PendingChangesResult> GetPendingChangesAsync(SynchronizationChannel synchronizationChannel,
+    private async Task<PendingChangesResult> PreparePendingChanges(SynchronizationChannel synchronizationChannel,
                                                     Models.ChannelSyncInfo channelSyncInfo, List<Exception> exceptions)
     {
         PendingChangesResult result = new PendingChangesResult();

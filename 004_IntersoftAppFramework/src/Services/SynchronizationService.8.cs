@@ -269,9 +269,8 @@ namespace Intersoft.AppFramework.Services
         /// <param name="finalizeUnsyncNewDeletedItems">if set to <c>true</c> finalize unsync new deleted items.</param>
         /// <returns>Awaitable task object holding result of this operation.</returns>
         internal async Task<ISynchronizationResult> ExecuteSynchronizeDataAsyncFromSmartPaging(
-            SynchronizationInfo syncInfo, ChannelSyncInfo channelSyncInfo, IEnumerable<IEntity> pendingChanges,
-            SynchronizationUserInfo synchronizationInfo, SynchronizationChannel synchronizationChannel,
-            SynchronizeAction action, List<Exception> exceptions, List<ISynchronizationResult> pagedSynchronizationResults,
+            SynchronizationChannel synchronizationChannel, SynchronizeAction action, SynchronizationUserInfo synchronizationInfo,
+            ChannelSyncInfo channelSyncInfo, IEnumerable<IEntity> pendingChanges, SynchronizationInfo syncInfo, List<Exception> exceptions, List<ISynchronizationResult> pagedSynchronizationResults,
             bool finalizeUnsyncNewDeletedItems)
         {
             try

@@ -217,10 +217,10 @@ namespace Intersoft.AppFramework.Services
 
 				switch (action)
                 {
-					case SynchronizeAction.Default:
+					case SynchronizeAction.SyncData:
 						await ExecuteSynchronizePagedDataAsync(synchronizationChannel, action, synchronizationInfo, channelSyncInfo, syncInfo, exceptions, finalizeUnsyncNewDeletedItems);
 						break;
-					case SynchronizeAction.Paged:
+					case SynchronizeAction.SyncDataUserInitiated:
 						await ExecuteSynchronizePagedDataAsync(synchronizationChannel, action, synchronizationInfo, channelSyncInfo, syncInfo, exceptions, finalizeUnsyncNewDeletedItems);
 						break;
 				}
@@ -250,6 +250,7 @@ namespace Intersoft.AppFramework.Services
         }
 #endif
 
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.3.cs (named ExecuteSynchronizeChannelAsync there until its callers' name was given to it)
 		async Task ExecuteSynchronizeDataAsync(SynchronizationChannel synchronizationChannel, SynchronizeAction action, SynchronizationUserInfo synchronizationInfo, UserSyncInfo userSyncInfo, ChannelSyncInfo channelSyncInfo, IEnumerable<IEntity> pendingChanges, List<Exception> exceptions)
 		{
 			try
@@ -273,6 +274,7 @@ namespace Intersoft.AppFramework.Services
 				exceptions.Add(ex);
 			}
 		}
+#endif
 
 #if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.3.cs
 		async Task<ISynchronizationResult> ExecuteSynchronizeDataCoreAsync(SynchronizationChannel synchronizationChannel, SynchronizeAction action, SynchronizationUserInfo synchronizationInfo, ChannelSyncInfo channelSyncInfo, IEnumerable<IEntity> pendingChanges, SynchronizationInfo syncInfo, List<Exception> exceptions,
@@ -587,11 +589,13 @@ namespace Intersoft.AppFramework.Services
             }
         }
 
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.5.cs
 		async Task<IEnumerable> FinalizePendingChanges(SynchronizationChannel synchronizationChannel, ISynchronizationResult synchronizationResult,
 													   List<Exception> exceptions, bool finalizeUnsyncDeletedItems)
 		{
             return synchronizationResult.PendingChanges.PendingChanges;
 		}
+#endif
 
 		async Task FinalizeSynchronizationResult(ISynchronizationResult synchronizationResult, List<Exception> exceptions)
         {
@@ -675,6 +679,7 @@ namespace Intersoft.AppFramework.Services
 		{
 		}
 		
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.6.cs (named GetPendingChangesAsync there until its callers' name was given to it)
 		async Task<PendingChangesResult> PreparePendingChanges(SynchronizationChannel synchronizationChannel, ChannelSyncInfo channelSyncInfo, List<Exception> exceptions)
 		{
 			PendingChangesResult pendingChangesResult = null;
@@ -755,6 +760,7 @@ namespace Intersoft.AppFramework.Services
 
             return pendingChangesResult;
         }
+#endif
 
         /// <summary>
         /// For a fetch, ReturnSavedEntities is left null so the channel setting does not apply to
@@ -1023,7 +1029,7 @@ namespace Intersoft.AppFramework.Services
             // the next run of the same channel.
             synchronizationChannel.Action = null;
 
-            return SynchronizeDataAsync(synchronizationChannel, synchronizeAction ?? SynchronizeAction.Default);
+            return SynchronizeDataAsync(synchronizationChannel, synchronizeAction ?? SynchronizeAction.SyncData);
         }
 
 #if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.6.cs
