@@ -637,7 +637,7 @@ namespace Intersoft.AppFramework.Services
         }
 #endif
 
-#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.3.cs
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.9.cs (named ExecuteSynchronizeDataAsyncFromSmartPaging there until its callers' name was given to it)
         private async Task ExecuteSynchronizeSmartPagedDataAsync(SynchronizationChannel synchronizationChannel, SynchronizeAction action, SynchronizationUserInfo synchronizationInfo, ChannelSyncInfo channelSyncInfo, SynchronizationInfo syncInfo, List<Exception> exceptions, bool finalizeUnsyncNewDeletedItems = false)
         {
             // This first pass runs with no pending changes. Pending changes are prepared and

@@ -405,6 +405,7 @@ namespace Intersoft.AppFramework.Services
 
         #region SynchronizePagedData Aux
 
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.4.cs (named AwtProcessSynchronization there until its callers' name was given to it)
         /// <summary>
         /// Synchronizes the data routine.
         /// </summary>
@@ -476,7 +477,9 @@ namespace Intersoft.AppFramework.Services
                 typeSyncInfo.FetchedEntities = readChunk + updateChunk;
             }
         }
+#endif
 
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.9.cs (named ExecuteSynchronizeDataAsyncFromSmartPaging there until its callers' name was given to it)
         /// <summary>
         /// Synchronizes the data smart paging routine for Client to Server.
         /// </summary>
@@ -513,6 +516,7 @@ namespace Intersoft.AppFramework.Services
                 typeSyncInfo.FetchedEntities = typeSyncInfo.FetchedEntities.Value + result.FetchedEntities.Count;
             }
         }
+#endif
 
         #endregion
 

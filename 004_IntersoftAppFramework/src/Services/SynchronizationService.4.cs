@@ -19,7 +19,7 @@ namespace Intersoft.AppFramework.Services
         /// false. The results from all pages are gathered in pagedSynchronizationResults and merged
         /// only at the end.
         /// </summary>
-        private async Task AwtProcessSynchronization(SynchronizationChannel synchronizationChannel, SynchronizeAction action, SynchronizationUserInfo synchronizationInfo, ChannelSyncInfo channelSyncInfo, SynchronizationInfo syncInfo, List<Exception> exceptions, bool finalizeUnsyncNewDeletedItems)
+        private async Task ExecuteSynchronizePagedDataAsync(SynchronizationChannel synchronizationChannel, SynchronizeAction action, SynchronizationUserInfo synchronizationInfo, ChannelSyncInfo channelSyncInfo, SynchronizationInfo syncInfo, List<Exception> exceptions, bool finalizeUnsyncNewDeletedItems)
         {
             syncInfo.Mode = SynchronizationMode.FromServer.ToString();
             channelSyncInfo.State = SynchronizationState.Synchronizing;

@@ -86,7 +86,7 @@ namespace Intersoft.AppFramework.Services
 								EntityMetadata metadata = EntityMetadataStore.GetEntityMetadata(type);
 								IEntity existingUnsynced = null;
 
-								PropertyInfo keyProperty = null;
+								DataEntityProperty keyProperty = null;
 
 								bool shouldFindEntity = true;
 

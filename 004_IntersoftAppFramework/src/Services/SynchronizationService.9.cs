@@ -22,7 +22,7 @@ namespace Intersoft.AppFramework.Services
 {
     public partial class SynchronizationService : ISynchronizationService
     {
-        private async Task ExecuteSynchronizeDataAsyncFromSmartPaging(SynchronizationChannel synchronizationChannel,
+        private async Task ExecuteSynchronizeSmartPagedDataAsync(SynchronizationChannel synchronizationChannel,
                                                                       SynchronizeAction action,
                                                                       SynchronizationUserInfo synchronizationInfo,
                                                                       ChannelSyncInfo channelSyncInfo,

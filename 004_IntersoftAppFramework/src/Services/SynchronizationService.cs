@@ -286,7 +286,7 @@ namespace Intersoft.AppFramework.Services
         }
 #endif
 		
-#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.3.cs
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.4.cs (named AwtProcessSynchronization there until its callers' name was given to it)
 		async Task ExecuteSynchronizePagedDataAsync(SynchronizationChannel synchronizationChannel, SynchronizeAction action, SynchronizationUserInfo synchronizationInfo, ChannelSyncInfo channelSyncInfo, SynchronizationInfo syncInfo, List<Exception> exceptions, bool finalizeUnsyncNewDeletedItems = false)
         {
 			try
