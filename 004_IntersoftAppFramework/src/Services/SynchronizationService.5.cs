@@ -345,7 +345,7 @@ namespace Intersoft.AppFramework.Services
 		/// </summary>
 		/// <param name="synchronizationResult">The synchronization result.</param>
 		/// <param name="exceptions">The list that collects the exceptions raised during the removal.</param>
-		protected virtual async Task RemoveLogicalDeletedItems(SynchronizationChannel synchronizationChannel, ISynchronizationResult synchronizationResult, List<Exception> exceptions)
+		protected virtual async Task FinalizeSynchronizationResult(ISynchronizationResult synchronizationResult, List<Exception> exceptions)
 		{
 			try
 			{

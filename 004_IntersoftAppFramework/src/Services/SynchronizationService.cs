@@ -597,6 +597,7 @@ namespace Intersoft.AppFramework.Services
 		}
 #endif
 
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.5.cs (named RemoveLogicalDeletedItems there until its callers' name and parameters were given to it)
 		async Task FinalizeSynchronizationResult(ISynchronizationResult synchronizationResult, List<Exception> exceptions)
         {
 						
@@ -609,6 +610,7 @@ namespace Intersoft.AppFramework.Services
 			if (synchronizationResult.PendingChanges != null && synchronizationResult.PendingChanges.FetchedEntities != null)
 				FinalizePendingChanges(synchronizationResult.PendingChanges.PendingChanges, synchronizationResult.PendingChanges.FetchedEntities);
         }
+#endif
 
         IUser GetCurrentUser()
         {
