@@ -302,6 +302,7 @@ namespace Intersoft.AppFramework.Services
                 SynchronizationChannels.Add(synchronizationChannel.Name, synchronizationChannel);
         }
 
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.7.cs (named DeleteLocalItemsAsync there until its callers' name was given to it)
         /// <summary>
         /// Removes an entire list of specified entities from the storage which contains the changes
         /// that are made while offline mode and waiting for a needed synchronization.
@@ -338,6 +339,7 @@ namespace Intersoft.AppFramework.Services
                 }
             });
         }
+#endif
         #endregion
 
         /// <summary>
@@ -347,6 +349,7 @@ namespace Intersoft.AppFramework.Services
         
         #region Start/Stop
 
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.7.cs (named AddToSynchronizationQueueAsync there until its callers' name was given to it)
         /// <summary>
         /// Main procedure to synchonize with the server repository. This method checks the connection to
         /// the synchronization repository and then synchronizes the data of the specified channel.
@@ -411,6 +414,7 @@ namespace Intersoft.AppFramework.Services
             synchronizationResult.IsSynchronizing = false;
             PublishSynchronized(synchronizationResult);
         }
+#endif
 
         /// <summary>
         /// Synchronizes the specified channel using the specified synchronization action.
@@ -473,6 +477,7 @@ namespace Intersoft.AppFramework.Services
         }
 #endif
 
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.8.cs (named RunSynchronizeAsync there until its callers' name was given to it)
         /// <summary>
         /// Performs a manual, immediate synchronization.
         /// </summary>
@@ -486,6 +491,7 @@ namespace Intersoft.AppFramework.Services
             // Synchronized events and does not check the connection.
             await ExecuteSynchronizeDataAsync(synchronizationChannel, synchronizeAction);
         }
+#endif
 
         /// <summary>
         /// Forces the ISynchonizationService to stop any active synchronization of the SynchronizationChannel. 
@@ -509,6 +515,7 @@ namespace Intersoft.AppFramework.Services
         }
         #endregion
 
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.8.cs (named EnsureSyncProgressInfoForItemAsync there until its callers' name was given to it)
         /// <summary>
         /// Stores the specified entity as a pending change waiting for a needed synchronization.
         /// </summary>
@@ -518,6 +525,7 @@ namespace Intersoft.AppFramework.Services
         {
             await LocalDataRepository.StoreItemsAsync(new[] { item });
         }
+#endif
 
         /// <summary>
         /// Gets the synchronization repository component that communicates with the remote service repositories.

@@ -196,7 +196,7 @@ namespace Intersoft.AppFramework.Services
       }
     }
 
-    public async Task DeleteLocalItemsAsync(IEnumerable items)
+    public async Task RemovePendingChangesAsync(IEnumerable items)
     {
       // Deletes one item at a time in order. A failure stops the loop and leaves the earlier
       // deletions in place.
@@ -204,7 +204,7 @@ namespace Intersoft.AppFramework.Services
         await this.LocalDataRepository.DeleteAsync(item);
     }
 
-    public async Task AddToSynchronizationQueueAsync(SynchronizationChannel synchronizationChannel)
+    public async Task Start(SynchronizationChannel synchronizationChannel)
     {
       this.EventSource.StartChannel(synchronizationChannel);
 

@@ -142,7 +142,7 @@ namespace Intersoft.AppFramework.Services
             }
         }
 
-        internal async Task EnsureSyncProgressInfoForItemAsync(object item)
+        public async Task StorePendingChangesAsync(object item)
         {
             await this.LocalDataRepository.InsertAsync(item, true);
         }
@@ -151,7 +151,7 @@ namespace Intersoft.AppFramework.Services
         /// Same action handling as SynchronizeDataAsync, but the sync step goes through
         /// StartImmediately instead of the queue.
         /// </summary>
-        internal async Task RunSynchronizeAsync(
+        public async Task StartImmediately(
             SynchronizationChannel synchronizationChannel, SynchronizeAction synchronizeAction = SynchronizeAction.SyncData)
         {
             if (synchronizeAction == SynchronizeAction.LoadLocalData ||
