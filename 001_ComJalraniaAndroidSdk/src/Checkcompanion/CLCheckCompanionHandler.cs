@@ -5,7 +5,7 @@ namespace Com.Jalrania.Android.Sdk.Checkcompanion {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.jalrania.android.sdk.checkcompanion']/class[@name='CLCheckCompanionHandler']"
 	[global::Android.Runtime.Register ("com/jalrania/android/sdk/checkcompanion/CLCheckCompanionHandler", DoNotGenerateAcw=true)]
-	public class CLCheckCompanionHandler : global::Com.Jalrania.Android.Sdk.Checkcompanion.CLBaseRequestHandler, global::Com.Jalrania.Android.Sdk.Checkcompanion.ICLCheckCompanionHandlerCallback, global::Com.Jalrania.Android.Sdk.Checkcompanion.ICLCheckCompanionHandler {
+	public class CLCheckCompanionHandler : global::Com.Jalrania.Android.Sdk.CLBaseRequestHandler, global::Com.Jalrania.Android.Sdk.Checkcompanion.ICLCheckCompanionHandlerCallback, global::Com.Jalrania.Android.Sdk.Checkcompanion.ICLCheckCompanionHandler {
 		/// <summary>
 		/// Global class reference filled in by JNIEnv.FindClass on first access to class_ref.
 		/// </summary>

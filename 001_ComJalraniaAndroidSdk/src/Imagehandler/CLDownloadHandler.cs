@@ -3,14 +3,13 @@ using Android.Runtime;
 using Android.Content;
 using Android.OS;
 using Android.Graphics;
-using Android.Print;
 using Java.Lang;
 
 namespace Com.Jalrania.Android.Sdk.Imagehandler
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.jalrania.android.sdk.imagehandler']/class[@name='CLDownloadHandler']"
 	[global::Android.Runtime.RegisterAttribute("com/jalrania/android/sdk/imagehandler/CLDownloadHandler", DoNotGenerateAcw=true)]
-	public class CLDownloadHandler : global::Com.Jalrania.Android.Sdk.Imagehandler.CLBaseRequestHandler, global::Com.Jalrania.Android.Sdk.Imagehandler.ICLDownloadHandler, global::Com.Jalrania.Android.Sdk.Imagehandler.ICLGetPhoto
+	public class CLDownloadHandler : global::Com.Jalrania.Android.Sdk.CLBaseRequestHandler, global::Com.Jalrania.Android.Sdk.Imagehandler.ICLDownloadHandler, global::Com.Jalrania.Android.Sdk.Imagehandler.ICLGetPhoto
 	{
 
 		/// <summary>

@@ -3,14 +3,13 @@ using Android.Runtime;
 using Android.Content;
 using Android.OS;
 using Android.Graphics;
-using Android.Print;
 using Java.Lang;
 
 namespace Com.Jalrania.Android.Sdk.Imagehandler
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.jalrania.android.sdk.imagehandler']/class[@name='CLDownloadImageResponse']"
 	[global::Android.Runtime.RegisterAttribute("com/jalrania/android/sdk/imagehandler/CLDownloadImageResponse", DoNotGenerateAcw=true)]
-	public class CLDownloadImageResponse : global::Com.Jalrania.Android.Sdk.Imagehandler.CLResponse, global::Android.OS.IParcelable
+	public class CLDownloadImageResponse : global::Com.Jalrania.Android.Sdk.CLResponse, global::Android.OS.IParcelable
 	{
 
 		/// <summary>

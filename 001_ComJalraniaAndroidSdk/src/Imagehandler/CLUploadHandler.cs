@@ -9,7 +9,7 @@ namespace Com.Jalrania.Android.Sdk.Imagehandler
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.jalrania.android.sdk.imagehandler']/class[@name='CLUploadHandler']"
 	[global::Android.Runtime.Register("com/jalrania/android/sdk/imagehandler/CLUploadHandler", DoNotGenerateAcw=true)]
-	public class CLUploadHandler : global::Com.Jalrania.Android.Sdk.Imagehandler.CLBaseRequestHandler, global::Com.Jalrania.Android.Sdk.Imagehandler.ICLSetPhoto, global::Com.Jalrania.Android.Sdk.Imagehandler.ICLUploadHandler
+	public class CLUploadHandler : global::Com.Jalrania.Android.Sdk.CLBaseRequestHandler, global::Com.Jalrania.Android.Sdk.Imagehandler.ICLSetPhoto, global::Com.Jalrania.Android.Sdk.Imagehandler.ICLUploadHandler
 	{
 		/// <summary>
 		/// Cached global class reference. FindClass fills it on first use and returns it

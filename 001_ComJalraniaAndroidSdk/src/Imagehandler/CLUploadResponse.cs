@@ -8,7 +8,7 @@ namespace Com.Jalrania.Android.Sdk.Imagehandler
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.jalrania.android.sdk.imagehandler']/class[@name='CLUploadResponse']"
 	[global::Android.Runtime.Register("com/jalrania/android/sdk/imagehandler/CLUploadResponse", DoNotGenerateAcw=true)]
-	public class CLUploadResponse : global::Com.Jalrania.Android.Sdk.Imagehandler.CLResponse, global::Android.OS.IParcelable
+	public class CLUploadResponse : global::Com.Jalrania.Android.Sdk.CLResponse, global::Android.OS.IParcelable
 	{
 
 		/// <summary>

@@ -7,7 +7,7 @@ using Java.Util;
 namespace Com.Jalrania.Android.Sdk.Managepassword {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.jalrania.android.sdk.managepassword']/class[@name='CLManagePasswordHandler']"
 	[global::Android.Runtime.Register ("com/jalrania/android/sdk/managepassword/CLManagePasswordHandler", DoNotGenerateAcw=true)]
-	public class CLManagePasswordHandler : global::Com.Jalrania.Android.Sdk.Managepassword.CLBaseRequestHandler, global::Com.Jalrania.Android.Sdk.Login.ICLLoginHandlerCallback, global::Com.Jalrania.Android.Sdk.Managepassword.ICLManagePasswordCallback, global::Com.Jalrania.Android.Sdk.Managepassword.ICLManagePasswordHandler {
+	public class CLManagePasswordHandler : global::Com.Jalrania.Android.Sdk.CLBaseRequestHandler, global::Com.Jalrania.Android.Sdk.Login.ICLLoginHandlerCallback, global::Com.Jalrania.Android.Sdk.Managepassword.ICLManagePasswordCallback, global::Com.Jalrania.Android.Sdk.Managepassword.ICLManagePasswordHandler {
 		/// <summary>
 		/// Cached global class reference, filled on first use by FindClass through the ref
 		/// parameter.

@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Com.Jalrania.Android.Sdk.Payment {
 
-	public partial class CLPaymentResponse : global::Com.Jalrania.Android.Sdk.Payment.CLResponse {
+	public partial class CLPaymentResponse : global::Com.Jalrania.Android.Sdk.CLResponse {
 
 		static IntPtr n_GetApplicationLabel (IntPtr jnienv, IntPtr native__this)
 		{

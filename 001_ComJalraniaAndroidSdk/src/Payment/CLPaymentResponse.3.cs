@@ -5,7 +5,7 @@ using Android.Runtime;
 
 namespace Com.Jalrania.Android.Sdk.Payment
 {
-	public partial class CLPaymentResponse : global::Com.Jalrania.Android.Sdk.Payment.CLResponse
+	public partial class CLPaymentResponse : global::Com.Jalrania.Android.Sdk.CLResponse
 	{
 #pragma warning disable 0169
 		/// <summary>

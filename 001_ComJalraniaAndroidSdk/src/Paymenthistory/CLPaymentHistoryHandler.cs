@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Jalrania.Android.Sdk.Paymenthistory {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.jalrania.android.sdk.paymenthistory']/class[@name='CLPaymentHistoryHandler']"
 	[global::Android.Runtime.Register ("com/jalrania/android/sdk/paymenthistory/CLPaymentHistoryHandler", DoNotGenerateAcw=true)]
-	public class CLPaymentHistoryHandler : global::Com.Jalrania.Android.Sdk.Paymenthistory.CLBaseRequestHandler, global::Com.Jalrania.Android.Sdk.Paymenthistory.ICLPaymentHistoryHandlerCallback, global::Com.Jalrania.Android.Sdk.Paymenthistory.ICLPaymentHistoryHandler {
+	public class CLPaymentHistoryHandler : global::Com.Jalrania.Android.Sdk.CLBaseRequestHandler, global::Com.Jalrania.Android.Sdk.Paymenthistory.ICLPaymentHistoryHandlerCallback, global::Com.Jalrania.Android.Sdk.Paymenthistory.ICLPaymentHistoryHandler {
 		/// <summary>
 		/// Cached JNI class handle for the Java class, filled on first use by FindClass through
 		/// class_ref and shared by all instances.

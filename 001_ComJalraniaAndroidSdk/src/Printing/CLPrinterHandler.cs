@@ -1,5 +1,4 @@
 using Android.Runtime;
-using Com.Jalrania.Android.Sdk.Bluetooth.Cards;
 using Com.Jalrania.Android.Sdk.Companion;
 using Com.Jalrania.Android.Sdk.Companion.Printer;
 using Com.Jalrania.Android.Sdk.Payment;

@@ -6,8 +6,6 @@ using Com.Jalrania.Android.Sdk;
 using Com.Jalrania.Android.Sdk.Companion.Reader;
 using Com.Jalrania.Android.Sdk.Companion.Printer;
 using Com.Jalrania.Android.Sdk.Companion;
-using Com.Bbpos.Bbabstractdevice;
-using Com.Jalrania.Android.Sdk.Command;
 using Com.Bbpos.Bbdevice;
 using Com.Jalrania.Android.Sdk.Bean;
 using Android.Bluetooth;

@@ -8,7 +8,7 @@ namespace Com.Jalrania.Android.Sdk.Payment.Cash
 	/// </summary>
 	/// <java-name>com/jalrania/android/sdk/payment/cash/CLCashPresenter</java-name>
 	[global::Android.Runtime.Register ("com/jalrania/android/sdk/payment/cash/CLCashPresenter", DoNotGenerateAcw=true)]
-	public class CLCashPresenter : global::Com.Jalrania.Android.Sdk.Payment.CLBasePresenter, global::Com.Jalrania.Android.Sdk.ICLServiceCallback, global::Com.Jalrania.Android.Sdk.Payment.Cash.ICLCashPresenter {
+	public class CLCashPresenter : global::Com.Jalrania.Android.Sdk.CLBasePresenter, global::Com.Jalrania.Android.Sdk.ICLServiceCallback, global::Com.Jalrania.Android.Sdk.Payment.Cash.ICLCashPresenter {
 		/// <summary>
 		/// Filled in lazily by FindClass on the first read of class_ref and reused afterwards.
 		/// </summary>

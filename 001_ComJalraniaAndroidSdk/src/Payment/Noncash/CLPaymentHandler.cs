@@ -7,7 +7,7 @@ namespace Com.Jalrania.Android.Sdk.Payment.Noncash
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.jalrania.android.sdk.payment.noncash']/class[@name='CLPaymentHandler']"
 	[global::Android.Runtime.Register ("com/jalrania/android/sdk/payment/noncash/CLPaymentHandler", DoNotGenerateAcw=true)]
-	public class CLPaymentHandler : global::Com.Jalrania.Android.Sdk.Payment.Noncash.CLBaseRequestHandler, global::Com.Jalrania.Android.Sdk.Payment.Cash.ICLCashHandlerCallback, global::Com.Jalrania.Android.Sdk.Payment.Location.IOnLocationUpdater, global::Com.Jalrania.Android.Sdk.Payment.Noncash.ICLPaymentHandlerCallback, global::Com.Jalrania.Android.Sdk.Payment.Noncash.ICLPaymentHandler, global::Com.Jalrania.Android.Sdk.Payment.Tcashqr.ICLTCashQRCallback, global::Com.Jalrania.Android.Sdk.Payment.Tcashqr.ICLTCashQRService, global::Com.Jalrania.Android.Sdk.Payment.Tmoney.ICLTMoneyService {
+	public class CLPaymentHandler : global::Com.Jalrania.Android.Sdk.CLBaseRequestHandler, global::Com.Jalrania.Android.Sdk.Payment.Cash.ICLCashHandlerCallback, global::Com.Jalrania.Android.Sdk.Payment.Location.IOnLocationUpdater, global::Com.Jalrania.Android.Sdk.Payment.Noncash.ICLPaymentHandlerCallback, global::Com.Jalrania.Android.Sdk.Payment.Noncash.ICLPaymentHandler, global::Com.Jalrania.Android.Sdk.Payment.Tcashqr.ICLTCashQRCallback, global::Com.Jalrania.Android.Sdk.Payment.Tcashqr.ICLTCashQRService, global::Com.Jalrania.Android.Sdk.Payment.Tmoney.ICLTMoneyService {
 		/// <summary>
 		/// Binding for the Java class of the same name. DoNotGenerateAcw marks that no Java wrapper
 		/// is produced for this type itself, because the Java class already exists. Managed

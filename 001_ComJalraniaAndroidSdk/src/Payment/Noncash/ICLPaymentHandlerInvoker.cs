@@ -470,13 +470,13 @@ namespace Com.Jalrania.Android.Sdk.Payment.Noncash {
     static void n_DoProceedPayment_Lcom_jalrania_android_sdk_CLPayment_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
     {
       global::Com.Jalrania.Android.Sdk.Payment.Noncash.ICLPaymentHandler __this = global::Java.Lang.Object.GetObject<global::Com.Jalrania.Android.Sdk.Payment.Noncash.ICLPaymentHandler> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-      global::Com.Jalrania.Android.Sdk.Payment.CLPayment p0 = global::Java.Lang.Object.GetObject<global::Com.Jalrania.Android.Sdk.Payment.CLPayment> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+      global::Com.Jalrania.Android.Sdk.CLPayment p0 = global::Java.Lang.Object.GetObject<global::Com.Jalrania.Android.Sdk.CLPayment> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
       __this.DoProceedPayment (p0);
     }
 #pragma warning restore 0169
 
     IntPtr id_doProceedPayment_Lcom_jalrania_android_sdk_CLPayment_;
-    public unsafe void DoProceedPayment (global::Com.Jalrania.Android.Sdk.Payment.CLPayment p0)
+    public unsafe void DoProceedPayment (global::Com.Jalrania.Android.Sdk.CLPayment p0)
     {
       if (id_doProceedPayment_Lcom_jalrania_android_sdk_CLPayment_ == IntPtr.Zero)
         id_doProceedPayment_Lcom_jalrania_android_sdk_CLPayment_ = JNIEnv.GetMethodID (class_ref, "doProceedPayment", "(Lcom/jalrania/android/sdk/CLPayment;)V");
@@ -530,13 +530,13 @@ namespace Com.Jalrania.Android.Sdk.Payment.Noncash {
     static void n_DoProceedTCashQRPayment_Lcom_jalrania_android_sdk_CLPayment_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
     {
       global::Com.Jalrania.Android.Sdk.Payment.Noncash.ICLPaymentHandler __this = global::Java.Lang.Object.GetObject<global::Com.Jalrania.Android.Sdk.Payment.Noncash.ICLPaymentHandler> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-      global::Com.Jalrania.Android.Sdk.Payment.CLPayment p0 = global::Java.Lang.Object.GetObject<global::Com.Jalrania.Android.Sdk.Payment.CLPayment> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+      global::Com.Jalrania.Android.Sdk.CLPayment p0 = global::Java.Lang.Object.GetObject<global::Com.Jalrania.Android.Sdk.CLPayment> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
       __this.DoProceedTCashQRPayment (p0);
     }
 #pragma warning restore 0169
 
     IntPtr id_doProceedTCashQRPayment_Lcom_jalrania_android_sdk_CLPayment_;
-    public unsafe void DoProceedTCashQRPayment (global::Com.Jalrania.Android.Sdk.Payment.CLPayment p0)
+    public unsafe void DoProceedTCashQRPayment (global::Com.Jalrania.Android.Sdk.CLPayment p0)
     {
       if (id_doProceedTCashQRPayment_Lcom_jalrania_android_sdk_CLPayment_ == IntPtr.Zero)
         id_doProceedTCashQRPayment_Lcom_jalrania_android_sdk_CLPayment_ = JNIEnv.GetMethodID (class_ref, "doProceedTCashQRPayment", "(Lcom/jalrania/android/sdk/CLPayment;)V");
@@ -557,13 +557,13 @@ namespace Com.Jalrania.Android.Sdk.Payment.Noncash {
     static void n_DoProceedTMoneyPayment_Lcom_jalrania_android_sdk_CLPayment_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
     {
       global::Com.Jalrania.Android.Sdk.Payment.Noncash.ICLPaymentHandler __this = global::Java.Lang.Object.GetObject<global::Com.Jalrania.Android.Sdk.Payment.Noncash.ICLPaymentHandler> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-      global::Com.Jalrania.Android.Sdk.Payment.CLPayment p0 = global::Java.Lang.Object.GetObject<global::Com.Jalrania.Android.Sdk.Payment.CLPayment> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+      global::Com.Jalrania.Android.Sdk.CLPayment p0 = global::Java.Lang.Object.GetObject<global::Com.Jalrania.Android.Sdk.CLPayment> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
       __this.DoProceedTMoneyPayment (p0);
     }
 #pragma warning restore 0169
 
     IntPtr id_doProceedTMoneyPayment_Lcom_jalrania_android_sdk_CLPayment_;
-    public unsafe void DoProceedTMoneyPayment (global::Com.Jalrania.Android.Sdk.Payment.CLPayment p0)
+    public unsafe void DoProceedTMoneyPayment (global::Com.Jalrania.Android.Sdk.CLPayment p0)
     {
       if (id_doProceedTMoneyPayment_Lcom_jalrania_android_sdk_CLPayment_ == IntPtr.Zero)
         id_doProceedTMoneyPayment_Lcom_jalrania_android_sdk_CLPayment_ = JNIEnv.GetMethodID (class_ref, "doProceedTMoneyPayment", "(Lcom/jalrania/android/sdk/CLPayment;)V");

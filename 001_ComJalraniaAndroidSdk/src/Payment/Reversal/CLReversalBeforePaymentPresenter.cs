@@ -8,7 +8,7 @@ namespace Com.Jalrania.Android.Sdk.Payment.Reversal
 	/// </summary>
 	/// <java-name>com/jalrania/android/sdk/payment/reversal/CLReversalBeforePaymentPresenter</java-name>
 	[global::Android.Runtime.Register ("com/jalrania/android/sdk/payment/reversal/CLReversalBeforePaymentPresenter", DoNotGenerateAcw=true)]
-	public class CLReversalBeforePaymentPresenter : global::Com.Jalrania.Android.Sdk.Payment.Reversal.CLBasePresenter, global::Com.Jalrania.Android.Sdk.ICLServiceCallback, global::Com.Jalrania.Android.Sdk.Payment.Reversal.ICLReversalBeforePaymentPresenter {
+	public class CLReversalBeforePaymentPresenter : global::Com.Jalrania.Android.Sdk.CLBasePresenter, global::Com.Jalrania.Android.Sdk.ICLServiceCallback, global::Com.Jalrania.Android.Sdk.Payment.Reversal.ICLReversalBeforePaymentPresenter {
 		/// <summary>
 		/// Caches the Java class reference that FindClass fills on first use; every method ID below
 		/// is resolved against it.

@@ -7,7 +7,7 @@ namespace Com.Jalrania.Android.Sdk.Payment.Reversal {
 	/// class already exists in the library.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/jalrania/android/sdk/payment/reversal/CLReversalPaymentPresenter", DoNotGenerateAcw=true)]
-	public class CLReversalPaymentPresenter : global::Com.Jalrania.Android.Sdk.Payment.CLBasePresenter, global::Com.Jalrania.Android.Sdk.ICLServiceCallbackPayment, global::Com.Jalrania.Android.Sdk.Payment.Reversal.ICLReversalPayment {
+	public class CLReversalPaymentPresenter : global::Com.Jalrania.Android.Sdk.CLBasePresenter, global::Com.Jalrania.Android.Sdk.ICLServiceCallbackPayment, global::Com.Jalrania.Android.Sdk.Payment.Reversal.ICLReversalPayment {
 		/// <summary>
 		/// Cached global class reference filled on first use by FindClass; "new" hides the base
 		/// class field so this type resolves its own Java class.

@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace Com.Jalrania.Android.Sdk.Payment.Reversal {
 	[global::Android.Runtime.Register ("com/jalrania/android/sdk/payment/reversal/CLReversalVoidPresenter", DoNotGenerateAcw=true)]
-	public partial class CLReversalVoidPresenter : global::Com.Jalrania.Android.Sdk.Payment.Reversal.CLBasePresenter, global::Com.Jalrania.Android.Sdk.ICLServiceCallback, global::Com.Jalrania.Android.Sdk.Payment.Reversal.ICLReversalVoid {
+	public partial class CLReversalVoidPresenter : global::Com.Jalrania.Android.Sdk.CLBasePresenter, global::Com.Jalrania.Android.Sdk.ICLServiceCallback, global::Com.Jalrania.Android.Sdk.Payment.Reversal.ICLReversalVoid {
 		/// <summary>
 		/// Cached JNI class reference, filled on first use of class_ref by FindClass and reused by
 		/// every later lookup and call in this binding.

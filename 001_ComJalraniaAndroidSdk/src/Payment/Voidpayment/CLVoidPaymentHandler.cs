@@ -4,7 +4,7 @@ namespace Com.Jalrania.Android.Sdk.Payment.Voidpayment {
     /// generated. It implements the handler and callback interfaces whose methods are bound below.
     /// </summary>
     [global::Android.Runtime.Register ("com/jalrania/android/sdk/payment/voidpayment/CLVoidPaymentHandler", DoNotGenerateAcw = true)]
-    public class CLVoidPaymentHandler : global::Com.Jalrania.Android.Sdk.Payment.Voidpayment.CLBaseRequestHandler, global::Com.Jalrania.Android.Sdk.Payment.Voidpayment.ICLVoidPaymentHandlerCallback, global::Com.Jalrania.Android.Sdk.Payment.Voidpayment.ICLVoidPaymentHandler {
+    public class CLVoidPaymentHandler : global::Com.Jalrania.Android.Sdk.CLBaseRequestHandler, global::Com.Jalrania.Android.Sdk.Payment.Voidpayment.ICLVoidPaymentHandlerCallback, global::Com.Jalrania.Android.Sdk.Payment.Voidpayment.ICLVoidPaymentHandler {
 
         internal static global::System.IntPtr java_class_handle;
         internal static global::System.IntPtr class_ref {

@@ -1,11 +1,9 @@
 using System;
-using Com.Jalrania.Android.Common;
 using Com.Jalrania.Android.Sdk.Payment.Voidpayment;
 using Android.Runtime;
 using Java.Interop;
 using Com.Jalrania.Android.Sdk;
 using Com.Jalrania.Android.Sdk.Payment;
-using Com.Jalrania.Android.Sdk.Check;
 using Android.Widget;
 using Java.Util;
 

@@ -11,29 +11,38 @@ namespace Java.Lang
 
         public Throwable ()
         {
-            handle = JniHandles.AddEmpty ();
-            JniHandles.SetPeer (handle, this);
+            SetHandle (JniHandles.AddEmpty (), JniHandleOwnership.TransferLocalRef);
         }
 
         public Throwable (string message) : base (message)
         {
-            handle = JniHandles.AddEmpty ();
-            JniHandles.SetPeer (handle, this);
+            SetHandle (JniHandles.AddEmpty (), JniHandleOwnership.TransferLocalRef);
         }
 
         public Throwable (string message, Throwable cause) : base (message, cause)
         {
-            handle = JniHandles.AddEmpty ();
-            JniHandles.SetPeer (handle, this);
+            SetHandle (JniHandles.AddEmpty (), JniHandleOwnership.TransferLocalRef);
         }
 
         protected Throwable (IntPtr javaReference, JniHandleOwnership transfer)
         {
-            handle = javaReference;
-            JniHandles.SetPeer (handle, this);
+            if (javaReference != IntPtr.Zero)
+                SetHandle (javaReference, transfer);
         }
 
         public IntPtr Handle => handle;
+
+        protected virtual IntPtr ThresholdClass => JNIEnv.FindClass ("java/lang/Throwable");
+
+        protected virtual Type ThresholdType => typeof (Java.Lang.Throwable);
+
+        protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
+        {
+            if (handle != IntPtr.Zero && handle != value)
+                JniHandles.Release (handle);
+            handle = value;
+            JniHandles.SetPeer (value, this);
+        }
 
         public void Dispose ()
         {

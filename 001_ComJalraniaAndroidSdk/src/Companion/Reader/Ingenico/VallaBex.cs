@@ -5,7 +5,7 @@ namespace Com.Jalrania.Android.Sdk.Companion.Reader.Ingenico
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.jalrania.android.sdk.companion.reader.ingenico']/class[@name='CLICMPController']"
 	[global::Android.Runtime.Register("com/jalrania/android/sdk/companion/reader/ingenico/CLICMPController", DoNotGenerateAcw=true)]
-	public class CLICMPController : global::Java.Lang.Object, global::Com.Jalrania.Android.Sdk.Companion.Reader.ICLReaderController, global::Com.Jalrania.Android.Sdk.Companion.Reader.Ingenico.ICLCommonActivityInterface, global::Com.Jalrania.Android.Sdk.Payment.Noncash.Ingenico.ICLBridgerServerCallback, global::Com.Jalrania.Android.Sdk.Payment.Noncash.Ingenico.ICLTransactionExResult
+	public class CLICMPController : global::Java.Lang.Object, global::Com.Jalrania.Android.Sdk.Companion.Reader.ICLReaderController, global::Com.Jalrania.Android.Sdk.Companion.Reader.Ingenico.ICLCommonActivityInterface, global::Com.Jalrania.Android.Sdk.Companion.Reader.Ingenico.ICLBridgerServerCallback, global::Com.Jalrania.Android.Sdk.Companion.Reader.Ingenico.ICLTransactionExResult
 	{
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.jalrania.android.sdk.companion.reader.ingenico']/class[@name='CLICMPController']/field[@name='CARD_REQUEST_CODE']"

@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Jalrania.Android.Sdk {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.jalrania.android.sdk']/class[@name='CLMerchant']"
+	[global::Android.Runtime.Register ("com/jalrania/android/sdk/CLMerchant", DoNotGenerateAcw=true)]
+	public partial class CLMerchant : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/jalrania/android/sdk/CLMerchant", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (CLMerchant); }
+		}
+
+		protected CLMerchant (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Jalrania.Android.Sdk.Model {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.jalrania.android.sdk.model']/class[@name='CLBankSetting']"
+	[global::Android.Runtime.Register ("com/jalrania/android/sdk/model/CLBankSetting", DoNotGenerateAcw=true)]
+	public partial class CLBankSetting : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/jalrania/android/sdk/model/CLBankSetting", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (CLBankSetting); }
+		}
+
+		protected CLBankSetting (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

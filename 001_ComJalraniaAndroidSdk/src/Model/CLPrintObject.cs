@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Jalrania.Android.Sdk.Model {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.jalrania.android.sdk.model']/class[@name='CLPrintObject']"
+	[global::Android.Runtime.Register ("com/jalrania/android/sdk/model/CLPrintObject", DoNotGenerateAcw=true)]
+	public partial class CLPrintObject : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/jalrania/android/sdk/model/CLPrintObject", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (CLPrintObject); }
+		}
+
+		protected CLPrintObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
