@@ -8,7 +8,7 @@ namespace Android.OS
         readonly Looper looper;
         readonly Action<Message> handler;
 
-        public Handler() { looper = Looper.MyLooper() ?? Looper.MainLooper; }
+        public Handler() { looper = Looper.MyLooper() ?? throw new InvalidOperationException("Can't create handler inside thread that has not called Looper.prepare()"); }
         public Handler(Looper looper) { this.looper = looper ?? throw new ArgumentNullException(nameof(looper)); }
         public Handler(Action<Message> handler) : this() { this.handler = handler; }
         public Handler(Looper looper, Action<Message> handler) : this(looper) { this.handler = handler; }
