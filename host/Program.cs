@@ -46,8 +46,10 @@ public static class Program
             var parts = line.Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
             var cmd = parts[0].ToLowerInvariant();
             if (cmd == "quit") break;
-            if (cmd != "screen") Step(() => Command(cmd, parts));
-            else Drain();
+            Action action;
+            try { action = Command(cmd, parts); }
+            catch (UsageException e) { Console.WriteLine("(" + e.Message + ")"); continue; }
+            Step(action);
             PrintScreen();
             if (ActivityThread.NoActivities) { Console.WriteLine("(the app has no activity left on the screen)"); break; }
         }
@@ -60,57 +62,57 @@ public static class Program
         catch (Exception e) { Console.WriteLine("cannot load the app assembly: " + e.Message); }
     }
 
-    // Runs one action on the UI thread, then the queue until idle; an exception is shown as the device shows a crash.
+    // Runs one action as a message of the UI thread, then the queue until idle. An exception that nothing
+    // handles (AndroidEnvironment.UnhandledExceptionRaiser included) ends the app, as a crash does on a device.
     static void Step(Action action)
     {
-        try { action(); } catch (Exception e) { Crash(e); }
-        Drain();
-    }
-
-    static void Drain()
-    {
-        while (true)
+        try
         {
-            try { Looper.MainLooper.Drain(QuietMillis); return; }
-            catch (Exception e) { Crash(e); }
+            if (action != null) new Handler(Looper.MainLooper).Post(action);
+            Looper.MainLooper.Drain(QuietMillis);
         }
-    }
-
-    static void Crash(Exception e)
-    {
-        while (e is TargetInvocationException && e.InnerException != null) e = e.InnerException;
-        Console.WriteLine("FATAL EXCEPTION (main): " + e);
+        catch (Exception e)
+        {
+            while (e is TargetInvocationException && e.InnerException != null) e = e.InnerException;
+            Console.WriteLine("FATAL EXCEPTION (main): " + e);
+            PrintScreen();
+            Console.WriteLine("(the app has stopped)");
+            System.Environment.Exit(1);
+        }
     }
 
     // ---- commands
 
-    static void Command(string cmd, string[] p)
+    // A command is checked against the screen first (a wrong one is reported, nothing happens), then what it
+    // does to the app runs on the UI thread.
+    sealed class UsageException : Exception { public UsageException(string m) : base(m) { } }
+
+    static Action Command(string cmd, string[] p)
     {
-        string Arg(int i) => p.Length > i ? p[i] : throw new ArgumentException("usage: tap ID | type ID TEXT | pick ID N | long ID | menu ID | back | screen | quit");
+        string Arg(int i) => p.Length > i ? p[i] : throw new UsageException("usage: tap ID | type ID TEXT | pick ID N | long ID | menu ID | back | screen | quit");
         switch (cmd)
         {
+            case "screen": return null;
             case "tap":
-                if (DialogButton(Arg(1))) return;
-                Say(Find(Arg(1)).PerformClick(), "tap");
-                break;
+                if (DialogButton(Arg(1)) is Action press) return press;
+                var tapped = Find(Arg(1));
+                return () => Say(tapped.PerformClick(), "tap");
             case "long":
-                Say(Find(Arg(1)).PerformLongClick(), "long press");
-                break;
+                var pressed = Find(Arg(1));
+                return () => Say(pressed.PerformLongClick(), "long press");
             case "type":
-                if (Find(Arg(1)) is TextView tv) { tv.RequestFocus(); tv.Text = p.Length > 2 ? p[2] : ""; }
-                else throw new ArgumentException(p[1] + " is not a text field");
-                break;
+                if (!(Find(Arg(1)) is TextView tv)) throw new UsageException(p[1] + " is not a text field");
+                var text = p.Length > 2 ? p[2] : "";
+                return () => { tv.RequestFocus(); tv.Text = text; };
             case "pick":
-                Pick(Arg(1), int.Parse(Arg(2)));
-                break;
+                if (!int.TryParse(Arg(2), out var n)) throw new UsageException("pick ID N: N is a number");
+                return Pick(Arg(1), n);
             case "menu":
-                Menu(Arg(1));
-                break;
+                return Menu(Arg(1));
             case "back":
-                ActivityThread.Back();
-                break;
+                return ActivityThread.Back;
             default:
-                throw new ArgumentException("unknown command " + cmd);
+                throw new UsageException("unknown command " + cmd);
         }
     }
 
@@ -120,7 +122,7 @@ public static class Program
     {
         if (int.TryParse(name, out var n)) return n;
         int id = Application.Context.Resources.GetIdentifier(name, "id", null);
-        if (id == 0) throw new ArgumentException("no id named " + name + " in the Resource.Id classes");
+        if (id == 0) throw new UsageException("no id named " + name + " in the Resource.Id classes");
         return id;
     }
 
@@ -140,49 +142,53 @@ public static class Program
             var v = w.FindViewById(id);
             if (v != null && v.IsShown) return v;
         }
-        throw new ArgumentException("no view " + name + " on the screen");
+        throw new UsageException("no view " + name + " on the screen");
     }
 
     // Buttons of an alert dialog: button1 (positive), button2 (negative), button3 (neutral), as android.R.id names them.
-    static bool DialogButton(string name)
+    static Action DialogButton(string name)
     {
-        if (!(ActivityThread.ShowingDialogs.LastOrDefault() is AlertDialog d)) return false;
+        if (!(ActivityThread.ShowingDialogs.LastOrDefault() is AlertDialog d)) return null;
         var which = name == "button1" || name == "positive" ? DialogButtonType.Positive
             : name == "button2" || name == "negative" ? DialogButtonType.Negative
             : name == "button3" || name == "neutral" ? DialogButtonType.Neutral : (DialogButtonType?)null;
-        if (which == null || !d.Buttons.Any(b => b.Key == which)) return false;
-        d.ClickButton(which.Value);
-        return true;
+        if (which == null || !d.Buttons.Any(b => b.Key == which)) return null;
+        return () => d.ClickButton(which.Value);
     }
 
-    static void Pick(string name, int n)
+    static Action Pick(string name, int n)
     {
-        if (name == "dialog" && ActivityThread.ShowingDialogs.LastOrDefault() is AlertDialog d) { d.ClickItem(n); return; }
+        if (name == "dialog" && ActivityThread.ShowingDialogs.LastOrDefault() is AlertDialog d && d.ListAdapter != null && n >= 0 && n < d.ListAdapter.Count) return () => d.ClickItem(n);
         var v = Find(name);
-        if (v is Spinner s) s.SetSelection(n);
-        else if (v is AdapterView list) Say(list.PerformItemClick(n), "pick");
-        else if (v is ViewGroup g && g.GetChildAt(n) is View item) Say(item.PerformClick(), "pick");
-        else throw new ArgumentException(name + " has no item " + n);
+        if (v is Spinner s) return () => s.SetSelection(n);
+        if (v is AdapterView list && n >= 0 && n < list.Count) return () => Say(list.PerformItemClick(n), "pick");
+        if (!(v is AdapterView) && v is ViewGroup g && g.GetChildAt(n) is View item) return () => Say(item.PerformClick(), "pick");
+        throw new UsageException(name + " has no item " + n);
     }
 
-    // An item of the options menu (as the activity builds it), or of a menu shown in the view tree (toolbars).
-    static void Menu(string name)
+    // An item of an action mode, of the options menu (as the activity builds it), or of a menu shown in the
+    // view tree (toolbars).
+    static Action Menu(string name)
     {
-        var a = ActivityThread.TopActivity ?? throw new InvalidOperationException("no activity");
+        var a = ActivityThread.TopActivity ?? throw new UsageException("no activity");
         int id = name == "home" ? Android.Resource.Id.Home : IdOf(name);
-        if (ActionMode.Current is ActionMode mode && mode.Menu.FindItem(id) is IMenuItem modeItem) { Say(mode.ClickItem(modeItem), "menu"); return; }
-        var menu = new SimpleMenu(a);
-        if (name == "home") menu.Add(0, id, 0, "home");
-        else if (a.OnCreatePanelMenu(0, menu)) a.OnPreparePanel(0, null, menu);
-        if (menu.FindItem(id) is SimpleMenuItem item)
+        if (ActionMode.Current is ActionMode mode && mode.Menu.FindItem(id) is IMenuItem modeItem) return () => Say(mode.ClickItem(modeItem), "menu");
+        if (name == "home")
         {
-            if (!item.Invoke()) Say(a.OnMenuItemSelected(0, item), "menu");
-            return;
+            var home = new SimpleMenu(a);
+            var up = home.Add(0, id, 0, "home");
+            return () => Say(a.OnMenuItemSelected(0, up), "menu");
         }
         foreach (var w in Windows())
             foreach (var v in Tree(w.DecorView))
-                if (v.GetType().GetProperty("Menu")?.GetValue(v) is IMenu m && m.FindItem(id) != null) { Say(m.PerformIdentifierAction(id, 0), "menu"); return; }
-        throw new ArgumentException("no menu item " + name);
+                if (v.GetType().GetProperty("Menu")?.GetValue(v) is IMenu m && m.FindItem(id) != null) return () => Say(m.PerformIdentifierAction(id, 0), "menu");
+        return () =>
+        {
+            var menu = new SimpleMenu(a);
+            if (a.OnCreatePanelMenu(0, menu)) a.OnPreparePanel(0, null, menu);
+            if (!(menu.FindItem(id) is SimpleMenuItem item)) { Console.WriteLine("(no menu item " + name + ")"); return; }
+            if (!item.Invoke()) Say(a.OnMenuItemSelected(0, item), "menu");
+        };
     }
 
     static IEnumerable<View> Tree(View v)

@@ -105,8 +105,16 @@ namespace Android.OS
             if (!IsCurrentThread) throw new InvalidOperationException("Drain runs on the looper's own thread");
             int n = 0;
             Message m;
-            while ((m = Next(quietMillis)) != null) { m.Target?.DispatchMessage(m); n++; }
+            while ((m = Next(quietMillis)) != null) { Dispatch(m); n++; }
             return n;
+        }
+
+        // An exception that the message's code does not catch goes to AndroidEnvironment.UnhandledExceptionRaiser;
+        // when no subscriber handles it, it ends the loop (the app crashes).
+        static void Dispatch(Message m)
+        {
+            try { m.Target?.DispatchMessage(m); }
+            catch (Exception e) when (global::Android.Runtime.AndroidEnvironment.RaiseUnhandledException(e)) { }
         }
 
         /// <summary>Stand-in device: the time until the next queued message is due (null when the queue is empty).</summary>
@@ -116,7 +124,7 @@ namespace Android.OS
         {
             var l = mine ?? throw new InvalidOperationException("No Looper; Looper.prepare() wasn't called on this thread.");
             Message m;
-            while ((m = l.Next(int.MaxValue / 2)) != null) m.Target?.DispatchMessage(m);
+            while ((m = l.Next(int.MaxValue / 2)) != null) Dispatch(m);
         }
 
         public virtual void Quit() { lock (gate) { quit = true; queue.Clear(); Monitor.PulseAll(gate); } }
