@@ -117,6 +117,7 @@ namespace Android.Content
         public virtual Intent PutExtra(string name, float[] value) => Put(name, value);
         public virtual Intent PutExtra(string name, double[] value) => Put(name, value);
         public virtual Intent PutExtra(string name, string[] value) => Put(name, value);
+        public virtual Intent PutExtra(string name, global::Java.Lang.ICharSequence[] value) => Put(name, value);
         public virtual Intent PutParcelableArrayListExtra(string name, IList<global::Android.OS.IParcelable> value) => Put(name, value);
         public virtual Intent PutStringArrayListExtra(string name, IList<string> value) => Put(name, value);
         public virtual Intent PutIntegerArrayListExtra(string name, IList<int> value) => Put(name, value);
