@@ -49,6 +49,8 @@ public static class Program
             Action action;
             try { action = Command(cmd, parts); }
             catch (UsageException e) { Console.WriteLine("(" + e.Message + ")"); continue; }
+            // a touch or key reaches the top activity's OnUserInteraction first, as on a device
+            if (action != null) { var user = action; action = () => { ActivityThread.TopActivity?.OnUserInteraction(); user(); }; }
             Step(action);
             PrintScreen();
             if (ActivityThread.NoActivities) { Console.WriteLine("(the app has no activity left on the screen)"); break; }

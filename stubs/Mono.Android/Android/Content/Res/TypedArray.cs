@@ -47,15 +47,10 @@ namespace Android.Content.Res
             bool parent = v.EndsWith("%p"); v = v.TrimEnd('p').TrimEnd('%');
             return float.TryParse(v, NumberStyles.Float, CultureInfo.InvariantCulture, out var f) ? f / 100f * (parent ? pbase : @base) : defValue;
         }
-        public virtual global::Android.Graphics.Color GetColor(int index, global::Android.Graphics.Color defValue)
+        public virtual global::Android.Graphics.Color GetColor(int index, int defValue)
         {
             var v = Value(index);
-            return v != null && v.Trim().StartsWith("#") ? new global::Android.Graphics.Color(ResourceTable.ParseColor(v)) : defValue;
-        }
-        public virtual int GetColor(int index, int defValue)
-        {
-            var v = Value(index);
-            return v != null && v.Trim().StartsWith("#") ? ResourceTable.ParseColor(v) : defValue;
+            return new global::Android.Graphics.Color(v != null && v.Trim().StartsWith("#") ? ResourceTable.ParseColor(v) : defValue);
         }
         public virtual ColorStateList GetColorStateList(int index)
         {
