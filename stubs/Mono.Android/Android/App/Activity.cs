@@ -40,6 +40,7 @@ namespace Android.App
         }
 
         public Application Application => application ?? Application.Context as Application;
+        internal override string DefaultThemeName => global::Android.Content.Res.ResourceTable.StyleName(GetType().GetCustomAttribute<ActivityAttribute>(true)?.Theme);
         public virtual Intent Intent { get; set; }
         public virtual bool IsFinishing { get; private set; }
         public virtual bool IsDestroyed => State == LifeState.Destroyed;

@@ -38,9 +38,11 @@ namespace Android.Content
         public virtual global::Android.Content.PM.PackageManager PackageManager => global::Android.Content.PM.PackageManager.Instance;
         public virtual global::Android.Content.PM.ApplicationInfo ApplicationInfo => global::Android.Content.PM.PackageManager.Instance.GetApplicationInfo(PackageName, 0);
         public virtual ContentResolver ContentResolver => ContentResolver.Instance;
-        public virtual global::Android.Content.Res.Resources.Theme Theme => theme ?? (theme = new global::Android.Content.Res.Resources.Theme());
+        // The theme: the style set with SetTheme, else the activity's [Activity(Theme)], else null (no theme values).
+        public virtual global::Android.Content.Res.Resources.Theme Theme => theme ?? (theme = new global::Android.Content.Res.Resources.Theme(DefaultThemeName));
         global::Android.Content.Res.Resources.Theme theme;
-        public virtual void SetTheme(int resid) { }
+        internal virtual string DefaultThemeName => null;
+        public virtual void SetTheme(int resid) => Theme.Style = global::Android.Content.Res.ResourceTable.GetEntryName(resid) ?? Theme.Style;
 
         static string Dir(string name)
         {
@@ -66,10 +68,10 @@ namespace Android.Content
         public virtual global::Android.Graphics.Drawables.Drawable GetDrawable(int id) => Resources.GetDrawable(id);
         public virtual global::Android.Graphics.Color GetColor(int id) => Resources.GetColor(id);
 
-        public virtual global::Android.Content.Res.TypedArray ObtainStyledAttributes(int[] attrs) => new global::Android.Content.Res.TypedArray(null, attrs);
-        public virtual global::Android.Content.Res.TypedArray ObtainStyledAttributes(int resid, int[] attrs) => new global::Android.Content.Res.TypedArray(null, attrs);
-        public virtual global::Android.Content.Res.TypedArray ObtainStyledAttributes(global::Android.Util.IAttributeSet set, int[] attrs) => new global::Android.Content.Res.TypedArray(set, attrs);
-        public virtual global::Android.Content.Res.TypedArray ObtainStyledAttributes(global::Android.Util.IAttributeSet set, int[] attrs, int defStyleAttr, int defStyleRes) => new global::Android.Content.Res.TypedArray(set, attrs);
+        public virtual global::Android.Content.Res.TypedArray ObtainStyledAttributes(int[] attrs) => Theme.ObtainStyledAttributes(attrs);
+        public virtual global::Android.Content.Res.TypedArray ObtainStyledAttributes(int resid, int[] attrs) => Theme.ObtainStyledAttributes(resid, attrs);
+        public virtual global::Android.Content.Res.TypedArray ObtainStyledAttributes(global::Android.Util.IAttributeSet set, int[] attrs) => Theme.ObtainStyledAttributes(set, attrs, 0, 0);
+        public virtual global::Android.Content.Res.TypedArray ObtainStyledAttributes(global::Android.Util.IAttributeSet set, int[] attrs, int defStyleAttr, int defStyleRes) => Theme.ObtainStyledAttributes(set, attrs, defStyleAttr, defStyleRes);
 
         // System services: managers of a device with no radio, no location fix, no paired devices.
         readonly Dictionary<string, global::Java.Lang.Object> services = new Dictionary<string, global::Java.Lang.Object>();

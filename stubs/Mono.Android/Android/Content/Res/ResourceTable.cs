@@ -18,6 +18,7 @@ namespace Android.Content.Res
         static Dictionary<int, (string Kind, string Name)> byId = new Dictionary<int, (string, string)>();
         static Dictionary<string, int> byName = new Dictionary<string, int>();
         static Dictionary<string, string> values = new Dictionary<string, string>();
+        static Dictionary<string, (string Parent, Dictionary<string, string> Items)> styles = new Dictionary<string, (string, Dictionary<string, string>)>();
 
         // designer nested class name -> aapt type name
         static readonly Dictionary<string, string> kinds = new Dictionary<string, string>
@@ -38,6 +39,7 @@ namespace Android.Content.Res
                 if (asms.Length == assemblyCount) return;
                 var ids = new Dictionary<int, (string, string)>();
                 var names = new Dictionary<string, int>();
+                var sty = new Dictionary<string, (string, Dictionary<string, string>)>();
                 // the platform's own colors that the code reads (android.R.color)
                 var vals = new Dictionary<string, string>
                 {
@@ -75,6 +77,16 @@ namespace Android.Content.Res
                             {
                                 var name = (string)e.Attribute("name");
                                 if (name == null) continue;
+                                if (e.Name.LocalName == "style")
+                                {
+                                    // parent: the attribute, else the name's prefix before its last dot
+                                    var parent = (string)e.Attribute("parent");
+                                    if (parent == null && name.Contains(".")) parent = name.Substring(0, name.LastIndexOf('.'));
+                                    if (parent != null) parent = parent.Replace("@style/", "").Replace("@android:style/", "");
+                                    sty[StyleKey(name)] = (parent == null ? null : StyleKey(parent),
+                                        e.Elements("item").Where(i => i.Attribute("name") != null).GroupBy(i => AttrKey((string)i.Attribute("name"))).ToDictionary(g => g.Key, g => g.Last().Value));
+                                    continue;
+                                }
                                 var kind = e.Name.LocalName == "item" ? (string)e.Attribute("type") : e.Name.LocalName;
                                 if (kind == "string-array" || kind == "integer-array") kind = "array";
                                 if (kind == null) continue;
@@ -84,7 +96,7 @@ namespace Android.Content.Res
                         catch (Exception) { }
                     }
                 }
-                byId = ids; byName = names; values = vals; assemblyCount = asms.Length;
+                byId = ids; byName = names; values = vals; styles = sty; assemblyCount = asms.Length;
             }
         }
 
@@ -154,6 +166,28 @@ namespace Android.Content.Res
             if (kind.StartsWith("android:")) kind = kind.Substring(8);
             return GetId(kind, r.Substring(slash + 1).Replace('.', '_'));
         }
+
+        static string StyleKey(string name) => name.Replace('.', '_');
+        // attribute names are compared without their "android:" prefix, case and underscores
+        static string AttrKey(string name) { int c = name.IndexOf(':'); return (c >= 0 ? name.Substring(c + 1) : name).Replace("_", "").ToLowerInvariant(); }
+
+        // The value a style (or theme) gives an attribute, through its parents; null when none does.
+        public static string StyleValue(string style, int attrId)
+        {
+            if (style == null || !TryGetName(attrId, out _, out var attr)) return null;
+            var key = AttrKey(attr);
+            style = StyleKey(style);
+            for (int depth = 0; style != null && depth < 32; depth++)
+            {
+                if (!styles.TryGetValue(style, out var s)) return null;
+                if (s.Items.TryGetValue(key, out var v)) return v;
+                style = s.Parent;
+            }
+            return null;
+        }
+
+        // "@style/Name" or "Name" -> the style's name
+        public static string StyleName(string reference) => reference?.Replace("@style/", "").Replace("@android:style/", "");
 
         public static int ParseColor(string text)
         {

@@ -103,10 +103,33 @@ namespace Android.Content.Res
 
         public partial class Theme : global::Java.Lang.Object
         {
-            // A theme attribute resolves to nothing known here: false, the value left as it is.
-            public virtual bool ResolveAttribute(int resid, global::Android.Util.TypedValue outValue, bool resolveRefs) => false;
-            public virtual TypedArray ObtainStyledAttributes(int[] attrs) => new TypedArray(null, attrs);
-            public virtual TypedArray ObtainStyledAttributes(global::Android.Util.IAttributeSet set, int[] attrs, int defStyleAttr, int defStyleRes) => new TypedArray(set, attrs);
+            internal Theme(string style) { Style = style; }
+            internal string Style { get; set; }
+
+            // An attribute of the theme: colors and dimensions as their value (pixels), references as their id.
+            public virtual bool ResolveAttribute(int resid, global::Android.Util.TypedValue outValue, bool resolveRefs)
+            {
+                var v = ResourceTable.StyleValue(Style, resid);
+                if (v == null) return false;
+                int refId = ResourceTable.ReferenceId(v);
+                outValue.ResourceId = refId;
+                var r = resolveRefs ? ResourceTable.Resolve(v)?.Trim() : v.Trim();
+                if (r == null) return true;
+                if (r.StartsWith("#")) outValue.Data = ResourceTable.ParseColor(r);
+                else if (int.TryParse(r, NumberStyles.Integer, CultureInfo.InvariantCulture, out var i)) outValue.Data = i;
+                else if (r == "true" || r == "false") outValue.Data = r == "true" ? 1 : 0;
+                else { try { outValue.Data = (int)ResourceTable.ParseDimension(r, System.DisplayMetrics); } catch (FormatException) { outValue.Data = refId; } }
+                return true;
+            }
+
+            public virtual TypedArray ObtainStyledAttributes(int[] attrs) => new TypedArray(null, attrs, Style);
+            public virtual TypedArray ObtainStyledAttributes(int resid, int[] attrs) => new TypedArray(null, attrs, resid == 0 ? Style : ResourceTable.GetEntryName(resid));
+            public virtual TypedArray ObtainStyledAttributes(global::Android.Util.IAttributeSet set, int[] attrs, int defStyleAttr, int defStyleRes)
+            {
+                string style = defStyleRes != 0 ? ResourceTable.GetEntryName(defStyleRes) : null;
+                if (style == null && defStyleAttr != 0 && ResourceTable.StyleValue(Style, defStyleAttr) is string s && s.Trim().StartsWith("@")) style = ResourceTable.StyleName(s.Trim());
+                return new TypedArray(set, attrs, style ?? Style);
+            }
         }
     }
 }

@@ -10,7 +10,10 @@ namespace Android.Content.Res
         readonly string[] raw;
         readonly int[] present;
 
-        internal TypedArray(global::Android.Util.IAttributeSet set, int[] attrs)
+        internal TypedArray(global::Android.Util.IAttributeSet set, int[] attrs) : this(set, attrs, null) { }
+
+        // Values from the element's attributes first, then from the style (a view's default style or the theme).
+        internal TypedArray(global::Android.Util.IAttributeSet set, int[] attrs, string style)
         {
             attrs = attrs ?? new int[0];
             raw = new string[attrs.Length];
@@ -27,6 +30,9 @@ namespace Android.Content.Res
                         if (an == name || an.Replace('.', '_') == name) { raw[i] = set.GetAttributeValue(a); found.Add(i); break; }
                     }
                 }
+            for (int i = 0; i < attrs.Length && style != null; i++)
+                if (raw[i] == null && ResourceTable.StyleValue(style, attrs[i]) is string v) { raw[i] = v; found.Add(i); }
+            found.Sort();
             present = found.ToArray();
         }
 
