@@ -16,7 +16,6 @@ namespace Android.App
         IDialogInterfaceOnCancelListener cancelListener;
         global::Android.OS.Message dismissMessage;
 
-        protected Dialog() { }
         public Dialog(Context context) : this(context, 0) { }
         public Dialog(Context context, int themeResId) { Context = context; OwnerActivity = context as Activity; }
         protected Dialog(Context context, bool cancelable, EventHandler cancelHandler) : this(context) { this.cancelable = cancelable; if (cancelHandler != null) CancelEvent += cancelHandler; }
