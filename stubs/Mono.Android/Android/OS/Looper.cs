@@ -15,10 +15,10 @@ namespace Android.OS
         readonly System.Threading.Thread thread;
         readonly List<Message> queue = new List<Message>();
         readonly object gate = new object();
-        global::Java.Lang.Thread javaThread;
+        readonly global::Java.Lang.Thread javaThread;
         bool quit;
 
-        Looper() { thread = System.Threading.Thread.CurrentThread; }
+        Looper() { thread = System.Threading.Thread.CurrentThread; javaThread = global::Java.Lang.Thread.CurrentThread(); }
 
         public static void Prepare()
         {
@@ -52,14 +52,7 @@ namespace Android.OS
         }
         public static Looper MyLooper() => mine;
 
-        public virtual global::Java.Lang.Thread Thread
-        {
-            get
-            {
-                if (javaThread == null && IsCurrentThread) javaThread = global::Java.Lang.Thread.CurrentThread();
-                return javaThread;
-            }
-        }
+        public virtual global::Java.Lang.Thread Thread => javaThread;
 
         public virtual bool IsCurrentThread => System.Threading.Thread.CurrentThread == thread;
         internal static bool OnMainThread => main != null && main.IsCurrentThread;
