@@ -161,11 +161,12 @@ namespace Android.App
                 activity.PerformStart();
                 activity.PerformPostCreate(null);
                 activity.PerformResume();
-            }
-            if (top != null && top != activity)
-            {
-                if (top.State == Activity.LifeState.Paused) top.PerformStop();
-                if (top.NoHistory && !top.IsFinishing) top.Finish();
+                // the one below is no longer seen; a NoHistory one goes away
+                if (top != null && top != activity)
+                {
+                    if (top.State == Activity.LifeState.Paused) top.PerformStop();
+                    if (top.NoHistory && !top.IsFinishing) top.Finish();
+                }
             }
             foreach (var a in cleared) CompleteFinish(a);
             if (activity.IsFinishing) CompleteFinish(activity);
