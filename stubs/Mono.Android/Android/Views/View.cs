@@ -144,9 +144,31 @@ namespace Android.Views
         public virtual void SetMinimumWidth(int minWidth) { MinimumWidth = minWidth; }
         public virtual void SetMinimumHeight(int minHeight) { MinimumHeight = minHeight; }
         public void Measure(int widthMeasureSpec, int heightMeasureSpec) { OnMeasure(widthMeasureSpec, heightMeasureSpec); }
+        // A plain layout pass (run by the window when shown, or by Window.Relayout): the platform's rules for
+        // measure specs, with content sizes estimated (text: half the text size per character, at density 2).
         protected virtual void OnMeasure(int widthMeasureSpec, int heightMeasureSpec)
         {
-            SetMeasuredDimension(Math.Max(MinimumWidth, MeasureSpec.GetSize(widthMeasureSpec)), Math.Max(MinimumHeight, MeasureSpec.GetSize(heightMeasureSpec)));
+            SetMeasuredDimension(GetDefaultSize(SuggestedMinimumWidth, widthMeasureSpec), GetDefaultSize(SuggestedMinimumHeight, heightMeasureSpec));
+        }
+        protected int SuggestedMinimumWidth { get { return Math.Max(MinimumWidth, ContentWidth + PaddingLeft + PaddingRight); } }
+        protected int SuggestedMinimumHeight { get { return Math.Max(MinimumHeight, ContentHeight + PaddingTop + PaddingBottom); } }
+        internal virtual int ContentWidth { get { return 0; } }
+        internal virtual int ContentHeight { get { return 0; } }
+        public static int GetDefaultSize(int size, int measureSpec)
+        {
+            var mode = MeasureSpec.GetMode(measureSpec);
+            return mode == MeasureSpecMode.Unspecified ? size : MeasureSpec.GetSize(measureSpec);
+        }
+        // The content size within the spec (wrap_content views).
+        public static int ResolveSize(int size, int measureSpec)
+        {
+            int specSize = MeasureSpec.GetSize(measureSpec);
+            switch (MeasureSpec.GetMode(measureSpec))
+            {
+                case MeasureSpecMode.Exactly: return specSize;
+                case MeasureSpecMode.AtMost: return Math.Min(size, specSize);
+                default: return size;
+            }
         }
         protected void SetMeasuredDimension(int measuredWidth, int measuredHeight) { MeasuredWidth = measuredWidth; MeasuredHeight = measuredHeight; }
         public void Layout(int l, int t, int r, int b)
@@ -264,6 +286,7 @@ namespace Android.Views
         public global::Android.OS.IBinder WindowToken { get { return null; } }
         public virtual View RootView { get { View v = this; while (v.Parent is View) v = (View)v.Parent; return v; } }
         public ViewTreeObserver ViewTreeObserver { get { return viewTreeObserver ?? (viewTreeObserver = new ViewTreeObserver()); } }
+        internal bool HasViewTreeObserver { get { return viewTreeObserver != null; } }
 
         // Clicks.
         public event EventHandler Click;

@@ -141,10 +141,73 @@ namespace Android.Views
         public virtual bool ShouldDelayChildPressedState() { return true; }
         public override void RequestLayout() { base.RequestLayout(); }
 
-        // Lays the children out at their measured sizes: no real layout engine.
+        // The platform's child measure spec for a child dimension (MATCH_PARENT, WRAP_CONTENT or pixels).
+        public static int GetChildMeasureSpec(int spec, int padding, int childDimension)
+        {
+            var specMode = MeasureSpec.GetMode(spec);
+            int size = Math.Max(0, MeasureSpec.GetSize(spec) - padding);
+            if (childDimension >= 0) return MeasureSpec.MakeMeasureSpec(childDimension, MeasureSpecMode.Exactly);
+            if (childDimension == LayoutParams.MatchParent)
+                return specMode == MeasureSpecMode.Unspecified ? MeasureSpec.MakeMeasureSpec(0, MeasureSpecMode.Unspecified) : MeasureSpec.MakeMeasureSpec(size, specMode);
+            return specMode == MeasureSpecMode.Unspecified ? MeasureSpec.MakeMeasureSpec(0, MeasureSpecMode.Unspecified) : MeasureSpec.MakeMeasureSpec(size, MeasureSpecMode.AtMost);
+        }
+        internal static int MarginLeft(View c) { var m = c.LayoutParameters as MarginLayoutParams; return m == null ? 0 : m.LeftMargin; }
+        internal static int MarginTop(View c) { var m = c.LayoutParameters as MarginLayoutParams; return m == null ? 0 : m.TopMargin; }
+        internal static int MarginRight(View c) { var m = c.LayoutParameters as MarginLayoutParams; return m == null ? 0 : m.RightMargin; }
+        internal static int MarginBottom(View c) { var m = c.LayoutParameters as MarginLayoutParams; return m == null ? 0 : m.BottomMargin; }
+        protected virtual void MeasureChildWithMargins(View child, int parentWidthMeasureSpec, int widthUsed, int parentHeightMeasureSpec, int heightUsed)
+        {
+            var lp = child.LayoutParameters ?? GenerateDefaultLayoutParams();
+            child.Measure(
+                GetChildMeasureSpec(parentWidthMeasureSpec, PaddingLeft + PaddingRight + MarginLeft(child) + MarginRight(child) + widthUsed, lp.Width),
+                GetChildMeasureSpec(parentHeightMeasureSpec, PaddingTop + PaddingBottom + MarginTop(child) + MarginBottom(child) + heightUsed, lp.Height));
+        }
+        protected virtual void MeasureChild(View child, int parentWidthMeasureSpec, int parentHeightMeasureSpec)
+        {
+            var lp = child.LayoutParameters ?? GenerateDefaultLayoutParams();
+            child.Measure(GetChildMeasureSpec(parentWidthMeasureSpec, PaddingLeft + PaddingRight, lp.Width), GetChildMeasureSpec(parentHeightMeasureSpec, PaddingTop + PaddingBottom, lp.Height));
+        }
+        protected virtual void MeasureChildren(int widthMeasureSpec, int heightMeasureSpec)
+        {
+            foreach (var c in children.ToArray()) if (c.Visibility != ViewStates.Gone) MeasureChild(c, widthMeasureSpec, heightMeasureSpec);
+        }
+
+        // By default children are stacked on each other (as in a FrameLayout).
+        protected override void OnMeasure(int widthMeasureSpec, int heightMeasureSpec)
+        {
+            int w = 0, h = 0;
+            foreach (var c in children.ToArray())
+            {
+                if (c.Visibility == ViewStates.Gone) continue;
+                MeasureChildWithMargins(c, widthMeasureSpec, 0, heightMeasureSpec, 0);
+                w = Math.Max(w, c.MeasuredWidth + MarginLeft(c) + MarginRight(c));
+                h = Math.Max(h, c.MeasuredHeight + MarginTop(c) + MarginBottom(c));
+            }
+            w = Math.Max(w + PaddingLeft + PaddingRight, MinimumWidth);
+            h = Math.Max(h + PaddingTop + PaddingBottom, MinimumHeight);
+            SetMeasuredDimension(ResolveSize(w, widthMeasureSpec), ResolveSize(h, heightMeasureSpec));
+        }
         protected override void OnLayout(bool changed, int l, int t, int r, int b)
         {
-            foreach (var c in children) c.Layout(0, 0, c.MeasuredWidth, c.MeasuredHeight);
+            int width = r - l, height = b - t;
+            foreach (var c in children.ToArray())
+            {
+                if (c.Visibility == ViewStates.Gone) continue;
+                var g = ChildGravity(c);
+                int x = PaddingLeft + MarginLeft(c), y = PaddingTop + MarginTop(c);
+                var hg = g & GravityFlags.FillHorizontal;
+                if (hg == GravityFlags.CenterHorizontal) x = PaddingLeft + (width - PaddingLeft - PaddingRight - c.MeasuredWidth) / 2 + MarginLeft(c) - MarginRight(c);
+                else if (hg == GravityFlags.Right || (g & GravityFlags.End) == GravityFlags.End) x = width - PaddingRight - c.MeasuredWidth - MarginRight(c);
+                var vg = g & GravityFlags.FillVertical;
+                if (vg == GravityFlags.CenterVertical) y = PaddingTop + (height - PaddingTop - PaddingBottom - c.MeasuredHeight) / 2 + MarginTop(c) - MarginBottom(c);
+                else if (vg == GravityFlags.Bottom) y = height - PaddingBottom - c.MeasuredHeight - MarginBottom(c);
+                c.Layout(x, y, x + c.MeasuredWidth, y + c.MeasuredHeight);
+            }
+        }
+        internal virtual GravityFlags ChildGravity(View child)
+        {
+            var f = child.LayoutParameters as global::Android.Widget.FrameLayout.LayoutParams;
+            return f == null || (int)f.Gravity == -1 ? GravityFlags.Top | GravityFlags.Left : f.Gravity;
         }
 
         public partial class LayoutParams : global::Java.Lang.Object

@@ -64,7 +64,23 @@ namespace Android.Views
         public View FindViewById(int id) { return decor == null ? null : decor.FindViewById(id); }
         public T FindViewById<T>(int id) where T : View { return FindViewById(id) as T; }
         // Shown: the decor view and its tree are attached to the window.
-        public void Attach() { DecorView.DispatchAttachedToWindow(); }
+        public void Attach() { DecorView.DispatchAttachedToWindow(); Relayout(); }
+        // Measures and lays the tree out on the screen (or at the window's own size), then runs the global layout listeners.
+        public void Relayout()
+        {
+            int w = Attributes.Width > 0 ? Attributes.Width : Display.WidthPixels;
+            int h = Attributes.Height > 0 ? Attributes.Height : Display.HeightPixels;
+            var d = DecorView;
+            d.Measure(View.MeasureSpec.MakeMeasureSpec(w, MeasureSpecMode.Exactly), View.MeasureSpec.MakeMeasureSpec(h, MeasureSpecMode.Exactly));
+            d.Layout(0, 0, d.MeasuredWidth, d.MeasuredHeight);
+            DispatchGlobalLayout(d);
+        }
+        private static void DispatchGlobalLayout(View v)
+        {
+            if (v.HasViewTreeObserver) v.ViewTreeObserver.DispatchOnGlobalLayout();
+            var g = v as ViewGroup;
+            if (g != null) for (int i = 0; i < g.ChildCount; i++) DispatchGlobalLayout(g.GetChildAt(i));
+        }
         public void Detach() { if (decor != null) decor.DispatchDetachedFromWindow(); }
     }
 }

@@ -42,6 +42,33 @@ namespace Android.Widget
         }
         internal virtual IAdapter DisplayAdapter { get { return adapter; } }
 
+        // Items one under the other, each measured without a height limit.
+        protected override void OnMeasure(int widthMeasureSpec, int heightMeasureSpec)
+        {
+            int h = 0, w = 0;
+            for (int i = 0; i < ChildCount; i++)
+            {
+                var c = GetChildAt(i);
+                if (c.Visibility == ViewStates.Gone) continue;
+                var lp = c.LayoutParameters ?? GenerateDefaultLayoutParams();
+                c.Measure(GetChildMeasureSpec(widthMeasureSpec, PaddingLeft + PaddingRight, lp.Width), MeasureSpec.MakeMeasureSpec(lp.Height >= 0 ? lp.Height : 0, lp.Height >= 0 ? MeasureSpecMode.Exactly : MeasureSpecMode.Unspecified));
+                h += c.MeasuredHeight;
+                w = Math.Max(w, c.MeasuredWidth);
+            }
+            SetMeasuredDimension(ResolveSize(w + PaddingLeft + PaddingRight, widthMeasureSpec), ResolveSize(h + PaddingTop + PaddingBottom, heightMeasureSpec));
+        }
+        protected override void OnLayout(bool changed, int l, int t, int r, int b)
+        {
+            int y = PaddingTop;
+            for (int i = 0; i < ChildCount; i++)
+            {
+                var c = GetChildAt(i);
+                if (c.Visibility == ViewStates.Gone) continue;
+                c.Layout(PaddingLeft, y, PaddingLeft + c.MeasuredWidth, y + c.MeasuredHeight);
+                y += c.MeasuredHeight;
+            }
+        }
+
         // Asks the adapter for every item's view.
         internal virtual void RefreshItems()
         {

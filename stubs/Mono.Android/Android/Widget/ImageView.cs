@@ -24,6 +24,12 @@ namespace Android.Widget
         public new virtual int[] OnCreateDrawableState(int extraSpace) { return base.OnCreateDrawableState(extraSpace); }
         internal override int[] CreateDrawableState(int extraSpace) { return OnCreateDrawableState(extraSpace); }
         public Drawable Drawable { get; private set; }
+        internal override int ContentWidth { get { return Drawable == null ? 0 : Math.Max(0, Drawable.IntrinsicWidth); } }
+        internal override int ContentHeight { get { return Drawable == null ? 0 : Math.Max(0, Drawable.IntrinsicHeight); } }
+        protected override void OnMeasure(int widthMeasureSpec, int heightMeasureSpec)
+        {
+            SetMeasuredDimension(ResolveSize(SuggestedMinimumWidth, widthMeasureSpec), ResolveSize(SuggestedMinimumHeight, heightMeasureSpec));
+        }
         public int ImageResourceId { get; private set; }
         public global::Android.Net.Uri ImageUri { get; private set; }
         public int ImageAlpha { get; set; } = 255;

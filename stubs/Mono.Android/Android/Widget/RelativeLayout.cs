@@ -23,6 +23,7 @@ namespace Android.Widget
         protected override ViewGroup.LayoutParams GenerateDefaultLayoutParams() { return new LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent); }
         protected override ViewGroup.LayoutParams GenerateLayoutParams(ViewGroup.LayoutParams p) { return p as LayoutParams ?? new LayoutParams(p); }
         public override ViewGroup.LayoutParams GenerateLayoutParams(IAttributeSet attrs) { return new LayoutParams(Context, attrs); }
+        protected override bool CheckLayoutParams(ViewGroup.LayoutParams p) { return p is LayoutParams; }
 
         public new partial class LayoutParams : global::Android.Views.ViewGroup.MarginLayoutParams
         {

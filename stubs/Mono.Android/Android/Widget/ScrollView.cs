@@ -18,6 +18,13 @@ namespace Android.Widget
         public ScrollView(Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base(context, attrs, defStyleAttr, defStyleRes) { }
         protected ScrollView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public bool FillViewport { get; set; }
+        // The content is measured without a height limit.
+        protected override void MeasureChildWithMargins(View child, int parentWidthMeasureSpec, int widthUsed, int parentHeightMeasureSpec, int heightUsed)
+        {
+            var lp = child.LayoutParameters ?? GenerateDefaultLayoutParams();
+            child.Measure(GetChildMeasureSpec(parentWidthMeasureSpec, PaddingLeft + PaddingRight + MarginLeft(child) + MarginRight(child) + widthUsed, lp.Width),
+                MeasureSpec.MakeMeasureSpec(0, MeasureSpecMode.Unspecified));
+        }
         public bool SmoothScrollingEnabled { get; set; } = true;
         public void SmoothScrollTo(int x, int y) { ScrollTo(x, y); }
         public bool FullScroll(FocusSearchDirection direction) { ScrollTo(0, direction == FocusSearchDirection.Down ? int.MaxValue / 2 : 0); return true; }

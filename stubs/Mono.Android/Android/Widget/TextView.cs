@@ -67,6 +67,31 @@ namespace Android.Widget
         }
         protected virtual void OnTextChanged(global::Java.Lang.ICharSequence text, int start, int lengthBefore, int lengthAfter) { }
 
+        // Content size: half the text size per character, a line 1.2 text sizes high, at density 2.
+        private float TextPixels { get { return TextSizeUnit == ComplexUnitType.Px ? TextSize : TextSize * 2f; } }
+        internal override int ContentWidth
+        {
+            get
+            {
+                string shown = string.IsNullOrEmpty(text) ? (Hint ?? "") : text;
+                int longest = 0;
+                foreach (var line in shown.Split('\n')) longest = Math.Max(longest, line.Length);
+                return (int)Math.Ceiling(longest * TextPixels * 0.5f);
+            }
+        }
+        internal override int ContentHeight
+        {
+            get
+            {
+                int lines = Math.Max(1, Math.Min(MaxLines, Math.Max(MinLines, LineCount)));
+                return (int)Math.Ceiling(lines * TextPixels * 1.2f);
+            }
+        }
+        protected override void OnMeasure(int widthMeasureSpec, int heightMeasureSpec)
+        {
+            SetMeasuredDimension(ResolveSize(SuggestedMinimumWidth, widthMeasureSpec), ResolveSize(SuggestedMinimumHeight, heightMeasureSpec));
+        }
+
         public event EventHandler<TextChangedEventArgs> BeforeTextChanged;
         public event EventHandler<TextChangedEventArgs> TextChanged;
         public event EventHandler<AfterTextChangedEventArgs> AfterTextChanged;
