@@ -164,7 +164,14 @@ namespace Android.Views
                 foreach (var t in types)
                     if (t.FullName != null && string.Equals(t.FullName.Replace('+', '.'), tag, StringComparison.OrdinalIgnoreCase) && typeof(View).IsAssignableFrom(t)) return t;
             }
-            // Java class names of the support libraries and the platform: the simple name in the stand-in.
+            // Google Play classes are bound without their "com.google." prefix.
+            if (tag.StartsWith("com.google.", StringComparison.Ordinal))
+            {
+                string bound = tag.Substring(11);
+                foreach (var t in platform.GetTypes())
+                    if (string.Equals(t.FullName, bound, StringComparison.OrdinalIgnoreCase) && typeof(View).IsAssignableFrom(t)) return t;
+            }
+            // Other Java class names of the platform: the simple name in the stand-in.
             string simple = tag.Substring(tag.LastIndexOf('.') + 1);
             foreach (var t in platform.GetTypes())
                 if (t.Name == simple && typeof(View).IsAssignableFrom(t)) return t;

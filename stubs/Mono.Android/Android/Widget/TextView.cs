@@ -148,13 +148,14 @@ namespace Android.Widget
         public virtual void SetTypeface(Typeface tf, TypefaceStyle style) { Typeface = Typeface.Create(tf, style); }
 
         public Color CurrentTextColor { get; private set; } = Color.Black;
-        public global::Android.Content.Res.ColorStateList TextColors { get; private set; }
-        public void SetTextColor(Color color) { CurrentTextColor = color; TextColors = null; }
-        public void SetTextColor(global::Android.Content.Res.ColorStateList colors) { TextColors = colors; }
+        private global::Android.Content.Res.ColorStateList textColors, hintTextColors;
+        public global::Android.Content.Res.ColorStateList TextColors { get { return textColors ?? global::Android.Content.Res.ColorStateList.ValueOf(CurrentTextColor); } }
+        public void SetTextColor(Color color) { CurrentTextColor = color; textColors = null; }
+        public void SetTextColor(global::Android.Content.Res.ColorStateList colors) { textColors = colors; if (colors != null) CurrentTextColor = new Color(colors.DefaultColor); }
         public Color CurrentHintTextColor { get; private set; } = Color.Gray;
-        public global::Android.Content.Res.ColorStateList HintTextColors { get; private set; }
-        public void SetHintTextColor(Color color) { CurrentHintTextColor = color; HintTextColors = null; }
-        public void SetHintTextColor(global::Android.Content.Res.ColorStateList colors) { HintTextColors = colors; }
+        public global::Android.Content.Res.ColorStateList HintTextColors { get { return hintTextColors ?? global::Android.Content.Res.ColorStateList.ValueOf(CurrentHintTextColor); } }
+        public void SetHintTextColor(Color color) { CurrentHintTextColor = color; hintTextColors = null; }
+        public void SetHintTextColor(global::Android.Content.Res.ColorStateList colors) { hintTextColors = colors; if (colors != null) CurrentHintTextColor = new Color(colors.DefaultColor); }
         public Color LinkTextColor { get; private set; }
         public void SetLinkTextColor(Color color) { LinkTextColor = color; }
         public Color HighlightColor { get; private set; }
