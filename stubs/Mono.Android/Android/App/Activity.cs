@@ -73,7 +73,11 @@ namespace Android.App
         public virtual void InvalidateOptionsMenu() { }
         public virtual void SetDefaultKeyMode(DefaultKey mode) { }
         public virtual bool OnSearchRequested() => false;
-        public virtual ActionMode StartActionMode(ActionMode.ICallback callback) => null;
+        public virtual ActionMode StartActionMode(ActionMode.ICallback callback)
+        {
+            var mode = new ActionMode(this, callback);
+            return mode.Start() ? mode : null;
+        }
         public virtual bool MoveTaskToBack(bool nonRoot) => true;
 
         // ---- threads
@@ -107,9 +111,8 @@ namespace Android.App
         {
             State = LifeState.Created;
             OnCreate(state);
-            Application?.DispatchActivityCreated(this, state);
         }
-        internal void PerformStart() { State = LifeState.Started; OnStart(); Application?.DispatchActivityStarted(this); }
+        internal void PerformStart() { State = LifeState.Started; OnStart(); }
         internal void PerformPostCreate(Bundle state) => OnPostCreate(state);
         internal void PerformRestart() { OnRestart(); PerformStart(); }
         bool visible;
@@ -117,32 +120,31 @@ namespace Android.App
         {
             State = LifeState.Resumed;
             OnResume();
-            Application?.DispatchActivityResumed(this);
             OnPostResume();
             if (!visible) { visible = true; Window.Attach(); }
         }
-        internal void PerformPause() { State = LifeState.Paused; OnPause(); Application?.DispatchActivityPaused(this); }
-        internal void PerformStop() { State = LifeState.Stopped; OnStop(); Application?.DispatchActivityStopped(this); }
+        internal void PerformPause() { State = LifeState.Paused; OnPause(); }
+        internal void PerformStop() { State = LifeState.Stopped; OnStop(); }
         internal void PerformDestroy()
         {
             State = LifeState.Destroyed;
             IsFinishing = true;
             if (visible) { visible = false; Window.Detach(); }
             OnDestroy();
-            Application?.DispatchActivityDestroyed(this);
         }
         internal void PerformNewIntent(Intent intent) => OnNewIntent(intent);
         internal void PerformActivityResult(int requestCode, Result resultCode, Intent data) => OnActivityResult(requestCode, resultCode, data);
 
-        protected virtual void OnCreate(Bundle savedInstanceState) { }
-        protected virtual void OnStart() { }
+        // As on a device, the application's lifecycle callbacks run from these base methods.
+        protected virtual void OnCreate(Bundle savedInstanceState) => Application?.DispatchActivityCreated(this, savedInstanceState);
+        protected virtual void OnStart() => Application?.DispatchActivityStarted(this);
         protected virtual void OnRestart() { }
         protected virtual void OnPostCreate(Bundle savedInstanceState) { }
-        protected virtual void OnResume() { }
+        protected virtual void OnResume() => Application?.DispatchActivityResumed(this);
         protected virtual void OnPostResume() { }
-        protected virtual void OnPause() { }
-        protected virtual void OnStop() { }
-        protected virtual void OnDestroy() { }
+        protected virtual void OnPause() => Application?.DispatchActivityPaused(this);
+        protected virtual void OnStop() => Application?.DispatchActivityStopped(this);
+        protected virtual void OnDestroy() => Application?.DispatchActivityDestroyed(this);
         protected virtual void OnNewIntent(Intent intent) { }
         protected virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
         protected virtual void OnSaveInstanceState(Bundle outState) { }
@@ -154,6 +156,10 @@ namespace Android.App
         public virtual bool OnCreateOptionsMenu(IMenu menu) => true;
         public virtual bool OnPrepareOptionsMenu(IMenu menu) => true;
         public virtual bool OnOptionsItemSelected(IMenuItem item) => false;
+        // The device builds and uses the options menu through these (a fragment activity adds its fragments' items).
+        public virtual bool OnCreatePanelMenu(int featureId, IMenu menu) => OnCreateOptionsMenu(menu);
+        public virtual bool OnPreparePanel(int featureId, View view, IMenu menu) => OnPrepareOptionsMenu(menu);
+        public virtual bool OnMenuItemSelected(int featureId, IMenuItem item) => OnOptionsItemSelected(item);
         public virtual bool OnTouchEvent(MotionEvent e) => false;
         public virtual void OnUserInteraction() { }
         public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, global::Android.Content.PM.Permission[] grantResults) { }
