@@ -189,7 +189,15 @@ namespace Android.Views
         }
         protected virtual void OnLayout(bool changed, int left, int top, int right, int bottom) { }
         protected virtual void OnSizeChanged(int w, int h, int oldw, int oldh) { }
-        public virtual void RequestLayout() { IsLayoutRequested = true; }
+        // A layout request on a shown tree runs a layout pass on the UI thread's next turn.
+        public virtual void RequestLayout()
+        {
+            IsLayoutRequested = true;
+            if (!IsAttachedToWindow) return;
+            var window = RootView.OwnerWindow;
+            if (window != null) window.ScheduleRelayout();
+        }
+        internal Window OwnerWindow { get; set; }
         public void ForceLayout() { IsLayoutRequested = true; }
         public void Invalidate() { }
         public void PostInvalidate() { }

@@ -20,7 +20,7 @@ namespace Android.Views
         {
             get
             {
-                if (decor == null) decor = new global::Android.Widget.FrameLayout(Context) { Id = IdAndroidContent };
+                if (decor == null) decor = new global::Android.Widget.FrameLayout(Context) { Id = IdAndroidContent, OwnerWindow = this };
                 return decor;
             }
         }
@@ -68,12 +68,32 @@ namespace Android.Views
         // Measures and lays the tree out on the screen (or at the window's own size), then runs the global layout listeners.
         public void Relayout()
         {
-            int w = Attributes.Width > 0 ? Attributes.Width : Display.WidthPixels;
-            int h = Attributes.Height > 0 ? Attributes.Height : Display.HeightPixels;
-            var d = DecorView;
-            d.Measure(View.MeasureSpec.MakeMeasureSpec(w, MeasureSpecMode.Exactly), View.MeasureSpec.MakeMeasureSpec(h, MeasureSpecMode.Exactly));
-            d.Layout(0, 0, d.MeasuredWidth, d.MeasuredHeight);
-            DispatchGlobalLayout(d);
+            if (inLayout) return;
+            inLayout = true;
+            try
+            {
+                int w = Attributes.Width > 0 ? Attributes.Width : Display.WidthPixels;
+                int h = Attributes.Height > 0 ? Attributes.Height : Display.HeightPixels;
+                var d = DecorView;
+                d.Measure(View.MeasureSpec.MakeMeasureSpec(w, MeasureSpecMode.Exactly), View.MeasureSpec.MakeMeasureSpec(h, MeasureSpecMode.Exactly));
+                d.Layout(0, 0, d.MeasuredWidth, d.MeasuredHeight);
+                DispatchGlobalLayout(d);
+            }
+            finally { inLayout = false; }
+        }
+        private bool inLayout, relayoutScheduled;
+        // Requests made while a pass runs are part of that pass.
+        internal void ScheduleRelayout()
+        {
+            if (inLayout || relayoutScheduled) return;
+            var looper = global::Android.OS.Looper.MainLooper;
+            if (looper == null) return;
+            relayoutScheduled = true;
+            new global::Android.OS.Handler(looper).Post(() =>
+            {
+                relayoutScheduled = false;
+                if (decor != null && decor.IsAttachedToWindow) Relayout();
+            });
         }
         private static void DispatchGlobalLayout(View v)
         {
