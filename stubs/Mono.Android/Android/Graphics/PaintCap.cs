@@ -3,7 +3,8 @@ namespace Android.Graphics
 {
     public enum PaintCap
     {
-        Butt,
-        Round
+        Butt = 0,
+        Round = 1,
+        Square = 2
     }
 }

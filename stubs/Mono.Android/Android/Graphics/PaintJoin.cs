@@ -3,7 +3,8 @@ namespace Android.Graphics
 {
     public enum PaintJoin
     {
-        Miter,
-        Round
+        Miter = 0,
+        Round = 1,
+        Bevel = 2
     }
 }

@@ -48,7 +48,15 @@ namespace Android.Views
         public virtual ViewStates Visibility
         {
             get { return visibility; }
-            set { visibility = value; }
+            set
+            {
+                if (visibility == value) return;
+                var old = visibility;
+                visibility = value;
+                if (value != ViewStates.Visible && HasFocus) { var f = FindFocus(); if (f != null) f.ClearFocus(); }
+                OnVisibilityChanged(this, value);
+                if (value == ViewStates.Gone || old == ViewStates.Gone) RequestLayout();
+            }
         }
         public bool IsShown
         {

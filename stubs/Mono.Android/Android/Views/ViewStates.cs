@@ -3,8 +3,8 @@ namespace Android.Views
 {
     public enum ViewStates
     {
-        Gone,
-        Invisible,
-        Visible
+        Visible = 0,
+        Invisible = 4,
+        Gone = 8
     }
 }
