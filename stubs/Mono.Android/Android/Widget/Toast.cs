@@ -13,7 +13,27 @@ namespace Android.Widget
 
         public Toast(Context context) { Context = context; }
         public Context Context { get; private set; }
-        public string Text { get; private set; }
+        private string text;
+        // The text given, or for a toast with its own view the texts shown in that view.
+        public string Text
+        {
+            get
+            {
+                if (text != null || View == null) return text ?? "";
+                var parts = new List<string>();
+                CollectTexts(View, parts);
+                return string.Join(" ", parts);
+            }
+            private set { text = value; }
+        }
+        private static void CollectTexts(View v, List<string> into)
+        {
+            if (v == null || v.Visibility != ViewStates.Visible) return;
+            var t = v as TextView;
+            if (t != null && !string.IsNullOrEmpty(t.Text)) into.Add(t.Text);
+            var g = v as ViewGroup;
+            if (g != null) for (int i = 0; i < g.ChildCount; i++) CollectTexts(g.GetChildAt(i), into);
+        }
         public ToastLength Duration { get; set; }
         public View View { get; set; }
         public GravityFlags Gravity { get; private set; }
