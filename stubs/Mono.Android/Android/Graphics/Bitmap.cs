@@ -47,18 +47,48 @@ namespace Android.Graphics
             return true;
         }
 
+        // What Compress wrote; a PNG or JPEG file gives a blank bitmap of its size (no image codec here).
         internal static Bitmap Read(Stream stream)
         {
-            try
+            var data = new MemoryStream();
+            stream.CopyTo(data);
+            var bytes = data.ToArray();
+            int w, h;
+            if (ImageFileSize(bytes, out w, out h)) return new Bitmap(Math.Min(w, 4096), Math.Min(h, 4096), Config.Argb8888);
+            if (bytes.Length < 8) return null;
+            w = BitConverter.ToInt32(bytes, 0); h = BitConverter.ToInt32(bytes, 4);
+            if (w <= 0 || h <= 0 || w > 16384 || h > 16384 || bytes.Length < 8 + (long)w * h * 4) return null;
+            var b = new Bitmap(w, h, Config.Argb8888);
+            Buffer.BlockCopy(bytes, 8, b.pixels, 0, w * h * 4);
+            return b;
+        }
+        private static bool ImageFileSize(byte[] d, out int w, out int h)
+        {
+            w = h = 0;
+            if (d.Length >= 24 && d[0] == 0x89 && d[1] == (byte)'P' && d[2] == (byte)'N' && d[3] == (byte)'G')
             {
-                var r = new BinaryReader(stream);
-                int w = r.ReadInt32(), h = r.ReadInt32();
-                if (w <= 0 || h <= 0 || w > 16384 || h > 16384) return null;
-                var b = new Bitmap(w, h, Config.Argb8888);
-                for (int i = 0; i < b.pixels.Length; i++) b.pixels[i] = r.ReadInt32();
-                return b;
+                w = (d[16] << 24) | (d[17] << 16) | (d[18] << 8) | d[19];
+                h = (d[20] << 24) | (d[21] << 16) | (d[22] << 8) | d[23];
+                return w > 0 && h > 0;
             }
-            catch (EndOfStreamException) { return null; }
+            if (d.Length >= 4 && d[0] == 0xFF && d[1] == 0xD8)
+            {
+                int i = 2;
+                while (i + 9 < d.Length)
+                {
+                    if (d[i] != 0xFF) { i++; continue; }
+                    byte marker = d[i + 1];
+                    int len = (d[i + 2] << 8) | d[i + 3];
+                    if (marker >= 0xC0 && marker <= 0xCF && marker != 0xC4 && marker != 0xC8 && marker != 0xCC)
+                    {
+                        h = (d[i + 5] << 8) | d[i + 6];
+                        w = (d[i + 7] << 8) | d[i + 8];
+                        return w > 0 && h > 0;
+                    }
+                    i += 2 + len;
+                }
+            }
+            return false;
         }
 
         public static Bitmap CreateBitmap(int width, int height, Config config) { return new Bitmap(width, height, config); }

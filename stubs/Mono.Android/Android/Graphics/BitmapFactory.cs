@@ -14,8 +14,14 @@ namespace Android.Graphics
         }
         public static Bitmap DecodeStream(Stream stream) { return DecodeStream(stream, null, null); }
         public static Bitmap DecodeStream(Stream stream, Rect outPadding, Options opts) { return stream == null ? null : Decode(stream, opts); }
-        public static Bitmap DecodeResource(global::Android.Content.Res.Resources res, int id) { return null; }
-        public static Bitmap DecodeResource(global::Android.Content.Res.Resources res, int id, Options opts) { return null; }
+        // Image files of drawables are not here: a drawable or mipmap the Resource classes name decodes as one transparent pixel.
+        public static Bitmap DecodeResource(global::Android.Content.Res.Resources res, int id) { return DecodeResource(res, id, null); }
+        public static Bitmap DecodeResource(global::Android.Content.Res.Resources res, int id, Options opts)
+        {
+            if (global::Android.Views.ResourceTable.NameOf("Drawable", id) == null && global::Android.Views.ResourceTable.NameOf("Mipmap", id) == null) return null;
+            if (opts != null) { opts.OutWidth = 1; opts.OutHeight = 1; if (opts.InJustDecodeBounds) return null; }
+            return new Bitmap(1, 1, Bitmap.Config.Argb8888);
+        }
         public static Bitmap DecodeFile(string pathName) { return DecodeFile(pathName, null); }
         public static Bitmap DecodeFile(string pathName, Options opts)
         {
