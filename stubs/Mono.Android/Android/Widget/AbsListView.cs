@@ -62,9 +62,54 @@ namespace Android.Widget
             if (child != null) child.Checked = value;
             else { var v = GetChildAt(position); if (v != null) v.Activated = value; }
             if (ChoiceMode == ChoiceMode.MultipleModal && was != value && multiChoiceModeListener != null)
-                multiChoiceModeListener.OnItemCheckedStateChanged(null, position, GetItemIdAtPosition(position), value);
+            {
+                // The first checked item starts the contextual action mode; the last unchecked one finishes it.
+                if (value && choiceActionMode == null)
+                {
+                    var mode = new ActionMode(Context, new MultiChoiceModeWrapper(this));
+                    choiceActionMode = mode;
+                    if (!mode.Start()) { choiceActionMode = null; checkedPositions.Remove(position); return; }
+                }
+                multiChoiceModeListener.OnItemCheckedStateChanged(choiceActionMode, position, GetItemIdAtPosition(position), value);
+                if (checkedPositions.Count == 0 && choiceActionMode != null) choiceActionMode.Finish();
+            }
         }
-        public void ClearChoices() { checkedPositions.Clear(); }
+        public void ClearChoices()
+        {
+            checkedPositions.Clear();
+            for (int i = 0; i < ChildCount; i++)
+            {
+                var c = GetChildAt(i);
+                var checkable = c as ICheckable;
+                if (checkable != null) checkable.Checked = false; else c.Activated = false;
+            }
+        }
+
+        private ActionMode choiceActionMode;
+        public override bool PerformItemLongClick(int position)
+        {
+            if (ChoiceMode == ChoiceMode.MultipleModal && choiceActionMode == null)
+            {
+                SetItemChecked(position, true);
+                return true;
+            }
+            return base.PerformItemLongClick(position);
+        }
+        // Passes the action mode calls to the list's listener; when the mode ends the choices are cleared.
+        private sealed class MultiChoiceModeWrapper : global::Java.Lang.Object, ActionMode.ICallback
+        {
+            private readonly AbsListView list;
+            public MultiChoiceModeWrapper(AbsListView list) { this.list = list; }
+            public bool OnCreateActionMode(ActionMode mode, IMenu menu) { return list.multiChoiceModeListener.OnCreateActionMode(mode, menu); }
+            public bool OnPrepareActionMode(ActionMode mode, IMenu menu) { return list.multiChoiceModeListener.OnPrepareActionMode(mode, menu); }
+            public bool OnActionItemClicked(ActionMode mode, IMenuItem item) { return list.multiChoiceModeListener.OnActionItemClicked(mode, item); }
+            public void OnDestroyActionMode(ActionMode mode)
+            {
+                list.multiChoiceModeListener.OnDestroyActionMode(mode);
+                list.choiceActionMode = null;
+                list.ClearChoices();
+            }
+        }
         public void SetMultiChoiceModeListener(IMultiChoiceModeListener listener) { multiChoiceModeListener = listener; }
         public void SetOnScrollListener(IOnScrollListener l) { onScrollListener = l; }
         public event EventHandler<ScrollEventArgs> Scroll;
