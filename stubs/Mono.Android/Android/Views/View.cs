@@ -38,6 +38,7 @@ namespace Android.Views
         protected View(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public Context Context { get { return context; } }
+        public global::Android.Content.Res.Resources Resources { get { return context != null ? context.Resources : global::Android.Content.Res.Resources.System; } }
         public virtual int Id { get; set; } = NoId;
         public virtual global::Java.Lang.Object Tag { get; set; }
         public virtual ViewGroup.LayoutParams LayoutParameters { get; set; }
@@ -47,7 +48,15 @@ namespace Android.Views
         public virtual ViewStates Visibility
         {
             get { return visibility; }
-            set { visibility = value; }
+            set
+            {
+                if (visibility == value) return;
+                var old = visibility;
+                visibility = value;
+                if (value != ViewStates.Visible && HasFocus) { var f = FindFocus(); if (f != null) f.ClearFocus(); }
+                OnVisibilityChanged(this, value);
+                if (value == ViewStates.Gone || old == ViewStates.Gone) RequestLayout();
+            }
         }
         public bool IsShown
         {
@@ -143,9 +152,31 @@ namespace Android.Views
         public virtual void SetMinimumWidth(int minWidth) { MinimumWidth = minWidth; }
         public virtual void SetMinimumHeight(int minHeight) { MinimumHeight = minHeight; }
         public void Measure(int widthMeasureSpec, int heightMeasureSpec) { OnMeasure(widthMeasureSpec, heightMeasureSpec); }
+        // A plain layout pass (run by the window when shown, or by Window.Relayout): the platform's rules for
+        // measure specs, with content sizes estimated (text: half the text size per character, at density 2).
         protected virtual void OnMeasure(int widthMeasureSpec, int heightMeasureSpec)
         {
-            SetMeasuredDimension(Math.Max(MinimumWidth, MeasureSpec.GetSize(widthMeasureSpec)), Math.Max(MinimumHeight, MeasureSpec.GetSize(heightMeasureSpec)));
+            SetMeasuredDimension(GetDefaultSize(SuggestedMinimumWidth, widthMeasureSpec), GetDefaultSize(SuggestedMinimumHeight, heightMeasureSpec));
+        }
+        protected int SuggestedMinimumWidth { get { return Math.Max(MinimumWidth, ContentWidth + PaddingLeft + PaddingRight); } }
+        protected int SuggestedMinimumHeight { get { return Math.Max(MinimumHeight, ContentHeight + PaddingTop + PaddingBottom); } }
+        internal virtual int ContentWidth { get { return 0; } }
+        internal virtual int ContentHeight { get { return 0; } }
+        public static int GetDefaultSize(int size, int measureSpec)
+        {
+            var mode = MeasureSpec.GetMode(measureSpec);
+            return mode == MeasureSpecMode.Unspecified ? size : MeasureSpec.GetSize(measureSpec);
+        }
+        // The content size within the spec (wrap_content views).
+        public static int ResolveSize(int size, int measureSpec)
+        {
+            int specSize = MeasureSpec.GetSize(measureSpec);
+            switch (MeasureSpec.GetMode(measureSpec))
+            {
+                case MeasureSpecMode.Exactly: return specSize;
+                case MeasureSpecMode.AtMost: return Math.Min(size, specSize);
+                default: return size;
+            }
         }
         protected void SetMeasuredDimension(int measuredWidth, int measuredHeight) { MeasuredWidth = measuredWidth; MeasuredHeight = measuredHeight; }
         public void Layout(int l, int t, int r, int b)
@@ -166,11 +197,28 @@ namespace Android.Views
         }
         protected virtual void OnLayout(bool changed, int left, int top, int right, int bottom) { }
         protected virtual void OnSizeChanged(int w, int h, int oldw, int oldh) { }
-        public virtual void RequestLayout() { IsLayoutRequested = true; }
+        // A layout request on a shown tree runs a layout pass on the UI thread's next turn.
+        public virtual void RequestLayout()
+        {
+            IsLayoutRequested = true;
+            if (!IsAttachedToWindow) return;
+            var window = RootView.OwnerWindow;
+            if (window != null) window.ScheduleRelayout();
+        }
+        internal Window OwnerWindow { get; set; }
         public void ForceLayout() { IsLayoutRequested = true; }
         public void Invalidate() { }
         public void PostInvalidate() { }
-        public virtual void ScrollTo(int x, int y) { ScrollX = x; ScrollY = y; }
+        public bool IsScrollContainer { get; private set; }
+        public virtual void SetScrollContainer(bool isScrollContainer) { IsScrollContainer = isScrollContainer; }
+        public virtual void ScrollTo(int x, int y)
+        {
+            int ox = ScrollX, oy = ScrollY;
+            if (ox == x && oy == y) return;
+            ScrollX = x; ScrollY = y;
+            OnScrollChanged(x, y, ox, oy);
+        }
+        protected virtual void OnScrollChanged(int l, int t, int oldl, int oldt) { }
         public virtual void ScrollBy(int x, int y) { ScrollTo(ScrollX + x, ScrollY + y); }
         public void GetLocationInWindow(int[] location) { GetLocationOnScreen(location); }
         public void GetLocationOnScreen(int[] location)
@@ -220,7 +268,8 @@ namespace Android.Views
             Array.Copy(additionalState, 0, baseState, i + 1, Math.Min(additionalState.Length, baseState.Length - i - 1));
             return baseState;
         }
-        public int[] GetDrawableState() { return drawableState ?? (drawableState = OnCreateDrawableState(0)); }
+        public int[] GetDrawableState() { return drawableState ?? (drawableState = CreateDrawableState(0)); }
+        internal virtual int[] CreateDrawableState(int extraSpace) { return OnCreateDrawableState(extraSpace); }
         public void RefreshDrawableState() { drawableState = null; DrawableStateChanged(); }
         protected virtual void DrawableStateChanged() { if (Background != null) Background.SetState(GetDrawableState()); }
         public virtual void JumpDrawablesToCurrentState() { }
@@ -253,6 +302,7 @@ namespace Android.Views
         public global::Android.OS.IBinder WindowToken { get { return null; } }
         public virtual View RootView { get { View v = this; while (v.Parent is View) v = (View)v.Parent; return v; } }
         public ViewTreeObserver ViewTreeObserver { get { return viewTreeObserver ?? (viewTreeObserver = new ViewTreeObserver()); } }
+        internal bool HasViewTreeObserver { get { return viewTreeObserver != null; } }
 
         // Clicks.
         public event EventHandler Click;

@@ -39,6 +39,7 @@ namespace Android.Widget
             set { SetTextCore(value == null ? "" : value.ToString()); }
         }
         public void SetText(string value) { Text = value; }
+        public void SetText(int resid) { Text = Resources.GetString(resid); }
         public void SetText(string value, BufferType type) { Text = value; }
         public void SetText(global::Java.Lang.ICharSequence value, BufferType type) { TextFormatted = value; }
         public void SetText(char[] value, int start, int len) { Text = new string(value, start, len); }
@@ -47,7 +48,12 @@ namespace Android.Widget
         private void SetTextCore(string value)
         {
             string old = text;
-            if (old == value && old.Length > 0) return;
+            foreach (var f in filters)
+            {
+                var filtered = f.FilterFormatted(new global::Java.Lang.String(value), 0, value.Length, new SpannedString(""), 0, 0);
+                if (filtered != null) value = filtered.ToString();
+            }
+            if (old == value) return;
             var before = BeforeTextChanged;
             if (before != null) before(this, new TextChangedEventArgs(new global::Java.Lang.String(old), 0, old.Length, value.Length));
             text = value;
@@ -60,6 +66,31 @@ namespace Android.Widget
             if (after != null) after(this, new AfterTextChangedEventArgs(cs));
         }
         protected virtual void OnTextChanged(global::Java.Lang.ICharSequence text, int start, int lengthBefore, int lengthAfter) { }
+
+        // Content size: half the text size per character, a line 1.2 text sizes high, at density 2.
+        private float TextPixels { get { return TextSizeUnit == ComplexUnitType.Px ? TextSize : TextSize * 2f; } }
+        internal override int ContentWidth
+        {
+            get
+            {
+                string shown = string.IsNullOrEmpty(text) ? (Hint ?? "") : text;
+                int longest = 0;
+                foreach (var line in shown.Split('\n')) longest = Math.Max(longest, line.Length);
+                return (int)Math.Ceiling(longest * TextPixels * 0.5f);
+            }
+        }
+        internal override int ContentHeight
+        {
+            get
+            {
+                int lines = Math.Max(1, Math.Min(MaxLines, Math.Max(MinLines, LineCount)));
+                return (int)Math.Ceiling(lines * TextPixels * 1.2f);
+            }
+        }
+        protected override void OnMeasure(int widthMeasureSpec, int heightMeasureSpec)
+        {
+            SetMeasuredDimension(ResolveSize(SuggestedMinimumWidth, widthMeasureSpec), ResolveSize(SuggestedMinimumHeight, heightMeasureSpec));
+        }
 
         public event EventHandler<TextChangedEventArgs> BeforeTextChanged;
         public event EventHandler<TextChangedEventArgs> TextChanged;
@@ -105,7 +136,7 @@ namespace Android.Widget
         public global::Java.Lang.ICharSequence HintFormatted { get { return Hint == null ? null : new global::Java.Lang.String(Hint); } set { Hint = value == null ? null : value.ToString(); } }
         public int HintResourceId { get; private set; }
         public void SetHint(string hint) { Hint = hint; }
-        public void SetHint(int resid) { HintResourceId = resid; }
+        public void SetHint(int resid) { HintResourceId = resid; Hint = Resources.GetString(resid); }
 
         public float TextSize { get; private set; } = 14f;
         public ComplexUnitType TextSizeUnit { get; private set; } = ComplexUnitType.Sp;
@@ -117,13 +148,14 @@ namespace Android.Widget
         public virtual void SetTypeface(Typeface tf, TypefaceStyle style) { Typeface = Typeface.Create(tf, style); }
 
         public Color CurrentTextColor { get; private set; } = Color.Black;
-        public global::Android.Content.Res.ColorStateList TextColors { get; private set; }
-        public void SetTextColor(Color color) { CurrentTextColor = color; TextColors = null; }
-        public void SetTextColor(global::Android.Content.Res.ColorStateList colors) { TextColors = colors; }
+        private global::Android.Content.Res.ColorStateList textColors, hintTextColors;
+        public global::Android.Content.Res.ColorStateList TextColors { get { return textColors ?? global::Android.Content.Res.ColorStateList.ValueOf(CurrentTextColor); } }
+        public void SetTextColor(Color color) { CurrentTextColor = color; textColors = null; }
+        public void SetTextColor(global::Android.Content.Res.ColorStateList colors) { textColors = colors; if (colors != null) CurrentTextColor = new Color(colors.DefaultColor); }
         public Color CurrentHintTextColor { get; private set; } = Color.Gray;
-        public global::Android.Content.Res.ColorStateList HintTextColors { get; private set; }
-        public void SetHintTextColor(Color color) { CurrentHintTextColor = color; HintTextColors = null; }
-        public void SetHintTextColor(global::Android.Content.Res.ColorStateList colors) { HintTextColors = colors; }
+        public global::Android.Content.Res.ColorStateList HintTextColors { get { return hintTextColors ?? global::Android.Content.Res.ColorStateList.ValueOf(CurrentHintTextColor); } }
+        public void SetHintTextColor(Color color) { CurrentHintTextColor = color; hintTextColors = null; }
+        public void SetHintTextColor(global::Android.Content.Res.ColorStateList colors) { hintTextColors = colors; if (colors != null) CurrentHintTextColor = new Color(colors.DefaultColor); }
         public Color LinkTextColor { get; private set; }
         public void SetLinkTextColor(Color color) { LinkTextColor = color; }
         public Color HighlightColor { get; private set; }
