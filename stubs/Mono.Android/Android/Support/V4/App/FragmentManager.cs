@@ -81,6 +81,14 @@ namespace Android.Support.V4.App
             return null;
         }
 
+        /// <summary>The fragment whose reference a saved state put under the key; the host saves no fragment state, so none is found.</summary>
+        public Fragment GetFragment(Bundle bundle, string key)
+        {
+            if (bundle == null || !bundle.ContainsKey(key))
+                return null;
+            throw new InvalidOperationException("Fragment no longer exists for key " + key + ": index " + bundle.GetInt(key, -1));
+        }
+
         public bool ExecutePendingTransactions()
         {
             return RunPending();
