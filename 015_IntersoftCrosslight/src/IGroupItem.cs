@@ -9,6 +9,6 @@ namespace Intersoft.Crosslight
 	{
 		string Title { get; }
 
-		IEnumerable Items { get; }
+		IList Items { get; }
 	}
 }

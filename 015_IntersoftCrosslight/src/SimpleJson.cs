@@ -8,6 +8,8 @@ namespace Intersoft.Crosslight
 	using System.Reflection;
 	using System.Text;
 	using Intersoft.Crosslight.Mobile;
+	using Intersoft.Crosslight.Utilities;
+	using Intersoft.Crosslight.Utilities;
 
 	/// <summary>
 	/// Writes objects as JSON text and reads JSON text back, untyped (into <see cref="JsonObject"/>,
@@ -144,6 +146,23 @@ namespace Intersoft.Crosslight
 					builder.Append(':');
 					WriteValue(builder, property.GetValue(value, null));
 				}
+
+				// An object that writes members of its own gets them written after its properties.
+				ICustomSerializer customSerializer = value as ICustomSerializer;
+				if (customSerializer != null)
+				{
+					SerializationContext context = new SerializationContext();
+					customSerializer.OnSerialized(context);
+					foreach (KeyValuePair<string, object> pair in context.CustomData)
+					{
+						if (!first)
+							builder.Append(',');
+						first = false;
+						WriteString(builder, pair.Key);
+						builder.Append(':');
+						WriteValue(builder, pair.Value);
+					}
+				}
 				builder.Append('}');
 			}
 		}
@@ -258,6 +277,12 @@ namespace Intersoft.Crosslight
 					if (setter != null)
 						setter.Invoke(result, new object[] { ConvertTo(memberValue, property.PropertyType) });
 				}
+
+				// An object that reads members of its own is given the JSON object it was read from.
+				ICustomDeserializer customDeserializer = result as ICustomDeserializer;
+				if (customDeserializer != null)
+					customDeserializer.OnDeserialized(new DeserializationContext(obj));
+
 				return result;
 			}
 

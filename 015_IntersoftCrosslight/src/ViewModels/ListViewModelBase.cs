@@ -15,7 +15,7 @@ namespace Intersoft.Crosslight.ViewModels
 	/// grouping and refreshing. A change of the source collection is passed on through
 	/// <see cref="OnCollectionChanged"/>.
 	/// </summary>
-	public abstract class ListViewModelBase<TModel> : ViewModelBase, IListViewModel, IFilteredSource, IDataChangeTracker
+	public abstract class ListViewModelBase<TModel> : ViewModelBase, IListViewModel, IFilteredSource, IGroupedSource, IDataChangeTracker
 		where TModel : class
 	{
 		private ICollection<TModel> sourceItems;
@@ -23,7 +23,7 @@ namespace Intersoft.Crosslight.ViewModels
 		private IEnumerable<TModel> filterItems;
 		private TModel selectedItem;
 		private readonly ObservableCollection<TModel> selectedItems = new ObservableCollection<TModel>();
-		private IEnumerable<IGroupItem> groupItems;
+		private IList<IGroupItem> groupItems;
 		private bool isBatchUpdating;
 
 		protected ListViewModelBase()
@@ -151,7 +151,7 @@ namespace Intersoft.Crosslight.ViewModels
 		/// <summary>
 		/// The items grouped by <see cref="GetGroupKey"/>; null when the list is not grouped.
 		/// </summary>
-		public IEnumerable<IGroupItem> GroupItems
+		public IList<IGroupItem> GroupItems
 		{
 			get { return groupItems; }
 			private set
@@ -159,6 +159,11 @@ namespace Intersoft.Crosslight.ViewModels
 				groupItems = value;
 				this.OnPropertyChanged("GroupItems");
 			}
+		}
+
+		IEnumerable IGroupedSource.GroupItems
+		{
+			get { return this.GroupItems; }
 		}
 
 		/// <summary>
@@ -298,7 +303,7 @@ namespace Intersoft.Crosslight.ViewModels
 
 		private sealed class GroupItem : IGroupItem
 		{
-			public GroupItem(string title, IEnumerable items)
+			public GroupItem(string title, IList items)
 			{
 				this.Title = title;
 				this.Items = items;
@@ -306,7 +311,7 @@ namespace Intersoft.Crosslight.ViewModels
 
 			public string Title { get; private set; }
 
-			public IEnumerable Items { get; private set; }
+			public IList Items { get; private set; }
 		}
 	}
 }
