@@ -10,7 +10,6 @@ using Intersoft.Crosslight.Services.PushNotification;
 using Intersoft.Crosslight.Services.Social;
 using Intersoft.Crosslight.Data;
 using Intersoft.Crosslight.Data.Connectivity;
-using Intersoft.Crosslight.Diagnostics;
 using Intersoft.Crosslight.Exceptions;
 using Intersoft.Crosslight.Rest;
 using Intersoft.Crosslight.Web;

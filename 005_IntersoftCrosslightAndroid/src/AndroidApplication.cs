@@ -1,6 +1,5 @@
 using Android.Content;
 using Android.Runtime;
-using Intersoft.Crosslight.Internal;
 using System;
 using System.Net;
 using System.Reflection;

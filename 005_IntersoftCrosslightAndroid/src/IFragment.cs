@@ -8,7 +8,6 @@ using Android.Views.InputMethods;
 using Android.Widget;
 using Intersoft.Crosslight.Android.BindingAdapters;
 using Intersoft.Crosslight.Android.Infrastructure;
-using Intersoft.Crosslight.Threading.Tasks;
 
 namespace Intersoft.Crosslight.Android
 {

@@ -1,7 +1,6 @@
 using System;
 using Android.Content;
 using Android.OS;
-using Intersoft.Crosslight.Threading.Tasks;
 
 namespace Intersoft.Crosslight.Android
 {

@@ -2,7 +2,6 @@
 using System;
 using System.Globalization;
 
-using Intersoft.Crosslight.Internal;
 #endregion /************** Using and Declarations ******************/
 
 

@@ -14,7 +14,6 @@ using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
 using Intersoft.Crosslight.Data;
 using Intersoft.Crosslight.Logging;
-using Intersoft.Crosslight.Security;
 
 using cyleTec;
 using cyleTec.ViewModels;

@@ -10,7 +10,6 @@ using Intersoft.Crosslight;
 using Intersoft.Crosslight.Data;
 using Intersoft.Crosslight.Data.EntityModel;
 using Intersoft.Crosslight.Services.Auth;
-using Intersoft.Crosslight.Threading;
 
 namespace Intersoft.AppFramework.Services
 {

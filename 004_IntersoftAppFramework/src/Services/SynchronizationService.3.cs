@@ -9,9 +9,7 @@ using Intersoft.AppFramework.Logging;
 using Intersoft.AppFramework.Models;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Data.EntityModel;
-using Intersoft.Crosslight.Diagnostics;
 using Intersoft.Crosslight.Logging;
-using Intersoft.Crosslight.Security;
 
 namespace Intersoft.AppFramework.Services
 {

@@ -8,7 +8,6 @@ using Intersoft.Crosslight;
 using Intersoft.Crosslight.Data;
 using Intersoft.Crosslight.Data.ComponentModel;
 using Intersoft.Crosslight.Data.EntityModel;
-using Intersoft.Crosslight.Threading;
 #if WINSTORE
     using Windows.Storage;
     using Windows.Storage.Search;
@@ -18,7 +17,6 @@ using Intersoft.Crosslight.Storage;
 #endif
 
 #if __ANDROID__
-using Intersoft.Crosslight.Threading.Messaging;
 #endif
 
 namespace Intersoft.AppFramework.Services

@@ -1,7 +1,5 @@
 using System.Linq.Expressions;
-using Intersoft.Crosslight.Security;
 using Intersoft.Crosslight.Data.ComponentModel;
-using Intersoft.Crosslight.Internal;
 
 namespace Intersoft.Crosslight.Data.EntityModel
 {

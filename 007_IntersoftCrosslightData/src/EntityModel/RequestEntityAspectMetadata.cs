@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using Intersoft.Crosslight.Security;
 using Intersoft.Crosslight.Data.ComponentModel;
-using Intersoft.Crosslight.Internal;
 
 namespace Intersoft.Crosslight.Data.EntityModel
 {

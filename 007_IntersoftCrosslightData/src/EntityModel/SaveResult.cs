@@ -2,9 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Collections;
 using System.Linq.Expressions;
-using Intersoft.Crosslight.Security;
 using Intersoft.Crosslight.Data.ComponentModel;
-using Intersoft.Crosslight.Internal;
 
 namespace Intersoft.Crosslight.Data.EntityModel
 {

@@ -14,7 +14,6 @@ using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
 
 using Android.Support.V7.Widget.Helper;
-using Intersoft.Crosslight.Security;
 using cyleTec.Barcode.Scanning;
 using cyleTec.Barcode.Scanning.Service;
 using cyleTec.ViewModels;

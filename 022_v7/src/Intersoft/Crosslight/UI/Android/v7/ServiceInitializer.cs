@@ -8,7 +8,6 @@ using Intersoft.Crosslight.UI.Core;
 using Intersoft.Crosslight.UI.Android.v7.BindingAdapters;
 using Intersoft.Crosslight.Android.v7.FormBuilders;
 using Intersoft.Crosslight.Forms;
-using Intersoft.Crosslight.Security;
 using Java.Lang;
 
 namespace Intersoft.Crosslight.UI.Android.v7
