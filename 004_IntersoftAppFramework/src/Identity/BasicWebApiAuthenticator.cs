@@ -53,7 +53,7 @@ namespace Intersoft.AppFramework.Identity
         public virtual System.Threading.Tasks.Task VerifyAsync(IAccount account)
         {
             // Verification always succeeds immediately; override to add a real check.
-            return System.Threading.Tasks.TaskEx.FromResult(true);
+            return System.Threading.Tasks.Task.FromResult(true);
         }
 
 		#endregion

@@ -4,7 +4,6 @@ using Intersoft.Crosslight;
 using Intersoft.Crosslight.Data;
 using Intersoft.Crosslight.Data.EntityModel;
 using Intersoft.Crosslight.Data.ComponentModel;
-using Microsoft.Threading.Tasks;
 
 namespace Intersoft.AppFramework.Identity
 {

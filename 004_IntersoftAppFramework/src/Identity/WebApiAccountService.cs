@@ -111,7 +111,7 @@ namespace Intersoft.AppFramework.Identity
             if (GetAccount() != null)
             {
                 // we have the account, let's return true
-				return TaskEx.FromResult(true);
+				return Task.FromResult(true);
             }
             else
             {

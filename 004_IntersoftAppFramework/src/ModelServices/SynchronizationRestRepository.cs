@@ -91,7 +91,7 @@ namespace Intersoft.AppFramework.ModelServices
             {
                 // Blocks until the saved token arrives, so building the request waits on the push
                 // service.
-                var deviceToken = TaskEx.Run<DeviceToken>(
+                var deviceToken = Task.Run<DeviceToken>(
                     async () => await pushService.GetSavedDeviceTokenAsync()).WaitForResult();
                 if (deviceToken != null)
                     request.AddHeader("DeviceToken", deviceToken.Token);

@@ -4,7 +4,6 @@ using Intersoft.Crosslight.Data;
 using Intersoft.Crosslight.Data.EntityModel;
 using Intersoft.Crosslight.Http;
 using Intersoft.Crosslight.Mobile;
-using Microsoft.Threading.Tasks;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -144,7 +143,7 @@ public partial class SynchronizationService : ISynchronizationService, IService
                     EventSource.StoreSynchronizationInfo(location, LocalDatabaseLocation, xmlSyncInfo);
                 else
                 {
-                    await System.Threading.Tasks.TaskEx.Delay(1000);
+                    await System.Threading.Tasks.Task.Delay(1000);
                     // The retry passes the original object, not the clone, so it picks up any
                     // changes made in the meantime.
                     await StoreSynchronizationInfoAsync(synchronizationInfo);

@@ -851,7 +851,7 @@ namespace Intersoft.AppFramework.Services
     			// The optional delay spaces out channel starts. It applies before the first
     			// channel and between later ones.
     			if(DelayPendingChannel > 0)
-                    await TaskEx.Delay(DelayPendingChannel);
+                    await Task.Delay(DelayPendingChannel);
 
                 lock (RunningChannels)
                 {
@@ -946,7 +946,7 @@ namespace Intersoft.AppFramework.Services
                     }
 
                     if (hasPendingChannels && DelayPendingChannel > 0)
-                        await TaskEx.Delay(DelayPendingChannel);
+                        await Task.Delay(DelayPendingChannel);
                 }
             }
             catch (Exception ex)
