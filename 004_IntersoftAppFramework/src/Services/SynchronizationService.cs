@@ -13,7 +13,6 @@ using Intersoft.AppFramework.ModelServices;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Data;
 using Intersoft.Crosslight.Data.EntityModel;
-using Intersoft.Crosslight.Data.QueryFilters;
 using Intersoft.Crosslight.Mobile;
 
 namespace Intersoft.AppFramework.Services
@@ -852,7 +851,7 @@ namespace Intersoft.AppFramework.Services
     			// The optional delay spaces out channel starts. It applies before the first
     			// channel and between later ones.
     			if(DelayPendingChannel > 0)
-                    await TaskEx.Delay(DelayPendingChannel);
+                    await Task.Delay(DelayPendingChannel);
 
                 lock (RunningChannels)
                 {
@@ -947,7 +946,7 @@ namespace Intersoft.AppFramework.Services
                     }
 
                     if (hasPendingChannels && DelayPendingChannel > 0)
-                        await TaskEx.Delay(DelayPendingChannel);
+                        await Task.Delay(DelayPendingChannel);
                 }
             }
             catch (Exception ex)
