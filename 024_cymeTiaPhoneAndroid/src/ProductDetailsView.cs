@@ -11,8 +11,8 @@ using Android.Views;
 using Android.Widget;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
-using iSeller;
-using iSeller.DomainModels.Commerce;
+using cyleTec;
+using cyleTec.DomainModels.Commerce;
 using Intersoft.AppFramework;
 using Intersoft.Crosslight.Containers;
 

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using Android.Views;
 using Android.Widget;
-using iSeller.ViewModels;
+using cyleTec.ViewModels;
 using cymeTia.Phone.Android.Controls;
 using Intersoft.AppFramework;
 using Intersoft.Crosslight;
@@ -15,8 +15,7 @@ using ListViewInteraction = Intersoft.Crosslight.Android.ListViewInteraction;
 
 namespace cymeTia.Phone.Android.Fragments
 {
-    using iSeller;
-    using Resources = Phone2.Android.Resources;
+    using cyleTec;
 
     /// <summary>
     /// Represents a RecyclerView fragment.

@@ -15,12 +15,12 @@ using Intersoft.Crosslight.Android.v7;
 using Intersoft.Crosslight;
 using Android.Support.Design.Widget;
 
-using iSeller.Core.BindingProviders;
+using cyleTec.Core.BindingProviders;
 using Android.Support.V7.Widget;
 using System.ComponentModel;
-using iSeller.ViewModels;
+using cyleTec.ViewModels;
 using Intersoft.Crosslight.Android.v7.FormBuilders;
-using iSeller.Converters;
+using cyleTec.Converters;
 
 namespace cymeTia.Phone.Android.Fragments
 {

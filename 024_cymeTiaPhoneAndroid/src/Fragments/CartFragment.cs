@@ -16,7 +16,6 @@ using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Converters;
 using Intersoft.Crosslight.ComponentModel;
 using Intersoft.Crosslight.Android.v7;
-using CoreUtility = iSeller.Utility;
 using ListContextualToolbarSettings = Intersoft.Crosslight.Android.v7.ListContextualToolbarSettings;
 using BarItem = Intersoft.Crosslight.Android.v7.BarItem;
 using ContextualMode = Intersoft.Crosslight.Android.v7.ContextualMode;
@@ -24,11 +23,11 @@ using EditAction = Intersoft.Crosslight.Android.v7.ComponentModels.EditAction;
 using Thickness = Intersoft.Crosslight.Android.v7.ComponentModels.Thickness;
 using Size = System.Drawing.Size;
 using AppContext = Intersoft.AppFramework.Container;
-using iSeller.Core;
-using iSeller.Core.BindingProviders;
-using iSeller.DomainModels.Commerce;
-using iSeller.ViewModels;
-using iSeller.Converters;
+using cyleTec.Core;
+using cyleTec.Core.BindingProviders;
+using cyleTec.DomainModels.Commerce;
+using cyleTec.ViewModels;
+using cyleTec.Converters;
 
 namespace cymeTia.Phone.Android.Fragments
 {

@@ -10,7 +10,8 @@ using Android.Content.Res;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
 using Intersoft.Crosslight;
-using iSeller.ViewModels;
+using cyleTec.ViewModels;
+using iSeller = cyleTec;
 
 namespace cymeTia.Phone.Android.Fragments
 {

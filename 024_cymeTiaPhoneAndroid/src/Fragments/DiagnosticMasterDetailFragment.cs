@@ -11,8 +11,8 @@ using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
 using Intersoft.Crosslight;
 using Android.Support.V7.Widget;
-using iSeller.ViewModels;
-using iSeller.Core.BindingProviders;
+using cyleTec.ViewModels;
+using cyleTec.Core.BindingProviders;
 
 namespace cymeTia.Phone.Android.Fragments
 {

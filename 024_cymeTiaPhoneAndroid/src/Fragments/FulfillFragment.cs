@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using Android.Views;
-using iSeller.ViewModels;
+using cyleTec.ViewModels;
 using cymeTia.Phone.Android.Controls;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
@@ -11,8 +11,7 @@ using ListViewInteraction = Intersoft.Crosslight.Android.ListViewInteraction;
 
 namespace cymeTia.Phone.Android.Fragments
 {
-    using iSeller;
-    using Resources = Phone2.Android.Resources;
+    using cyleTec;
 
     /// <summary>
     /// Represents a RecyclerView fragment.

@@ -1,5 +1,5 @@
-using iSeller.ViewModels;
-using iSeller.ViewModels.CheckOut;
+using cyleTec.ViewModels;
+using cyleTec.ViewModels.CheckOut;
 using Android.App;
 using Android.Runtime;
 using Android.Views;
@@ -8,9 +8,9 @@ using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
 using Size = System.Drawing.Size;
 using System.ComponentModel;
-using iSeller.Core.BindingProviders;
+using cyleTec.Core.BindingProviders;
 using Intersoft.Crosslight.Extensions;
-using iSeller;
+using cyleTec;
 
 
 namespace cymeTia.Phone.Android.Fragments

@@ -2,7 +2,7 @@ using Intersoft.Crosslight.Android.v7;
 using Intersoft.Crosslight.Android;
 
 using Size = System.Drawing.Size;
-using iSeller.ViewModels;
+using cyleTec.ViewModels;
 using Android.App;
 using Android.OS;
 using Android.Runtime;

@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-using iSeller.ViewModels;
+using cyleTec.ViewModels;
 using Android.App;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
@@ -10,8 +10,7 @@ using ListViewInteraction = Intersoft.Crosslight.Android.ListViewInteraction;
 
 namespace cymeTia.Phone.Android.Fragments
 {
-    using iSeller.Core.BindingProviders;
-    using Resources = Phone2.Android.Resources;
+    using cyleTec.Core.BindingProviders;
 
     /// <summary>
     /// Represents a RecyclerView fragment.

@@ -1,9 +1,8 @@
 using Intersoft.Crosslight.Android.v7;
 using Intersoft.Crosslight.Android;
-using IntersoftProject1;
 using cymeTia.Phone.Android.Activities;
 
-using iSeller.ViewModels.DialogPresenter;
+using cyleTec.ViewModels.DialogPresenter;
 
 namespace cymeTia.Phone.Android.Fragments
 {

@@ -1,10 +1,9 @@
 using Intersoft.Crosslight.Android.v7;
 using Intersoft.Crosslight.Android;
-using IntersoftProject1;
 using cymeTia.Phone.Android.Activities;
 
-using iSeller.ViewModels;
-using iSeller.Core.BindingProviders;
+using cyleTec.ViewModels;
+using cyleTec.Core.BindingProviders;
 using Intersoft.Crosslight;
 
 namespace cymeTia.Phone.Android.Fragments

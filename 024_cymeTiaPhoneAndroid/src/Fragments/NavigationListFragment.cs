@@ -1,5 +1,5 @@
 using System;
-using iSeller.ViewModels;
+using cyleTec.ViewModels;
 using Android.OS;
 using Intersoft.AppFramework;
 using Intersoft.Crosslight;
@@ -10,8 +10,7 @@ using ListViewInteraction = Intersoft.Crosslight.Android.ListViewInteraction;
 
 namespace cymeTia.Phone.Android.Fragments
 {
-    using iSeller;
-    using Resources = Phone2.Android.Resources;
+    using cyleTec;
 
     /// <summary>
     /// Represents a RecyclerView fragment.

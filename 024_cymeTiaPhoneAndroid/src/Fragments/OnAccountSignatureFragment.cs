@@ -5,8 +5,8 @@ using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
 using System.Drawing;
-using iSeller;
-using iSeller.ViewModels;
+using cyleTec;
+using cyleTec.ViewModels;
 using cymeTia.Phone.Android.Activities;
 
 namespace cymeTia.Phone.Android.Fragments

@@ -1,6 +1,6 @@
 using System;
 using System.Drawing;
-using iSeller.ViewModels;
+using cyleTec.ViewModels;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
@@ -9,8 +9,7 @@ using ListViewInteraction = Intersoft.Crosslight.Android.ListViewInteraction;
 
 namespace cymeTia.Phone.Android.Fragments
 {
-    using iSeller.Core.BindingProviders;
-    using Resources = Phone2.Android.Resources;
+    using cyleTec.Core.BindingProviders;
 
     /// <summary>
     /// Represents a RecyclerView fragment.

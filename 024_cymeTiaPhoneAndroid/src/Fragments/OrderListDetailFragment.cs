@@ -6,11 +6,11 @@ using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
 using Intersoft.Crosslight.ViewModels;
-using iSeller.Converters;
-using iSeller.Core.BindingProviders;
-using iSeller.DomainModels.Commerce;
-using iSeller.Models;
-using iSeller.ViewModels;
+using cyleTec.Converters;
+using cyleTec.Core.BindingProviders;
+using cyleTec.DomainModels.Commerce;
+using cyleTec.Models;
+using cyleTec.ViewModels;
 
 using Android.Graphics;
 using Android.Views;

@@ -5,9 +5,8 @@ using Intersoft.Crosslight.Android.v7;
 
 namespace cymeTia.Phone.Android.Fragments
 {
-    using iSeller.ViewModels;
-    using iSeller.BindingProviders;
-    using Resources = Phone2.Android.Resources;
+    using cyleTec.ViewModels;
+    using cyleTec.BindingProviders;
 
     /// <summary>
     /// Represents a FormFragment which uses data-template based content.

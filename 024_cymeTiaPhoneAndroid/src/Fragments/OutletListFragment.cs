@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using Android.App;
-using iSeller.ViewModels;
+using cyleTec.ViewModels;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
@@ -10,7 +10,7 @@ using ListViewInteraction = Intersoft.Crosslight.Android.ListViewInteraction;
 
 namespace cymeTia.Phone.Android.Fragments
 {
-    using iSeller.Core.BindingProviders;
+    using cyleTec.Core.BindingProviders;
 
     /// <summary>
     /// Represents a RecyclerView fragment.

@@ -9,9 +9,10 @@ using Android.Widget;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
-using iSeller;
-using iSeller.ViewModels;
-using iSeller.Models;
+using cyleTec;
+using cyleTec.ViewModels;
+using cyleTec.Models;
+using iSeller = cyleTec;
 
 namespace cymeTia.Phone.Android.Fragments
 {

@@ -8,9 +8,9 @@ using Android.Widget;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
-using iSeller;
-using iSeller.ViewModels.CheckOut;
-using iSeller.Core.BindingProviders;
+using cyleTec;
+using cyleTec.ViewModels.CheckOut;
+using cyleTec.Core.BindingProviders;
 
 namespace cymeTia.Phone.Android.Fragments
 {

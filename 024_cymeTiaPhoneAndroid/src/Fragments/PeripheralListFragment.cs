@@ -1,4 +1,4 @@
-using iSeller.ViewModels;
+using cyleTec.ViewModels;
 using Android.App;
 using Android.Runtime;
 using Android.Views;
@@ -6,7 +6,8 @@ using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
 using Size = System.Drawing.Size;
-using iSeller;
+using cyleTec;
+using iSeller = cyleTec;
 
 
 namespace cymeTia.Phone.Android.Fragments

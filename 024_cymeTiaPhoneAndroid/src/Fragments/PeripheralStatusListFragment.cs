@@ -1,4 +1,4 @@
-using iSeller.ViewModels;
+using cyleTec.ViewModels;
 using Android.Runtime;
 using Android.Views;
 using Intersoft.Crosslight;
@@ -6,6 +6,7 @@ using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
 using Size = System.Drawing.Size;
 using System.ComponentModel;
+using iSeller = cyleTec;
 
 
 namespace cymeTia.Phone.Android.Fragments

@@ -13,10 +13,9 @@ using ListViewInteraction = Intersoft.Crosslight.Android.ListViewInteraction;
 namespace cymeTia.Phone.Android.Fragments
 {
     using Intersoft.Crosslight.Android.v7.ComponentModels;
-    using iSeller;
-    using iSeller.BindingProviders;
-    using iSeller.ViewModels;
-    using Resources = Phone2.Android.Resources;
+    using cyleTec;
+    using cyleTec.BindingProviders;
+    using cyleTec.ViewModels;
 
     /// <summary>
     /// Represents a RecyclerView fragment.

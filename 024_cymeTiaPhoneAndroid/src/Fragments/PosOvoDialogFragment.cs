@@ -6,9 +6,9 @@ using Android.Util;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
-using iSeller;
-using iSeller.Core.BindingProviders;
-using iSeller.ViewModels;
+using cyleTec;
+using cyleTec.Core.BindingProviders;
+using cyleTec.ViewModels;
 using Intersoft.AppFramework;
 
 namespace cymeTia.Phone.Android.Fragments

@@ -1,4 +1,4 @@
-using iSeller.ViewModels;
+using cyleTec.ViewModels;
 using Android.App;
 using Android.Runtime;
 using Android.Views;
@@ -7,10 +7,10 @@ using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
 using Size = System.Drawing.Size;
 using System.ComponentModel;
-using iSeller.Core.ViewModels;
+using cyleTec.Core.ViewModels;
 using Android.Support.V7.Widget;
-using iSeller.Core.BindingProviders;
-using iSeller;
+using cyleTec.Core.BindingProviders;
+using cyleTec;
 
 
 namespace cymeTia.Phone.Android.Fragments

@@ -15,16 +15,16 @@ using Intersoft.Crosslight.Android.Common;
 using Intersoft.Crosslight.Android;
 using global::Android.OS;
 using global::Android.Widget;
-using iSeller.ViewModels;
+using cyleTec.ViewModels;
 using cymeTia.ViewModels;
-using iSeller;
+using cyleTec;
 using global::Android.Support.V7.Widget;
 using global::Android.Util;
 using global::Android.Graphics.Drawables;
 using global::Android.Graphics;
-using BundleType = iSeller.DomainModels.Commerce.BundleType;
 using global::Android.Support.V7.App;
 using cymeTia.ViewModels.Helper;
+using iSeller = cyleTec;
 using global::Android.Content.Res;
 
 [ImportBinding(typeof(iSeller.Core.BindingProviders.ProductListBindingProvider))]

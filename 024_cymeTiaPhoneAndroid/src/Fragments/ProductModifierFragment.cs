@@ -11,10 +11,10 @@ using Android.Content.Res;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
 using Android.Support.V7.Widget;
-using iSeller.ViewModels;
+using cyleTec.ViewModels;
 using Intersoft.Crosslight.Android.v7.FormBuilders;
-using iSeller.Converters;
-using iSeller.Core.BindingProviders;
+using cyleTec.Converters;
+using cyleTec.Core.BindingProviders;
 
 namespace cymeTia.Phone.Android.Fragments
 {

@@ -5,13 +5,13 @@ using Android.Views;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
-using iSeller.ViewModels;
+using cyleTec.ViewModels;
 using Size = System.Drawing.Size;
 using System.ComponentModel;
 using System.Collections;
 using cymeTia.Phone.Android.Fragments;
-using iSeller.Core.BindingProviders;
-using iSeller;
+using cyleTec.Core.BindingProviders;
+using cyleTec;
 
 
 namespace cymeTia.Phone.Android.Fragments

@@ -1,4 +1,4 @@
-using iSeller.ViewModels;
+using cyleTec.ViewModels;
 using Android.App;
 using Android.Runtime;
 using Android.Support.V4.View;
@@ -11,8 +11,8 @@ using Object = Java.Lang.Object;
 using IViewPager = global::Android.Support.V4.View.IViewPager;
 using ViewGroup = global::Android.Views.ViewGroup;
 using Intersoft.Crosslight.Input;
-using iSeller.Core.BindingProviders;
-using iSeller;
+using cyleTec.Core.BindingProviders;
+using cyleTec;
 using System;
 using Android.Support.V4.Widget;
 using Android.Util;

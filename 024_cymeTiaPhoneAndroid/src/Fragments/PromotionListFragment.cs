@@ -1,12 +1,12 @@
-using iSeller.ViewModels;
+using cyleTec.ViewModels;
 using Android.Runtime;
 using Android.Views;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
 using Size = System.Drawing.Size;
-using iSeller;
-using iSeller.Core.BindingProviders;
+using cyleTec;
+using cyleTec.Core.BindingProviders;
 
 
 namespace cymeTia.Phone.Android.Fragments

@@ -2,15 +2,14 @@ using System;
 using Intersoft.AppFramework;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
-using iSeller.ViewModels;
+using cyleTec.ViewModels;
 using System.Drawing;
 using Intersoft.Crosslight;
 using ListViewInteraction = Intersoft.Crosslight.Android.ListViewInteraction;
 
 namespace cymeTia.Phone.Android.Fragments
 {
-    using iSeller.Core.BindingProviders;
-    using Resources = Phone2.Android.Resources;
+    using cyleTec.Core.BindingProviders;
 
     /// <summary>
     /// Represents a RecyclerView fragment.

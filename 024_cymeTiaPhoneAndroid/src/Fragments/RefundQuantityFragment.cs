@@ -1,5 +1,5 @@
 using System;
-using iSeller.ViewModels;
+using cyleTec.ViewModels;
 using Intersoft.AppFramework;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
@@ -9,7 +9,7 @@ using Toolbar = Android.Support.V7.Widget.Toolbar;
 
 namespace cymeTia.Phone.Android.Fragments
 {
-    using iSeller.BindingProviders;
+    using cyleTec.BindingProviders;
 
     /// <summary>
     /// Represents a FormFragment which uses data-template based content.

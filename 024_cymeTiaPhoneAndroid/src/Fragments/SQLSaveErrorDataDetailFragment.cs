@@ -9,9 +9,8 @@ using ListViewInteraction = Intersoft.Crosslight.Android.ListViewInteraction;
 namespace cymeTia.Phone.Android.Fragments
 {
     using Intersoft.Crosslight.Android.v7.ComponentModels;
-    using iSeller;
-    using iSeller.ViewModels;
-    using Resources = Phone2.Android.Resources;
+    using cyleTec;
+    using cyleTec.ViewModels;
 
     /// <summary>
     /// Represents a RecyclerView fragment.

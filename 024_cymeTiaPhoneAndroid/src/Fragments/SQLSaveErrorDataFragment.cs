@@ -1,5 +1,5 @@
 using System;
-using iSeller.ViewModels;
+using cyleTec.ViewModels;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
@@ -8,8 +8,7 @@ using ListViewInteraction = Intersoft.Crosslight.Android.ListViewInteraction;
 
 namespace cymeTia.Phone.Android.Fragments
 {
-    using iSeller;
-    using Resources = Phone2.Android.Resources;
+    using cyleTec;
 
     /// <summary>
     /// Represents a RecyclerView fragment.

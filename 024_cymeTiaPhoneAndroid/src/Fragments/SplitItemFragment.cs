@@ -1,6 +1,6 @@
 using Intersoft.Crosslight.Android.v7;
 using Intersoft.Crosslight.Android;
-using iSeller.ViewModels;
+using cyleTec.ViewModels;
 
 using System;
 using cymeTia.Phone.Android.Activities;

@@ -1,7 +1,7 @@
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
 
-using iSeller.ViewModels;
+using cyleTec.ViewModels;
 using Android.Runtime;
 
 namespace cymeTia.Phone.Android.Fragments

@@ -1,11 +1,11 @@
 using System;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
-using iSeller.ViewModels;
+using cyleTec.ViewModels;
 
 namespace cymeTia.Phone.Android.Fragments
 {
-    using iSeller.BindingProviders;
+    using cyleTec.BindingProviders;
 
     /// <summary>
     /// Represents a FormFragment which uses data-template based content.

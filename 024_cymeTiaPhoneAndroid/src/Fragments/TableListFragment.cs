@@ -9,9 +9,9 @@ using Android.Content.PM;
 using Android.Content.Res;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
-using iSeller.Core.BindingProviders;
+using cyleTec.Core.BindingProviders;
 using Intersoft.Crosslight;
-using iSeller.ViewModels.CheckOut;
+using cyleTec.ViewModels.CheckOut;
 
 namespace cymeTia.Phone.Android.Fragments
 {

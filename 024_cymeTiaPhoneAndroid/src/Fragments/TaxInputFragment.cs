@@ -1,10 +1,9 @@
 using Intersoft.Crosslight.Android.v7;
 using Intersoft.Crosslight.Android;
-using IntersoftProject1;
 using cymeTia.Phone.Android.Activities;
-using iSeller.Core.BindingProviders;
+using cyleTec.Core.BindingProviders;
 using Intersoft.Crosslight;
-using iSeller.ViewModels.DialogPresenter;
+using cyleTec.ViewModels.DialogPresenter;
 using Size = System.Drawing.Size;
 
 namespace cymeTia.Phone.Android.Fragments

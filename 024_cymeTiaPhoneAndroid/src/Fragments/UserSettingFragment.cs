@@ -10,6 +10,7 @@ using Android.Content.Res;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
 using Intersoft.Crosslight;
+using iSeller = cyleTec;
 
 namespace cymeTia.Phone.Android.Fragments
 {

@@ -9,6 +9,7 @@ using Android.Content.PM;
 using Android.Content.Res;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
+using iSeller = cyleTec;
 
 namespace cymeTia.Phone.Android.Fragments
 {

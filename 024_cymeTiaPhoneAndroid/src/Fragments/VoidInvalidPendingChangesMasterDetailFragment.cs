@@ -1,7 +1,7 @@
 using System;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android.v7;
-using iSeller.ViewModels;
+using cyleTec.ViewModels;
 
 namespace cymeTia.Phone.Android.Fragments
 {

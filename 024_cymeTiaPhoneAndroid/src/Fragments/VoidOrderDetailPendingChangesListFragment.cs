@@ -1,7 +1,7 @@
 using System;
 using Android.Support.V7.Widget;
 using Android.Views;
-using iSeller.ViewModels;
+using cyleTec.ViewModels;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
@@ -10,8 +10,7 @@ using ListViewInteraction = Intersoft.Crosslight.Android.ListViewInteraction;
 
 namespace cymeTia.Phone.Android.Fragments
 {
-    using iSeller;
-    using Resources = Phone2.Android.Resources;
+    using cyleTec;
 
     /// <summary>
     /// Represents a RecyclerView fragment.

@@ -1,0 +1,71 @@
+using Intersoft.Crosslight.Data.EntityModel;
+
+namespace cyleTec
+{
+    /// <summary>
+    /// The register's general settings, edited on the settings and diagnostic screens and kept
+    /// through the user settings service.
+    /// </summary>
+    public class GeneralSettings : EntityBase
+    {
+        public GeneralSettings()
+        {
+        }
+
+        public static EntityProperty ProductViewPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<GeneralSettings, ProductView?>("ProductView", true, false, false));
+        public ProductView? ProductView
+        {
+            get { return (ProductView?)GetValue(ProductViewPropertyMetadata); }
+            set { SetValue(ProductViewPropertyMetadata, value); }
+        }
+
+        public static EntityProperty ShowCollectionTabPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<GeneralSettings, bool>("ShowCollectionTab", false, false, false));
+        public bool ShowCollectionTab
+        {
+            get { return (bool)GetValue(ShowCollectionTabPropertyMetadata); }
+            set { SetValue(ShowCollectionTabPropertyMetadata, value); }
+        }
+
+        public static EntityProperty ShowIndicatorForVariantModifierComboPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<GeneralSettings, bool>("ShowIndicatorForVariantModifierCombo", false, false, false));
+        public bool ShowIndicatorForVariantModifierCombo
+        {
+            get { return (bool)GetValue(ShowIndicatorForVariantModifierComboPropertyMetadata); }
+            set { SetValue(ShowIndicatorForVariantModifierComboPropertyMetadata, value); }
+        }
+
+        public static EntityProperty HideUnitInStockPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<GeneralSettings, bool>("HideUnitInStock", false, false, false));
+        public bool HideUnitInStock
+        {
+            get { return (bool)GetValue(HideUnitInStockPropertyMetadata); }
+            set { SetValue(HideUnitInStockPropertyMetadata, value); }
+        }
+
+        public static EntityProperty ApplyPromotionAutomaticallyPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<GeneralSettings, bool>("ApplyPromotionAutomatically", false, false, false));
+        public bool ApplyPromotionAutomatically
+        {
+            get { return (bool)GetValue(ApplyPromotionAutomaticallyPropertyMetadata); }
+            set { SetValue(ApplyPromotionAutomaticallyPropertyMetadata, value); }
+        }
+
+        public static EntityProperty FulfillOrderAutomaticallyPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<GeneralSettings, bool>("FulfillOrderAutomatically", false, false, false));
+        public bool FulfillOrderAutomatically
+        {
+            get { return (bool)GetValue(FulfillOrderAutomaticallyPropertyMetadata); }
+            set { SetValue(FulfillOrderAutomaticallyPropertyMetadata, value); }
+        }
+
+        public static EntityProperty EnableDebugInfoPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<GeneralSettings, bool>("EnableDebugInfo", false, false, false));
+        public bool EnableDebugInfo
+        {
+            get { return (bool)GetValue(EnableDebugInfoPropertyMetadata); }
+            set { SetValue(EnableDebugInfoPropertyMetadata, value); }
+        }
+
+        public static EntityProperty ShowSyncStatusPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<GeneralSettings, bool>("ShowSyncStatus", false, false, false));
+        public bool ShowSyncStatus
+        {
+            get { return (bool)GetValue(ShowSyncStatusPropertyMetadata); }
+            set { SetValue(ShowSyncStatusPropertyMetadata, value); }
+        }
+    }
+}

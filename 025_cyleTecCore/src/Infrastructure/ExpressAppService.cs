@@ -1,0 +1,56 @@
+using Intersoft.AppFramework;
+using Intersoft.AppFramework.Identity;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Services.Auth;
+using cyleTec.ViewModels;
+
+namespace cyleTec.Infrastructure
+{
+    /// <summary>
+    /// The app's application service. It registers what the app-wide view models and the sign-in
+    /// need (the app settings with the service addresses, the account and user services, the app
+    /// state and the store settings) and starts the app at the sign-in screen.
+    /// </summary>
+    public class ExpressAppService : ApplicationServiceBase
+    {
+        /// <summary>
+        /// The address of the store service; the identity and REST services live under it.
+        /// </summary>
+        public const string ServiceUrl = "https://localhost/";
+
+        public ExpressAppService(IApplicationContext context)
+            : base(context)
+        {
+            var appSettings = new AppSettings();
+            appSettings.WebServerUrl = ServiceUrl;
+            appSettings.BaseAppUrl = ServiceUrl;
+            appSettings.RestServiceUrl = ServiceUrl + "api";
+            appSettings.IdentityServiceUrl = ServiceUrl + "api/identity";
+            appSettings.AuthenticationUrl = ServiceUrl + "api/auth";
+            appSettings.BaseImageUrl = ServiceUrl + "images";
+            appSettings.LocalDatabaseName = "cyleTec.db3";
+            appSettings.EnableDataSynchronization = true;
+            appSettings.RequiresInternetConnection = true;
+
+            Container.Current.RegisterInstance(appSettings);
+            Container.Current.RegisterInstance(new CommerceAppSettings());
+            Container.Current.RegisterInstance(new AppViewModel());
+            Container.Current.RegisterInstance<IUserRepository>(new UserRepository());
+
+            ServiceProvider.AddService<IAuthenticationService, AuthenticationService>();
+            ServiceProvider.AddService<IUserService, UserService>();
+            ServiceProvider.AddService<IAccountService, WebApiAccountService>();
+            ServiceProvider.AddService<IUserSettingsService, UserSettingsService>();
+        }
+
+        public override void OnStart(StartParameter parameter)
+        {
+            base.OnStart(parameter);
+
+            // The sign-in screen is registered as the account service's login screen as well.
+            ServiceProvider.GetService<IAccountService>().Initialize(typeof(HomeViewModel));
+
+            this.GetContext().RootViewModelType = typeof(HomeViewModel);
+        }
+    }
+}

@@ -1,0 +1,223 @@
+using System;
+using System.Threading.Tasks;
+using Intersoft.AppFramework;
+using Intersoft.AppFramework.Identity;
+using Intersoft.AppFramework.Services;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.ViewModels;
+using cyleTec.Barcode.Scanning.Service;
+
+namespace cyleTec.ViewModels
+{
+    /// <summary>
+    /// The app-wide state, one instance in the container: the store's settings, images and
+    /// logger, the screen that currently hosts the sale, and the signals the screens listen to
+    /// (the peripheral status as "Connected", "Connecting" or "None").
+    /// </summary>
+    public class AppViewModel : ViewModelBase
+    {
+        private bool _backFromPayment;
+        private string _googlePlayVersion;
+        private IViewModel _hostViewModel;
+        private string _ipAddress;
+        private byte[] _storeImage;
+        private byte[] _storeLogo;
+        private bool _initialized;
+        private ScannerConnectionService _scannerConnectionService;
+
+        public AppViewModel()
+        {
+        }
+
+        /// <summary>
+        /// Set when the user leaves the payment screen with back, so the product list reopens the
+        /// cart once.
+        /// </summary>
+        public bool BackFromPayment
+        {
+            get { return _backFromPayment; }
+            set
+            {
+                if (_backFromPayment != value)
+                {
+                    _backFromPayment = value;
+                    OnPropertyChanged("BackFromPayment");
+                }
+            }
+        }
+
+        public CommerceAppSettings CommerceAppSettings
+        {
+            get { return Container.Current.Resolve<CommerceAppSettings>(); }
+        }
+
+        /// <summary>
+        /// The installed version name of the app.
+        /// </summary>
+        public string GooglePlayVersion
+        {
+            get { return _googlePlayVersion; }
+            set
+            {
+                if (_googlePlayVersion != value)
+                {
+                    _googlePlayVersion = value;
+                    OnPropertyChanged("GooglePlayVersion");
+                }
+            }
+        }
+
+        /// <summary>
+        /// The view model of the screen that currently hosts the sale (the product list).
+        /// </summary>
+        public IViewModel HostViewModel
+        {
+            get { return _hostViewModel; }
+            set
+            {
+                if (_hostViewModel != value)
+                {
+                    _hostViewModel = value;
+                    OnPropertyChanged("HostViewModel");
+                }
+            }
+        }
+
+        /// <summary>
+        /// The register's Wi-Fi address, shown on the about screen and given to peripherals.
+        /// </summary>
+        public string IpAddress
+        {
+            get { return _ipAddress; }
+            set
+            {
+                if (_ipAddress != value)
+                {
+                    _ipAddress = value;
+                    OnPropertyChanged("IpAddress");
+                }
+            }
+        }
+
+        public ILog Logger
+        {
+            get { return ServiceProvider.GetService<ILogService>().GetLogger(GetType()); }
+        }
+
+        public byte[] StoreImage
+        {
+            get { return _storeImage; }
+            set
+            {
+                _storeImage = value;
+                OnPropertyChanged("StoreImage");
+            }
+        }
+
+        public byte[] StoreLogo
+        {
+            get { return _storeLogo; }
+            set
+            {
+                _storeLogo = value;
+                OnPropertyChanged("StoreLogo");
+            }
+        }
+
+        public ScannerConnectionService ScannerConnectionService
+        {
+            get
+            {
+                if (_scannerConnectionService == null)
+                    _scannerConnectionService = new ScannerConnectionService();
+
+                return _scannerConnectionService;
+            }
+        }
+
+        /// <summary>
+        /// Called by the main shell when it is created: starts following the peripheral status and
+        /// applies the saved sync-status setting. Later calls do nothing.
+        /// </summary>
+        public void Initialize()
+        {
+            if (_initialized)
+                return;
+
+            _initialized = true;
+
+            ScannerConnectionService.StatusChanged += OnScannerConnectionStatusChanged;
+            ScannerConnectionService.Start();
+
+            SetSyncShowStatus();
+        }
+
+        /// <summary>
+        /// Raises the signal named after the current peripheral status.
+        /// </summary>
+        public void UpdateDeviceConnectionStatus()
+        {
+            OnPropertyChanged(ScannerConnectionService.Status.ToString());
+        }
+
+        /// <summary>
+        /// Passes the saved ShowSyncStatus setting to the synchronization service.
+        /// </summary>
+        public void SetSyncShowStatus()
+        {
+            var syncService = ServiceProvider.GetService<ISynchronizationService>();
+
+            if (syncService != null && this.CommerceAppSettings != null)
+                syncService.ShowStatus = this.CommerceAppSettings.GeneralSettings.ShowSyncStatus;
+        }
+
+        /// <summary>
+        /// Shows the time of the signed-in user's last synchronization in a toast.
+        /// </summary>
+        public async void ShowLastSyncStatus()
+        {
+            try
+            {
+                var syncService = ServiceProvider.GetService<ISynchronizationService>();
+                var userService = ServiceProvider.GetService<IUserService>();
+
+                if (syncService == null)
+                    return;
+
+                var info = await syncService.GetSynchronizationInfoAsync();
+                var user = userService != null ? userService.GetCurrentUser() : null;
+                DateTime? lastSync = (info != null && user != null) ? info.GetLastSyncDate(user.Id) : null;
+
+                string message = lastSync.HasValue
+                    ? string.Format("Last synced: {0:g}", lastSync.Value.ToLocalTime())
+                    : "Not synced yet";
+
+                var toastPresenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IToastPresenter>();
+                if (this.HostViewModel != null)
+                    toastPresenter.SetOwner(this.HostViewModel);
+
+                toastPresenter.Show(message);
+            }
+            catch (Exception ex)
+            {
+                this.Logger.Error(ex.ToString());
+            }
+        }
+
+        private void OnScannerConnectionStatusChanged(object sender, EventArgs e)
+        {
+            UpdateDeviceConnectionStatus();
+        }
+
+        protected override void Dispose(bool isDisposing)
+        {
+            if (isDisposing && _scannerConnectionService != null)
+            {
+                _scannerConnectionService.StatusChanged -= OnScannerConnectionStatusChanged;
+                _scannerConnectionService.Stop();
+            }
+
+            base.Dispose(isDisposing);
+        }
+    }
+}

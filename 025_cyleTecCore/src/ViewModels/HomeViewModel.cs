@@ -1,0 +1,167 @@
+using System;
+using Intersoft.AppFramework;
+using Intersoft.AppFramework.Identity;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Input;
+using Intersoft.Crosslight.ViewModels;
+
+namespace cyleTec.ViewModels
+{
+    /// <summary>
+    /// The sign-in screen, the app's root: the cashier signs in to the store with the store id,
+    /// user name and password. The account service checks them against the identity service whose
+    /// address AppSettings holds; after a successful sign-in the app goes on to load the store's data.
+    /// </summary>
+    public class HomeViewModel : ViewModelBase
+    {
+        /// <summary>
+        /// The account property that carries the store id to the service.
+        /// </summary>
+        public const string StoreIdProperty = "StoreId";
+
+        private string _storeId;
+        private string _userName;
+        private string _password;
+        private bool _storeVisible;
+        private bool _isBusy;
+
+        public HomeViewModel()
+        {
+            this.LoginCommand = new DelegateCommand(ExecuteLogin, CanExecuteLogin);
+        }
+
+        public DelegateCommand LoginCommand { get; private set; }
+
+        public string StoreId
+        {
+            get { return _storeId; }
+            set
+            {
+                if (_storeId != value)
+                {
+                    _storeId = value;
+                    OnPropertyChanged("StoreId");
+                    this.LoginCommand.RaiseCanExecuteChanged();
+                }
+            }
+        }
+
+        public string UserName
+        {
+            get { return _userName; }
+            set
+            {
+                if (_userName != value)
+                {
+                    _userName = value;
+                    OnPropertyChanged("UserName");
+                    this.LoginCommand.RaiseCanExecuteChanged();
+                }
+            }
+        }
+
+        public string Password
+        {
+            get { return _password; }
+            set
+            {
+                if (_password != value)
+                {
+                    _password = value;
+                    OnPropertyChanged("Password");
+                    this.LoginCommand.RaiseCanExecuteChanged();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Whether the store field is shown; the view focuses the field when this turns on.
+        /// </summary>
+        public bool StoreVisible
+        {
+            get { return _storeVisible; }
+            set
+            {
+                if (_storeVisible != value)
+                {
+                    _storeVisible = value;
+                    OnPropertyChanged("StoreVisible");
+                }
+            }
+        }
+
+        public bool IsBusy
+        {
+            get { return _isBusy; }
+            private set
+            {
+                if (_isBusy != value)
+                {
+                    _isBusy = value;
+                    OnPropertyChanged("IsBusy");
+                    this.LoginCommand.RaiseCanExecuteChanged();
+                }
+            }
+        }
+
+        public override void Navigated(NavigatedParameter parameter)
+        {
+            base.Navigated(parameter);
+
+            // The sign-in starts at the store field.
+            this.StoreVisible = true;
+        }
+
+        private bool CanExecuteLogin(object parameter)
+        {
+            return !this.IsBusy
+                && !string.IsNullOrWhiteSpace(this.StoreId)
+                && !string.IsNullOrWhiteSpace(this.UserName)
+                && !string.IsNullOrEmpty(this.Password);
+        }
+
+        private async void ExecuteLogin(object parameter)
+        {
+            if (!CanExecuteLogin(parameter))
+                return;
+
+            this.IsBusy = true;
+            this.ActivityPresenter.Show("Signing in", ActivityStyle.Default);
+
+            bool signedIn = false;
+            string failure = null;
+
+            try
+            {
+                var accountService = ServiceProvider.GetService<IAccountService>();
+
+                var account = accountService.CreateEncryptedAccount(this.UserName.Trim(), this.Password);
+                account.Properties[StoreIdProperty] = this.StoreId.Trim();
+
+                signedIn = await accountService.SignInAsync(account);
+
+                if (!signedIn)
+                    failure = "The store id, user name or password is not correct.";
+            }
+            catch (Exception ex)
+            {
+                failure = ex.Message;
+            }
+            finally
+            {
+                this.ActivityPresenter.Hide();
+                this.IsBusy = false;
+            }
+
+            if (signedIn)
+            {
+                this.Password = null;
+                this.NavigationService.Navigate(new NavigationTarget(typeof(ImportViewModel)));
+            }
+            else
+            {
+                ServiceProvider.GetService<IPresenterService>().GetPresenter<IMessagePresenter>().Show(failure);
+            }
+        }
+    }
+}
