@@ -12,7 +12,7 @@ namespace cyleTec
             AddBinding("FatalErrorTitle", BindableProperties.TextProperty, "ErrorTitle");
             AddBinding("FatalErrorMessage", BindableProperties.TextProperty, "ErrorMessage");
             AddBinding("FatalErrorDetail", BindableProperties.TextProperty, "ErrorDetail");
-            AddBinding("SendInfoButon", BindableProperties.CommandProperty, "CloseCommand");
+            AddBinding("SendInfoButon", BindableProperties.CommandProperty, "SendInfoCommand");
         }
     }
 }

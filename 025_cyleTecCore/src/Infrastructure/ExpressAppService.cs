@@ -8,26 +8,16 @@ namespace cyleTec.Infrastructure
 {
     /// <summary>
     /// The app's application service. It registers what the app-wide view models and the sign-in
-    /// need (the app settings with the service addresses, the account and user services, the app
-    /// state and the store settings) and starts the app at the sign-in screen.
+    /// need (the app settings, the account and user services, the app state and the store
+    /// settings) and starts the app at the sign-in screen. The service addresses come from
+    /// <see cref="ServiceSettings"/>.
     /// </summary>
     public class ExpressAppService : ApplicationServiceBase
     {
-        /// <summary>
-        /// The address of the store service; the identity and REST services live under it.
-        /// </summary>
-        public const string ServiceUrl = "https://localhost/";
-
         public ExpressAppService(IApplicationContext context)
             : base(context)
         {
             var appSettings = new AppSettings();
-            appSettings.WebServerUrl = ServiceUrl;
-            appSettings.BaseAppUrl = ServiceUrl;
-            appSettings.RestServiceUrl = ServiceUrl + "api";
-            appSettings.IdentityServiceUrl = ServiceUrl + "api/identity";
-            appSettings.AuthenticationUrl = ServiceUrl + "api/auth";
-            appSettings.BaseImageUrl = ServiceUrl + "images";
             appSettings.LocalDatabaseName = "cyleTec.db3";
             appSettings.EnableDataSynchronization = true;
             appSettings.RequiresInternetConnection = true;
@@ -35,7 +25,9 @@ namespace cyleTec.Infrastructure
             Container.Current.RegisterInstance(appSettings);
             Container.Current.RegisterInstance(new CommerceAppSettings());
             Container.Current.RegisterInstance(new AppViewModel());
-            Container.Current.RegisterInstance<IUserRepository>(new UserRepository());
+
+            // Created when first resolved, after the service addresses have been applied.
+            Container.Current.Register<IUserRepository, UserRepository>();
 
             ServiceProvider.AddService<IAuthenticationService, AuthenticationService>();
             ServiceProvider.AddService<IUserService, UserService>();
@@ -47,7 +39,7 @@ namespace cyleTec.Infrastructure
         {
             base.OnStart(parameter);
 
-            // The sign-in screen is registered as the account service's login screen as well.
+            // The sign-in screen is the account service's login screen as well.
             ServiceProvider.GetService<IAccountService>().Initialize(typeof(HomeViewModel));
 
             this.GetContext().RootViewModelType = typeof(HomeViewModel);

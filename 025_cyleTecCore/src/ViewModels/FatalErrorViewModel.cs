@@ -6,8 +6,9 @@ using Intersoft.Crosslight.ViewModels;
 namespace cyleTec.ViewModels
 {
     /// <summary>
-    /// The fatal error dialog. It receives the exception through the navigation data, shows its
-    /// message and detail, and closes the app (FatalEvent) when the user confirms.
+    /// The fatal error dialog. It receives the exception through the navigation data and shows
+    /// its message and detail; sending the information writes the error to the app log (which the
+    /// diagnostics screens mail) and then closes the app through FatalEvent.
     /// </summary>
     public class FatalErrorViewModel : ViewModelBase
     {
@@ -15,10 +16,10 @@ namespace cyleTec.ViewModels
 
         public FatalErrorViewModel()
         {
-            this.CloseCommand = new DelegateCommand(ExecuteClose);
+            this.SendInfoCommand = new DelegateCommand(ExecuteSendInfo);
         }
 
-        public DelegateCommand CloseCommand { get; private set; }
+        public DelegateCommand SendInfoCommand { get; private set; }
 
         public Exception Exception
         {
@@ -54,8 +55,14 @@ namespace cyleTec.ViewModels
             this.Exception = parameter != null ? parameter.Data as Exception : null;
         }
 
-        private void ExecuteClose(object parameter)
+        private void ExecuteSendInfo(object parameter)
         {
+            if (this.Exception != null)
+            {
+                var appViewModel = Intersoft.AppFramework.Container.Current.Resolve<AppViewModel>();
+                appViewModel.Logger.Error(this.ErrorDetail);
+            }
+
             EventAggregator.Default.Publish<FatalEvent, Exception>(this.Exception);
         }
     }

@@ -4,6 +4,8 @@ using Intersoft.AppFramework.Identity;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Input;
 using Intersoft.Crosslight.ViewModels;
+using cyleTec.Data;
+using cyleTec.Infrastructure;
 
 namespace cyleTec.ViewModels
 {
@@ -104,11 +106,22 @@ namespace cyleTec.ViewModels
             }
         }
 
-        public override void Navigated(NavigatedParameter parameter)
+        public override async void Navigated(NavigatedParameter parameter)
         {
             base.Navigated(parameter);
 
-            // The sign-in starts at the store field.
+            // The last store and user are offered again; the sign-in starts at the store field.
+            var settingsService = ServiceProvider.GetService<IUserSettingsService>();
+            if (settingsService != null)
+            {
+                var session = await settingsService.Load<StoreSession>();
+                if (session != null)
+                {
+                    this.StoreId = session.StoreId;
+                    this.UserName = session.UserName;
+                }
+            }
+
             this.StoreVisible = true;
         }
 
@@ -133,6 +146,9 @@ namespace cyleTec.ViewModels
 
             try
             {
+                if (!await ServiceSettings.ApplyAsync())
+                    throw new InvalidOperationException("The address of the store service is not set.");
+
                 var accountService = ServiceProvider.GetService<IAccountService>();
 
                 var account = accountService.CreateEncryptedAccount(this.UserName.Trim(), this.Password);
@@ -155,6 +171,10 @@ namespace cyleTec.ViewModels
 
             if (signedIn)
             {
+                var settingsService = ServiceProvider.GetService<IUserSettingsService>();
+                if (settingsService != null)
+                    await settingsService.Save(new StoreSession { StoreId = this.StoreId.Trim(), UserName = this.UserName.Trim() });
+
                 this.Password = null;
                 this.NavigationService.Navigate(new NavigationTarget(typeof(ImportViewModel)));
             }
