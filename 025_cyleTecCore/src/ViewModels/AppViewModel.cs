@@ -6,6 +6,7 @@ using Intersoft.AppFramework.Services;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.ViewModels;
 using cyleTec.Barcode.Scanning.Service;
+using cyleTec.DomainModels;
 
 namespace cyleTec.ViewModels
 {
@@ -23,6 +24,7 @@ namespace cyleTec.ViewModels
         private byte[] _storeImage;
         private byte[] _storeLogo;
         private bool _initialized;
+        private Employee _currentEmployee;
         private ScannerConnectionService _scannerConnectionService;
 
         public AppViewModel()
@@ -95,6 +97,22 @@ namespace cyleTec.ViewModels
                 {
                     _ipAddress = value;
                     OnPropertyChanged("IpAddress");
+                }
+            }
+        }
+
+        /// <summary>
+        /// The register's user whose PIN was last accepted.
+        /// </summary>
+        public Employee CurrentEmployee
+        {
+            get { return _currentEmployee; }
+            set
+            {
+                if (_currentEmployee != value)
+                {
+                    _currentEmployee = value;
+                    OnPropertyChanged("CurrentEmployee");
                 }
             }
         }
@@ -192,11 +210,11 @@ namespace cyleTec.ViewModels
                     ? string.Format("Last synced: {0:g}", lastSync.Value.ToLocalTime())
                     : "Not synced yet";
 
-                var toastPresenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IToastPresenter>();
+                var toastPresenter = this.ToastPresenter;
                 if (this.HostViewModel != null)
                     toastPresenter.SetOwner(this.HostViewModel);
 
-                toastPresenter.Show(message);
+                toastPresenter.Show(message, "Synchronization");
             }
             catch (Exception ex)
             {

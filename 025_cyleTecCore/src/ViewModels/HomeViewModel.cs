@@ -180,7 +180,7 @@ namespace cyleTec.ViewModels
             }
             else
             {
-                ServiceProvider.GetService<IPresenterService>().GetPresenter<IMessagePresenter>().Show(failure);
+                this.MessagePresenter.Show(failure, "Sign in");
             }
         }
     }

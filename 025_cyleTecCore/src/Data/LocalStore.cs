@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Intersoft.AppFramework.Services;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Data.EntityModel;
+
+namespace cyleTec.Data
+{
+    /// <summary>
+    /// Reads and writes the store's data in the local database that the synchronization service
+    /// fills and uploads from.
+    /// </summary>
+    public static class LocalStore
+    {
+        /// <summary>
+        /// All stored items of a type; an empty list when no local database is set up.
+        /// </summary>
+        public static async Task<List<T>> GetAllAsync<T>() where T : class, IEntity, new()
+        {
+            var syncService = ServiceProvider.GetService<ISynchronizationService>();
+
+            if (syncService == null || syncService.LocalDataRepository == null)
+                return new List<T>();
+
+            var result = await syncService.LocalDataRepository.GetAllAsync<T>();
+
+            return result != null && result.Items != null ? result.Items.ToList() : new List<T>();
+        }
+
+        /// <summary>
+        /// Saves a changed item locally and keeps it as a pending change for the next upload.
+        /// </summary>
+        public static async Task SaveAsync(object item)
+        {
+            var syncService = ServiceProvider.GetService<ISynchronizationService>();
+
+            if (syncService == null || syncService.LocalDataRepository == null)
+                return;
+
+            await syncService.LocalDataRepository.UpdateAsync(item);
+            await syncService.StorePendingChangesAsync(item);
+        }
+    }
+}

@@ -1,0 +1,140 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.ViewModels;
+
+namespace cyleTec.ViewModels
+{
+    /// <summary>
+    /// The list behaviour the app's list screens share: the source items, the shown (filtered)
+    /// items, the selection, a text filter over <see cref="GetFilterText"/>, and the
+    /// property-path lookup the views use.
+    /// </summary>
+    public abstract class AppListViewModelBase<T> : ViewModelBase, IListViewModel where T : class
+    {
+        private IList<T> _sourceItems = new List<T>();
+        private IEnumerable _items;
+        private IEnumerable _filterItems;
+        private object _selectedItem;
+        private IList _selectedItems;
+
+        protected AppListViewModelBase()
+        {
+            _items = _sourceItems;
+        }
+
+        /// <summary>
+        /// All items, before filtering.
+        /// </summary>
+        public IList<T> SourceItems
+        {
+            get { return _sourceItems; }
+            set
+            {
+                _sourceItems = value ?? new List<T>();
+                this.Items = _sourceItems;
+            }
+        }
+
+        public IEnumerable Items
+        {
+            get { return _items; }
+            set
+            {
+                if (_items != value)
+                {
+                    _items = value;
+                    OnPropertyChanged("Items");
+                }
+            }
+        }
+
+        public IEnumerable FilterItems
+        {
+            get { return _filterItems; }
+            private set
+            {
+                _filterItems = value;
+                OnPropertyChanged("FilterItems");
+            }
+        }
+
+        public object SelectedItem
+        {
+            get { return _selectedItem; }
+            set
+            {
+                if (_selectedItem != value)
+                {
+                    _selectedItem = value;
+                    OnPropertyChanged("SelectedItem");
+                    OnSelectedItemChanged(value as T);
+                }
+            }
+        }
+
+        public IList SelectedItems
+        {
+            get { return _selectedItems; }
+            set
+            {
+                if (_selectedItems != value)
+                {
+                    _selectedItems = value;
+                    OnPropertyChanged("SelectedItems");
+                }
+            }
+        }
+
+        /// <summary>
+        /// Keeps the items whose filter text contains the given text (case-insensitive); an
+        /// empty text clears the filter.
+        /// </summary>
+        public virtual void Filter(string filterText, object filterScope)
+        {
+            if (string.IsNullOrWhiteSpace(filterText))
+            {
+                this.FilterItems = null;
+                this.Items = _sourceItems;
+                return;
+            }
+
+            string text = filterText.Trim();
+            var filtered = _sourceItems.Where(o => (GetFilterText(o) ?? string.Empty).IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0).ToList();
+
+            this.FilterItems = filtered;
+            this.Items = filtered;
+        }
+
+        public TValue GetPropertyPathValue<TValue>(string propertyPath)
+        {
+            object value = this;
+
+            foreach (string part in (propertyPath ?? string.Empty).Split(new[] { '.' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                if (value == null)
+                    break;
+
+                PropertyInfo property = value.GetType().GetRuntimeProperty(part);
+                value = property != null ? property.GetValue(value) : null;
+            }
+
+            return value is TValue ? (TValue)value : default(TValue);
+        }
+
+        /// <summary>
+        /// The text an item is filtered by; its string form unless a list says otherwise.
+        /// </summary>
+        protected virtual string GetFilterText(T item)
+        {
+            return item != null ? item.ToString() : null;
+        }
+
+        protected virtual void OnSelectedItemChanged(T item)
+        {
+        }
+    }
+}

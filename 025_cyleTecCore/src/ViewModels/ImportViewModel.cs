@@ -1,0 +1,98 @@
+using System;
+using System.Threading.Tasks;
+using Intersoft.AppFramework;
+using Intersoft.AppFramework.Services;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.ViewModels;
+
+namespace cyleTec.ViewModels
+{
+    /// <summary>
+    /// The data download after the sign-in: it loads the register's saved settings, downloads
+    /// the store's data into the local database and then opens the cashier selection.
+    /// </summary>
+    public class ImportViewModel : ViewModelBase
+    {
+        private string _statusText;
+        private bool _isImporting;
+
+        public ImportViewModel()
+        {
+        }
+
+        public string StatusText
+        {
+            get { return _statusText; }
+            set
+            {
+                if (_statusText != value)
+                {
+                    _statusText = value;
+                    OnPropertyChanged("StatusText");
+                }
+            }
+        }
+
+        public bool IsImporting
+        {
+            get { return _isImporting; }
+            private set
+            {
+                if (_isImporting != value)
+                {
+                    _isImporting = value;
+                    OnPropertyChanged("IsImporting");
+                }
+            }
+        }
+
+        public override void Navigated(NavigatedParameter parameter)
+        {
+            base.Navigated(parameter);
+
+            this.ImportAsync();
+        }
+
+        protected virtual SynchronizeAction ImportAction
+        {
+            get { return SynchronizeAction.SyncData; }
+        }
+
+        /// <summary>
+        /// Runs the download once; a failure is shown and the screen stays, so the user can
+        /// retry by signing in again.
+        /// </summary>
+        protected async void ImportAsync()
+        {
+            if (this.IsImporting)
+                return;
+
+            this.IsImporting = true;
+
+            try
+            {
+                this.StatusText = "Loading settings";
+                await Container.Current.Resolve<CommerceAppSettings>().LoadAsync();
+
+                var syncService = ServiceProvider.GetService<ISynchronizationService>();
+                if (syncService != null)
+                {
+                    this.StatusText = "Downloading data";
+                    await syncService.SynchronizeDataAsync(this.ImportAction);
+                }
+
+                this.StatusText = null;
+                this.NavigationService.Navigate(new NavigationTarget(typeof(ChangeUserViewModel)));
+            }
+            catch (Exception ex)
+            {
+                this.StatusText = ex.Message;
+                Container.Current.Resolve<AppViewModel>().Logger.Error(ex.ToString());
+            }
+            finally
+            {
+                this.IsImporting = false;
+            }
+        }
+    }
+}
