@@ -1,4 +1,4 @@
-using Intersoft.AppFramework.Services;
+using Intersoft.AppFramework;
 
 namespace cyleTec.ViewModels
 {
