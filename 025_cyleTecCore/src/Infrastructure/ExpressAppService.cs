@@ -25,6 +25,7 @@ namespace cyleTec.Infrastructure
             Container.Current.RegisterInstance(appSettings);
             Container.Current.RegisterInstance(new CommerceAppSettings());
             Container.Current.RegisterInstance(new AppViewModel());
+            Container.Current.RegisterInstance(new OrderViewModel());
 
             // Created when first resolved, after the service addresses have been applied.
             Container.Current.Register<IUserRepository, UserRepository>();
@@ -33,6 +34,7 @@ namespace cyleTec.Infrastructure
             ServiceProvider.AddService<IUserService, UserService>();
             ServiceProvider.AddService<IAccountService, WebApiAccountService>();
             ServiceProvider.AddService<IUserSettingsService, UserSettingsService>();
+            ServiceProvider.AddService<ILocalizationService, AppLocalizationService>();
         }
 
         public override void OnStart(StartParameter parameter)

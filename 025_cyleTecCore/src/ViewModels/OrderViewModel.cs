@@ -1,0 +1,525 @@
+using System;
+using System.Collections.ObjectModel;
+using System.Linq;
+using cyleTec.Data;
+using cyleTec.DomainModels;
+using cyleTec.DomainModels.Commerce;
+using cyleTec.ViewModels.DialogPresenter;
+using Intersoft.AppFramework;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.ViewModels;
+
+namespace cyleTec.ViewModels
+{
+    /// <summary>
+    /// The current sale, one instance in the container, shared by the product list, the cart,
+    /// the payment and the order detail. It keeps the order and its lines, works out the totals
+    /// and the texts of the cart footer, and tells the views what changed through signals
+    /// (RefreshBinding, ReloadData, ScrollToFocused, ScrollToBottom, ClosePhoneCart, CloseRightDrawer).
+    /// </summary>
+    public class OrderViewModel : ViewModelBase
+    {
+        private Order _order;
+        private OrderDetail _focusedCart;
+        private bool _isInEditOrderMode;
+        private bool _fulfillOrderAutomatically;
+        private Order _orderBeforeEdit;
+
+        public OrderViewModel()
+        {
+            this.Items = new ObservableCollection<OrderDetail>();
+            NewOrder();
+        }
+
+        public CommerceAppSettings CommerceAppSettings
+        {
+            get { return Container.Current.Resolve<CommerceAppSettings>(); }
+        }
+
+        public Order Order
+        {
+            get { return _order; }
+            private set
+            {
+                _order = value;
+                OnPropertyChanged("Order");
+            }
+        }
+
+        /// <summary>
+        /// The cart lines shown, product lines each followed by their modifier lines.
+        /// </summary>
+        public ObservableCollection<OrderDetail> Items { get; private set; }
+
+        /// <summary>
+        /// The line last added or changed; the cart scrolls to it.
+        /// </summary>
+        public OrderDetail FocusedCart
+        {
+            get { return _focusedCart; }
+            set
+            {
+                _focusedCart = value;
+                OnPropertyChanged("FocusedCart");
+            }
+        }
+
+        public bool IsInEditOrderMode
+        {
+            get { return _isInEditOrderMode; }
+            set
+            {
+                if (_isInEditOrderMode != value)
+                {
+                    _isInEditOrderMode = value;
+                    OnPropertyChanged("IsInEditOrderMode");
+                    UpdateEditMode();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Whether a completed order's lines are marked fulfilled straight away.
+        /// </summary>
+        public bool FulfillOrderAutomatically
+        {
+            get { return _fulfillOrderAutomatically; }
+            set
+            {
+                if (_fulfillOrderAutomatically != value)
+                {
+                    _fulfillOrderAutomatically = value;
+                    OnPropertyChanged("FulfillOrderAutomatically");
+                }
+            }
+        }
+
+        /// <summary>
+        /// The order is for a table: the product list shows the reservation toolbar.
+        /// </summary>
+        public bool ReservationToolbarMode
+        {
+            get { return this.Order != null && this.Order.TableId.HasValue; }
+        }
+
+        public decimal SubtotalPrice
+        {
+            get { return this.Order.SubTotal; }
+        }
+
+        public decimal DiscountValue
+        {
+            get { return this.Order.TotalDiscountAmount; }
+        }
+
+        public string DiscountText
+        {
+            get { return this.Order.DiscountIsPercentage && this.Order.DiscountValue > 0 ? string.Format("Discount ({0:0.##}%)", this.Order.DiscountValue) : "Discount"; }
+        }
+
+        public decimal TaxValue
+        {
+            get { return this.Order.TotalTaxAmount; }
+        }
+
+        public string TaxText
+        {
+            get
+            {
+                string text = this.Order.TaxPercent > 0 ? string.Format("Tax ({0:0.##}%)", this.Order.TaxPercent) : "Tax";
+                return this.Order.TaxInclusive ? text + " included" : text;
+            }
+        }
+
+        public decimal PromotionPrice
+        {
+            get { return this.Order.PromotionAmount; }
+        }
+
+        public string PromotionText
+        {
+            get { return "Promotion"; }
+        }
+
+        public bool PromotionLabelVisible
+        {
+            get { return this.Order.PromotionAmount > 0; }
+        }
+
+        public decimal RoundingValue
+        {
+            get { return this.Order.RoundingAmount; }
+        }
+
+        public bool RoundingVisible
+        {
+            get { return this.Order.RoundingAmount != 0; }
+        }
+
+        public decimal TotalPrice
+        {
+            get { return this.Order.TotalAmount; }
+        }
+
+        public bool OrderAdditionalChargeLayoutVisible
+        {
+            get { return this.Order.Properties.Any(o => o.Type == OrderProperty.AdditionalChargeType && o.AdditionalCharge != null && o.AdditionalCharge.Position == "order"); }
+        }
+
+        /// <summary>
+        /// Starts a new, empty order at the register's outlet for the current user.
+        /// </summary>
+        public void NewOrder()
+        {
+            var order = new Order();
+            order.Id = Guid.NewGuid();
+            order.Status = Order.OpenStatus;
+            order.CreatedDate = DateTime.UtcNow;
+
+            if (Container.Current.CanResolve<CommerceAppSettings>())
+                order.OutletId = this.CommerceAppSettings.OutletId;
+
+            if (Container.Current.CanResolve<AppViewModel>())
+            {
+                var employee = Container.Current.Resolve<AppViewModel>().CurrentEmployee;
+                if (employee != null)
+                    order.EmployeeId = employee.Id;
+            }
+
+            this.Order = order;
+            this.Items.Clear();
+            this.FocusedCart = null;
+            this.IsInEditOrderMode = false;
+
+            OnPropertyChanged("ReloadData");
+            Refresh();
+        }
+
+        /// <summary>
+        /// Adds a product (with the modifier options chosen for it) to the order. The same product
+        /// without modifiers raises the quantity of its existing line.
+        /// </summary>
+        public OrderDetail AddProduct(Product product, decimal quantity, params ModifierOption[] modifiers)
+        {
+            if (product == null || quantity <= 0)
+                return null;
+
+            modifiers = modifiers ?? new ModifierOption[0];
+
+            var line = modifiers.Length == 0
+                ? this.Order.Details.FirstOrDefault(o => o.ParentId == null && o.ProductId == product.Id && !this.Order.Details.Any(m => m.ParentId == o.Id))
+                : null;
+
+            if (line != null)
+            {
+                line.Quantity += quantity;
+            }
+            else
+            {
+                line = new OrderDetail();
+                line.Id = Guid.NewGuid();
+                line.OrderId = this.Order.Id;
+                line.ProductId = product.Id;
+                line.Title = product.ProductHeader != null ? product.ProductHeader.Name : product.SKU;
+                line.Variant = product.VariantName;
+                line.Quantity = quantity;
+                line.UnitPrice = product.OutletPrice;
+                line.OriginalPrice = product.OutletPrice;
+                line.IsOutOfStock = product.IsOutOfStock;
+                line.EditModeEnable = true;
+
+                this.Order.Details.Add(line);
+
+                foreach (var option in modifiers)
+                {
+                    var modifierLine = new OrderDetail();
+                    modifierLine.Id = Guid.NewGuid();
+                    modifierLine.OrderId = this.Order.Id;
+                    modifierLine.ParentId = line.Id;
+                    modifierLine.ProductId = product.Id;
+                    modifierLine.ModifierOptionId = option.Id;
+                    modifierLine.Modifier = option;
+                    modifierLine.ModifierTitle = option.Name;
+                    modifierLine.Title = option.Name;
+                    modifierLine.Quantity = quantity;
+                    modifierLine.UnitPrice = option.Price;
+                    modifierLine.OriginalPrice = option.Price;
+                    modifierLine.EditModeEnable = true;
+
+                    this.Order.Details.Add(modifierLine);
+                }
+            }
+
+            RebuildItems();
+            this.FocusedCart = line;
+            Refresh();
+            OnPropertyChanged("ScrollToFocused");
+
+            return line;
+        }
+
+        /// <summary>
+        /// Changes the quantity of a product line and its modifier lines; zero removes them.
+        /// </summary>
+        public void SetQuantity(OrderDetail line, decimal quantity)
+        {
+            if (line == null)
+                return;
+
+            if (quantity <= 0)
+            {
+                RemoveLine(line);
+                return;
+            }
+
+            foreach (var item in this.Order.Details.Where(o => o == line || o.ParentId == line.Id))
+                item.Quantity = quantity;
+
+            RebuildItems();
+            this.FocusedCart = line;
+            Refresh();
+        }
+
+        /// <summary>
+        /// Removes a line, and the modifier lines of a product line.
+        /// </summary>
+        public void RemoveLine(OrderDetail line)
+        {
+            if (line == null)
+                return;
+
+            this.Order.Details.RemoveAll(o => o == line || (line.ParentId == null && o.ParentId == line.Id));
+
+            RebuildItems();
+            if (this.FocusedCart == line)
+                this.FocusedCart = null;
+
+            Refresh();
+        }
+
+        /// <summary>
+        /// Sets the order discount: a percentage of the subtotal or an amount.
+        /// </summary>
+        public void SetDiscount(decimal value, bool isPercentage)
+        {
+            this.Order.DiscountValue = Math.Max(0, value);
+            this.Order.DiscountIsPercentage = isPercentage;
+            Refresh();
+        }
+
+        /// <summary>
+        /// Sets the order tax rate in percent, and whether the prices include it.
+        /// </summary>
+        public void SetTax(decimal percent, bool inclusive)
+        {
+            this.Order.TaxPercent = Math.Max(0, percent);
+            this.Order.TaxInclusive = inclusive;
+            Refresh();
+        }
+
+        /// <summary>
+        /// Applies or removes one of the store's additional charges.
+        /// </summary>
+        public void SetAdditionalCharge(AdditionalCharge charge, bool applied)
+        {
+            if (charge == null)
+                return;
+
+            var property = this.Order.Properties.FirstOrDefault(o => o.AdditionalChargeId == charge.Id);
+
+            if (applied && property == null)
+            {
+                property = new OrderProperty();
+                property.Id = Guid.NewGuid();
+                property.OrderId = this.Order.Id;
+                property.Type = OrderProperty.AdditionalChargeType;
+                property.Name = charge.Name;
+                property.AdditionalChargeId = charge.Id;
+                property.AdditionalCharge = charge;
+                this.Order.Properties.Add(property);
+            }
+            else if (!applied && property != null)
+            {
+                this.Order.Properties.Remove(property);
+            }
+
+            OnPropertyChanged("ReloadData");
+            Refresh();
+        }
+
+        /// <summary>
+        /// Opens the order discount input.
+        /// </summary>
+        public void ExecuteDiscount(object parameter)
+        {
+            NavigateFromHost(typeof(DiscountInputViewModel), parameter);
+        }
+
+        /// <summary>
+        /// Opens the tax input.
+        /// </summary>
+        public void ExecuteTax(object parameter)
+        {
+            NavigateFromHost(typeof(TaxInputViewModel), parameter);
+        }
+
+        /// <summary>
+        /// Opens the list of the order's applied promotions.
+        /// </summary>
+        public void AppliedPromotionList(object parameter)
+        {
+            NavigateFromHost(typeof(AppliedPromotionListViewModel), parameter);
+        }
+
+        /// <summary>
+        /// Opens the additional charges, with the given order entry selected.
+        /// </summary>
+        public void ExecuteAdditionalCharge(object parameter)
+        {
+            NavigateFromHost(typeof(AdditionalChargeListViewModel), parameter);
+        }
+
+        /// <summary>
+        /// Leaves the edit mode of a saved order and puts its lines back as they were.
+        /// </summary>
+        public void RejectEditModeChanges()
+        {
+            if (_orderBeforeEdit != null)
+            {
+                this.Order = _orderBeforeEdit;
+                _orderBeforeEdit = null;
+            }
+
+            _isInEditOrderMode = false;
+            OnPropertyChanged("IsInEditOrderMode");
+
+            RebuildItems();
+            UpdateEditMode();
+            OnPropertyChanged("ReloadData");
+            Refresh();
+        }
+
+        /// <summary>
+        /// Asks the phone cart and the right drawer to close.
+        /// </summary>
+        public void CloseCart()
+        {
+            OnPropertyChanged("ClosePhoneCart");
+            OnPropertyChanged("CloseRightDrawer");
+        }
+
+        /// <summary>
+        /// Works out the totals again and tells the views to show them.
+        /// </summary>
+        public void Refresh()
+        {
+            this.Order.Recalculate();
+            OnPropertyChanged("RefreshBinding");
+        }
+
+        private void RebuildItems()
+        {
+            this.Items.Clear();
+
+            foreach (var line in this.Order.Details.Where(o => o.ParentId == null))
+            {
+                this.Items.Add(line);
+
+                foreach (var modifierLine in this.Order.Details.Where(o => o.ParentId == line.Id))
+                    this.Items.Add(modifierLine);
+            }
+        }
+
+        private void UpdateEditMode()
+        {
+            if (_isInEditOrderMode && _orderBeforeEdit == null && this.Order != null)
+                _orderBeforeEdit = Copy(this.Order);
+
+            bool editable = this.Order != null && (this.Order.Status == Order.OpenStatus || _isInEditOrderMode);
+
+            if (this.Order != null)
+            {
+                foreach (var line in this.Order.Details)
+                    line.EditModeEnable = editable;
+            }
+        }
+
+        private static Order Copy(Order order)
+        {
+            var copy = new Order();
+            copy.Id = order.Id;
+            copy.OrderNumber = order.OrderNumber;
+            copy.Status = order.Status;
+            copy.CreatedDate = order.CreatedDate;
+            copy.OutletId = order.OutletId;
+            copy.EmployeeId = order.EmployeeId;
+            copy.CustomerId = order.CustomerId;
+            copy.TableId = order.TableId;
+            copy.Note = order.Note;
+            copy.TaxInclusive = order.TaxInclusive;
+            copy.TaxPercent = order.TaxPercent;
+            copy.DiscountIsPercentage = order.DiscountIsPercentage;
+            copy.DiscountValue = order.DiscountValue;
+            copy.RoundingAmount = order.RoundingAmount;
+
+            foreach (var line in order.Details)
+            {
+                var lineCopy = new OrderDetail();
+                lineCopy.Id = line.Id;
+                lineCopy.OrderId = line.OrderId;
+                lineCopy.ParentId = line.ParentId;
+                lineCopy.ProductId = line.ProductId;
+                lineCopy.ModifierOptionId = line.ModifierOptionId;
+                lineCopy.Modifier = line.Modifier;
+                lineCopy.ModifierTitle = line.ModifierTitle;
+                lineCopy.Title = line.Title;
+                lineCopy.Variant = line.Variant;
+                lineCopy.ComboSet = line.ComboSet;
+                lineCopy.Details = line.Details;
+                lineCopy.Quantity = line.Quantity;
+                lineCopy.UnitPrice = line.UnitPrice;
+                lineCopy.OriginalPrice = line.OriginalPrice;
+                lineCopy.DiscountAmount = line.DiscountAmount;
+                lineCopy.PromotionAmount = line.PromotionAmount;
+                lineCopy.PromotionDetail = line.PromotionDetail;
+                lineCopy.IsTakeAway = line.IsTakeAway;
+                lineCopy.Note = line.Note;
+                lineCopy.FulfillmentStatus = line.FulfillmentStatus;
+                lineCopy.FulfillmentImage = line.FulfillmentImage;
+                copy.Details.Add(lineCopy);
+            }
+
+            foreach (var property in order.Properties)
+            {
+                var propertyCopy = new OrderProperty();
+                propertyCopy.Id = property.Id;
+                propertyCopy.OrderId = property.OrderId;
+                propertyCopy.Type = property.Type;
+                propertyCopy.Name = property.Name;
+                propertyCopy.Amount = property.Amount;
+                propertyCopy.AdditionalChargeId = property.AdditionalChargeId;
+                propertyCopy.AdditionalCharge = property.AdditionalCharge;
+                copy.Properties.Add(propertyCopy);
+            }
+
+            copy.Recalculate();
+            return copy;
+        }
+
+        /// <summary>
+        /// The order view model is not shown itself, so its dialogs open from the screen that
+        /// hosts the sale.
+        /// </summary>
+        private void NavigateFromHost(Type viewModelType, object data)
+        {
+            var host = Container.Current.Resolve<AppViewModel>().HostViewModel as INavigable;
+            if (host == null || host.NavigationService == null)
+                return;
+
+            var parameter = new NavigationParameter();
+            parameter.Data = data;
+
+            host.NavigationService.Navigate(new NavigationTarget(viewModelType, parameter));
+        }
+    }
+}
