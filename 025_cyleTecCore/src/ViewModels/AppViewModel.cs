@@ -6,7 +6,9 @@ using Intersoft.AppFramework.Services;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.ViewModels;
 using cyleTec.Barcode.Scanning.Service;
+using System.Collections.Generic;
 using cyleTec.DomainModels;
+using cyleTec.DomainModels.Commerce;
 
 namespace cyleTec.ViewModels
 {
@@ -151,6 +153,34 @@ namespace cyleTec.ViewModels
 
                 return _scannerConnectionService;
             }
+        }
+
+        /// <summary>
+        /// The product whose modifiers the modifier panel shows, and its modifier groups.
+        /// </summary>
+        public Product ModifierProduct { get; private set; }
+
+        public List<ModifierGroup> ModifierProductGroups { get; private set; }
+
+        /// <summary>
+        /// Shows the modifier panel for a product in place of the product list.
+        /// </summary>
+        public void ShowModifierPanel(Product product, List<ModifierGroup> groups)
+        {
+            this.ModifierProduct = product;
+            this.ModifierProductGroups = groups ?? new List<ModifierGroup>();
+            OnPropertyChanged("ShowModifier");
+        }
+
+        /// <summary>
+        /// Hides the modifier panel and shows the product list again.
+        /// </summary>
+        public void HideModifierPanel()
+        {
+            this.ModifierProduct = null;
+            this.ModifierProductGroups = null;
+            OnPropertyChanged("HideModifier");
+            OnPropertyChanged("Focus");
         }
 
         /// <summary>

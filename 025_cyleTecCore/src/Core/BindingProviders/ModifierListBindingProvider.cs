@@ -1,0 +1,18 @@
+using Intersoft.Crosslight;
+
+namespace cyleTec.Core.BindingProviders
+{
+    /// <summary>
+    /// Binds the modifier panel (ModifierListFragment) to ModifierListViewModel: the options of
+    /// the current group, each showing its name.
+    /// </summary>
+    public class ModifierListBindingProvider : BindingProvider
+    {
+        public ModifierListBindingProvider()
+        {
+            AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
+            AddBinding("TableView", BindableProperties.SelectedItemProperty, "SelectedItem", BindingMode.TwoWay);
+            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Name" }, true);
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using Intersoft.Crosslight;
+
+namespace cyleTec.Core.BindingProviders
+{
+    /// <summary>
+    /// Binds the product list (ProductListFragment) to ProductListViewModel: the products and
+    /// the tap on one, and the bar items (list/grid, clear, category).
+    /// </summary>
+    public class ProductListBindingProvider : BindingProvider
+    {
+        public ProductListBindingProvider()
+        {
+            AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
+            AddBinding("TableView", BindableProperties.SelectedItemProperty, "SelectedItem", BindingMode.TwoWay);
+            AddBinding("ListButton", BindableProperties.CommandProperty, "ListCommand");
+            AddBinding("ClearButton", BindableProperties.CommandProperty, "ClearCommand");
+            AddBinding("CategoryButton", BindableProperties.CommandProperty, "CategoryCommand");
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System.Linq;
+using cyleTec.Data;
+using cyleTec.DomainModels.Commerce;
+using Intersoft.Crosslight;
+
+namespace cyleTec.ViewModels
+{
+    /// <summary>
+    /// The list of collections the product list's category button opens; picking one shows it
+    /// on the product list.
+    /// </summary>
+    public class CollectionListViewModel : AppListViewModelBase<Collection>
+    {
+        private ProductListViewModel _productList;
+
+        public CollectionListViewModel()
+        {
+            this.Title = "Collections";
+        }
+
+        public override async void Navigated(NavigatedParameter parameter)
+        {
+            base.Navigated(parameter);
+
+            _productList = parameter != null ? parameter.Data as ProductListViewModel : null;
+
+            var collections = await LocalStore.GetAllAsync<Collection>();
+            this.SourceItems = collections.OrderBy(o => o.Position).ThenBy(o => o.Name).ToList();
+        }
+
+        protected override string GetFilterText(Collection item)
+        {
+            return item.Name;
+        }
+
+        protected override void OnSelectedItemChanged(Collection collection)
+        {
+            if (collection == null)
+                return;
+
+            if (_productList != null)
+                _productList.SelectedCollection = collection;
+
+            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done, collection));
+        }
+    }
+}

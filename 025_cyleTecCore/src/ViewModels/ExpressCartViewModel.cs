@@ -1,0 +1,72 @@
+using System.Collections;
+using cyleTec.DomainModels.Commerce;
+using Intersoft.AppFramework;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Input;
+
+namespace cyleTec.ViewModels
+{
+    /// <summary>
+    /// The cart: the lines of the current order (OrderViewModel) with the footer of totals.
+    /// Removing a line takes it out of the order; the view builds its footer on "GenerateLayout"
+    /// and closes on "Exit".
+    /// </summary>
+    public class ExpressCartViewModel : AppListViewModelBase<OrderDetail>
+    {
+        public ExpressCartViewModel()
+        {
+            this.Title = "Cart";
+            this.RemoveCommand = new DelegateCommand(ExecuteRemove);
+            this.PromotionCommand = new DelegateCommand(o => this.OrderViewModel.AppliedPromotionList(o));
+            this.DiscountCommand = new DelegateCommand(o => this.OrderViewModel.ExecuteDiscount(o));
+            this.TaxCommand = new DelegateCommand(o => this.OrderViewModel.ExecuteTax(o));
+            this.ExitCommand = new DelegateCommand(o => OnPropertyChanged("Exit"));
+        }
+
+        public DelegateCommand RemoveCommand { get; private set; }
+
+        public DelegateCommand PromotionCommand { get; private set; }
+
+        public DelegateCommand DiscountCommand { get; private set; }
+
+        public DelegateCommand TaxCommand { get; private set; }
+
+        public DelegateCommand ExitCommand { get; private set; }
+
+        public OrderViewModel OrderViewModel
+        {
+            get { return Container.Current.Resolve<OrderViewModel>(); }
+        }
+
+        public IObservableResource Resources
+        {
+            get
+            {
+                var service = ServiceProvider.GetService<ILocalizationService>();
+                return service != null ? service.GetResource() : null;
+            }
+        }
+
+        public override void Navigated(NavigatedParameter parameter)
+        {
+            base.Navigated(parameter);
+
+            // The cart shows the order's own line collection, so it follows every change.
+            this.Items = this.OrderViewModel.Items;
+            OnPropertyChanged("GenerateLayout");
+            this.OrderViewModel.Refresh();
+        }
+
+        public override void Filter(string filterText, object filterScope)
+        {
+            this.Items = this.OrderViewModel.Items;
+        }
+
+        private void ExecuteRemove(object parameter)
+        {
+            var line = parameter as OrderDetail ?? this.SelectedItem as OrderDetail;
+            if (line != null && line.EditModeEnable)
+                this.OrderViewModel.RemoveLine(line);
+        }
+    }
+}

@@ -1,0 +1,125 @@
+using System.Collections.Generic;
+using System.Linq;
+using cyleTec.DomainModels.Commerce;
+using Intersoft.AppFramework;
+using Intersoft.Crosslight.Input;
+
+namespace cyleTec.ViewModels
+{
+    /// <summary>
+    /// The modifier panel of the product list: one tab per modifier group of the product, the
+    /// group's options as a grid. Picking an option of each group adds the product with them to
+    /// the order; picking moves on to the next group (NextTab).
+    /// </summary>
+    public class ModifierListViewModel : AppListViewModelBase<ModifierOption>
+    {
+        private List<ModifierGroup> _modifierGroups = new List<ModifierGroup>();
+        private readonly Dictionary<ModifierGroup, ModifierOption> _chosen = new Dictionary<ModifierGroup, ModifierOption>();
+        private int _currentGroupIndex;
+
+        public ModifierListViewModel()
+        {
+            this.DoneCommand = new DelegateCommand(ExecuteDone);
+            this.CancelCommand = new DelegateCommand(ExecuteCancel);
+        }
+
+        public DelegateCommand DoneCommand { get; private set; }
+
+        public DelegateCommand CancelCommand { get; private set; }
+
+        private AppViewModel AppViewModel
+        {
+            get { return Container.Current.Resolve<AppViewModel>(); }
+        }
+
+        public List<ModifierGroup> ModifierGroups
+        {
+            get { return _modifierGroups; }
+            private set
+            {
+                _modifierGroups = value ?? new List<ModifierGroup>();
+                OnPropertyChanged("ModifierGroups");
+            }
+        }
+
+        public int CurrentGroupIndex
+        {
+            get { return _currentGroupIndex; }
+            private set
+            {
+                _currentGroupIndex = value;
+                OnPropertyChanged("CurrentGroupIndex");
+            }
+        }
+
+        /// <summary>
+        /// Builds the tabs for the product the modifier panel was opened for.
+        /// </summary>
+        public void GenerateItems()
+        {
+            _chosen.Clear();
+            this.ModifierGroups = this.AppViewModel.ModifierProductGroups != null ? this.AppViewModel.ModifierProductGroups.ToList() : new List<ModifierGroup>();
+            LoadModifier(0);
+            OnPropertyChanged("UpdateTab");
+        }
+
+        /// <summary>
+        /// Shows the options of the group at the given tab position.
+        /// </summary>
+        public void LoadModifier(int index)
+        {
+            if (index < 0 || index >= this.ModifierGroups.Count)
+            {
+                this.SourceItems = new List<ModifierOption>();
+                return;
+            }
+
+            this.CurrentGroupIndex = index;
+            this.SourceItems = this.ModifierGroups[index].Options.ToList();
+        }
+
+        protected override string GetFilterText(ModifierOption item)
+        {
+            return item.Name;
+        }
+
+        protected override void OnSelectedItemChanged(ModifierOption option)
+        {
+            if (option == null || this.CurrentGroupIndex >= this.ModifierGroups.Count)
+                return;
+
+            _chosen[this.ModifierGroups[this.CurrentGroupIndex]] = option;
+
+            if (this.CurrentGroupIndex + 1 < this.ModifierGroups.Count)
+                OnPropertyChanged("NextTab");
+            else
+                ExecuteDone(null);
+        }
+
+        private void ExecuteDone(object parameter)
+        {
+            var missing = this.ModifierGroups.FirstOrDefault(o => o.IsRequired && !_chosen.ContainsKey(o));
+            if (missing != null)
+            {
+                this.MessagePresenter.Show(string.Format("Choose the {0}.", missing.Name), "Modifier");
+                return;
+            }
+
+            var product = this.AppViewModel.ModifierProduct;
+            if (product != null)
+            {
+                var options = this.ModifierGroups.Where(o => _chosen.ContainsKey(o)).Select(o => _chosen[o]).ToArray();
+                Container.Current.Resolve<OrderViewModel>().AddProduct(product, 1, options);
+            }
+
+            _chosen.Clear();
+            this.AppViewModel.HideModifierPanel();
+        }
+
+        private void ExecuteCancel(object parameter)
+        {
+            _chosen.Clear();
+            this.AppViewModel.HideModifierPanel();
+        }
+    }
+}

@@ -1,0 +1,103 @@
+using System.Collections.Generic;
+using Intersoft.AppFramework;
+using Intersoft.AppFramework.Identity;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Input;
+
+namespace cyleTec.ViewModels
+{
+    /// <summary>
+    /// The side menu of the main shell: the screens the register offers, switching the user,
+    /// changing the PIN and signing out of the store. The header shows the store and the user.
+    /// </summary>
+    public class NavigationViewModel : AppListViewModelBase<NavigationItem>
+    {
+        public NavigationViewModel()
+        {
+            this.Title = "Menu";
+            this.SignOutCommand = new DelegateCommand(ExecuteSignOut);
+            this.SyncCommand = new DelegateCommand(ExecuteSync);
+
+            this.SourceItems = new List<NavigationItem>
+            {
+                new NavigationItem("Sales", new NavigationTarget(typeof(ProductListViewModel))),
+                new NavigationItem("Change User", new NavigationTarget(typeof(ChangeUserViewModel))),
+                new NavigationItem("Change PIN", new NavigationTarget(typeof(ChangeUserPinViewModel))),
+                new NavigationItem("Sign Out") { Command = this.SignOutCommand }
+            };
+        }
+
+        public DelegateCommand SignOutCommand { get; private set; }
+
+        public DelegateCommand SyncCommand { get; private set; }
+
+        private AppViewModel AppViewModel
+        {
+            get { return Container.Current.Resolve<AppViewModel>(); }
+        }
+
+        /// <summary>
+        /// The name of the signed-in user, for the menu header.
+        /// </summary>
+        public string UserName
+        {
+            get
+            {
+                var employee = this.AppViewModel.CurrentEmployee;
+                return employee != null ? employee.Name : null;
+            }
+        }
+
+        public override void Navigated(NavigatedParameter parameter)
+        {
+            base.Navigated(parameter);
+            OnPropertyChanged("UserName");
+        }
+
+        protected override string GetFilterText(NavigationItem item)
+        {
+            return item.Title;
+        }
+
+        protected override void OnSelectedItemChanged(NavigationItem item)
+        {
+            if (item != null && item.Target == null && item.Command != null && item.Command.CanExecute(item))
+                item.Command.Execute(item);
+        }
+
+        /// <summary>
+        /// Synchronizes the register's data with the store service now.
+        /// </summary>
+        private async void ExecuteSync(object parameter)
+        {
+            var syncService = ServiceProvider.GetService<Intersoft.AppFramework.Services.ISynchronizationService>();
+            if (syncService == null)
+                return;
+
+            try
+            {
+                await syncService.SynchronizeDataAsync(SynchronizeAction.SyncDataUserInitiated);
+            }
+            catch (System.Exception ex)
+            {
+                this.AppViewModel.Logger.Error(ex.ToString());
+                this.MessagePresenter.Show(ex.Message, "Synchronize");
+            }
+        }
+
+        /// <summary>
+        /// Signs out of the store and goes back to the sign-in screen.
+        /// </summary>
+        private async void ExecuteSignOut(object parameter)
+        {
+            var accountService = ServiceProvider.GetService<IAccountService>();
+            if (accountService != null)
+                await accountService.SignOutAsync();
+
+            this.AppViewModel.CurrentEmployee = null;
+            Container.Current.Resolve<OrderViewModel>().NewOrder();
+
+            this.NavigationService.Navigate(new NavigationTarget(typeof(HomeViewModel)));
+        }
+    }
+}

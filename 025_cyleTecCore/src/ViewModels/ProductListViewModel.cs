@@ -1,0 +1,282 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using cyleTec.Data;
+using cyleTec.DomainModels.Commerce;
+using Intersoft.AppFramework;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Input;
+using Intersoft.Crosslight.Services.Connectivity.Peripheral;
+
+namespace cyleTec.ViewModels
+{
+    /// <summary>
+    /// The products of the store, one collection (tab) at a time. Tapping a product adds it to
+    /// the current order, or opens its modifiers first; a scanned barcode adds the product with
+    /// that SKU. The view is told what to redraw through signals (UpdateTab, UpdateMenuBar,
+    /// UpdateCollectionTab, UpdateLayout, LoadLayout, HideKeyboard).
+    /// </summary>
+    public class ProductListViewModel : AppListViewModelBase<Product>
+    {
+        private ProductCatalog _catalog = new ProductCatalog();
+        private List<Collection> _collectionList = new List<Collection>();
+        private Collection _activeCollectionItem;
+        private object _selectedCollection;
+        private bool _barcodeEnable;
+        private bool _isSearchResult;
+
+        public ProductListViewModel()
+        {
+            this.Title = "Products";
+            this.ClearCommand = new DelegateCommand(ExecuteClear);
+            this.CategoryCommand = new DelegateCommand(ExecuteCategory);
+            this.ListCommand = new DelegateCommand(ExecuteList);
+            this.OpenCartCommand = new DelegateCommand(ExecuteOpenCart);
+        }
+
+        public DelegateCommand ClearCommand { get; private set; }
+
+        public DelegateCommand CategoryCommand { get; private set; }
+
+        public DelegateCommand ListCommand { get; private set; }
+
+        public DelegateCommand OpenCartCommand { get; private set; }
+
+        public CommerceAppSettings CommerceAppSettings
+        {
+            get { return Container.Current.Resolve<CommerceAppSettings>(); }
+        }
+
+        private OrderViewModel OrderViewModel
+        {
+            get { return Container.Current.Resolve<OrderViewModel>(); }
+        }
+
+        private AppViewModel AppViewModel
+        {
+            get { return Container.Current.Resolve<AppViewModel>(); }
+        }
+
+        /// <summary>
+        /// The collections, one tab each.
+        /// </summary>
+        public List<Collection> CollectionList
+        {
+            get { return _collectionList; }
+            private set
+            {
+                _collectionList = value ?? new List<Collection>();
+                OnPropertyChanged("CollectionList");
+            }
+        }
+
+        /// <summary>
+        /// The name of the collection whose products are shown.
+        /// </summary>
+        public string ActiveCollection
+        {
+            get { return _activeCollectionItem != null ? _activeCollectionItem.Name : null; }
+        }
+
+        /// <summary>
+        /// The collection picked in the collection list, applied when the menu is prepared.
+        /// </summary>
+        public object SelectedCollection
+        {
+            get { return _selectedCollection; }
+            set
+            {
+                _selectedCollection = value;
+                OnPropertyChanged("SelectedCollection");
+            }
+        }
+
+        /// <summary>
+        /// Scanned barcodes are taken only while the list is in front.
+        /// </summary>
+        public bool BarcodeEnable
+        {
+            get { return _barcodeEnable; }
+            set
+            {
+                if (_barcodeEnable == value)
+                    return;
+
+                _barcodeEnable = value;
+
+                if (value)
+                    EventAggregator.Default.Subscribe<PeripheralMessageReceivedEvent, PeripheralMessageReceivedEventArgs>(OnPeripheralMessageReceived);
+                else
+                    EventAggregator.Default.Unsubscribe<PeripheralMessageReceivedEvent, PeripheralMessageReceivedEventArgs>(OnPeripheralMessageReceived);
+            }
+        }
+
+        /// <summary>
+        /// This instance shows search results (of the searchable list).
+        /// </summary>
+        public bool IsSearchResult
+        {
+            get { return _isSearchResult; }
+            set { _isSearchResult = value; }
+        }
+
+        /// <summary>
+        /// A table order that has been finished: the product list opened for it closes.
+        /// </summary>
+        public bool ShouldClose
+        {
+            get { return this.OrderViewModel.ReservationToolbarMode && this.OrderViewModel.Order.Status != DomainModels.Commerce.Order.OpenStatus; }
+        }
+
+        public override void Navigated(NavigatedParameter parameter)
+        {
+            base.Navigated(parameter);
+
+            LoadProductViewSetting();
+        }
+
+        /// <summary>
+        /// Reads the products and collections from the local database and shows the first
+        /// collection (or the one that was active).
+        /// </summary>
+        public async void LoadCollection()
+        {
+            _catalog = await ProductCatalog.LoadAsync();
+
+            this.CollectionList = _catalog.Collections;
+
+            var active = _activeCollectionItem != null ? _catalog.Collections.FirstOrDefault(o => o.Id == _activeCollectionItem.Id) : null;
+            SetActiveCollection(active ?? _catalog.Collections.FirstOrDefault());
+
+            OnPropertyChanged("UpdateTab");
+        }
+
+        /// <summary>
+        /// Shows the collection of the tab with the given text.
+        /// </summary>
+        public void UpdateCollection(string collectionName)
+        {
+            var collection = _catalog.Collections.FirstOrDefault(o => o.Name == collectionName);
+
+            if (collection != null || collectionName == null)
+            {
+                SetActiveCollection(collection);
+                OnPropertyChanged("UpdateMenuBar");
+                OnPropertyChanged("HideKeyboard");
+            }
+        }
+
+        /// <summary>
+        /// Shows the collection picked in the collection list (a Collection, or null for all).
+        /// </summary>
+        public void ProcessCollection(object collection)
+        {
+            var picked = collection as Collection;
+
+            if (picked == _activeCollectionItem)
+                return;
+
+            SetActiveCollection(picked);
+            OnPropertyChanged("UpdateCollectionTab");
+            OnPropertyChanged("UpdateMenuBar");
+        }
+
+        /// <summary>
+        /// Gives the list its items again, so every row is drawn anew (after a layout change).
+        /// </summary>
+        public void InvalidateCollection()
+        {
+            var items = this.SourceItems.ToList();
+            this.SourceItems = items;
+        }
+
+        /// <summary>
+        /// Applies the saved product view (list or grid).
+        /// </summary>
+        public void LoadProductViewSetting()
+        {
+            OnPropertyChanged("UpdateLayout");
+        }
+
+        /// <summary>
+        /// Opens the cart of the current order.
+        /// </summary>
+        public void ExecuteOpenCart(object parameter)
+        {
+            this.NavigationService.Navigate(new NavigationTarget(typeof(ExpressCartViewModel)));
+        }
+
+        public void Close()
+        {
+            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done));
+        }
+
+        protected override string GetFilterText(Product item)
+        {
+            return item.ToString() + " " + item.SKU;
+        }
+
+        protected override void OnSelectedItemChanged(Product product)
+        {
+            if (product == null)
+                return;
+
+            AddToOrder(product);
+
+            // The tap is taken; the same product can be tapped again.
+            this.SelectedItem = null;
+        }
+
+        private void AddToOrder(Product product)
+        {
+            if (product.HaveChoice && _catalog.GetModifierGroups(product).Count > 0)
+            {
+                this.AppViewModel.ShowModifierPanel(product, _catalog.GetModifierGroups(product));
+                return;
+            }
+
+            this.OrderViewModel.AddProduct(product, 1);
+        }
+
+        private void SetActiveCollection(Collection collection)
+        {
+            _activeCollectionItem = collection;
+            this.SourceItems = _catalog.GetProducts(collection);
+            OnPropertyChanged("ActiveCollection");
+        }
+
+        private void OnPeripheralMessageReceived(PeripheralMessageReceivedEventArgs e)
+        {
+            string sku = e.Message != null ? e.Message.Trim() : null;
+            if (string.IsNullOrEmpty(sku))
+                return;
+
+            var product = _catalog.Products.FirstOrDefault(o => string.Equals(o.SKU, sku, StringComparison.OrdinalIgnoreCase));
+            if (product != null)
+                AddToOrder(product);
+        }
+
+        private void ExecuteClear(object parameter)
+        {
+            this.OrderViewModel.NewOrder();
+        }
+
+        private void ExecuteCategory(object parameter)
+        {
+            this.NavigationService.Navigate(new NavigationTarget(typeof(CollectionListViewModel), new NavigationParameter(this)));
+        }
+
+        private void ExecuteList(object parameter)
+        {
+            this.NavigationService.Navigate(new NavigationTarget(typeof(ProductViewSelectionViewModel)));
+        }
+
+        protected override void Dispose(bool isDisposing)
+        {
+            if (isDisposing)
+                this.BarcodeEnable = false;
+
+            base.Dispose(isDisposing);
+        }
+    }
+}
