@@ -20,7 +20,11 @@ namespace cyleTec
         /// <summary>
         /// The outlet whose prices and stock the register uses; set when an outlet is picked.
         /// </summary>
-        public Guid OutletId { get; set; }
+        public Guid OutletId
+        {
+            get { return this.GeneralSettings.OutletId; }
+            set { this.GeneralSettings.OutletId = value; }
+        }
 
         public GeneralSettings GeneralSettings
         {
@@ -35,6 +39,17 @@ namespace cyleTec
             {
                 _generalSettings = value;
             }
+        }
+
+        /// <summary>
+        /// Keeps the general settings (with the outlet) through the user settings service.
+        /// </summary>
+        public async Task SaveAsync()
+        {
+            var settingsService = ServiceProvider.GetService<IUserSettingsService>();
+
+            if (settingsService != null)
+                await settingsService.Save(this.GeneralSettings);
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using System;
 using Intersoft.Crosslight.Data.EntityModel;
 
 namespace cyleTec
@@ -10,6 +11,16 @@ namespace cyleTec
     {
         public GeneralSettings()
         {
+        }
+
+        public static EntityProperty OutletIdPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<GeneralSettings, Guid>("OutletId", false, false, false));
+        /// <summary>
+        /// The outlet the register sells from.
+        /// </summary>
+        public Guid OutletId
+        {
+            get { return (Guid)GetValue(OutletIdPropertyMetadata); }
+            set { SetValue(OutletIdPropertyMetadata, value); }
         }
 
         public static EntityProperty ProductViewPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<GeneralSettings, ProductView?>("ProductView", true, false, false));

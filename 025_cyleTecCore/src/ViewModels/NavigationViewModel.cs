@@ -21,6 +21,7 @@ namespace cyleTec.ViewModels
             this.SourceItems = new List<NavigationItem>
             {
                 new NavigationItem("Sales", new NavigationTarget(typeof(ProductListViewModel))),
+                new NavigationItem("Outlet", new NavigationTarget(typeof(OutletListViewModel))),
                 new NavigationItem("Change User", new NavigationTarget(typeof(ChangeUserViewModel))),
                 new NavigationItem("Change PIN", new NavigationTarget(typeof(ChangeUserPinViewModel))),
                 new NavigationItem("Sign Out") { Command = this.SignOutCommand }
