@@ -62,14 +62,27 @@ namespace cyleTec.Data
         }
 
         /// <summary>
-        /// The products of a collection; all products for no collection.
+        /// The products of a collection (all products for no collection), one per product header:
+        /// a product's other variants are picked in the variant list.
         /// </summary>
         public List<Product> GetProducts(Collection collection)
         {
-            if (collection == null)
-                return this.Products.ToList();
+            var products = collection == null
+                ? this.Products
+                : this.Products.Where(o => o.ProductHeader != null && o.ProductHeader.CollectionId == collection.Id);
 
-            return this.Products.Where(o => o.ProductHeader != null && o.ProductHeader.CollectionId == collection.Id).ToList();
+            return products.GroupBy(o => o.ProductHeaderId).Select(o => o.First()).ToList();
+        }
+
+        /// <summary>
+        /// All variants of a product (the products of its header).
+        /// </summary>
+        public List<Product> GetVariants(Product product)
+        {
+            if (product == null)
+                return new List<Product>();
+
+            return this.Products.Where(o => o.ProductHeaderId == product.ProductHeaderId).ToList();
         }
 
         /// <summary>

@@ -62,6 +62,20 @@ namespace cyleTec.ViewModels
             this.Items = this.OrderViewModel.Items;
         }
 
+        /// <summary>
+        /// Tapping a line that can be changed opens its quantity.
+        /// </summary>
+        protected override void OnSelectedItemChanged(OrderDetail line)
+        {
+            if (line == null || !line.EditModeEnable)
+                return;
+
+            this.SelectedItem = null;
+
+            var target = line.ParentId == null ? typeof(QuantityViewModel) : typeof(NoteInputViewModel);
+            this.NavigationService.Navigate(new NavigationTarget(target, new NavigationParameter(line)));
+        }
+
         private void ExecuteRemove(object parameter)
         {
             var line = parameter as OrderDetail ?? this.SelectedItem as OrderDetail;

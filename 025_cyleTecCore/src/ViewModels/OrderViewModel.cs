@@ -298,6 +298,66 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
+        /// Takes a change made to a line (price, discount, note) into the totals and the cart.
+        /// </summary>
+        public void LineChanged(OrderDetail line)
+        {
+            RebuildItems();
+            this.FocusedCart = line;
+            Refresh();
+            OnPropertyChanged("ScrollToFocused");
+        }
+
+        /// <summary>
+        /// Moves the given quantity of a product line (with its modifiers) to a new line.
+        /// </summary>
+        public OrderDetail SplitLine(OrderDetail line, decimal quantity)
+        {
+            if (line == null || line.ParentId != null || quantity <= 0 || quantity >= line.Quantity)
+                return null;
+
+            var parts = this.Order.Details.Where(o => o == line || o.ParentId == line.Id).ToList();
+            var newLine = CopyLine(line, Guid.NewGuid(), null, quantity);
+            int index = this.Order.Details.IndexOf(parts.Last()) + 1;
+
+            var newParts = new System.Collections.Generic.List<OrderDetail> { newLine };
+            foreach (var modifierLine in parts.Where(o => o != line))
+                newParts.Add(CopyLine(modifierLine, Guid.NewGuid(), newLine.Id, quantity));
+
+            foreach (var part in parts)
+                part.Quantity -= quantity;
+
+            this.Order.Details.InsertRange(index, newParts);
+
+            LineChanged(newLine);
+            return newLine;
+        }
+
+        private static OrderDetail CopyLine(OrderDetail line, Guid id, Guid? parentId, decimal quantity)
+        {
+            var copy = new OrderDetail();
+            copy.Id = id;
+            copy.OrderId = line.OrderId;
+            copy.ParentId = parentId;
+            copy.ProductId = line.ProductId;
+            copy.ModifierOptionId = line.ModifierOptionId;
+            copy.Modifier = line.Modifier;
+            copy.ModifierTitle = line.ModifierTitle;
+            copy.Title = line.Title;
+            copy.Variant = line.Variant;
+            copy.ComboSet = line.ComboSet;
+            copy.Details = line.Details;
+            copy.Quantity = quantity;
+            copy.UnitPrice = line.UnitPrice;
+            copy.OriginalPrice = line.OriginalPrice;
+            copy.IsTakeAway = line.IsTakeAway;
+            copy.Note = line.Note;
+            copy.EditModeEnable = line.EditModeEnable;
+            copy.IsOutOfStock = line.IsOutOfStock;
+            return copy;
+        }
+
+        /// <summary>
         /// Sets the order discount: a percentage of the subtotal or an amount.
         /// </summary>
         public void SetDiscount(decimal value, bool isPercentage)

@@ -229,6 +229,13 @@ namespace cyleTec.ViewModels
 
         private void AddToOrder(Product product)
         {
+            var variants = _catalog.GetVariants(product);
+            if (variants.Count > 1)
+            {
+                this.NavigationService.Navigate(new NavigationTarget(typeof(ProductVariantViewModel), new NavigationParameter(variants)));
+                return;
+            }
+
             if (product.HaveChoice && _catalog.GetModifierGroups(product).Count > 0)
             {
                 this.AppViewModel.ShowModifierPanel(product, _catalog.GetModifierGroups(product));

@@ -1,0 +1,14 @@
+using Intersoft.Crosslight.Forms;
+
+namespace cyleTec.Models
+{
+    /// <summary>
+    /// The field of the quantity forms.
+    /// </summary>
+    public class QuantityInput
+    {
+        [Display(Caption = "Quantity")]
+        [Editor(EditorType.NumericStepper)]
+        public decimal Quantity { get; set; }
+    }
+}

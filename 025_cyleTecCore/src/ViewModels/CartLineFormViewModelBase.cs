@@ -1,0 +1,56 @@
+using cyleTec.DomainModels.Commerce;
+using Intersoft.AppFramework;
+using Intersoft.Crosslight;
+
+namespace cyleTec.ViewModels
+{
+    /// <summary>
+    /// A form that changes one line of the current order; the line comes as the navigation data.
+    /// </summary>
+    public abstract class CartLineFormViewModelBase<TItem> : AppFormViewModelBase<TItem> where TItem : class, new()
+    {
+        protected CartLineFormViewModelBase()
+        {
+        }
+
+        protected OrderViewModel OrderViewModel
+        {
+            get { return Container.Current.Resolve<OrderViewModel>(); }
+        }
+
+        /// <summary>
+        /// The line being changed; the focused line when none was given.
+        /// </summary>
+        public OrderDetail Line { get; private set; }
+
+        public override void Navigated(NavigatedParameter parameter)
+        {
+            base.Navigated(parameter);
+
+            this.Line = (parameter != null ? parameter.Data as OrderDetail : null) ?? this.OrderViewModel.FocusedCart;
+            this.Item = this.Line != null ? CreateItem(this.Line) : new TItem();
+        }
+
+        /// <summary>
+        /// The form's values for the line.
+        /// </summary>
+        protected abstract TItem CreateItem(OrderDetail line);
+
+        protected override bool OnSave(TItem item)
+        {
+            if (this.Line == null)
+                return true;
+
+            if (!Apply(this.Line, item))
+                return false;
+
+            this.OrderViewModel.LineChanged(this.Line);
+            return true;
+        }
+
+        /// <summary>
+        /// Applies the form's values to the line; false (after telling the user) keeps the form open.
+        /// </summary>
+        protected abstract bool Apply(OrderDetail line, TItem item);
+    }
+}
