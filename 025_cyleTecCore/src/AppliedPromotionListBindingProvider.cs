@@ -4,7 +4,7 @@ namespace cyleTec
 {
     /// <summary>
     /// Binds the promotion lists (AppliedPromotionListFragment, PromotionListFragment): each row
-    /// shows the line's title and the promotion's description.
+    /// shows the promotion's name and description; Done applies the chosen promotions.
     /// </summary>
     public class AppliedPromotionListBindingProvider : BindingProvider
     {
@@ -12,14 +12,15 @@ namespace cyleTec
         {
             var itemBinding = new ItemBindingDescription
             {
-                DisplayMemberPath = "Title",
-                DetailMemberPath = "PromotionDetail"
+                DisplayMemberPath = "Name",
+                DetailMemberPath = "Description"
             };
 
             AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
             AddBinding("TableView", BindableProperties.SelectedItemProperty, "SelectedItem", BindingMode.TwoWay);
             AddBinding("TableView", BindableProperties.SelectedItemsProperty, "SelectedItems", BindingMode.TwoWay);
             AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, itemBinding, true);
+            AddBinding("DoneButton", BindableProperties.CommandProperty, "DoneCommand");
         }
     }
 }

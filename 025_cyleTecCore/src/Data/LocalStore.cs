@@ -29,6 +29,36 @@ namespace cyleTec.Data
         }
 
         /// <summary>
+        /// Stores new items locally and keeps them as pending changes for the next upload.
+        /// </summary>
+        public static async Task InsertAsync(params object[] items)
+        {
+            var syncService = ServiceProvider.GetService<ISynchronizationService>();
+
+            if (syncService == null || syncService.LocalDataRepository == null)
+                return;
+
+            foreach (var item in items)
+            {
+                await syncService.LocalDataRepository.InsertAsync(item);
+                await syncService.StorePendingChangesAsync(item);
+            }
+        }
+
+        /// <summary>
+        /// Deletes an item locally.
+        /// </summary>
+        public static async Task DeleteAsync(object item)
+        {
+            var syncService = ServiceProvider.GetService<ISynchronizationService>();
+
+            if (syncService == null || syncService.LocalDataRepository == null)
+                return;
+
+            await syncService.LocalDataRepository.DeleteAsync(item);
+        }
+
+        /// <summary>
         /// Saves a changed item locally and keeps it as a pending change for the next upload.
         /// </summary>
         public static async Task SaveAsync(object item)

@@ -6,10 +6,9 @@ using Intersoft.Crosslight;
 namespace cyleTec.ViewModels
 {
     /// <summary>
-    /// The promotions applied to the current order: its lines that carry a promotion, with the
-    /// promotion's description and amount.
+    /// The promotions applied to the current order, with their descriptions.
     /// </summary>
-    public class AppliedPromotionListViewModel : AppListViewModelBase<OrderDetail>
+    public class AppliedPromotionListViewModel : AppListViewModelBase<Promotion>
     {
         public AppliedPromotionListViewModel()
         {
@@ -21,12 +20,12 @@ namespace cyleTec.ViewModels
             base.Navigated(parameter);
 
             var order = Container.Current.Resolve<OrderViewModel>().Order;
-            this.SourceItems = order.Details.Where(o => o.IsHavePromotion).ToList();
+            this.SourceItems = order.AppliedPromotions.ToList();
         }
 
-        protected override string GetFilterText(OrderDetail item)
+        protected override string GetFilterText(Promotion item)
         {
-            return item.Title + " " + item.PromotionDetail;
+            return item.Name + " " + item.Description;
         }
     }
 }

@@ -7,9 +7,9 @@ using Intersoft.Crosslight.Input;
 namespace cyleTec.ViewModels
 {
     /// <summary>
-    /// The cart: the lines of the current order (OrderViewModel) with the footer of totals.
-    /// Removing a line takes it out of the order; the view builds its footer on "GenerateLayout"
-    /// and closes on "Exit".
+    /// The cart: the lines of the current order (OrderViewModel) with the footer of totals, and
+    /// the menu of the order (note, customer, saved carts, promotions). The view builds its footer
+    /// on "GenerateLayout" and closes on "Exit".
     /// </summary>
     public class ExpressCartViewModel : AppListViewModelBase<OrderDetail>
     {
@@ -17,7 +17,13 @@ namespace cyleTec.ViewModels
         {
             this.Title = "Cart";
             this.RemoveCommand = new DelegateCommand(ExecuteRemove);
-            this.PromotionCommand = new DelegateCommand(o => this.OrderViewModel.AppliedPromotionList(o));
+            this.PromotionCommand = new DelegateCommand(o => Open(typeof(PromotionListViewModel), null));
+            this.NoteCommand = new DelegateCommand(o => Open(typeof(NoteInputViewModel), null));
+            this.CustomerCommand = new DelegateCommand(o => Open(typeof(CustomerListViewModel), null));
+            this.RemoveCustomerCommand = new DelegateCommand(o => this.OrderViewModel.SetCustomer(null));
+            this.SaveCartCommand = new DelegateCommand(async o => await this.OrderViewModel.SaveCartAsync());
+            this.RetrieveCartCommand = new DelegateCommand(o => Open(typeof(SavedCartViewModel), null));
+            this.DeleteCartCommand = new DelegateCommand(o => this.OrderViewModel.NewOrder());
             this.DiscountCommand = new DelegateCommand(o => this.OrderViewModel.ExecuteDiscount(o));
             this.TaxCommand = new DelegateCommand(o => this.OrderViewModel.ExecuteTax(o));
             this.ExitCommand = new DelegateCommand(o => OnPropertyChanged("Exit"));
@@ -26,6 +32,18 @@ namespace cyleTec.ViewModels
         public DelegateCommand RemoveCommand { get; private set; }
 
         public DelegateCommand PromotionCommand { get; private set; }
+
+        public DelegateCommand NoteCommand { get; private set; }
+
+        public DelegateCommand CustomerCommand { get; private set; }
+
+        public DelegateCommand RemoveCustomerCommand { get; private set; }
+
+        public DelegateCommand SaveCartCommand { get; private set; }
+
+        public DelegateCommand RetrieveCartCommand { get; private set; }
+
+        public DelegateCommand DeleteCartCommand { get; private set; }
 
         public DelegateCommand DiscountCommand { get; private set; }
 
@@ -63,17 +81,22 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// Tapping a line that can be changed opens its quantity.
+        /// Tapping a product line that can be changed opens its quantity.
         /// </summary>
         protected override void OnSelectedItemChanged(OrderDetail line)
         {
-            if (line == null || !line.EditModeEnable)
+            if (line == null)
                 return;
 
             this.SelectedItem = null;
 
-            var target = line.ParentId == null ? typeof(QuantityViewModel) : typeof(NoteInputViewModel);
-            this.NavigationService.Navigate(new NavigationTarget(target, new NavigationParameter(line)));
+            if (line.EditModeEnable && line.ParentId == null)
+                this.NavigationService.Navigate(new NavigationTarget(typeof(QuantityViewModel), new NavigationParameter(line)));
+        }
+
+        private void Open(System.Type viewModelType, object data)
+        {
+            this.NavigationService.Navigate(new NavigationTarget(viewModelType, new NavigationParameter(data)));
         }
 
         private void ExecuteRemove(object parameter)

@@ -408,6 +408,94 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
+        /// Attaches a customer to the order (null removes it).
+        /// </summary>
+        public void SetCustomer(Customer customer)
+        {
+            this.Order.CustomerId = customer != null ? (Guid?)customer.Id : null;
+            this.Customer = customer;
+            Refresh();
+        }
+
+        /// <summary>
+        /// The customer attached to the order.
+        /// </summary>
+        public Customer Customer { get; private set; }
+
+        /// <summary>
+        /// Assigns the order to a table (null frees it).
+        /// </summary>
+        public void SetTable(Table table)
+        {
+            this.Order.TableId = table != null ? (Guid?)table.Id : null;
+            OnPropertyChanged("ReservationToolbarMode");
+            Refresh();
+        }
+
+        /// <summary>
+        /// Replaces the promotions applied to the order.
+        /// </summary>
+        public void SetPromotions(System.Collections.Generic.IEnumerable<Promotion> promotions)
+        {
+            this.Order.AppliedPromotions = promotions != null ? promotions.ToList() : null;
+            Refresh();
+        }
+
+        /// <summary>
+        /// Parks the order in the local database as a saved cart and starts a new order.
+        /// </summary>
+        public async System.Threading.Tasks.Task SaveCartAsync()
+        {
+            if (this.Order.Details.Count == 0)
+                return;
+
+            this.Order.Status = Order.SavedStatus;
+
+            var items = new System.Collections.Generic.List<object> { this.Order };
+            items.AddRange(this.Order.Details);
+            items.AddRange(this.Order.Properties);
+            await LocalStore.InsertAsync(items.ToArray());
+
+            NewOrder();
+            OnPropertyChanged("CloseRightDrawer");
+        }
+
+        /// <summary>
+        /// Takes a saved cart back as the current order.
+        /// </summary>
+        public async System.Threading.Tasks.Task RetrieveCartAsync(Order savedOrder)
+        {
+            if (savedOrder == null)
+                return;
+
+            var details = await LocalStore.GetAllAsync<OrderDetail>();
+            var properties = await LocalStore.GetAllAsync<OrderProperty>();
+            var charges = (await LocalStore.GetAllAsync<AdditionalCharge>()).ToDictionary(o => o.Id);
+
+            savedOrder.Details = details.Where(o => o.OrderId == savedOrder.Id).ToList();
+            savedOrder.Properties = properties.Where(o => o.OrderId == savedOrder.Id).ToList();
+
+            foreach (var property in savedOrder.Properties)
+            {
+                AdditionalCharge charge;
+                if (property.AdditionalChargeId.HasValue && charges.TryGetValue(property.AdditionalChargeId.Value, out charge))
+                    property.AdditionalCharge = charge;
+            }
+
+            savedOrder.Status = Order.OpenStatus;
+            await LocalStore.DeleteAsync(savedOrder);
+
+            this.Order = savedOrder;
+            this.Customer = null;
+            RebuildItems();
+            UpdateEditMode();
+
+            OnPropertyChanged("ReloadData");
+            Refresh();
+            OnPropertyChanged("CloseRightDrawer");
+        }
+
+        /// <summary>
         /// Opens the order discount input.
         /// </summary>
         public void ExecuteDiscount(object parameter)
@@ -521,6 +609,7 @@ namespace cyleTec.ViewModels
             copy.DiscountIsPercentage = order.DiscountIsPercentage;
             copy.DiscountValue = order.DiscountValue;
             copy.RoundingAmount = order.RoundingAmount;
+            copy.AppliedPromotions = order.AppliedPromotions.ToList();
 
             foreach (var line in order.Details)
             {

@@ -153,6 +153,7 @@ namespace cyleTec.DomainModels.Commerce
         public const string OpenStatus = "open";
         public const string CompletedStatus = "completed";
         public const string VoidedStatus = "voided";
+        public const string SavedStatus = "saved";
 
         private List<OrderDetail> _details = new List<OrderDetail>();
         private List<OrderProperty> _properties = new List<OrderProperty>();
@@ -164,6 +165,17 @@ namespace cyleTec.DomainModels.Commerce
         {
             get { return _details; }
             set { _details = value ?? new List<OrderDetail>(); }
+        }
+
+        private List<Promotion> _appliedPromotions = new List<Promotion>();
+
+        /// <summary>
+        /// The promotions applied to the order; Recalculate spreads them over the lines.
+        /// </summary>
+        public List<Promotion> AppliedPromotions
+        {
+            get { return _appliedPromotions; }
+            set { _appliedPromotions = value ?? new List<Promotion>(); }
         }
 
         /// <summary>
@@ -183,6 +195,8 @@ namespace cyleTec.DomainModels.Commerce
         /// </summary>
         public void Recalculate()
         {
+            ApplyPromotions();
+
             decimal subTotal = this.Details.Sum(o => o.Quantity * o.UnitPrice - o.DiscountAmount);
             decimal promotion = this.Details.Sum(o => o.PromotionAmount);
 
@@ -207,6 +221,39 @@ namespace cyleTec.DomainModels.Commerce
             this.PromotionAmount = promotion;
             this.TotalTaxAmount = tax;
             this.TotalAmount = withTax + finalCharges + this.RoundingAmount;
+        }
+
+        /// <summary>
+        /// Spreads the applied promotions over the product lines: a percentage off each line, an
+        /// amount split by the lines' share of the subtotal; a line never goes below zero.
+        /// </summary>
+        private void ApplyPromotions()
+        {
+            var lines = this.Details.ToList();
+            decimal gross = lines.Sum(o => o.Quantity * o.UnitPrice - o.DiscountAmount);
+
+            foreach (var line in lines)
+            {
+                decimal lineGross = line.Quantity * line.UnitPrice - line.DiscountAmount;
+                decimal promotion = 0;
+                var names = new List<string>();
+
+                foreach (var item in this.AppliedPromotions)
+                {
+                    decimal amount = item.IsPercentage
+                        ? lineGross * item.Value / 100m
+                        : (gross > 0 ? item.Value * lineGross / gross : 0);
+
+                    if (amount > 0)
+                    {
+                        promotion += amount;
+                        names.Add(item.Name);
+                    }
+                }
+
+                line.PromotionAmount = Math.Round(Math.Min(promotion, Math.Max(0, lineGross)), 2);
+                line.PromotionDetail = names.Count > 0 ? string.Join(", ", names) : null;
+            }
         }
 
         private decimal ApplyCharges(string position, decimal baseAmount)

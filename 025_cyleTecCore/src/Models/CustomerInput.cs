@@ -1,0 +1,26 @@
+using Intersoft.Crosslight.Forms;
+
+namespace cyleTec.Models
+{
+    /// <summary>
+    /// The fields of the new-customer form.
+    /// </summary>
+    public class CustomerInput
+    {
+        [Display(Caption = "Name")]
+        [Editor(EditorType.String)]
+        public string Name { get; set; }
+
+        [Display(Caption = "E-mail")]
+        [Editor(EditorType.String)]
+        public string Email { get; set; }
+
+        [Display(Caption = "Phone")]
+        [Editor(EditorType.String)]
+        public string Phone { get; set; }
+
+        [Display(Caption = "Address")]
+        [Editor(EditorType.MultiLineString)]
+        public string Address { get; set; }
+    }
+}

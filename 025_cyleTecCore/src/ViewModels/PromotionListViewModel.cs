@@ -1,0 +1,78 @@
+using System.Collections;
+using System.Linq;
+using cyleTec.Data;
+using cyleTec.DomainModels.Commerce;
+using Intersoft.AppFramework;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Input;
+
+namespace cyleTec.ViewModels
+{
+    /// <summary>
+    /// The store's active promotions, several of which can be chosen; the chosen ones are applied
+    /// to the current order when the list closes (or on Done).
+    /// </summary>
+    public class PromotionListViewModel : AppListViewModelBase<Promotion>
+    {
+        public PromotionListViewModel()
+        {
+            this.Title = "Promotion";
+            this.DoneCommand = new DelegateCommand(ExecuteDone);
+        }
+
+        public DelegateCommand DoneCommand { get; private set; }
+
+        private OrderViewModel OrderViewModel
+        {
+            get { return Container.Current.Resolve<OrderViewModel>(); }
+        }
+
+        public override async void Navigated(NavigatedParameter parameter)
+        {
+            base.Navigated(parameter);
+
+            var promotions = await LocalStore.GetAllAsync<Promotion>();
+            bool hasCustomer = this.OrderViewModel.Order.CustomerId.HasValue;
+
+            this.SourceItems = promotions.Where(o => o.IsActive && (hasCustomer || !o.ForCustomersOnly)).OrderBy(o => o.Name).ToList();
+
+            var applied = this.OrderViewModel.Order.AppliedPromotions.Select(o => o.Id).ToList();
+            this.SelectedItems = this.SourceItems.Where(o => applied.Contains(o.Id)).ToList();
+            _loaded = true;
+        }
+
+        protected override string GetFilterText(Promotion item)
+        {
+            return item.Name + " " + item.Description;
+        }
+
+        private bool _loaded;
+
+        private void ApplyChosen()
+        {
+            if (!_loaded)
+                return;
+
+            var chosen = this.SelectedItems != null ? this.SelectedItems.OfType<Promotion>().ToList() : new System.Collections.Generic.List<Promotion>();
+            this.OrderViewModel.SetPromotions(chosen);
+        }
+
+        private void ExecuteDone(object parameter)
+        {
+            ApplyChosen();
+            _loaded = false;
+            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done));
+        }
+
+        protected override void Dispose(bool isDisposing)
+        {
+            if (isDisposing)
+            {
+                ApplyChosen();
+                _loaded = false;
+            }
+
+            base.Dispose(isDisposing);
+        }
+    }
+}
