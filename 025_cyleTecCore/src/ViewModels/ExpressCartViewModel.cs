@@ -24,6 +24,7 @@ namespace cyleTec.ViewModels
             this.SaveCartCommand = new DelegateCommand(async o => await this.OrderViewModel.SaveCartAsync());
             this.RetrieveCartCommand = new DelegateCommand(o => Open(typeof(SavedCartViewModel), null));
             this.DeleteCartCommand = new DelegateCommand(o => this.OrderViewModel.NewOrder());
+            this.CheckoutCommand = new DelegateCommand(ExecuteCheckout);
             this.DiscountCommand = new DelegateCommand(o => this.OrderViewModel.ExecuteDiscount(o));
             this.TaxCommand = new DelegateCommand(o => this.OrderViewModel.ExecuteTax(o));
             this.ExitCommand = new DelegateCommand(o => OnPropertyChanged("Exit"));
@@ -44,6 +45,8 @@ namespace cyleTec.ViewModels
         public DelegateCommand RetrieveCartCommand { get; private set; }
 
         public DelegateCommand DeleteCartCommand { get; private set; }
+
+        public DelegateCommand CheckoutCommand { get; private set; }
 
         public DelegateCommand DiscountCommand { get; private set; }
 
@@ -92,6 +95,20 @@ namespace cyleTec.ViewModels
 
             if (line.EditModeEnable && line.ParentId == null)
                 this.NavigationService.Navigate(new NavigationTarget(typeof(QuantityViewModel), new NavigationParameter(line)));
+        }
+
+        /// <summary>
+        /// Goes to the payment of the order, if it has lines.
+        /// </summary>
+        private void ExecuteCheckout(object parameter)
+        {
+            if (this.OrderViewModel.Order.Details.Count == 0)
+            {
+                this.MessagePresenter.Show("The cart is empty.", this.Title);
+                return;
+            }
+
+            Open(typeof(TransactionViewModel), null);
         }
 
         private void Open(System.Type viewModelType, object data)

@@ -21,6 +21,7 @@ namespace cyleTec.Core.BindingProviders
             AddBinding("RetreiveCartButton", BindableProperties.CommandProperty, "RetrieveCartCommand");
             AddBinding("DeleteSavedCartButton", BindableProperties.CommandProperty, "DeleteCartCommand");
             AddBinding("PromotionButton", BindableProperties.CommandProperty, "PromotionCommand");
+            AddBinding("MakePaymentButton", BindableProperties.CommandProperty, "CheckoutCommand");
             AddBinding("CancelButton", BindableProperties.CommandProperty, "ExitCommand");
         }
     }

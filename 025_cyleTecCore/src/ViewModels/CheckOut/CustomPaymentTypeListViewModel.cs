@@ -1,0 +1,19 @@
+using cyleTec.DomainModels.Commerce;
+
+namespace cyleTec.ViewModels.CheckOut
+{
+    /// <summary>
+    /// The other payment types the store accepts; picking one opens its input.
+    /// </summary>
+    public class CustomPaymentTypeListViewModel : PaymentTypeListViewModel
+    {
+        public CustomPaymentTypeListViewModel()
+        {
+        }
+
+        protected override bool Includes(PaymentType paymentType)
+        {
+            return paymentType.Kind == PaymentType.CustomKind;
+        }
+    }
+}

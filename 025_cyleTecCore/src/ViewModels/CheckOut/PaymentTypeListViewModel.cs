@@ -1,0 +1,81 @@
+using System;
+using System.Linq;
+using cyleTec.Data;
+using cyleTec.DomainModels.Commerce;
+using Intersoft.Crosslight;
+
+namespace cyleTec.ViewModels.CheckOut
+{
+    /// <summary>
+    /// The payment types of one payment group (opened with a PaymentRequest). Picking one opens
+    /// the input for its kind; once that payment is taken the list closes ("Close").
+    /// </summary>
+    public class PaymentTypeListViewModel : AppListViewModelBase<PaymentType>
+    {
+        public PaymentTypeListViewModel()
+        {
+            this.Title = "Payment";
+        }
+
+        protected PaymentRequest Request { get; private set; }
+
+        public override async void Navigated(NavigatedParameter parameter)
+        {
+            base.Navigated(parameter);
+
+            this.Request = parameter != null ? parameter.Data as PaymentRequest : null;
+
+            var types = await LocalStore.GetAllAsync<PaymentType>();
+            this.SourceItems = types.Where(o => o.IsActive && Includes(o)).OrderBy(o => o.Position).ThenBy(o => o.Name).ToList();
+        }
+
+        /// <summary>
+        /// Whether the list shows a payment type; this list shows the types of the request's group.
+        /// </summary>
+        protected virtual bool Includes(PaymentType paymentType)
+        {
+            return this.Request == null || this.Request.Group == null || paymentType.Group == this.Request.Group;
+        }
+
+        protected override string GetFilterText(PaymentType item)
+        {
+            return item.Name;
+        }
+
+        protected override void OnSelectedItemChanged(PaymentType paymentType)
+        {
+            if (paymentType == null || this.Request == null)
+                return;
+
+            this.SelectedItem = null;
+
+            var request = new PaymentRequest(this.Request.Transaction, paymentType.Group, paymentType);
+            this.NavigationService.Navigate(new NavigationTarget(GetInputViewModelType(paymentType), new NavigationParameter(request)), result =>
+            {
+                if (result != null && result.Action == NavigationResultAction.Done)
+                    OnPropertyChanged("Close");
+            });
+        }
+
+        /// <summary>
+        /// The input screen that takes a payment of the given type.
+        /// </summary>
+        public static Type GetInputViewModelType(PaymentType paymentType)
+        {
+            switch (paymentType.Kind)
+            {
+                case PaymentType.CashKind:
+                    return typeof(CashInputViewModel);
+                case PaymentType.CreditCardKind:
+                case PaymentType.DebitCardKind:
+                    return typeof(CreditCardInputViewModel);
+                case PaymentType.StoreCreditKind:
+                    return typeof(StoreCreditInputViewModel);
+                case PaymentType.OnAccountKind:
+                    return typeof(OnAccountInputViewModel);
+                default:
+                    return typeof(CustomPaymentInputViewModel);
+            }
+        }
+    }
+}

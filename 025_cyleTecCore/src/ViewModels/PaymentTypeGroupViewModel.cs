@@ -1,0 +1,66 @@
+using System.Collections.Generic;
+using System.Linq;
+using cyleTec.Data;
+using cyleTec.DomainModels.Commerce;
+using cyleTec.ViewModels.CheckOut;
+using Intersoft.Crosslight;
+
+namespace cyleTec.ViewModels
+{
+    /// <summary>
+    /// The payment group tiles of the payment screen. A group with one payment type opens that
+    /// type's input; a group with several opens the list of its types. The payment goes to the
+    /// transaction the screen hosts (PartialTransactionViewModel when set, else TransactionViewModel).
+    /// </summary>
+    public class PaymentTypeGroupViewModel : AppListViewModelBase<PaymentTypeGroupItem>
+    {
+        private List<PaymentType> _paymentTypes = new List<PaymentType>();
+
+        public PaymentTypeGroupViewModel()
+        {
+            this.Title = "Payment";
+        }
+
+        public TransactionViewModel TransactionViewModel { get; set; }
+
+        public TransactionViewModel PartialTransactionViewModel { get; set; }
+
+        public override async void Navigated(NavigatedParameter parameter)
+        {
+            base.Navigated(parameter);
+
+            _paymentTypes = (await LocalStore.GetAllAsync<PaymentType>()).Where(o => o.IsActive).OrderBy(o => o.Position).ToList();
+
+            this.SourceItems = _paymentTypes
+                .GroupBy(o => o.Group ?? o.Name)
+                .Select(o => new PaymentTypeGroupItem(o.Key, o.ToList()))
+                .ToList();
+        }
+
+        protected override string GetFilterText(PaymentTypeGroupItem item)
+        {
+            return item.Name;
+        }
+
+        protected override void OnSelectedItemChanged(PaymentTypeGroupItem group)
+        {
+            if (group == null)
+                return;
+
+            this.SelectedItem = null;
+
+            var transaction = this.PartialTransactionViewModel ?? this.TransactionViewModel;
+
+            if (group.PaymentTypes.Count == 1)
+            {
+                var paymentType = group.PaymentTypes[0];
+                var request = new PaymentRequest(transaction, group.Name, paymentType);
+                this.NavigationService.Navigate(new NavigationTarget(PaymentTypeListViewModel.GetInputViewModelType(paymentType), new NavigationParameter(request)));
+            }
+            else
+            {
+                this.NavigationService.Navigate(new NavigationTarget(typeof(PaymentTypeListViewModel), new NavigationParameter(new PaymentRequest(transaction, group.Name, null))));
+            }
+        }
+    }
+}

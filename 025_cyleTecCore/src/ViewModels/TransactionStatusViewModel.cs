@@ -1,0 +1,67 @@
+using System.Linq;
+using cyleTec.DomainModels.Commerce;
+using Intersoft.AppFramework;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Input;
+
+namespace cyleTec.ViewModels
+{
+    /// <summary>
+    /// The result of a completed payment: the order's total, what was paid and the change, with
+    /// the payments as the list. "New Sale" starts the next order and goes back to the products.
+    /// </summary>
+    public class TransactionStatusViewModel : AppListViewModelBase<Payment>
+    {
+        private TransactionViewModel _transaction;
+
+        public TransactionStatusViewModel()
+        {
+            this.Title = "Payment Complete";
+            this.NewSaleCommand = new DelegateCommand(ExecuteNewSale);
+        }
+
+        public DelegateCommand NewSaleCommand { get; private set; }
+
+        public string OrderNumber { get; private set; }
+
+        public decimal TotalAmount { get; private set; }
+
+        public decimal PaidAmount { get; private set; }
+
+        public decimal ChangeAmount { get; private set; }
+
+        public override void Navigated(NavigatedParameter parameter)
+        {
+            base.Navigated(parameter);
+
+            _transaction = parameter != null ? parameter.Data as TransactionViewModel : null;
+
+            var order = Container.Current.Resolve<OrderViewModel>().Order;
+            this.OrderNumber = order.OrderNumber;
+            this.TotalAmount = order.TotalAmount;
+
+            if (_transaction != null)
+            {
+                this.SourceItems = _transaction.Payments.ToList();
+                this.PaidAmount = _transaction.PaidAmount;
+                this.ChangeAmount = _transaction.ChangeAmount;
+            }
+
+            OnPropertyChanged("OrderNumber");
+            OnPropertyChanged("TotalAmount");
+            OnPropertyChanged("PaidAmount");
+            OnPropertyChanged("ChangeAmount");
+        }
+
+        protected override string GetFilterText(Payment item)
+        {
+            return item.Name;
+        }
+
+        private void ExecuteNewSale(object parameter)
+        {
+            Container.Current.Resolve<OrderViewModel>().NewOrder();
+            this.NavigationService.Navigate(new NavigationTarget(typeof(DrawerViewModel)));
+        }
+    }
+}

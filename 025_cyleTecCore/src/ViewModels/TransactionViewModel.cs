@@ -1,0 +1,197 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using cyleTec.Data;
+using cyleTec.DomainModels.Commerce;
+using Intersoft.AppFramework;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Input;
+
+namespace cyleTec.ViewModels
+{
+    /// <summary>
+    /// The payment of the current order: the payments taken so far, the amount still due and the
+    /// change. A payment that covers what is due completes the order: it is stored (and uploaded
+    /// with the next synchronization) and the transaction status is shown. In Update mode (opened
+    /// by another transaction, the Sender) the screen closes ("Close") once the order is paid.
+    /// </summary>
+    public class TransactionViewModel : AppListViewModelBase<Payment>
+    {
+        private ViewMode _viewMode = ViewMode.New;
+        private TransactionViewModel _sender;
+
+        public TransactionViewModel()
+        {
+            this.Title = "Payment";
+            this.Payments = new ObservableCollection<Payment>();
+            this.Items = this.Payments;
+            this.DeleteCommand = new DelegateCommand(ExecuteDelete);
+            this.NoteCommand = new DelegateCommand(o => Open(typeof(NoteInputViewModel)));
+            this.CustomerCommand = new DelegateCommand(o => Open(typeof(CustomerListViewModel)));
+            this.RemoveCustomerCommand = new DelegateCommand(o => this.OrderViewModel.SetCustomer(null));
+            this.PromotionCommand = new DelegateCommand(o => Open(typeof(PromotionListViewModel)));
+        }
+
+        public DelegateCommand DeleteCommand { get; private set; }
+
+        public DelegateCommand NoteCommand { get; private set; }
+
+        public DelegateCommand CustomerCommand { get; private set; }
+
+        public DelegateCommand RemoveCustomerCommand { get; private set; }
+
+        public DelegateCommand PromotionCommand { get; private set; }
+
+        public OrderViewModel OrderViewModel
+        {
+            get { return Container.Current.Resolve<OrderViewModel>(); }
+        }
+
+        public ObservableCollection<Payment> Payments { get; private set; }
+
+        public ViewMode ViewMode
+        {
+            get { return _viewMode; }
+            private set
+            {
+                _viewMode = value;
+                OnPropertyChanged("ViewMode");
+            }
+        }
+
+        /// <summary>
+        /// The transaction that opened this one (Update mode).
+        /// </summary>
+        public TransactionViewModel Sender
+        {
+            get { return _sender; }
+            private set
+            {
+                _sender = value;
+                OnPropertyChanged("Sender");
+            }
+        }
+
+        public decimal TotalAmount
+        {
+            get { return this.OrderViewModel.Order.TotalAmount; }
+        }
+
+        public decimal PaidAmount
+        {
+            get { return this.Payments.Sum(o => o.Amount); }
+        }
+
+        /// <summary>
+        /// What is still due.
+        /// </summary>
+        public decimal RemainingAmount
+        {
+            get { return Math.Max(0, this.TotalAmount - this.PaidAmount); }
+        }
+
+        public decimal ChangeAmount
+        {
+            get { return this.Payments.Sum(o => o.Change); }
+        }
+
+        public override void Navigated(NavigatedParameter parameter)
+        {
+            base.Navigated(parameter);
+
+            this.Sender = parameter != null ? parameter.Data as TransactionViewModel : null;
+            this.ViewMode = this.Sender != null ? ViewMode.Update : ViewMode.New;
+            this.OrderViewModel.Refresh();
+            RaiseAmounts();
+        }
+
+        /// <summary>
+        /// Takes a payment: at most what is due is applied to the order, the rest of what was
+        /// tendered is change. Returns the payment, or null when nothing is due.
+        /// </summary>
+        public Payment AddPayment(PaymentType paymentType, decimal tendered, string reference)
+        {
+            if (paymentType == null || tendered <= 0 || this.RemainingAmount <= 0)
+                return null;
+
+            decimal applied = Math.Min(tendered, this.RemainingAmount);
+
+            var payment = new Payment();
+            payment.Id = Guid.NewGuid();
+            payment.OrderId = this.OrderViewModel.Order.Id;
+            payment.PaymentTypeId = paymentType.Id;
+            payment.Name = paymentType.Name;
+            payment.Amount = applied;
+            payment.Tendered = tendered;
+            payment.Change = tendered - applied;
+            payment.Reference = reference;
+            payment.CreatedDate = DateTime.UtcNow;
+
+            this.Payments.Add(payment);
+            RaiseAmounts();
+
+            if (this.RemainingAmount <= 0)
+                Complete();
+
+            return payment;
+        }
+
+        protected override string GetFilterText(Payment item)
+        {
+            return item.Name + " " + item.Reference;
+        }
+
+        private async void Complete()
+        {
+            var order = this.OrderViewModel.Order;
+            order.Status = Order.CompletedStatus;
+
+            if (this.OrderViewModel.FulfillOrderAutomatically)
+            {
+                foreach (var line in order.Details)
+                    line.FulfillmentStatus = "fulfilled";
+            }
+
+            if (string.IsNullOrEmpty(order.OrderNumber))
+                order.OrderNumber = order.CreatedDate.ToLocalTime().ToString("yyMMddHHmmss");
+
+            var items = new List<object> { order };
+            items.AddRange(order.Details);
+            items.AddRange(order.Properties);
+            items.AddRange(this.Payments);
+            await LocalStore.InsertAsync(items.ToArray());
+
+            if (this.ViewMode == ViewMode.Update)
+            {
+                OnPropertyChanged("Close");
+                return;
+            }
+
+            this.NavigationService.Navigate(new NavigationTarget(typeof(TransactionStatusViewModel), new NavigationParameter(this)));
+        }
+
+        private void ExecuteDelete(object parameter)
+        {
+            var payment = parameter as Payment ?? this.SelectedItem as Payment;
+            if (payment == null || this.OrderViewModel.Order.Status == Order.CompletedStatus)
+                return;
+
+            this.Payments.Remove(payment);
+            RaiseAmounts();
+        }
+
+        private void Open(Type viewModelType)
+        {
+            this.NavigationService.Navigate(new NavigationTarget(viewModelType));
+        }
+
+        private void RaiseAmounts()
+        {
+            OnPropertyChanged("TotalAmount");
+            OnPropertyChanged("PaidAmount");
+            OnPropertyChanged("RemainingAmount");
+            OnPropertyChanged("ChangeAmount");
+        }
+    }
+}
