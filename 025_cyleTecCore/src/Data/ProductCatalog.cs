@@ -16,7 +16,10 @@ namespace cyleTec.Data
             this.Products = new List<Product>();
             this.Collections = new List<Collection>();
             this.ModifierGroups = new List<ModifierGroup>();
+            this.BundleGroups = new List<BundleGroup>();
         }
+
+        public List<BundleGroup> BundleGroups { get; private set; }
 
         public List<Product> Products { get; private set; }
 
@@ -58,7 +61,26 @@ namespace cyleTec.Data
                 catalog.ModifierGroups.Add(group);
             }
 
+            var bundleItems = (await LocalStore.GetAllAsync<BundleItem>()).ToLookup(o => o.BundleGroupId);
+
+            foreach (var group in (await LocalStore.GetAllAsync<BundleGroup>()).OrderBy(o => o.Position))
+            {
+                group.Items = bundleItems[group.Id].ToList();
+                catalog.BundleGroups.Add(group);
+            }
+
             return catalog;
+        }
+
+        /// <summary>
+        /// The choices of a bundle product; none for a plain product.
+        /// </summary>
+        public List<BundleGroup> GetBundleGroups(Product product)
+        {
+            if (product == null)
+                return new List<BundleGroup>();
+
+            return this.BundleGroups.Where(o => o.ProductHeaderId == product.ProductHeaderId).ToList();
         }
 
         /// <summary>

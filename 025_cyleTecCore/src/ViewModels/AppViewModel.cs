@@ -184,6 +184,34 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
+        /// The bundle product the bundle panel shows, and its choices.
+        /// </summary>
+        public Product BundleProduct { get; private set; }
+
+        public List<BundleGroup> BundleProductGroups { get; private set; }
+
+        /// <summary>
+        /// Shows the bundle panel for a bundle product in place of the product list.
+        /// </summary>
+        public void ShowBundlePanel(Product product, List<BundleGroup> groups)
+        {
+            this.BundleProduct = product;
+            this.BundleProductGroups = groups ?? new List<BundleGroup>();
+            OnPropertyChanged("ShowBundle");
+        }
+
+        /// <summary>
+        /// Hides the bundle panel and shows the product list again.
+        /// </summary>
+        public void HideBundlePanel()
+        {
+            this.BundleProduct = null;
+            this.BundleProductGroups = null;
+            OnPropertyChanged("HideBundle");
+            OnPropertyChanged("Focus");
+        }
+
+        /// <summary>
         /// Called by the main shell when it is created: starts following the peripheral status and
         /// applies the saved sync-status setting. Later calls do nothing.
         /// </summary>

@@ -57,8 +57,19 @@ namespace cyleTec.ViewModels
         /// </summary>
         public void GenerateItems()
         {
+            Load(this.AppViewModel.ModifierProduct, this.AppViewModel.ModifierProductGroups);
+        }
+
+        private Product _product;
+
+        /// <summary>
+        /// Shows the modifier groups of a product, starting at the first.
+        /// </summary>
+        protected void Load(Product product, IEnumerable<ModifierGroup> groups)
+        {
             _chosen.Clear();
-            this.ModifierGroups = this.AppViewModel.ModifierProductGroups != null ? this.AppViewModel.ModifierProductGroups.ToList() : new List<ModifierGroup>();
+            _product = product;
+            this.ModifierGroups = groups != null ? groups.ToList() : new List<ModifierGroup>();
             LoadModifier(0);
             OnPropertyChanged("UpdateTab");
         }
@@ -105,7 +116,7 @@ namespace cyleTec.ViewModels
                 return;
             }
 
-            var product = this.AppViewModel.ModifierProduct;
+            var product = _product;
             if (product != null)
             {
                 var options = this.ModifierGroups.Where(o => _chosen.ContainsKey(o)).Select(o => _chosen[o]).ToArray();
@@ -113,12 +124,20 @@ namespace cyleTec.ViewModels
             }
 
             _chosen.Clear();
-            this.AppViewModel.HideModifierPanel();
+            OnFinished();
         }
 
         private void ExecuteCancel(object parameter)
         {
             _chosen.Clear();
+            OnFinished();
+        }
+
+        /// <summary>
+        /// Called when the modifiers have been added or the choice was cancelled: the panel hides.
+        /// </summary>
+        protected virtual void OnFinished()
+        {
             this.AppViewModel.HideModifierPanel();
         }
     }

@@ -259,6 +259,38 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
+        /// Adds a bundle product with the items chosen for it: one line whose price includes the
+        /// items' extra prices and whose combo text lists them.
+        /// </summary>
+        public OrderDetail AddBundle(Product product, System.Collections.Generic.IList<BundleItem> items)
+        {
+            if (product == null)
+                return null;
+
+            var line = new OrderDetail();
+            line.Id = Guid.NewGuid();
+            line.OrderId = this.Order.Id;
+            line.ProductId = product.Id;
+            line.Title = product.ProductHeader != null ? product.ProductHeader.Name : product.SKU;
+            line.Variant = product.VariantName;
+            line.ComboSet = items != null && items.Count > 0 ? string.Join(", ", items.Select(o => o.Name)) : null;
+            line.Quantity = 1;
+            line.UnitPrice = product.OutletPrice + (items != null ? items.Sum(o => o.ExtraPrice) : 0);
+            line.OriginalPrice = line.UnitPrice;
+            line.IsOutOfStock = product.IsOutOfStock;
+            line.EditModeEnable = true;
+
+            this.Order.Details.Add(line);
+
+            RebuildItems();
+            this.FocusedCart = line;
+            Refresh();
+            OnPropertyChanged("ScrollToFocused");
+
+            return line;
+        }
+
+        /// <summary>
         /// Changes the quantity of a product line and its modifier lines; zero removes them.
         /// </summary>
         public void SetQuantity(OrderDetail line, decimal quantity)

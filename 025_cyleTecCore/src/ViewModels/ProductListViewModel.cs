@@ -236,6 +236,13 @@ namespace cyleTec.ViewModels
                 return;
             }
 
+            var bundleGroups = _catalog.GetBundleGroups(product);
+            if (bundleGroups.Count > 0)
+            {
+                this.AppViewModel.ShowBundlePanel(product, bundleGroups);
+                return;
+            }
+
             if (product.HaveChoice && _catalog.GetModifierGroups(product).Count > 0)
             {
                 this.AppViewModel.ShowModifierPanel(product, _catalog.GetModifierGroups(product));

@@ -1,6 +1,6 @@
 using Intersoft.Crosslight;
 
-namespace cyleTec
+namespace cyleTec.Core.BindingProviders
 {
     /// <summary>
     /// Binds the promotion lists (AppliedPromotionListFragment, PromotionListFragment): each row

@@ -1,0 +1,20 @@
+using Intersoft.Crosslight;
+
+namespace cyleTec.Core.BindingProviders
+{
+    /// <summary>
+    /// Binds the bundle choice (ProductBundleFragment) to ProductBundleViewModel: the items of the current choice
+    /// with their extra price, and the done and cancel commands.
+    /// </summary>
+    public class ProductBundleBindingProvider : BindingProvider
+    {
+        public ProductBundleBindingProvider()
+        {
+            AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
+            AddBinding("TableView", BindableProperties.SelectedItemProperty, "SelectedItem", BindingMode.TwoWay);
+            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Name", DetailMemberPath = "ExtraPrice" }, true);
+            AddBinding("DoneButton", BindableProperties.CommandProperty, "DoneCommand");
+            AddBinding("CancelButton", BindableProperties.CommandProperty, "CancelCommand");
+        }
+    }
+}
