@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Intersoft.AppFramework.Models;
 using Intersoft.Crosslight.Data.ComponentModel;
 using Intersoft.Crosslight.Data.EntityModel;
-using SaveResult = Intersoft.Crosslight.Data.EntityModel.SaveResult;
 
 namespace Intersoft.AppFramework.ModelServices
 {
@@ -56,7 +55,7 @@ namespace Intersoft.AppFramework.ModelServices
         /// <summary>
         /// The conflict resolution controls what SQLite does when a row already exists.
         /// </summary>
-        Task<SaveResult> SaveChangesAsync(IEnumerable<IEntity> items, SqliteConflictResolution conflicResolution);
+        Task<Crosslight.Data.EntityModel.SaveResult> SaveChangesAsync(IEnumerable<IEntity> items, SqliteConflictResolution conflicResolution);
         Task<int> UpdateAsync(object item);
     }
 }

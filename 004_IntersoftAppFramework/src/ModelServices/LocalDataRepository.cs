@@ -4,7 +4,6 @@ using Intersoft.Crosslight;
 using Intersoft.Crosslight.Data;
 using Intersoft.Crosslight.Data.ComponentModel;
 using Intersoft.Crosslight.Data.EntityModel;
-using SaveResult = Intersoft.Crosslight.Data.EntityModel.SaveResult;
 using Intersoft.Crosslight.Data.SQLite;
 using System;
 using System.Collections;
@@ -93,7 +92,7 @@ namespace Intersoft.AppFramework.ModelServices
             if (queryDescriptor.PageDescriptor.PageSize > 0)
                 itemCount = await connection.Table<TEntity>().CountAsync();
 
-            ISelectResult<TEntity> selectResult = new SelectResult<TEntity>()
+            ISelectResult<TEntity> selectResult = new Models.SelectResult<TEntity>()
             {
                 Items = items,
                 ItemCount = itemCount
@@ -528,7 +527,7 @@ namespace Intersoft.AppFramework.ModelServices
         /// <param name="items">The items.</param>
         /// <param name="conflicResolution">The confilc resolution.</param>
         /// <returns>Task.</returns>
-        public Task<SaveResult> SaveChangesAsync(IEnumerable<IEntity> items, SqliteConflictResolution conflicResolution)
+        public Task<Crosslight.Data.EntityModel.SaveResult> SaveChangesAsync(IEnumerable<IEntity> items, SqliteConflictResolution conflicResolution)
         {
             // Unlike most members here, this method is not virtual, so subclasses cannot intercept
             // saving.

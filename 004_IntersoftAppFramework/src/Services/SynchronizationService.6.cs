@@ -2,7 +2,6 @@ using Intersoft.AppFramework.Models;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Data;
 using Intersoft.Crosslight.Data.EntityModel;
-using Intersoft.Crosslight.Http;
 using Intersoft.Crosslight.Mobile;
 using System;
 using System.Collections;
@@ -43,7 +42,7 @@ public partial class SynchronizationService : ISynchronizationService, IService
                 SynchronizationChannel synchronizationChannel = null;
                 // The dequeue happens under the queue's SyncRoot so that two concurrent calls
                 // never take the same head item.
-                lock (SynchronizationQueue.SyncRoot)
+                lock (((ICollection)SynchronizationQueue).SyncRoot)
                 {
                     if (SynchronizationQueue.Count > 0)
                     {
@@ -189,7 +188,7 @@ public partial class SynchronizationService : ISynchronizationService, IService
 
                 // Only runs in Auto mode once a server save date is known. Pending changes older
                 // than that date count as invalid.
-                if (InvalidPendingChangesStrategy == InvalidPendingChangesStrategy.Auto
+                if (InvalidPendingChangesStrategy == InvalidPendingChangesStrategy.Automatic
                     && channelSyncInfo.LastServerSavedDate.HasValue
                     && channelSyncInfo.LastServerSavedDate.Value
                                                 < serverDate) /*local pending items that are older than the last sync date*/
@@ -246,7 +245,7 @@ public partial class SynchronizationService : ISynchronizationService, IService
 
                 // Overwrite makes the pending copy win over any entity already attached under the
                 // same key.
-                pendingChangesList = entityContainer.AttachEntities(pendingChangesList, EntityConflictResolution.Overwrite);
+                pendingChangesList = entityContainer.AttachEntities(pendingChangesList, EntityConflictResolution.Replace);
                 localPendingChanges = entityContainer.PrepareSavedEntities();
 
                 foreach (IEntity item in localPendingChanges)
