@@ -870,7 +870,7 @@ namespace Intersoft.AppFramework.Services
     			// The optional delay spaces out channel starts. It applies before the first
     			// channel and between later ones.
     			if(DelayPendingChannel > 0)
-                    await TaskEx.Delay(DelayPendingChannel);
+                    await Task.Delay(DelayPendingChannel);
 
                 lock (RunningChannels)
                 {
@@ -965,7 +965,7 @@ namespace Intersoft.AppFramework.Services
                     }
 
                     if (hasPendingChannels && DelayPendingChannel > 0)
-                        await TaskEx.Delay(DelayPendingChannel);
+                        await Task.Delay(DelayPendingChannel);
                 }
             }
             catch (Exception ex)

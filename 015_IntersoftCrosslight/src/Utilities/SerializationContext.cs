@@ -1,16 +1,18 @@
 namespace Intersoft.Crosslight.Utilities
 {
-    /// <summary>
-    /// What a custom serializer may add to the JSON written for an object.
-    /// </summary>
-    public class SerializationContext
-    {
-        public SerializationContext(object customData)
-        {
-            this.CustomData = customData;
-        }
+	using System.Collections.Generic;
 
-        /// <summary>Gets the extra data written with the object (a dictionary of names and values).</summary>
-        public object CustomData { get; private set; }
-    }
+	/// <summary>
+	/// What an object is given when it is written as JSON: a dictionary where it can put extra
+	/// members to be written with it.
+	/// </summary>
+	public class SerializationContext
+	{
+		public SerializationContext()
+		{
+			this.CustomData = new Dictionary<string, object>();
+		}
+
+		public IDictionary<string, object> CustomData { get; private set; }
+	}
 }
