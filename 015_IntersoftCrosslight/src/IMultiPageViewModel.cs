@@ -1,13 +1,12 @@
 namespace Intersoft.Crosslight
 {
-	using System.Collections.Generic;
 
 	/// <summary>
 	/// A view model that holds several pages, one of them selected.
 	/// </summary>
 	public interface IMultiPageViewModel : IViewModel
 	{
-		List<NavigationItem> Items { get; }
+		NavigationItem[] Items { get; }
 
 		int SelectedIndex { get; set; }
 

@@ -8,7 +8,7 @@ namespace Intersoft.Crosslight.ViewModels
 	/// The base of view models: change notification, a title, its own navigation service, the
 	/// presenters that it owns, and the registered services.
 	/// </summary>
-	public abstract class ViewModelBase : IViewModel, INavigable
+	public abstract class ViewModelBase : IViewModel, INavigable, ISupportLocalization
 	{
 		private string title;
 		private INavigationService navigationService;
@@ -67,6 +67,18 @@ namespace Intersoft.Crosslight.ViewModels
 			{
 				IApplicationService service = ServiceProvider.GetService<IApplicationService>();
 				return service != null ? service.GetContext() : null;
+			}
+		}
+
+		/// <summary>
+		/// The localized strings of the application; null when no localization service is registered.
+		/// </summary>
+		public IObservableResource Resources
+		{
+			get
+			{
+				ILocalizationService service = this.GetService<ILocalizationService>();
+				return service != null ? service.GetResource() : null;
 			}
 		}
 
