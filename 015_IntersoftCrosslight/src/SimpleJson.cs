@@ -144,7 +144,7 @@ namespace Intersoft.Crosslight
 					first = false;
 					WriteString(builder, property.Name);
 					builder.Append(':');
-					WriteValue(builder, property.GetValue(value, null));
+					WriteValue(builder, ToKind(property, property.GetValue(value, null)));
 				}
 
 				// An object that writes members of its own gets them written after its properties.
@@ -275,7 +275,7 @@ namespace Intersoft.Crosslight
 
 					MethodInfo setter = property.GetSetMethod(true);
 					if (setter != null)
-						setter.Invoke(result, new object[] { ConvertTo(memberValue, property.PropertyType) });
+						setter.Invoke(result, new object[] { ToKind(property, ConvertTo(memberValue, property.PropertyType)) });
 				}
 
 				// An object that reads members of its own is given the JSON object it was read from.
@@ -287,6 +287,28 @@ namespace Intersoft.Crosslight
 			}
 
 			return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+		}
+
+		/// <summary>
+		/// A date of a property marked with <see cref="DateTimeSerializationAttribute"/> in the kind of
+		/// time that the attribute gives; any other value as it is.
+		/// </summary>
+		private static object ToKind(PropertyInfo property, object value)
+		{
+			if (!(value is DateTime))
+				return value;
+
+			DateTimeSerializationAttribute attribute = property.GetCustomAttribute<DateTimeSerializationAttribute>(true);
+			if (attribute == null)
+				return value;
+
+			DateTime date = (DateTime)value;
+			if (attribute.Kind == DateTimeKind.Utc)
+				return date.ToUniversalTime();
+			if (attribute.Kind == DateTimeKind.Local)
+				return date.ToLocalTime();
+
+			return DateTime.SpecifyKind(date, DateTimeKind.Unspecified);
 		}
 
 		private static Type GetItemType(Type listType)
