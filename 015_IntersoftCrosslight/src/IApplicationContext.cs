@@ -8,6 +8,11 @@ namespace Intersoft.Crosslight
 	/// </summary>
 	public interface IApplicationContext
 	{
+		/// <summary>
+		/// The host of the application (see <see cref="IApplicationHost"/>).
+		/// </summary>
+		object Context { get; }
+
 		DeviceInfo Device { get; }
 
 		PlatformInfo Platform { get; }
