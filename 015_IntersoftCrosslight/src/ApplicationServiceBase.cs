@@ -1,7 +1,5 @@
 namespace Intersoft.Crosslight
 {
-	using System.Linq;
-
 	/// <summary>
 	/// The base of an application service. It keeps the application state and tells every service
 	/// that implements <see cref="INotifyApplicationStateChanged"/> when the state changes: on start
@@ -84,7 +82,7 @@ namespace Intersoft.Crosslight
 
 			this.State = newState;
 
-			foreach (INotifyApplicationStateChanged listener in ServiceProvider.GetServiceInstances().OfType<INotifyApplicationStateChanged>())
+			foreach (INotifyApplicationStateChanged listener in ServiceProvider.GetServices<INotifyApplicationStateChanged>())
 				listener.OnStateChanged(this, oldState, newState);
 
 			this.OnStateChanged(oldState, newState);

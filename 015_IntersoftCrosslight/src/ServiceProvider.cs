@@ -7,7 +7,8 @@ namespace Intersoft.Crosslight
 	/// <summary>
 	/// The application-wide registry of services. A service registered by type is created once, on
 	/// its first lookup, and shared by every later lookup; a service registered as an instance is
-	/// that instance. <c>GetService&lt;T&gt;(true)</c> creates a fresh object of the registered type
+	/// that instance. The core's own services (resource loading and caching, image loading,
+	/// localization) are registered from the start. <c>GetService&lt;T&gt;(true)</c> creates a fresh object of the registered type
 	/// (or of <typeparamref name="T"/> itself when nothing is registered and it can be created).
 	/// </summary>
 	public static class ServiceProvider
@@ -20,6 +21,18 @@ namespace Intersoft.Crosslight
 
 		private static readonly object SyncRoot = new object();
 		private static readonly Dictionary<Type, Entry> Services = new Dictionary<Type, Entry>();
+
+		/// <summary>
+		/// Registers the services of the portable core itself; a platform or an application may
+		/// replace any of them.
+		/// </summary>
+		static ServiceProvider()
+		{
+			AddService<IResourceLoaderService, Intersoft.Crosslight.Services.ResourceLoaderService>();
+			AddService<IResourceCacheService, ResourceCacheService>();
+			AddService<IImageLoaderService, ImageLoaderService>();
+			AddService<ILocalizationService, LocalizationService>();
+		}
 
 		/// <summary>
 		/// Registers <typeparamref name="TImplementation"/> as the service of <typeparamref name="TService"/>,
@@ -98,12 +111,16 @@ namespace Intersoft.Crosslight
 		}
 
 		/// <summary>
-		/// The services that exist so far: those registered as instances and those already created.
+		/// The shared services whose type is of <typeparamref name="T"/>, created when not yet created.
 		/// </summary>
-		internal static IList<object> GetServiceInstances()
+		internal static IList<T> GetServices<T>() where T : class
 		{
+			List<Type> serviceTypes;
+
 			lock (SyncRoot)
-				return Services.Values.Where(o => o.Instance != null).Select(o => o.Instance).Distinct().ToList();
+				serviceTypes = Services.Where(o => typeof(T).IsAssignableFrom(o.Value.ImplementationType)).Select(o => o.Key).ToList();
+
+			return serviceTypes.Select(o => GetService(o, false) as T).Where(o => o != null).Distinct().ToList();
 		}
 
 		/// <summary>

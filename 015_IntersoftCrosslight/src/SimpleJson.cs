@@ -7,13 +7,15 @@ namespace Intersoft.Crosslight
 	using System.Linq;
 	using System.Reflection;
 	using System.Text;
+	using System.Text.RegularExpressions;
 	using Intersoft.Crosslight.Mobile;
 	using Intersoft.Crosslight.Utilities;
 	using Intersoft.Crosslight.Utilities;
 
 	/// <summary>
 	/// Writes objects as JSON text and reads JSON text back, untyped (into <see cref="JsonObject"/>,
-	/// <see cref="JsonArray"/>, strings, numbers as long or double, booleans and null) or into objects
+	/// <see cref="JsonArray"/>, strings, dates written in round-trip form, numbers as long or
+	/// double, booleans and null) or into objects
 	/// of a given type, by their public properties. Dates are written in ISO 8601 round-trip form,
 	/// enums as their numbers.
 	/// </summary>
@@ -217,7 +219,9 @@ namespace Intersoft.Crosslight
 				return value;
 
 			if (type == typeof(string))
-				return Convert.ToString(value, CultureInfo.InvariantCulture);
+				return value is DateTime ? ((DateTime)value).ToString("o", CultureInfo.InvariantCulture) : Convert.ToString(value, CultureInfo.InvariantCulture);
+			if (type == typeof(DateTimeOffset) && value is DateTime)
+				return new DateTimeOffset((DateTime)value);
 			if (type.IsEnum)
 				return value is string ? Enum.Parse(type, (string)value, true) : Enum.ToObject(type, Convert.ToInt64(value, CultureInfo.InvariantCulture));
 			if (type == typeof(Guid))
@@ -325,6 +329,8 @@ namespace Intersoft.Crosslight
 		/// </summary>
 		private sealed class JsonReader
 		{
+			private static readonly Regex RoundTripDate = new Regex(@"^\d{4}-\d{2}-\d{2}T\d{2}:\d{2}:\d{2}(\.\d{1,7})?(Z|[+-]\d{2}:\d{2})?$", RegexOptions.CultureInvariant);
+
 			private readonly string text;
 			private int position;
 
@@ -357,7 +363,7 @@ namespace Intersoft.Crosslight
 					case '[':
 						return ReadArray();
 					case '"':
-						return ReadString();
+						return ReadStringOrDate();
 					case 't':
 						Expect("true");
 						return true;
@@ -430,6 +436,21 @@ namespace Intersoft.Crosslight
 				}
 			}
 
+			/// <summary>
+			/// A string; one in the round-trip date form that <see cref="SerializeObject(object)"/> writes
+			/// is read as that date.
+			/// </summary>
+			private object ReadStringOrDate()
+			{
+				string text = ReadString();
+				DateTime date;
+
+				if (text.Length >= 19 && text.Length <= 33 && RoundTripDate.IsMatch(text)
+					&& DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out date))
+					return date;
+
+				return text;
+			}
 			private string ReadString()
 			{
 				StringBuilder builder = new StringBuilder();
