@@ -3,7 +3,7 @@ namespace Intersoft.Crosslight
 	using System;
 
 	/// <summary>
-	/// The addresses and client keys of an OAuth sign-in.
+	/// The addresses, client keys and user token of an OAuth sign-in.
 	/// </summary>
 	public class OAuthWorkflow
 	{
@@ -18,5 +18,12 @@ namespace Intersoft.Crosslight
 		public string ConsumerKey { get; set; }
 
 		public string ConsumerSecret { get; set; }
+
+		/// <summary>
+		/// The token of a signed-in user, when there is one.
+		/// </summary>
+		public string Token { get; set; }
+
+		public string TokenSecret { get; set; }
 	}
 }
