@@ -12,7 +12,7 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
     /// Base for a device connection. A connect thread opens the link, then a connected thread reads
     /// from it. Received bytes reach subscribers through the UI-thread handler as events.
     /// </summary>
-    public abstract class PeripheralConnection : Java.Lang.Object, IPeripheralConnection
+    public abstract partial class PeripheralConnection : Java.Lang.Object, IPeripheralConnection
     {
         #region Constructors and Destructor
 
