@@ -9,7 +9,6 @@ using Intersoft.Crosslight.Services;
 using Intersoft.Crosslight.Services.PushNotification;
 using Intersoft.Crosslight.Services.Social;
 using Intersoft.Crosslight.Data;
-using Intersoft.Crosslight.Diagnostics;
 using Intersoft.Crosslight.Exceptions;
 using Intersoft.AppFramework.Identity;
 using Intersoft.AppFramework.Models;

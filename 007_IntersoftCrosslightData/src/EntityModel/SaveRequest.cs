@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Linq.Expressions;
 using Intersoft.Crosslight.Data.ComponentModel;
-using Intersoft.Crosslight.Internal;
 
 namespace Intersoft.Crosslight.Data.EntityModel
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Collections;
 using System.Linq.Expressions;
 using Intersoft.Crosslight.Data.ComponentModel;
-using Intersoft.Crosslight.Internal;
 
 namespace Intersoft.Crosslight.Data.EntityModel
 {
