@@ -1,1 +1,285 @@
-public static class Program { public static void Main() { } }
+// The host: plays the device for the app. It starts the app's [Application] and its MainLauncher activity on
+// the stand-in's device (Android.App.ActivityThread), runs the UI thread's queue, prints the screen as text
+// after each step and does what a user does on typed commands. It holds no logic of the app.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Views;
+using Android.Widget;
+
+public static class Program
+{
+    const int QuietMillis = 300;   // the UI thread counts as idle when nothing becomes due for this long
+
+    public static int Main(string[] args)
+    {
+        Looper.PrepareMainLooper();
+        ActivityThread.DataDirectory = System.Environment.GetEnvironmentVariable("HOST_DATA_DIR") ?? Path.Combine(AppContext.BaseDirectory, "device-data");
+        LoadAppAssembly();
+
+        var appType = ActivityThread.FindApplicationType();
+        var launcher = ActivityThread.FindLauncherActivity();
+        if (appType == null || launcher == null)
+        {
+            Console.WriteLine("The app assembly has no " + (appType == null ? "[Application] type (AndroidApp)" : "") +
+                (appType == null && launcher == null ? " and no " : "") + (launcher == null ? "[Activity(MainLauncher = true)] activity (LaunchActivity)" : "") +
+                ": those parts of the program are not in the build yet, so there is nothing to start.");
+            return 2;
+        }
+
+        Console.WriteLine("device: " + Build.Manufacturer + " " + Build.Model + ", Android " + Build.VERSION.Release + "; app data in " + ActivityThread.DataDirectory);
+        Step(() => ActivityThread.StartApplication(appType));
+        Step(() => ActivityThread.LaunchMain(launcher));
+        PrintScreen();
+
+        string line;
+        while ((line = Console.ReadLine()) != null)
+        {
+            line = line.Trim();
+            if (line.Length == 0 || line.StartsWith("#")) continue;
+            Console.WriteLine("> " + line);
+            var parts = line.Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
+            var cmd = parts[0].ToLowerInvariant();
+            if (cmd == "quit") break;
+            Action action;
+            try { action = Command(cmd, parts); }
+            catch (UsageException e) { Console.WriteLine("(" + e.Message + ")"); continue; }
+            // a touch or key reaches the top activity's OnUserInteraction first, as on a device
+            if (action != null) { var user = action; action = () => { ActivityThread.TopActivity?.OnUserInteraction(); user(); }; }
+            Step(action);
+            PrintScreen();
+            if (ActivityThread.NoActivities) { Console.WriteLine("(the app has no activity left on the screen)"); break; }
+        }
+        return 0;
+    }
+
+    static void LoadAppAssembly()
+    {
+        try { Assembly.Load("cymeTia.Phone.Android"); }
+        catch (Exception e) { Console.WriteLine("cannot load the app assembly: " + e.Message); }
+    }
+
+    // Runs one action as a message of the UI thread, then the queue until idle. An exception that nothing
+    // handles (AndroidEnvironment.UnhandledExceptionRaiser included) ends the app, as a crash does on a device.
+    static void Step(Action action)
+    {
+        try
+        {
+            if (action != null) new Handler(Looper.MainLooper).Post(action);
+            Looper.MainLooper.Drain(QuietMillis);
+        }
+        catch (Exception e)
+        {
+            while (e is TargetInvocationException && e.InnerException != null) e = e.InnerException;
+            Console.WriteLine("FATAL EXCEPTION (main): " + e);
+            PrintScreen();
+            Console.WriteLine("(the app has stopped)");
+            System.Environment.Exit(1);
+        }
+    }
+
+    // ---- commands
+
+    // A command is checked against the screen first (a wrong one is reported, nothing happens), then what it
+    // does to the app runs on the UI thread.
+    sealed class UsageException : Exception { public UsageException(string m) : base(m) { } }
+
+    static Action Command(string cmd, string[] p)
+    {
+        string Arg(int i) => p.Length > i ? p[i] : throw new UsageException("usage: tap ID | type ID TEXT | pick ID N | long ID | menu ID | back | screen | quit");
+        switch (cmd)
+        {
+            case "screen": return null;
+            case "tap":
+                if (DialogButton(Arg(1)) is Action press) return press;
+                var tapped = Find(Arg(1));
+                return () => Say(tapped.PerformClick(), "tap");
+            case "long":
+                var pressed = Find(Arg(1));
+                return () => Say(pressed.PerformLongClick(), "long press");
+            case "type":
+                if (!(Find(Arg(1)) is TextView tv)) throw new UsageException(p[1] + " is not a text field");
+                var text = p.Length > 2 ? p[2] : "";
+                return () => { tv.RequestFocus(); tv.Text = text; };
+            case "pick":
+                if (!int.TryParse(Arg(2), out var n)) throw new UsageException("pick ID N: N is a number");
+                return Pick(Arg(1), n);
+            case "menu":
+                return Menu(Arg(1));
+            case "back":
+                return ActivityThread.Back;
+            default:
+                throw new UsageException("unknown command " + cmd);
+        }
+    }
+
+    static void Say(bool handled, string what) { if (!handled) Console.WriteLine("(" + what + ": nothing handled it)"); }
+
+    static int IdOf(string name)
+    {
+        if (int.TryParse(name, out var n)) return n;
+        int id = Application.Context.Resources.GetIdentifier(name, "id", null);
+        if (id == 0) throw new UsageException("no id named " + name + " in the Resource.Id classes");
+        return id;
+    }
+
+    // The topmost window first: the showing dialogs (newest first), then the top activity.
+    static IEnumerable<Window> Windows()
+    {
+        foreach (var d in ActivityThread.ShowingDialogs.Reverse()) yield return d.Window;
+        var a = ActivityThread.TopActivity;
+        if (a != null) yield return a.Window;
+    }
+
+    static View Find(string name)
+    {
+        int id = IdOf(name);
+        foreach (var w in Windows())
+        {
+            var v = w.FindViewById(id);
+            if (v != null && v.IsShown) return v;
+        }
+        throw new UsageException("no view " + name + " on the screen");
+    }
+
+    // Buttons of an alert dialog: button1 (positive), button2 (negative), button3 (neutral), as android.R.id names them.
+    static Action DialogButton(string name)
+    {
+        if (!(ActivityThread.ShowingDialogs.LastOrDefault() is AlertDialog d)) return null;
+        var which = name == "button1" || name == "positive" ? DialogButtonType.Positive
+            : name == "button2" || name == "negative" ? DialogButtonType.Negative
+            : name == "button3" || name == "neutral" ? DialogButtonType.Neutral : (DialogButtonType?)null;
+        if (which == null || !d.Buttons.Any(b => b.Key == which)) return null;
+        return () => d.ClickButton(which.Value);
+    }
+
+    static Action Pick(string name, int n)
+    {
+        if (name == "dialog" && ActivityThread.ShowingDialogs.LastOrDefault() is AlertDialog d && d.ListAdapter != null && n >= 0 && n < d.ListAdapter.Count) return () => d.ClickItem(n);
+        var v = Find(name);
+        if (v is Spinner s) return () => s.SetSelection(n);
+        if (v is AdapterView list && n >= 0 && n < list.Count) return () => Say(list.PerformItemClick(n), "pick");
+        if (!(v is AdapterView) && v is ViewGroup g && g.GetChildAt(n) is View item) return () => Say(item.PerformClick(), "pick");
+        throw new UsageException(name + " has no item " + n);
+    }
+
+    // An item of an action mode, of the options menu (as the activity builds it), or of a menu shown in the
+    // view tree (toolbars).
+    static Action Menu(string name)
+    {
+        var a = ActivityThread.TopActivity ?? throw new UsageException("no activity");
+        int id = name == "home" ? Android.Resource.Id.Home : IdOf(name);
+        if (ActionMode.Current is ActionMode mode && mode.Menu.FindItem(id) is IMenuItem modeItem) return () => Say(mode.ClickItem(modeItem), "menu");
+        if (name == "home")
+        {
+            var home = new SimpleMenu(a);
+            var up = home.Add(0, id, 0, "home");
+            return () => Say(a.OnMenuItemSelected(0, up), "menu");
+        }
+        foreach (var w in Windows())
+            foreach (var v in Tree(w.DecorView))
+                if (v.GetType().GetProperty("Menu")?.GetValue(v) is IMenu m && m.FindItem(id) != null) return () => Say(m.PerformIdentifierAction(id, 0), "menu");
+        return () =>
+        {
+            var menu = new SimpleMenu(a);
+            if (a.OnCreatePanelMenu(0, menu)) a.OnPreparePanel(0, null, menu);
+            if (!(menu.FindItem(id) is SimpleMenuItem item)) { Console.WriteLine("(no menu item " + name + ")"); return; }
+            if (!item.Invoke()) Say(a.OnMenuItemSelected(0, item), "menu");
+        };
+    }
+
+    static IEnumerable<View> Tree(View v)
+    {
+        if (v == null) yield break;
+        yield return v;
+        if (v is ViewGroup g)
+            for (int i = 0; i < g.ChildCount; i++)
+                foreach (var c in Tree(g.GetChildAt(i))) yield return c;
+    }
+
+    // ---- the screen as text
+
+    static void PrintScreen()
+    {
+        var activities = ActivityThread.Activities;
+        Console.WriteLine("==== screen ====");
+        if (activities.Count == 0) Console.WriteLine("(no activity)");
+        else
+        {
+            var top = activities[activities.Count - 1];
+            Console.WriteLine("activity: " + top.GetType().Name + (string.IsNullOrEmpty(top.Title) ? "" : " \"" + top.Title + "\"") +
+                (activities.Count > 1 ? "   (below: " + string.Join(" < ", activities.Take(activities.Count - 1).Reverse().Select(x => x.GetType().Name)) + ")" : ""));
+            var fragments = Fragments(top).ToList();
+            if (fragments.Count > 0) Console.WriteLine("fragments: " + string.Join(", ", fragments));
+            PrintContent(top.Window);
+        }
+        foreach (var d in ActivityThread.ShowingDialogs)
+        {
+            Console.WriteLine("dialog: " + d.GetType().Name + (d.TitleText != null ? " \"" + d.TitleText + "\"" : ""));
+            if (d is AlertDialog ad)
+            {
+                if (ad.MessageText != null) Console.WriteLine("  message: " + ad.MessageText);
+                if (ad.ListAdapter != null) for (int i = 0; i < ad.ListAdapter.Count; i++) Console.WriteLine("  item " + i + ": " + ad.ListAdapter.GetItem(i));
+                foreach (var b in ad.Buttons) Console.WriteLine("  [" + (b.Key == DialogButtonType.Positive ? "button1" : b.Key == DialogButtonType.Negative ? "button2" : "button3") + "] " + b.Value);
+            }
+            PrintContent(d.Window);
+        }
+        foreach (var t in Toast.TakeShown()) Console.WriteLine("toast: " + t.Text);
+        foreach (var n in NotificationManager.Posted) Console.WriteLine("notification " + n.Key + ": " + n.Value.Extras.GetString("android.title") + " " + n.Value.Extras.GetString("android.text"));
+        Console.WriteLine("================");
+    }
+
+    // The fragments of the activity's fragment managers (platform and support, with their child fragments).
+    static IEnumerable<string> Fragments(Activity a)
+    {
+        foreach (var f in a.FragmentManager.Fragments) yield return f.GetType().Name + (f.Tag != null ? "(" + f.Tag + ")" : "");
+        if (a is Android.Support.V4.App.FragmentActivity fa)
+            foreach (var s in SupportFragments(fa.SupportFragmentManager)) yield return s;
+    }
+
+    static IEnumerable<string> SupportFragments(Android.Support.V4.App.FragmentManager fm)
+    {
+        foreach (var f in fm.Fragments)
+        {
+            if (f == null || f.IsHidden) continue;
+            var children = SupportFragments(f.ChildFragmentManager).ToList();
+            yield return f.GetType().Name + (f.Tag != null ? "(" + f.Tag + ")" : "") + (children.Count > 0 ? " [" + string.Join(", ", children) + "]" : "");
+        }
+    }
+
+    // the content of a window: the children of its decor view
+    static void PrintContent(Window w)
+    {
+        if (w.PeekDecorView() is ViewGroup decor)
+            for (int i = 0; i < decor.ChildCount; i++) PrintView(decor.GetChildAt(i), 1);
+    }
+
+    static void PrintView(View v, int depth)
+    {
+        if (v == null || v.Visibility != ViewStates.Visible) return;
+        var line = new string(' ', depth * 2) + v.GetType().Name;
+        if (v.Id > 0)
+        {
+            string name;
+            try { name = Application.Context.Resources.GetResourceEntryName(v.Id); } catch (Exception) { name = "0x" + v.Id.ToString("x"); }
+            line += " #" + name;
+        }
+        if (v is TextView t)
+        {
+            if (!string.IsNullOrEmpty(t.Text)) line += " \"" + t.Text.Replace("\n", "\\n") + "\"";
+            else if (!string.IsNullOrEmpty(t.Hint)) line += " (hint \"" + t.Hint + "\")";
+        }
+        if (v is CompoundButton cb) line += cb.Checked ? " [x]" : " [ ]";
+        if (v is AdapterView av) line += " (" + av.Count + " items" + (av.SelectedItemPosition >= 0 ? ", selected " + av.SelectedItemPosition : "") + ")";
+        if (!v.Enabled) line += " (disabled)";
+        if (v.Selected) line += " (selected)";
+        Console.WriteLine(line);
+        if (v is ViewGroup g)
+            for (int i = 0; i < g.ChildCount; i++) PrintView(g.GetChildAt(i), depth + 1);
+    }
+}

@@ -7,7 +7,6 @@ using Intersoft.AppFramework.ViewModels;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Data.EntityModel;
 using Intersoft.Crosslight.Logging;
-using Intersoft.Crosslight.Messaging;
 
 
 namespace Intersoft.AppFramework.Services
@@ -200,7 +199,7 @@ namespace Intersoft.AppFramework.Services
 
                 await StoreSynchronizationInfoAsync(synchronizationInfo);
 
-                var syncResult = new SynchronizationResult {FetchedEntities = new List<object>(), ChannelName = synchronizationChannel.Name};
+                var syncResult = new Models.SynchronizationResult {FetchedEntities = new List<object>(), ChannelName = synchronizationChannel.Name};
                 var localEntities = new List<object>();
                 foreach (var pagedSynchronizationResult in pagedSynchronizationResults)
                 {
@@ -240,7 +239,7 @@ namespace Intersoft.AppFramework.Services
             }
             else
             {
-                var syncResult = new SynchronizationResult
+                var syncResult = new Models.SynchronizationResult
                 {
                     FetchedEntities = new List<object>(),
                     ChannelName = synchronizationChannel.Name

@@ -1,0 +1,50 @@
+using Intersoft.AppFramework;
+using Intersoft.AppFramework.Identity;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Services.Auth;
+using cyleTec.ViewModels;
+
+namespace cyleTec.Infrastructure
+{
+    /// <summary>
+    /// The app's application service. It registers what the app-wide view models and the sign-in
+    /// need (the app settings, the account and user services, the app state and the store
+    /// settings) and starts the app at the sign-in screen. The service addresses come from
+    /// <see cref="ServiceSettings"/>.
+    /// </summary>
+    public class ExpressAppService : ApplicationServiceBase
+    {
+        public ExpressAppService(IApplicationContext context)
+            : base(context)
+        {
+            var appSettings = new AppSettings();
+            appSettings.LocalDatabaseName = "cyleTec.db3";
+            appSettings.EnableDataSynchronization = true;
+            appSettings.RequiresInternetConnection = true;
+
+            Container.Current.RegisterInstance(appSettings);
+            Container.Current.RegisterInstance(new CommerceAppSettings());
+            Container.Current.RegisterInstance(new AppViewModel());
+            Container.Current.RegisterInstance(new OrderViewModel());
+
+            // Created when first resolved, after the service addresses have been applied.
+            Container.Current.Register<IUserRepository, UserRepository>();
+
+            ServiceProvider.AddService<IAuthenticationService, AuthenticationService>();
+            ServiceProvider.AddService<IUserService, UserService>();
+            ServiceProvider.AddService<IAccountService, WebApiAccountService>();
+            ServiceProvider.AddService<IUserSettingsService, UserSettingsService>();
+            ServiceProvider.AddService<ILocalizationService, AppLocalizationService>();
+        }
+
+        public override void OnStart(StartParameter parameter)
+        {
+            base.OnStart(parameter);
+
+            // The sign-in screen is the account service's login screen as well.
+            ServiceProvider.GetService<IAccountService>().Initialize(typeof(HomeViewModel));
+
+            this.GetContext().RootViewModelType = typeof(HomeViewModel);
+        }
+    }
+}
