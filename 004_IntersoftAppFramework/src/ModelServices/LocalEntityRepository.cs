@@ -13,7 +13,7 @@ using System.Collections;
 
 namespace Intersoft.AppFramework.ModelServices
 {
-    public class LocalEntityRepository<TEntity> : IEntityRepository<TEntity>
+    public class LocalEntityRepository<TEntity> : IEntityRepository<TEntity>, ILocalEntityRepository
         where TEntity : class, IEntity, new()
     {
         /// <summary>

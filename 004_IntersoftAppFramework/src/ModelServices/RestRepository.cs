@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.RestClient;
+using Intersoft.Crosslight.Services;
 
 namespace Intersoft.AppFramework.ModelServices
 {

@@ -1,6 +1,7 @@
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Data.SQLite;
 using Intersoft.Crosslight.Mobile;
+using Intersoft.Crosslight.Services;
 using System;
 using System.Threading.Tasks;
 

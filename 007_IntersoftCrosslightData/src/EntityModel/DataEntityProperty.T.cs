@@ -9,7 +9,7 @@ namespace Intersoft.Crosslight.Data.EntityModel
     /// </summary>
     /// <typeparam name="TInstance">The type of the instance.</typeparam>
     /// <typeparam name="TValue">The type of the value.</typeparam>
-    public class DataEntityProperty<TInstance, TValue> : DataEntityProperty
+    public partial class DataEntityProperty<TInstance, TValue> : DataEntityProperty
         where TInstance : class
     {
         /// <summary>

@@ -85,6 +85,8 @@ namespace Intersoft.Crosslight.Data.EntityModel
         /// <returns>An attached list of entities.</returns>
         Task<IList<TEntity>> AttachEntitiesAsync<TEntity>(IEnumerable entities, EntityConflictResolution conflictResolution)
             where TEntity : IEntity;
+        Task<IList<TEntity>> AttachEntitiesAsync<TEntity>(IEnumerable<TEntity> entities, EntityConflictResolution conflictResolution)
+            where TEntity : IEntity;
         /// <summary>
         /// Attaches the specified entity to this container.
         /// </summary>
@@ -162,7 +164,7 @@ namespace Intersoft.Crosslight.Data.EntityModel
         /// Finds the entities.
         /// </summary>
         /// <param name="findEntityState">State of the find entity.</param>
-        IEnumerable<T> FindEntities<T>(FindEntityState findEntityState) where T : IEntity;
+        IEnumerable<T> FindEntities<T>(FindEntityState findEntityState = FindEntityState.All) where T : IEntity;
         /// <summary>
         /// Finds the specified entity.
         /// </summary>

@@ -61,7 +61,7 @@ namespace Intersoft.Crosslight.Data.EntityModel
     /// <summary>
     /// Describes a navigation list entity property that captures an entity's relationship with other entities.
     /// </summary>
-    public class NavigationListEntityProperty<TInstance, TValue> : NavigationEntityProperty
+    public partial class NavigationListEntityProperty<TInstance, TValue> : NavigationEntityProperty
     {
         #region Constructors (1)
 
