@@ -5,7 +5,6 @@ using System.Linq;
 using Intersoft.Crosslight.Android.BindingAdapters;
 using Intersoft.Crosslight.UI.Android;
 using Intersoft.Crosslight.UI.Core;
-using Intersoft.Crosslight.UI.Core.Annotations;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight;
 

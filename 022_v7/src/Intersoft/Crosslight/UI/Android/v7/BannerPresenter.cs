@@ -4,7 +4,6 @@ using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.Resources;
 using Intersoft.Crosslight.UI.Core;
-using Intersoft.Crosslight.UI.Core.Localization;
 
 namespace Intersoft.Crosslight.UI.Android.v7
 {
