@@ -17,6 +17,7 @@ using Android.Gms.Maps.Model;
 
 using MapView = Intersoft.Crosslight.UI.Android.MapView;
 using Directions = Intersoft.Crosslight.UI.Android.Directions;
+using Location = Intersoft.Crosslight.Mobile.Location;
 
 internal class GoogleMapBindingAdapter : ViewBindingAdapterContext
 {

@@ -439,9 +439,9 @@ namespace Intersoft.Crosslight.UI.Android
 
                     // A Location value is unwrapped to its Coordinate; any other type is tried as
                     // a LocationCoordinate directly.
-                    if (coord is Location)
+                    if (coord is Mobile.Location)
                     {
-                        Location loc = coord as Location;
+                        Mobile.Location loc = coord as Mobile.Location;
                         if (loc != null)
                             coordinate = loc.Coordinate;
                     }

@@ -10,6 +10,9 @@ namespace Intersoft.Crosslight.Forms
     {
         public string ActivateCommand { get; set; }
 
+        /// <summary>Gets or sets whether the picked image is offered for cropping.</summary>
+        public bool AllowEditing { get; set; }
+
         public string PickerResultCommand { get; set; }
 
         public bool UseThumbnailResult { get; set; }
