@@ -4,7 +4,6 @@ using Intersoft.Crosslight;
 using Intersoft.Crosslight.Data;
 using Intersoft.Crosslight.Data.EntityModel;
 using Intersoft.Crosslight.Data.ComponentModel;
-using Microsoft.Threading.Tasks;
 
 namespace Intersoft.AppFramework.Identity
 {
@@ -97,7 +96,7 @@ namespace Intersoft.AppFramework.Identity
         /// UserDetail is a scalar navigation with QueryDirection.WantRelated. Whether it is
         /// populated depends on the query that loaded this user.
         /// </summary>
-        public static EntityProperty UserDetailPropertyMetadata = EntityMetadata.Register(new NavigationScalarEntityProperty<User, UserDetail>("UserDetail", false, "", QueryDirection.WantRelated));
+        public static EntityProperty UserDetailPropertyMetadata = EntityMetadata.Register(new NavigationScalarEntityProperty<User, UserDetail>("UserDetail", false, "", QueryDirection.Children));
         [NavigationProperty(NavigationPropertyType.Scalar)]
         public virtual UserDetail UserDetail
         {

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Intersoft.AppFramework.Models;
 using Intersoft.AppFramework.ModelServices;
-using Intersoft.AppFramework.Properties;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Data;
 using Intersoft.Crosslight.Data.EntityModel;
@@ -22,6 +21,7 @@ namespace Intersoft.AppFramework.Services
     {
         #region SynchronizationInfo
 
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.7.cs
         /// <summary>
         /// Gets the asynchronous task that provides an instance of the SynchronizationInfo component.
         /// </summary>
@@ -70,7 +70,9 @@ namespace Intersoft.AppFramework.Services
 
             return SynchronizationInfo;
         }
+#endif
 
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.7.cs
         /// <summary>
         /// Loads the data to the local repository.
         /// This will clear the local database before calling.
@@ -266,6 +268,7 @@ namespace Intersoft.AppFramework.Services
             if (hasExceptionOccured)
                 throw new AggregateException(exceptions);
         }
+#endif
 
         /// <summary>
         /// Gets or sets the LocalDataRepository component that is used to handle and persist enities 
@@ -352,7 +355,7 @@ namespace Intersoft.AppFramework.Services
         /// <returns>The asynchronous task that completes when the process has finished.</returns>
         public async Task Start(SynchronizationChannel synchronizationChannel)
         {
-            var synchronizationResult = new SynchronizationResult();
+            var synchronizationResult = new Models.SynchronizationResult();
 
             synchronizationResult.IsSynchronizing = true;
 
@@ -426,6 +429,7 @@ namespace Intersoft.AppFramework.Services
 
         #region StartImmediately
 
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.8.cs
         /// <summary>
         /// Performs a manual, immediate synchronization.
         /// </summary>
@@ -467,6 +471,7 @@ namespace Intersoft.AppFramework.Services
             synchronizationResult.IsSynchronizing = false;
             PublishSynchronized(synchronizationResult);
         }
+#endif
 
         /// <summary>
         /// Performs a manual, immediate synchronization.
@@ -630,6 +635,7 @@ namespace Intersoft.AppFramework.Services
             return synchronizationResult;
         }
 
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.3.cs
         private async Task ExecuteSynchronizeSmartPagedDataAsync(SynchronizationChannel synchronizationChannel, SynchronizeAction action, SynchronizationUserInfo synchronizationInfo, ChannelSyncInfo channelSyncInfo, SynchronizationInfo syncInfo, List<Exception> exceptions, bool finalizeUnsyncNewDeletedItems = false)
         {
             // This first pass runs with no pending changes. Pending changes are prepared and
@@ -654,6 +660,7 @@ namespace Intersoft.AppFramework.Services
                 }
             }
         }
+#endif
 
         private void PublishPagedProgress(ISynchronizationResult synchronizationResult, int fetchedEntitiesCount, int totalItemCount, int totalPages, double rangePercentage, double startPercentage)
         {

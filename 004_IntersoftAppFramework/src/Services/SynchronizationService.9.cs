@@ -12,7 +12,6 @@ using Intersoft.Crosslight.Data.EntityModel;
     using Windows.Storage;
     using Windows.Storage.Search;
 #else
-using Intersoft.Crosslight.Storage;
 
 #endif
 
