@@ -73,8 +73,8 @@ namespace Intersoft.AppFramework.ViewModels
                 // An explicit value set through the setter takes precedence. Only while it is
                 // unset are the container's AppSettings consulted, and with neither present the
                 // result is false.
-                if (!_enableDataSynchronization.HasValue && Container.Current.CanResolve<AppSettings>())
-                    return Container.Current.Resolve<AppSettings>().EnableDataSynchronization;
+                if (!_enableDataSynchronization.HasValue && AppFramework.Container.Current.CanResolve<AppSettings>())
+                    return AppFramework.Container.Current.Resolve<AppSettings>().EnableDataSynchronization;
 
                 return _enableDataSynchronization.GetValueOrDefault();
             }
@@ -143,8 +143,8 @@ namespace Intersoft.AppFramework.ViewModels
                 // unregistered TRepository throws on every access until one is registered.
                 if (_repository == null)
                 {
-                    if (Container.Current.CanResolve<TRepository>())
-                        _repository = Container.Current.Resolve<TRepository>();
+                    if (AppFramework.Container.Current.CanResolve<TRepository>())
+                        _repository = AppFramework.Container.Current.Resolve<TRepository>();
                     else
                         throw new InvalidOperationException("The repository '" + typeof(TRepository).FullName + "' cannot be resolved. Make sure it has been registered to the container.");
                 }
@@ -164,7 +164,7 @@ namespace Intersoft.AppFramework.ViewModels
                 if (IsLocalDataStorageEnabled)
                     return false;
 
-                return Container.Current.CanResolve<AppSettings>() && Container.Current.Resolve<AppSettings>().RequiresInternetConnection;
+                return AppFramework.Container.Current.CanResolve<AppSettings>() && AppFramework.Container.Current.Resolve<AppSettings>().RequiresInternetConnection;
             }
         }
 
