@@ -7,6 +7,6 @@ namespace Intersoft.Crosslight
 	{
 		public string Token { get; set; }
 
-		public string OperatingSystem { get; set; }
+		public OSKind OperatingSystem { get; set; }
 	}
 }

@@ -45,9 +45,9 @@ namespace Intersoft.Crosslight.Forms
         /// <summary>
         /// Returns the properties of every section, in order.
         /// </summary>
-        public IEnumerable<PropertyDefinition> GetProperties()
+        public PropertyDefinition[] GetProperties()
         {
-            return this.Sections.SelectMany(o => o.Properties).ToList();
+            return this.Sections.SelectMany(o => o.Properties).ToArray();
         }
 
         /// <summary>

@@ -5,7 +5,12 @@ namespace Intersoft.Crosslight.Forms
     /// </summary>
     public enum SectionLayoutStyle
     {
+        Undefined,
         Default,
+        HeaderFieldsDefault,
+        HeaderWithImage,
+        ImagesWithFields,
+        ImagesWithFillableFields,
         DetailOnly,
         ImageWithFieldsLast,
         TwoPane

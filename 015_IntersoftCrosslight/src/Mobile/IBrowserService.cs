@@ -5,5 +5,7 @@ namespace Intersoft.Crosslight.Mobile
     /// </summary>
     public interface IBrowserService : IMobileComponentService
     {
+        /// <summary>Opens a web page.</summary>
+        void Navigate(string url);
     }
 }

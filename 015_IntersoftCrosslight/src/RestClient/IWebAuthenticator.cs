@@ -6,7 +6,7 @@ namespace Intersoft.Crosslight.RestClient
     /// <summary>
     /// An authenticator that makes requests signed for an account.
     /// </summary>
-    public interface IWebAuthenticator
+    public interface IWebAuthenticator : IAuthenticator
     {
         /// <summary>
         /// Makes a request for a URL, authenticated with the account.

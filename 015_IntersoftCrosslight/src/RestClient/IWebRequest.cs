@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
 
@@ -7,13 +6,9 @@ namespace Intersoft.Crosslight.RestClient
     /// <summary>
     /// A request that an authenticator made for an absolute URL and that sends itself.
     /// </summary>
-    public interface IWebRequest
+    public interface IWebRequest : IRestRequest
     {
         IAccount Account { get; set; }
-
-        List<Parameter> Parameters { get; }
-
-        IRestRequest AddParameter(string name, object value);
 
         /// <summary>Adds a file (sent as a multipart form part named after it).</summary>
         void AddFile(string name, byte[] data);
