@@ -7,13 +7,15 @@ namespace Intersoft.Crosslight
 	using System.Linq;
 	using System.Reflection;
 	using System.Text;
+	using System.Text.RegularExpressions;
 	using Intersoft.Crosslight.Mobile;
 	using Intersoft.Crosslight.Utilities;
 	using Intersoft.Crosslight.Utilities;
 
 	/// <summary>
 	/// Writes objects as JSON text and reads JSON text back, untyped (into <see cref="JsonObject"/>,
-	/// <see cref="JsonArray"/>, strings, numbers as long or double, booleans and null) or into objects
+	/// <see cref="JsonArray"/>, strings, dates written in round-trip form, numbers as long or
+	/// double, booleans and null) or into objects
 	/// of a given type, by their public properties. Dates are written in ISO 8601 round-trip form,
 	/// enums as their numbers.
 	/// </summary>
@@ -144,7 +146,7 @@ namespace Intersoft.Crosslight
 					first = false;
 					WriteString(builder, property.Name);
 					builder.Append(':');
-					WriteValue(builder, property.GetValue(value, null));
+					WriteValue(builder, ToKind(property, property.GetValue(value, null)));
 				}
 
 				// An object that writes members of its own gets them written after its properties.
@@ -217,7 +219,9 @@ namespace Intersoft.Crosslight
 				return value;
 
 			if (type == typeof(string))
-				return Convert.ToString(value, CultureInfo.InvariantCulture);
+				return value is DateTime ? ((DateTime)value).ToString("o", CultureInfo.InvariantCulture) : Convert.ToString(value, CultureInfo.InvariantCulture);
+			if (type == typeof(DateTimeOffset) && value is DateTime)
+				return new DateTimeOffset((DateTime)value);
 			if (type.IsEnum)
 				return value is string ? Enum.Parse(type, (string)value, true) : Enum.ToObject(type, Convert.ToInt64(value, CultureInfo.InvariantCulture));
 			if (type == typeof(Guid))
@@ -275,7 +279,7 @@ namespace Intersoft.Crosslight
 
 					MethodInfo setter = property.GetSetMethod(true);
 					if (setter != null)
-						setter.Invoke(result, new object[] { ConvertTo(memberValue, property.PropertyType) });
+						setter.Invoke(result, new object[] { ToKind(property, ConvertTo(memberValue, property.PropertyType)) });
 				}
 
 				// An object that reads members of its own is given the JSON object it was read from.
@@ -287,6 +291,28 @@ namespace Intersoft.Crosslight
 			}
 
 			return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+		}
+
+		/// <summary>
+		/// A date of a property marked with <see cref="DateTimeSerializationAttribute"/> in the kind of
+		/// time that the attribute gives; any other value as it is.
+		/// </summary>
+		private static object ToKind(PropertyInfo property, object value)
+		{
+			if (!(value is DateTime))
+				return value;
+
+			DateTimeSerializationAttribute attribute = property.GetCustomAttribute<DateTimeSerializationAttribute>(true);
+			if (attribute == null)
+				return value;
+
+			DateTime date = (DateTime)value;
+			if (attribute.Kind == DateTimeKind.Utc)
+				return date.ToUniversalTime();
+			if (attribute.Kind == DateTimeKind.Local)
+				return date.ToLocalTime();
+
+			return DateTime.SpecifyKind(date, DateTimeKind.Unspecified);
 		}
 
 		private static Type GetItemType(Type listType)
@@ -303,6 +329,8 @@ namespace Intersoft.Crosslight
 		/// </summary>
 		private sealed class JsonReader
 		{
+			private static readonly Regex RoundTripDate = new Regex(@"^\d{4}-\d{2}-\d{2}T\d{2}:\d{2}:\d{2}(\.\d{1,7})?(Z|[+-]\d{2}:\d{2})?$", RegexOptions.CultureInvariant);
+
 			private readonly string text;
 			private int position;
 
@@ -335,7 +363,7 @@ namespace Intersoft.Crosslight
 					case '[':
 						return ReadArray();
 					case '"':
-						return ReadString();
+						return ReadStringOrDate();
 					case 't':
 						Expect("true");
 						return true;
@@ -408,6 +436,21 @@ namespace Intersoft.Crosslight
 				}
 			}
 
+			/// <summary>
+			/// A string; one in the round-trip date form that <see cref="SerializeObject(object)"/> writes
+			/// is read as that date.
+			/// </summary>
+			private object ReadStringOrDate()
+			{
+				string text = ReadString();
+				DateTime date;
+
+				if (text.Length >= 19 && text.Length <= 33 && RoundTripDate.IsMatch(text)
+					&& DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out date))
+					return date;
+
+				return text;
+			}
 			private string ReadString()
 			{
 				StringBuilder builder = new StringBuilder();
