@@ -25,6 +25,16 @@ namespace Android.Support.Design.Widget
         {
         }
 
+        protected override global::Android.Views.ViewGroup.LayoutParams GenerateDefaultLayoutParams()
+        {
+            return new LayoutParams(global::Android.Views.ViewGroup.LayoutParams.MatchParent, global::Android.Views.ViewGroup.LayoutParams.WrapContent);
+        }
+
+        public override global::Android.Views.ViewGroup.LayoutParams GenerateLayoutParams(IAttributeSet attrs)
+        {
+            return new LayoutParams(Context, attrs);
+        }
+
         public void AddOnOffsetChangedListener(IOnOffsetChangedListener listener)
         {
             if (listener != null && !offsetListeners.Contains(listener))
@@ -48,9 +58,25 @@ namespace Android.Support.Design.Widget
             {
             }
 
+            public LayoutParams(Context c, IAttributeSet attrs) : base(c, attrs)
+            {
+            }
+
             public int ScrollFlags { get; set; }
 
             public IInterpolator ScrollInterpolator { get; set; }
+        }
+
+        /// <summary>The behaviour of the bar itself in its coordinator layout (it would scroll off with the content).</summary>
+        public partial class Behavior : CoordinatorLayout.Behavior
+        {
+            public Behavior()
+            {
+            }
+
+            public Behavior(Context context, IAttributeSet attrs) : base(context, attrs)
+            {
+            }
         }
 
         public partial class ScrollingViewBehavior : CoordinatorLayout.Behavior

@@ -26,6 +26,16 @@ namespace Android.Support.Design.Widget
         {
         }
 
+        protected override global::Android.Views.ViewGroup.LayoutParams GenerateDefaultLayoutParams()
+        {
+            return new LayoutParams(global::Android.Views.ViewGroup.LayoutParams.MatchParent, global::Android.Views.ViewGroup.LayoutParams.MatchParent);
+        }
+
+        public override global::Android.Views.ViewGroup.LayoutParams GenerateLayoutParams(IAttributeSet attrs)
+        {
+            return new LayoutParams(Context, attrs);
+        }
+
         public string Title { get; set; }
 
         public Drawable ContentScrim { get; set; }
@@ -45,6 +55,10 @@ namespace Android.Support.Design.Widget
             public const int CollapseModeParallax = 2;
 
             public LayoutParams(int width, int height) : base(width, height)
+            {
+            }
+
+            public LayoutParams(Context c, IAttributeSet attrs) : base(c, attrs)
             {
             }
 

@@ -34,6 +34,16 @@ namespace Android.Support.Design.Widget
         {
         }
 
+        protected override ViewGroup.LayoutParams GenerateDefaultLayoutParams()
+        {
+            return new LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
+        }
+
+        public override ViewGroup.LayoutParams GenerateLayoutParams(IAttributeSet attrs)
+        {
+            return new LayoutParams(Context, attrs);
+        }
+
         /// <summary>What a child does when a sibling it depends on moves, or nested scrolling happens; the defaults do nothing.</summary>
         public partial class Behavior : global::Java.Lang.Object
         {
@@ -72,6 +82,10 @@ namespace Android.Support.Design.Widget
         public new partial class LayoutParams : ViewGroup.MarginLayoutParams
         {
             public LayoutParams(int width, int height) : base(width, height)
+            {
+            }
+
+            public LayoutParams(Context c, IAttributeSet attrs) : base(c, attrs)
             {
             }
 

@@ -36,7 +36,6 @@ namespace Android.Support.V4.View
             return InstantiateItem((global::Android.Views.View)container, position);
         }
 
-        [Obsolete]
         public virtual global::Java.Lang.Object InstantiateItem(global::Android.Views.View container, int position)
         {
             throw new NotSupportedException("Required method instantiateItem was not overridden");
@@ -47,7 +46,6 @@ namespace Android.Support.V4.View
             DestroyItem((global::Android.Views.View)container, position, @object);
         }
 
-        [Obsolete]
         public virtual void DestroyItem(global::Android.Views.View container, int position, global::Java.Lang.Object @object)
         {
             throw new NotSupportedException("Required method destroyItem was not overridden");
@@ -58,7 +56,6 @@ namespace Android.Support.V4.View
             StartUpdate((global::Android.Views.View)container);
         }
 
-        [Obsolete]
         public virtual void StartUpdate(global::Android.Views.View container)
         {
         }
@@ -68,7 +65,6 @@ namespace Android.Support.V4.View
             FinishUpdate((global::Android.Views.View)container);
         }
 
-        [Obsolete]
         public virtual void FinishUpdate(global::Android.Views.View container)
         {
         }
@@ -78,7 +74,6 @@ namespace Android.Support.V4.View
             SetPrimaryItem((global::Android.Views.View)container, position, @object);
         }
 
-        [Obsolete]
         public virtual void SetPrimaryItem(global::Android.Views.View container, int position, global::Java.Lang.Object @object)
         {
         }

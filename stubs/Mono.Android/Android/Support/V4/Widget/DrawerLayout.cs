@@ -43,6 +43,12 @@ namespace Android.Support.V4.Widget
         {
         }
 
+        // A child's layout_gravity tells which edge it is the drawer of.
+        public override ViewGroup.LayoutParams GenerateLayoutParams(IAttributeSet attrs)
+        {
+            return new global::Android.Widget.FrameLayout.LayoutParams(Context, attrs);
+        }
+
         [Obsolete]
         public void SetDrawerListener(IDrawerListener listener)
         {
@@ -122,10 +128,17 @@ namespace Android.Support.V4.Widget
             return index > 0;
         }
 
-        // Start (and left) is the first drawer child, end (and right) the second one.
+        // The child whose layout_gravity is that edge; without gravities, start (and left) is the first drawer child,
+        // end (and right) the second one.
         private View FindDrawerWithGravity(int gravity)
         {
             int edge = gravity & GravityHorizontalMask;
+            for (int i = 1; i < ChildCount; i++)
+            {
+                var lp = GetChildAt(i).LayoutParameters as global::Android.Widget.FrameLayout.LayoutParams;
+                if (lp != null && (int)lp.Gravity != -1 && ((int)lp.Gravity & GravityHorizontalMask) == edge)
+                    return GetChildAt(i);
+            }
             int index = edge == GravityRight ? 2 : (edge == GravityLeft ? 1 : -1);
             if (index < 0 || ChildCount <= 1)
                 return null;
