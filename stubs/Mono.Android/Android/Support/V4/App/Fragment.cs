@@ -50,7 +50,6 @@ namespace Android.Support.V4.App
 
         public Bundle Arguments { get; set; }
 
-        public FragmentManager FragmentManager { get { return Manager; } }
 
         public FragmentManager ChildFragmentManager
         {
@@ -69,9 +68,14 @@ namespace Android.Support.V4.App
 
         public int Id { get { return FragmentId; } }
 
-        public string Tag { get { return FragmentTag; } }
 
         public View View { get { return CreatedView; } }
+
+        /// <summary>Added, not hidden, and its view is there and shown.</summary>
+        public bool IsVisible
+        {
+            get { return HostActivity != null && InAdded && !Hidden && CreatedView != null && CreatedView.Visibility == ViewStates.Visible; }
+        }
 
         private bool hasOptionsMenu;
 
@@ -83,32 +87,18 @@ namespace Android.Support.V4.App
                 if (hasOptionsMenu == value)
                     return;
                 hasOptionsMenu = value;
-                if (IsAdded && !Hidden)
+                if (HostActivity != null && InAdded && !Hidden)
                     HostActivity.InvalidateOptionsMenu();
             }
         }
 
-        public bool RetainInstance { get; set; }
 
-        public bool IsAdded { get { return HostActivity != null && InAdded; } }
 
-        public bool IsHidden { get { return Hidden; } }
 
-        public bool IsDetached { get { return Detached; } }
 
-        public bool IsRemoving { get { return Removing; } }
 
-        public bool IsResumed { get { return State >= Resumed; } }
 
-        public bool IsVisible
-        {
-            get { return IsAdded && !Hidden && CreatedView != null && CreatedView.Visibility == ViewStates.Visible; }
-        }
 
-        public LayoutInflater LayoutInflater
-        {
-            get { return HostActivity == null ? null : LayoutInflater.From(HostActivity); }
-        }
 
         public virtual global::Java.Lang.Object EnterTransition { get; set; }
 
@@ -122,20 +112,8 @@ namespace Android.Support.V4.App
 
         public global::Java.Lang.Object SharedElementReturnTransition { get; set; }
 
-        public string GetString(int resId)
-        {
-            return Resources.GetString(resId);
-        }
 
-        public void StartActivity(Intent intent)
-        {
-            HostActivity.StartActivity(intent);
-        }
 
-        public void StartActivityForResult(Intent intent, int requestCode)
-        {
-            HostActivity.StartActivityForResult(intent, requestCode);
-        }
 
         // Lifecycle callbacks, called by the FragmentManager in this order on the way up and the reverse on the way down.
 

@@ -16,6 +16,10 @@ namespace Android.Support.V7.Widget
         {
         }
 
+        public ActionMenuView(Context context, IAttributeSet attrs) : base(context, attrs)
+        {
+        }
+
         protected ActionMenuView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }

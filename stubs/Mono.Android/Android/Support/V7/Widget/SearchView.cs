@@ -10,12 +10,22 @@ namespace Android.Support.V7.Widget
     /// <summary>A search field: an EditText (id search_src_text) whose typed text goes to the query listener.</summary>
     public partial class SearchView : LinearLayout
     {
-        private readonly EditText queryText;
+        private EditText queryText;
         private IOnQueryTextListener queryTextListener;
         private IOnCloseListener closeListener;
         private bool iconified = true;
 
         public SearchView(Context context) : base(context)
+        {
+            AddQueryText(context);
+        }
+
+        public SearchView(Context context, IAttributeSet attrs) : base(context, attrs)
+        {
+            AddQueryText(context);
+        }
+
+        private void AddQueryText(Context context)
         {
             queryText = new EditText(context);
             queryText.Id = FindAppResourceId("search_src_text");
