@@ -8,7 +8,6 @@ using Intersoft.Crosslight;
 using Intersoft.Crosslight.Data;
 using Intersoft.Crosslight.Data.ComponentModel;
 using Intersoft.Crosslight.Data.EntityModel;
-using Intersoft.Crosslight.Data.Query;
 using Intersoft.Crosslight.Data.SQLite;
 
 namespace Intersoft.AppFramework.ModelServices
@@ -168,7 +167,7 @@ namespace Intersoft.AppFramework.ModelServices
         public virtual async Task<ISaveResult> SaveChangesAsync()
         {
             // Retrieves the entities to save from the container
-            IEnumerable<IEntity> entities = EntityContainer.FindEntities(FindEntityState.Added).ToList();
+            IEnumerable<IEntity> entities = EntityContainer.FindEntities(FindEntityState.AnyAddedModifiedOrDeleted).ToList();
 
             try
             {

@@ -2,16 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Intersoft.AppFramework.Interfaces;
-using Intersoft.AppFramework.Model;
 using Intersoft.AppFramework.Models;
-using Intersoft.AppFramework.Services.Messages;
 using Intersoft.AppFramework.ViewModels;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Data.EntityModel;
-using Intersoft.Crosslight.Data.EntityModel.ServiceModel;
 using Intersoft.Crosslight.Logging;
-using Intersoft.Crosslight.Messaging;
 
 
 namespace Intersoft.AppFramework.Services
@@ -204,7 +199,7 @@ namespace Intersoft.AppFramework.Services
 
                 await StoreSynchronizationInfoAsync(synchronizationInfo);
 
-                var syncResult = new SynchronizationResult {FetchedEntities = new List<object>(), ChannelName = synchronizationChannel.Name};
+                var syncResult = new Models.SynchronizationResult {FetchedEntities = new List<object>(), ChannelName = synchronizationChannel.Name};
                 var localEntities = new List<object>();
                 foreach (var pagedSynchronizationResult in pagedSynchronizationResults)
                 {
@@ -244,7 +239,7 @@ namespace Intersoft.AppFramework.Services
             }
             else
             {
-                var syncResult = new SynchronizationResult
+                var syncResult = new Models.SynchronizationResult
                 {
                     FetchedEntities = new List<object>(),
                     ChannelName = synchronizationChannel.Name

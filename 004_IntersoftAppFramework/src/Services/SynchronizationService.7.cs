@@ -5,15 +5,12 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
-using Intersoft.AppFramework.Common;
-using Intersoft.AppFramework.Data;
 using Intersoft.AppFramework.Logging;
 using Intersoft.AppFramework.Models;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Data;
 using Intersoft.Crosslight.Data.ComponentModel;
 using Intersoft.Crosslight.Data.EntityModel;
-using Intersoft.Crosslight.Data.RestClient;
 using Intersoft.Crosslight.Data.SQLite;
 using Intersoft.Crosslight.Logging;
 using Intersoft.Crosslight.Mobile;
@@ -50,7 +47,7 @@ namespace Intersoft.AppFramework.Services
 
         this.InitializeSynchronizationInfo(synchronizationInfo);
 
-        if (synchronizeAction == SynchronizeAction.SyncDataAppInitiated || synchronizeAction == SynchronizeAction.SyncDataUserInitiated)
+        if (synchronizeAction == SynchronizeAction.SyncData || synchronizeAction == SynchronizeAction.SyncDataUserInitiated)
         {
           if (Intersoft.Crosslight.ServiceProvider.GetService<IReachabilityService>().GetConnectionStatus() != NetworkConnectionStatus.NotReachable)
           {
@@ -72,7 +69,7 @@ namespace Intersoft.AppFramework.Services
                 this.ShowSynchronizationStatus(synchronizationChannel, string.Format("Synchronizing {0}...", synchronizationChannel.Name), null);
                 await this.ExecuteSynchronizeDataAsync(synchronizationChannel, synchronizeAction, synchronizationInfo, userSyncInfo, channelSyncInfo, items, exceptions);
               }
-              else if (!hasUnsyncNewDeletedItems && (channelSyncInfo.State == SynchronizationState.NeverSync || channelSyncInfo.State == SynchronizationState.LastSyncSuccess))
+              else if (!hasUnsyncNewDeletedItems && (channelSyncInfo.State == SynchronizationState.Ready || channelSyncInfo.State == SynchronizationState.LastSyncSuccess))
               {
                 this.ShowSynchronizationStatus(synchronizationChannel, string.Format("Synchronizing {0}...", synchronizationChannel.Name), null);
                 await this.ExecuteSynchronizeDataAsync(synchronizationChannel, synchronizeAction, synchronizationInfo, userSyncInfo, channelSyncInfo, items, exceptions);
@@ -193,7 +190,7 @@ namespace Intersoft.AppFramework.Services
           EntityBase entityBase = attached as EntityBase;
           // Freshly loaded entities are marked unchanged so attaching them does not show up as
           // pending local changes.
-          if (entityBase != null && (entityBase.EntityAspect.EntityState == EntityState.Unmodified || entityBase.EntityAspect.EntityState == EntityState.New))
+          if (entityBase != null && (entityBase.EntityAspect.EntityState == EntityState.Unchanged || entityBase.EntityAspect.EntityState == EntityState.Added))
             entityBase.EntityAspect.AcceptChanges();
         }
       }

@@ -20,8 +20,6 @@ namespace Android.App
         internal bool NoHistory { get; private set; }
         Application application;
         Window window;
-        View contentView;
-        readonly List<View> addedViews = new List<View>();
         ActionBar actionBar;
         FragmentManager fragmentManager;
         global::Java.Lang.Object lastNonConfigurationInstance;
@@ -42,6 +40,7 @@ namespace Android.App
         }
 
         public Application Application => application ?? Application.Context as Application;
+        internal override string DefaultThemeName => global::Android.Content.Res.ResourceTable.StyleName(GetType().GetCustomAttribute<ActivityAttribute>(true)?.Theme);
         public virtual Intent Intent { get; set; }
         public virtual bool IsFinishing { get; private set; }
         public virtual bool IsDestroyed => State == LifeState.Destroyed;
@@ -49,46 +48,24 @@ namespace Android.App
         public virtual string Title { get; set; }
         public virtual void SetTitle(int titleId) => Title = GetString(titleId);
         public virtual global::Java.Lang.Object LastNonConfigurationInstance => lastNonConfigurationInstance;
-        public virtual global::Android.Views.Window Window => window ?? (window = global::Android.StandInLinks.NewWindow(this));
+        public virtual global::Android.Views.Window Window => window ?? (window = new Window(this));
         public virtual global::Android.Views.IWindowManager WindowManager => GetSystemService(WindowService) as global::Android.Views.IWindowManager;
-        public virtual global::Android.Views.LayoutInflater LayoutInflater => global::Android.StandInLinks.NewLayoutInflater(this);
-        public virtual global::Android.Views.MenuInflater MenuInflater => global::Android.StandInLinks.NewMenuInflater(this);
+        public virtual global::Android.Views.LayoutInflater LayoutInflater => global::Android.Views.LayoutInflater.From(this);
+        public virtual global::Android.Views.MenuInflater MenuInflater => new global::Android.Views.MenuInflater(this);
         public virtual ActionBar ActionBar => actionBar ?? (actionBar = new ActionBar());
         public virtual FragmentManager FragmentManager => fragmentManager ?? (fragmentManager = new FragmentManager(this));
-        public virtual View CurrentFocus => global::Android.StandInLinks.Get(Window, "CurrentFocus") as View;
+        public virtual View CurrentFocus => Window.CurrentFocus;
 
-        // ---- content
-        public virtual void SetContentView(int layoutResID)
-            => SetContentView(global::Android.StandInLinks.Inflate(this, layoutResID, null, false));
-        public virtual void SetContentView(View view)
-        {
-            contentView = view;
-            addedViews.Clear();
-            global::Android.StandInLinks.Invoke(Window, "SetContentView", view);
-        }
+        // ---- content: held by the window's decor view
+        public virtual void SetContentView(int layoutResID) => Window.SetContentView(layoutResID);
+        public virtual void SetContentView(View view) => Window.SetContentView(view);
         public virtual void SetContentView(View view, ViewGroup.LayoutParams @params)
         {
-            global::Android.StandInLinks.Invoke(view, "set_LayoutParameters", @params);
-            SetContentView(view);
+            view.LayoutParameters = @params;
+            Window.SetContentView(view);
         }
-        public virtual void AddContentView(View view, ViewGroup.LayoutParams @params)
-        {
-            global::Android.StandInLinks.Invoke(view, "set_LayoutParameters", @params);
-            addedViews.Add(view);
-            global::Android.StandInLinks.Invoke(Window, "AddContentView", view, @params);
-        }
-        /// <summary>Stand-in: the views this activity shows (its content view, then views added to it), for the host.</summary>
-        public IReadOnlyList<View> ContentViews { get { var l = new List<View>(); if (contentView != null) l.Add(contentView); l.AddRange(addedViews); return l; } }
-
-        public virtual View FindViewById(int id)
-        {
-            foreach (var v in ContentViews)
-            {
-                var found = global::Android.StandInLinks.FindViewById(v, id);
-                if (found != null) return found;
-            }
-            return null;
-        }
+        public virtual void AddContentView(View view, ViewGroup.LayoutParams @params) => Window.AddContentView(view, @params);
+        public virtual View FindViewById(int id) => Window.FindViewById(id);
         public T FindViewById<T>(int id) where T : View => (T)FindViewById(id);
 
         public virtual bool RequestWindowFeature(WindowFeatures featureId) => true;
@@ -97,7 +74,11 @@ namespace Android.App
         public virtual void InvalidateOptionsMenu() { }
         public virtual void SetDefaultKeyMode(DefaultKey mode) { }
         public virtual bool OnSearchRequested() => false;
-        public virtual ActionMode StartActionMode(ActionMode.ICallback callback) => null;
+        public virtual ActionMode StartActionMode(ActionMode.ICallback callback)
+        {
+            var mode = new ActionMode(this, callback);
+            return mode.Start() ? mode : null;
+        }
         public virtual bool MoveTaskToBack(bool nonRoot) => true;
 
         // ---- threads
@@ -106,7 +87,7 @@ namespace Android.App
             if (Looper.OnMainThread) action();
             else ActivityThread.Post(action);
         }
-        public void RunOnUiThread(global::Java.Lang.IRunnable action) => RunOnUiThread(() => typeof(global::Java.Lang.IRunnable).GetMethod("Run")?.Invoke(action, null));
+        public void RunOnUiThread(global::Java.Lang.IRunnable action) => RunOnUiThread(() => action.Run());
 
         // ---- starting and finishing
         public override void StartActivity(Intent intent) => ActivityThread.StartActivity(this, intent, -1);
@@ -131,27 +112,40 @@ namespace Android.App
         {
             State = LifeState.Created;
             OnCreate(state);
-            Application?.DispatchActivityCreated(this, state);
         }
-        internal void PerformStart() { State = LifeState.Started; OnStart(); Application?.DispatchActivityStarted(this); }
+        internal void PerformStart() { State = LifeState.Started; OnStart(); }
         internal void PerformPostCreate(Bundle state) => OnPostCreate(state);
         internal void PerformRestart() { OnRestart(); PerformStart(); }
-        internal void PerformResume() { State = LifeState.Resumed; OnResume(); Application?.DispatchActivityResumed(this); OnPostResume(); }
-        internal void PerformPause() { State = LifeState.Paused; OnPause(); Application?.DispatchActivityPaused(this); }
-        internal void PerformStop() { State = LifeState.Stopped; OnStop(); Application?.DispatchActivityStopped(this); }
-        internal void PerformDestroy() { State = LifeState.Destroyed; IsFinishing = true; OnDestroy(); Application?.DispatchActivityDestroyed(this); }
+        bool visible;
+        internal void PerformResume()
+        {
+            State = LifeState.Resumed;
+            OnResume();
+            OnPostResume();
+            if (!visible) { visible = true; Window.Attach(); }
+        }
+        internal void PerformPause() { State = LifeState.Paused; OnPause(); }
+        internal void PerformStop() { State = LifeState.Stopped; OnStop(); }
+        internal void PerformDestroy()
+        {
+            State = LifeState.Destroyed;
+            IsFinishing = true;
+            if (visible) { visible = false; Window.Detach(); }
+            OnDestroy();
+        }
         internal void PerformNewIntent(Intent intent) => OnNewIntent(intent);
         internal void PerformActivityResult(int requestCode, Result resultCode, Intent data) => OnActivityResult(requestCode, resultCode, data);
 
-        protected virtual void OnCreate(Bundle savedInstanceState) { }
-        protected virtual void OnStart() { }
+        // As on a device, the application's lifecycle callbacks run from these base methods.
+        protected virtual void OnCreate(Bundle savedInstanceState) => Application?.DispatchActivityCreated(this, savedInstanceState);
+        protected virtual void OnStart() => Application?.DispatchActivityStarted(this);
         protected virtual void OnRestart() { }
         protected virtual void OnPostCreate(Bundle savedInstanceState) { }
-        protected virtual void OnResume() { }
+        protected virtual void OnResume() => Application?.DispatchActivityResumed(this);
         protected virtual void OnPostResume() { }
-        protected virtual void OnPause() { }
-        protected virtual void OnStop() { }
-        protected virtual void OnDestroy() { }
+        protected virtual void OnPause() => Application?.DispatchActivityPaused(this);
+        protected virtual void OnStop() => Application?.DispatchActivityStopped(this);
+        protected virtual void OnDestroy() => Application?.DispatchActivityDestroyed(this);
         protected virtual void OnNewIntent(Intent intent) { }
         protected virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
         protected virtual void OnSaveInstanceState(Bundle outState) { }
@@ -163,6 +157,10 @@ namespace Android.App
         public virtual bool OnCreateOptionsMenu(IMenu menu) => true;
         public virtual bool OnPrepareOptionsMenu(IMenu menu) => true;
         public virtual bool OnOptionsItemSelected(IMenuItem item) => false;
+        // The device builds and uses the options menu through these (a fragment activity adds its fragments' items).
+        public virtual bool OnCreatePanelMenu(int featureId, IMenu menu) => OnCreateOptionsMenu(menu);
+        public virtual bool OnPreparePanel(int featureId, View view, IMenu menu) => OnPrepareOptionsMenu(menu);
+        public virtual bool OnMenuItemSelected(int featureId, IMenuItem item) => OnOptionsItemSelected(item);
         public virtual bool OnTouchEvent(MotionEvent e) => false;
         public virtual void OnUserInteraction() { }
         public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, global::Android.Content.PM.Permission[] grantResults) { }

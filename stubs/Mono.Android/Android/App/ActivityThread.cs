@@ -107,6 +107,12 @@ namespace Android.App
 
         internal static void StartActivity(Context from, Intent intent, int requestCode)
         {
+            // The system chooser finds no other app on this device to offer: it closes, cancelled.
+            if (intent?.Action == Intent.ActionChooser && intent.Component == null)
+            {
+                if (from is Activity a && requestCode >= 0) Post(() => a.PerformActivityResult(requestCode, Result.Canceled, null));
+                return;
+            }
             var type = Resolve(intent);
             if (type == null || !typeof(Activity).IsAssignableFrom(type))
                 throw new InvalidOperationException("No Activity found to handle " + intent);
@@ -155,11 +161,12 @@ namespace Android.App
                 activity.PerformStart();
                 activity.PerformPostCreate(null);
                 activity.PerformResume();
-            }
-            if (top != null && top != activity)
-            {
-                if (top.State == Activity.LifeState.Paused) top.PerformStop();
-                if (top.NoHistory && !top.IsFinishing) top.Finish();
+                // the one below is no longer seen; a NoHistory one goes away
+                if (top != null && top != activity)
+                {
+                    if (top.State == Activity.LifeState.Paused) top.PerformStop();
+                    if (top.NoHistory && !top.IsFinishing) top.Finish();
+                }
             }
             foreach (var a in cleared) CompleteFinish(a);
             if (activity.IsFinishing) CompleteFinish(activity);
@@ -211,9 +218,10 @@ namespace Android.App
             foreach (var x in all) x.Finish();
         }
 
-        /// <summary>The BACK key: cancels the top showing dialog (if cancelable), else OnBackPressed of the top activity.</summary>
+        /// <summary>The BACK key: ends a contextual action mode, else cancels the top showing dialog (if cancelable), else OnBackPressed of the top activity.</summary>
         public static void Back()
         {
+            if (global::Android.Views.ActionMode.Current is global::Android.Views.ActionMode mode) { mode.Finish(); return; }
             var d = ShowingDialogs.LastOrDefault();
             if (d != null) { d.OnBackPressed(); return; }
             TopActivity?.OnBackPressed();

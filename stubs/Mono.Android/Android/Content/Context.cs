@@ -38,9 +38,11 @@ namespace Android.Content
         public virtual global::Android.Content.PM.PackageManager PackageManager => global::Android.Content.PM.PackageManager.Instance;
         public virtual global::Android.Content.PM.ApplicationInfo ApplicationInfo => global::Android.Content.PM.PackageManager.Instance.GetApplicationInfo(PackageName, 0);
         public virtual ContentResolver ContentResolver => ContentResolver.Instance;
-        public virtual global::Android.Content.Res.Resources.Theme Theme => theme ?? (theme = new global::Android.Content.Res.Resources.Theme());
+        // The theme: the style set with SetTheme, else the activity's [Activity(Theme)], else null (no theme values).
+        public virtual global::Android.Content.Res.Resources.Theme Theme => theme ?? (theme = new global::Android.Content.Res.Resources.Theme(DefaultThemeName));
         global::Android.Content.Res.Resources.Theme theme;
-        public virtual void SetTheme(int resid) { }
+        internal virtual string DefaultThemeName => null;
+        public virtual void SetTheme(int resid) => Theme.Style = global::Android.Content.Res.ResourceTable.GetEntryName(resid) ?? Theme.Style;
 
         static string Dir(string name)
         {
@@ -48,12 +50,12 @@ namespace Android.Content
             Directory.CreateDirectory(d);
             return d;
         }
-        public virtual global::Java.IO.File FilesDir => global::Android.StandInLinks.NewFile(Dir("files"));
-        public virtual global::Java.IO.File CacheDir => global::Android.StandInLinks.NewFile(Dir("cache"));
-        public virtual global::Java.IO.File ExternalCacheDir => global::Android.StandInLinks.NewFile(Dir("external/cache"));
-        public virtual global::Java.IO.File GetFileStreamPath(string name) => global::Android.StandInLinks.NewFile(Path.Combine(Dir("files"), name));
-        public virtual global::Java.IO.File GetDir(string name, FileCreationMode mode) => global::Android.StandInLinks.NewFile(Dir("app_" + name));
-        public virtual global::Java.IO.File GetExternalFilesDir(string type) => global::Android.StandInLinks.NewFile(Dir(type == null ? "external/files" : "external/files/" + type));
+        public virtual global::Java.IO.File FilesDir => new global::Java.IO.File(Dir("files"));
+        public virtual global::Java.IO.File CacheDir => new global::Java.IO.File(Dir("cache"));
+        public virtual global::Java.IO.File ExternalCacheDir => new global::Java.IO.File(Dir("external/cache"));
+        public virtual global::Java.IO.File GetFileStreamPath(string name) => new global::Java.IO.File(Path.Combine(Dir("files"), name));
+        public virtual global::Java.IO.File GetDir(string name, FileCreationMode mode) => new global::Java.IO.File(Dir("app_" + name));
+        public virtual global::Java.IO.File GetExternalFilesDir(string type) => new global::Java.IO.File(Dir(type == null ? "external/files" : "external/files/" + type));
         public virtual Stream OpenFileInput(string name) => File.OpenRead(Path.Combine(Dir("files"), name));
         public virtual Stream OpenFileOutput(string name, FileCreationMode mode)
             => new FileStream(Path.Combine(Dir("files"), name), (mode & FileCreationMode.Append) != 0 ? FileMode.Append : FileMode.Create);
@@ -66,16 +68,16 @@ namespace Android.Content
         public virtual global::Android.Graphics.Drawables.Drawable GetDrawable(int id) => Resources.GetDrawable(id);
         public virtual global::Android.Graphics.Color GetColor(int id) => Resources.GetColor(id);
 
-        public virtual global::Android.Content.Res.TypedArray ObtainStyledAttributes(int[] attrs) => new global::Android.Content.Res.TypedArray(null, attrs);
-        public virtual global::Android.Content.Res.TypedArray ObtainStyledAttributes(int resid, int[] attrs) => new global::Android.Content.Res.TypedArray(null, attrs);
-        public virtual global::Android.Content.Res.TypedArray ObtainStyledAttributes(global::Android.Util.IAttributeSet set, int[] attrs) => new global::Android.Content.Res.TypedArray(set, attrs);
-        public virtual global::Android.Content.Res.TypedArray ObtainStyledAttributes(global::Android.Util.IAttributeSet set, int[] attrs, int defStyleAttr, int defStyleRes) => new global::Android.Content.Res.TypedArray(set, attrs);
+        public virtual global::Android.Content.Res.TypedArray ObtainStyledAttributes(int[] attrs) => Theme.ObtainStyledAttributes(attrs);
+        public virtual global::Android.Content.Res.TypedArray ObtainStyledAttributes(int resid, int[] attrs) => Theme.ObtainStyledAttributes(resid, attrs);
+        public virtual global::Android.Content.Res.TypedArray ObtainStyledAttributes(global::Android.Util.IAttributeSet set, int[] attrs) => Theme.ObtainStyledAttributes(set, attrs, 0, 0);
+        public virtual global::Android.Content.Res.TypedArray ObtainStyledAttributes(global::Android.Util.IAttributeSet set, int[] attrs, int defStyleAttr, int defStyleRes) => Theme.ObtainStyledAttributes(set, attrs, defStyleAttr, defStyleRes);
 
         // System services: managers of a device with no radio, no location fix, no paired devices.
         readonly Dictionary<string, global::Java.Lang.Object> services = new Dictionary<string, global::Java.Lang.Object>();
         public virtual global::Java.Lang.Object GetSystemService(string name)
         {
-            if (name == LayoutInflaterService) return global::Android.StandInLinks.NewLayoutInflater(this);
+            if (name == LayoutInflaterService) return global::Android.Views.LayoutInflater.From(this);
             lock (services)
             {
                 if (services.TryGetValue(name, out var s)) return s;
@@ -101,6 +103,8 @@ namespace Android.Content
                 case TelephonyService: return new global::Android.Telephony.TelephonyManager();
                 case UsbService: return new global::Android.Hardware.Usb.UsbManager();
                 case VibratorService: return new global::Android.OS.Vibrator();
+                case WindowService: return global::Android.Views.WindowManagerImpl.Instance;
+                case InputMethodService: return global::Android.Views.InputMethods.InputMethodManager.Instance;
                 case WifiService: return new global::Android.Net.Wifi.WifiManager();
                 default: return null;
             }

@@ -8,11 +8,11 @@ namespace Android.OS
         readonly Looper looper;
         readonly Action<Message> handler;
 
-        public Handler() { looper = Looper.MyLooper() ?? Looper.MainLooper; }
+        public Handler() { looper = Looper.MyLooper() ?? throw new InvalidOperationException("Can't create handler inside thread that has not called Looper.prepare()"); }
         public Handler(Looper looper) { this.looper = looper ?? throw new ArgumentNullException(nameof(looper)); }
         public Handler(Action<Message> handler) : this() { this.handler = handler; }
         public Handler(Looper looper, Action<Message> handler) : this(looper) { this.handler = handler; }
-        protected Handler(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) { looper = Looper.MainLooper; }
+        protected Handler(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { looper = Looper.MainLooper; }
 
         public virtual Looper Looper => looper;
 
@@ -21,7 +21,7 @@ namespace Android.OS
         public virtual void DispatchMessage(Message msg)
         {
             if (msg.Callback != null) msg.Callback();
-            else if (msg.Runnable != null) typeof(global::Java.Lang.IRunnable).GetMethod("Run")?.Invoke(msg.Runnable, null);
+            else if (msg.Runnable != null) msg.Runnable.Run();
             else HandleMessage(msg);
         }
 

@@ -15,10 +15,10 @@ namespace Android.OS
         readonly System.Threading.Thread thread;
         readonly List<Message> queue = new List<Message>();
         readonly object gate = new object();
-        global::Java.Lang.Thread javaThread;
+        readonly global::Java.Lang.Thread javaThread;
         bool quit;
 
-        Looper() { thread = System.Threading.Thread.CurrentThread; }
+        Looper() { thread = System.Threading.Thread.CurrentThread; javaThread = global::Java.Lang.Thread.CurrentThread(); }
 
         public static void Prepare()
         {
@@ -31,20 +31,28 @@ namespace Android.OS
             if (main != null) throw new InvalidOperationException("The main Looper has already been prepared.");
             Prepare();
             main = mine;
+            SynchronizationContext.SetSynchronizationContext(new LooperSynchronizationContext(main));
         }
 
         // If no host prepared it, the first thread to ask becomes the UI thread.
-        public static Looper MainLooper { get { if (main == null) lock (typeof(Looper)) if (main == null) { mine = mine ?? new Looper(); main = mine; } return main; } }
-        public static Looper MyLooper() => mine;
-
-        public virtual global::Java.Lang.Thread Thread
+        public static Looper MainLooper
         {
             get
             {
-                if (javaThread == null && IsCurrentThread) javaThread = global::Android.StandInLinks.CurrentJavaThread();
-                return javaThread;
+                if (main == null)
+                    lock (typeof(Looper))
+                        if (main == null)
+                        {
+                            mine = mine ?? new Looper();
+                            main = mine;
+                            SynchronizationContext.SetSynchronizationContext(new LooperSynchronizationContext(main));
+                        }
+                return main;
             }
         }
+        public static Looper MyLooper() => mine;
+
+        public virtual global::Java.Lang.Thread Thread => javaThread;
 
         public virtual bool IsCurrentThread => System.Threading.Thread.CurrentThread == thread;
         internal static bool OnMainThread => main != null && main.IsCurrentThread;
@@ -90,8 +98,16 @@ namespace Android.OS
             if (!IsCurrentThread) throw new InvalidOperationException("Drain runs on the looper's own thread");
             int n = 0;
             Message m;
-            while ((m = Next(quietMillis)) != null) { m.Target?.DispatchMessage(m); n++; }
+            while ((m = Next(quietMillis)) != null) { Dispatch(m); n++; }
             return n;
+        }
+
+        // An exception that the message's code does not catch goes to AndroidEnvironment.UnhandledExceptionRaiser;
+        // when no subscriber handles it, it ends the loop (the app crashes).
+        static void Dispatch(Message m)
+        {
+            try { m.Target?.DispatchMessage(m); }
+            catch (Exception e) when (global::Android.Runtime.AndroidEnvironment.RaiseUnhandledException(e)) { }
         }
 
         /// <summary>Stand-in device: the time until the next queued message is due (null when the queue is empty).</summary>
@@ -101,7 +117,7 @@ namespace Android.OS
         {
             var l = mine ?? throw new InvalidOperationException("No Looper; Looper.prepare() wasn't called on this thread.");
             Message m;
-            while ((m = l.Next(int.MaxValue / 2)) != null) m.Target?.DispatchMessage(m);
+            while ((m = l.Next(int.MaxValue / 2)) != null) Dispatch(m);
         }
 
         public virtual void Quit() { lock (gate) { quit = true; queue.Clear(); Monitor.PulseAll(gate); } }

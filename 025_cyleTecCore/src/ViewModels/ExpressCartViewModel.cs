@@ -1,0 +1,126 @@
+using System.Collections;
+using cyleTec.DomainModels.Commerce;
+using Intersoft.AppFramework;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Input;
+
+namespace cyleTec.ViewModels
+{
+    /// <summary>
+    /// The cart: the lines of the current order (OrderViewModel) with the footer of totals, and
+    /// the menu of the order (note, customer, saved carts, promotions). The view builds its footer
+    /// on "GenerateLayout" and closes on "Exit".
+    /// </summary>
+    public class ExpressCartViewModel : AppListViewModelBase<OrderDetail>
+    {
+        public ExpressCartViewModel()
+        {
+            this.Title = "Cart";
+            this.RemoveCommand = new DelegateCommand(ExecuteRemove);
+            this.PromotionCommand = new DelegateCommand(o => Open(typeof(PromotionListViewModel), null));
+            this.NoteCommand = new DelegateCommand(o => Open(typeof(NoteInputViewModel), null));
+            this.CustomerCommand = new DelegateCommand(o => Open(typeof(CustomerListViewModel), null));
+            this.RemoveCustomerCommand = new DelegateCommand(o => this.OrderViewModel.SetCustomer(null));
+            this.SaveCartCommand = new DelegateCommand(async o => await this.OrderViewModel.SaveCartAsync());
+            this.RetrieveCartCommand = new DelegateCommand(o => Open(typeof(SavedCartViewModel), null));
+            this.DeleteCartCommand = new DelegateCommand(o => this.OrderViewModel.NewOrder());
+            this.CheckoutCommand = new DelegateCommand(ExecuteCheckout);
+            this.DiscountCommand = new DelegateCommand(o => this.OrderViewModel.ExecuteDiscount(o));
+            this.TaxCommand = new DelegateCommand(o => this.OrderViewModel.ExecuteTax(o));
+            this.ExitCommand = new DelegateCommand(o => OnPropertyChanged("Exit"));
+        }
+
+        public DelegateCommand RemoveCommand { get; private set; }
+
+        public DelegateCommand PromotionCommand { get; private set; }
+
+        public DelegateCommand NoteCommand { get; private set; }
+
+        public DelegateCommand CustomerCommand { get; private set; }
+
+        public DelegateCommand RemoveCustomerCommand { get; private set; }
+
+        public DelegateCommand SaveCartCommand { get; private set; }
+
+        public DelegateCommand RetrieveCartCommand { get; private set; }
+
+        public DelegateCommand DeleteCartCommand { get; private set; }
+
+        public DelegateCommand CheckoutCommand { get; private set; }
+
+        public DelegateCommand DiscountCommand { get; private set; }
+
+        public DelegateCommand TaxCommand { get; private set; }
+
+        public DelegateCommand ExitCommand { get; private set; }
+
+        public OrderViewModel OrderViewModel
+        {
+            get { return Container.Current.Resolve<OrderViewModel>(); }
+        }
+
+        public IObservableResource Resources
+        {
+            get
+            {
+                var service = ServiceProvider.GetService<ILocalizationService>();
+                return service != null ? service.GetResource() : null;
+            }
+        }
+
+        public override void Navigated(NavigatedParameter parameter)
+        {
+            base.Navigated(parameter);
+
+            // The cart shows the order's own line collection, so it follows every change.
+            this.Items = this.OrderViewModel.Items;
+            OnPropertyChanged("GenerateLayout");
+            this.OrderViewModel.Refresh();
+        }
+
+        public override void Filter(string filterText, object filterScope)
+        {
+            this.Items = this.OrderViewModel.Items;
+        }
+
+        /// <summary>
+        /// Tapping a product line that can be changed opens its quantity.
+        /// </summary>
+        protected override void OnSelectedItemChanged(OrderDetail line)
+        {
+            if (line == null)
+                return;
+
+            this.SelectedItem = null;
+
+            if (line.EditModeEnable && line.ParentId == null)
+                this.NavigationService.Navigate(new NavigationTarget(typeof(QuantityViewModel), new NavigationParameter(line)));
+        }
+
+        /// <summary>
+        /// Goes to the payment of the order, if it has lines.
+        /// </summary>
+        private void ExecuteCheckout(object parameter)
+        {
+            if (this.OrderViewModel.Order.Details.Count == 0)
+            {
+                this.MessagePresenter.Show("The cart is empty.", this.Title);
+                return;
+            }
+
+            Open(typeof(TransactionViewModel), null);
+        }
+
+        private void Open(System.Type viewModelType, object data)
+        {
+            this.NavigationService.Navigate(new NavigationTarget(viewModelType, new NavigationParameter(data)));
+        }
+
+        private void ExecuteRemove(object parameter)
+        {
+            var line = parameter as OrderDetail ?? this.SelectedItem as OrderDetail;
+            if (line != null && line.EditModeEnable)
+                this.OrderViewModel.RemoveLine(line);
+        }
+    }
+}
