@@ -124,6 +124,15 @@ namespace Android.Widget
         }
         internal override void OnItemsRefreshed()
         {
+            // The item views show the checked state of their positions.
+            if (ChoiceMode != ChoiceMode.None)
+                for (int i = 0; i < ChildCount; i++)
+                {
+                    var c = GetChildAt(i);
+                    bool on = checkedPositions.Contains(i);
+                    var checkable = c as ICheckable;
+                    if (checkable != null) checkable.Checked = on; else c.Activated = on;
+                }
             int total = Count;
             if (onScrollListener != null) onScrollListener.OnScroll(this, 0, total, total);
             var h = Scroll;
