@@ -111,17 +111,23 @@ namespace Android.Views
             return string.Concat(snake.Split('_').Where(p => p.Length > 0).Select(p => char.ToUpperInvariant(p[0]) + p.Substring(1)));
         }
 
-        // The embedded XML "<folder>/<name>.xml" from the loaded assemblies, or null.
+        // The embedded XML "<folder>/<name>.xml" (logical name, or ending in "/<folder>/<name>.xml") from the loaded assemblies, or null.
         public static XDocument LoadXml(string folder, string name)
         {
+            if (name == null) return null;
             string logical = folder + "/" + name + ".xml";
-            foreach (var a in Assemblies())
+            foreach (var match in new Func<string, bool>[]
             {
-                string found = a.GetManifestResourceNames().FirstOrDefault(n => string.Equals(n, logical, StringComparison.Ordinal))
-                    ?? a.GetManifestResourceNames().FirstOrDefault(n => string.Equals(n, logical, StringComparison.OrdinalIgnoreCase));
-                if (found == null) continue;
-                using (var s = a.GetManifestResourceStream(found)) return XDocument.Load(s);
-            }
+                n => string.Equals(n, logical, StringComparison.Ordinal) || n.EndsWith("/" + logical, StringComparison.Ordinal),
+                n => string.Equals(n, logical, StringComparison.OrdinalIgnoreCase) || n.EndsWith("/" + logical, StringComparison.OrdinalIgnoreCase)
+            })
+                foreach (var a in Assemblies())
+                {
+                    string found = a.GetManifestResourceNames().Select(n => n.Replace('\\', '/')).FirstOrDefault(match);
+                    if (found == null) continue;
+                    var stream = a.GetManifestResourceStream(found) ?? a.GetManifestResourceStream(found.Replace('/', '\\'));
+                    using (stream) return XDocument.Load(stream);
+                }
             return null;
         }
 
@@ -131,7 +137,8 @@ namespace Android.Views
             foreach (var a in Assemblies())
                 foreach (var n in a.GetManifestResourceNames())
                 {
-                    if (!n.StartsWith("values/", StringComparison.OrdinalIgnoreCase) || !n.EndsWith(".xml", StringComparison.OrdinalIgnoreCase)) continue;
+                    string path = n.Replace('\\', '/');
+                    if (!(path.StartsWith("values/", StringComparison.OrdinalIgnoreCase) || path.IndexOf("/values/", StringComparison.OrdinalIgnoreCase) >= 0) || !path.EndsWith(".xml", StringComparison.OrdinalIgnoreCase)) continue;
                     XDocument doc;
                     using (var s = a.GetManifestResourceStream(n))
                     {
