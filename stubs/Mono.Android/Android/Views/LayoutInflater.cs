@@ -230,12 +230,15 @@ namespace Android.Views
                 if (color.HasValue) view.SetBackgroundColor(color.Value);
                 else { int id = LayoutAttributeSet.ResolveReference(v); if (id != 0) view.SetBackgroundResource(id); }
             }
-            int pad = ParseSize(attrs.GetAttributeValue(ns, "padding"), 0);
-            view.SetPadding(
-                ParseSize(attrs.GetAttributeValue(ns, "paddingLeft") ?? attrs.GetAttributeValue(ns, "paddingStart"), pad),
-                ParseSize(attrs.GetAttributeValue(ns, "paddingTop"), pad),
-                ParseSize(attrs.GetAttributeValue(ns, "paddingRight") ?? attrs.GetAttributeValue(ns, "paddingEnd"), pad),
-                ParseSize(attrs.GetAttributeValue(ns, "paddingBottom"), pad));
+            if (new[] { "padding", "paddingLeft", "paddingStart", "paddingTop", "paddingRight", "paddingEnd", "paddingBottom" }.Any(n => attrs.GetAttributeValue(ns, n) != null))
+            {
+                string all = attrs.GetAttributeValue(ns, "padding");
+                view.SetPadding(
+                    ParseSize(attrs.GetAttributeValue(ns, "paddingLeft") ?? attrs.GetAttributeValue(ns, "paddingStart") ?? all, view.PaddingLeft),
+                    ParseSize(attrs.GetAttributeValue(ns, "paddingTop") ?? all, view.PaddingTop),
+                    ParseSize(attrs.GetAttributeValue(ns, "paddingRight") ?? attrs.GetAttributeValue(ns, "paddingEnd") ?? all, view.PaddingRight),
+                    ParseSize(attrs.GetAttributeValue(ns, "paddingBottom") ?? all, view.PaddingBottom));
+            }
 
             var linear = view as LinearLayout;
             if (linear != null)
