@@ -54,6 +54,7 @@ public static class Program
             Step(action);
             PrintScreen();
             if (ActivityThread.NoActivities) { Console.WriteLine("(the app has no activity left on the screen)"); break; }
+            if (ActivityThread.InBackground) { Console.WriteLine("(the app went to the background)"); break; }
         }
         return 0;
     }

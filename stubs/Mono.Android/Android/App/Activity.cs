@@ -2,6 +2,7 @@
 // The lifecycle methods are called by the stand-in's device (ActivityThread) in Android's order.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using Android.Content;
 using Android.OS;
@@ -79,7 +80,12 @@ namespace Android.App
             var mode = new ActionMode(this, callback);
             return mode.Start() ? mode : null;
         }
-        public virtual bool MoveTaskToBack(bool nonRoot) => true;
+        public virtual bool MoveTaskToBack(bool nonRoot)
+        {
+            if (!nonRoot && ActivityThread.Activities.FirstOrDefault() != this) return false;
+            ActivityThread.MoveTaskToBack();
+            return true;
+        }
 
         // ---- threads
         public void RunOnUiThread(Action action)

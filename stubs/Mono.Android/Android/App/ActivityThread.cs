@@ -227,6 +227,21 @@ namespace Android.App
             TopActivity?.OnBackPressed();
         }
 
+        /// <summary>True once the app's task was moved to the background (its top activity is stopped).</summary>
+        public static bool InBackground { get; private set; }
+
+        internal static void MoveTaskToBack()
+        {
+            var top = TopActivity;
+            if (top == null) return;
+            InBackground = true;
+            Post(() =>
+            {
+                if (top.State == Activity.LifeState.Resumed) top.PerformPause();
+                if (top.State == Activity.LifeState.Paused) top.PerformStop();
+            });
+        }
+
         /// <summary>True once every activity has finished (the app left the screen).</summary>
         public static bool NoActivities { get { lock (gate) return stack.Count == 0; } }
 
