@@ -90,7 +90,8 @@ namespace Android.Content.Res
                                 var kind = e.Name.LocalName == "item" ? (string)e.Attribute("type") : e.Name.LocalName;
                                 if (kind == "string-array" || kind == "integer-array") kind = "array";
                                 if (kind == null) continue;
-                                vals[kind + "/" + name.Replace('.', '_')] = kind == "array" ? string.Join("\n", e.Elements("item").Select(i => i.Value)) : e.Value;
+                                vals[kind + "/" + name.Replace('.', '_')] = kind == "array" ? string.Join("\n", e.Elements("item").Select(i => Unescape(i.Value)))
+                                    : kind == "string" ? Unescape(e.Value) : e.Value;
                             }
                         }
                         catch (Exception) { }
@@ -165,6 +166,20 @@ namespace Android.Content.Res
             var kind = r.Substring(1, slash - 1).Replace("+", "");
             if (kind.StartsWith("android:")) kind = kind.Substring(8);
             return GetId(kind, r.Substring(slash + 1).Replace('.', '_'));
+        }
+
+        // a string as aapt compiles it: the surrounding double quotes dropped, the escapes \n \t and \x (x itself) resolved
+        static string Unescape(string s)
+        {
+            if (s.Length >= 2 && s[0] == '"' && s[s.Length - 1] == '"') s = s.Substring(1, s.Length - 2);
+            var sb = new System.Text.StringBuilder(s.Length);
+            for (int i = 0; i < s.Length; i++)
+            {
+                if (s[i] != '\\' || i + 1 >= s.Length) { sb.Append(s[i]); continue; }
+                char c = s[++i];
+                sb.Append(c == 'n' ? '\n' : c == 't' ? '\t' : c);
+            }
+            return sb.ToString();
         }
 
         static string StyleKey(string name) => name.Replace('.', '_');
