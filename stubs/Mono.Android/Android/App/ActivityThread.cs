@@ -161,11 +161,12 @@ namespace Android.App
                 activity.PerformStart();
                 activity.PerformPostCreate(null);
                 activity.PerformResume();
-            }
-            if (top != null && top != activity)
-            {
-                if (top.State == Activity.LifeState.Paused) top.PerformStop();
-                if (top.NoHistory && !top.IsFinishing) top.Finish();
+                // the one below is no longer seen; a NoHistory one goes away
+                if (top != null && top != activity)
+                {
+                    if (top.State == Activity.LifeState.Paused) top.PerformStop();
+                    if (top.NoHistory && !top.IsFinishing) top.Finish();
+                }
             }
             foreach (var a in cleared) CompleteFinish(a);
             if (activity.IsFinishing) CompleteFinish(activity);
@@ -224,6 +225,21 @@ namespace Android.App
             var d = ShowingDialogs.LastOrDefault();
             if (d != null) { d.OnBackPressed(); return; }
             TopActivity?.OnBackPressed();
+        }
+
+        /// <summary>True once the app's task was moved to the background (its top activity is stopped).</summary>
+        public static bool InBackground { get; private set; }
+
+        internal static void MoveTaskToBack()
+        {
+            var top = TopActivity;
+            if (top == null) return;
+            InBackground = true;
+            Post(() =>
+            {
+                if (top.State == Activity.LifeState.Resumed) top.PerformPause();
+                if (top.State == Activity.LifeState.Paused) top.PerformStop();
+            });
         }
 
         /// <summary>True once every activity has finished (the app left the screen).</summary>
