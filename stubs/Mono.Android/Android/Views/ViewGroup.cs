@@ -124,11 +124,6 @@ namespace Android.Views
             }
             return null;
         }
-        public override View FindFocus()
-        {
-            var f = base.FindFocus();
-            return f;
-        }
 
         public virtual bool OnInterceptTouchEvent(MotionEvent ev) { return false; }
         public virtual void RequestDisallowInterceptTouchEvent(bool disallowIntercept)
@@ -139,7 +134,6 @@ namespace Android.Views
         }
         public virtual void ChildDrawableStateChanged(View child) { }
         public virtual bool ShouldDelayChildPressedState() { return true; }
-        public override void RequestLayout() { base.RequestLayout(); }
 
         // The platform's child measure spec for a child dimension (MATCH_PARENT, WRAP_CONTENT or pixels).
         public static int GetChildMeasureSpec(int spec, int padding, int childDimension)
