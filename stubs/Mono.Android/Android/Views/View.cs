@@ -43,7 +43,6 @@ namespace Android.Views
         public virtual global::Java.Lang.Object Tag { get; set; }
         public virtual ViewGroup.LayoutParams LayoutParameters { get; set; }
         public IViewParent Parent { get; internal set; }
-        public ViewGroup ParentGroup { get { return Parent as ViewGroup; } }
 
         public virtual ViewStates Visibility
         {
