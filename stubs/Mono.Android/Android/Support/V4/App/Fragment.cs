@@ -68,6 +68,10 @@ namespace Android.Support.V4.App
 
         public int Id { get { return FragmentId; } }
 
+        public string Tag { get { return FragmentTag; } }
+
+        public bool IsHidden { get { return Hidden; } }
+
 
         public View View { get { return CreatedView; } }
 

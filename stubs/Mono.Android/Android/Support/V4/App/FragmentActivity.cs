@@ -93,59 +93,28 @@ namespace Android.Support.V4.App
             base.OnBackPressed();
         }
 
-        // Set when the base calls below ran (a subclass that overrides them may not call base): the fragments'
-        // menus are then already handled.
-        private bool fragmentMenusCreated;
-        private bool fragmentMenusPrepared;
-        private bool fragmentItemsAsked;
-
-        public override bool OnCreateOptionsMenu(IMenu menu)
+        // The options panel (feature 0): the activity's items, then those of fragments with a menu.
+        public override bool OnCreatePanelMenu(int featureId, IMenu menu)
         {
-            bool show = base.OnCreateOptionsMenu(menu);
-            show |= SupportFragmentManager.DispatchCreateOptionsMenu(menu, MenuInflater);
-            fragmentMenusCreated = true;
-            return show;
-        }
-
-        public override bool OnPrepareOptionsMenu(IMenu menu)
-        {
-            bool show = base.OnPrepareOptionsMenu(menu);
-            show |= SupportFragmentManager.DispatchPrepareOptionsMenu(menu);
-            fragmentMenusPrepared = true;
-            return show;
-        }
-
-        public override bool OnOptionsItemSelected(IMenuItem item)
-        {
-            fragmentItemsAsked = true;
-            if (base.OnOptionsItemSelected(item))
-                return true;
-            return SupportFragmentManager.DispatchOptionsItemSelected(item);
-        }
-
-        /// <summary>Builds the options menu into the given menu: the activity's items, then those of fragments with a menu.</summary>
-        internal bool CreateOptionsMenu(IMenu menu)
-        {
-            fragmentMenusCreated = false;
-            bool show = OnCreateOptionsMenu(menu);
-            if (!fragmentMenusCreated)
+            bool show = base.OnCreatePanelMenu(featureId, menu);
+            if (featureId == 0)
                 show |= SupportFragmentManager.DispatchCreateOptionsMenu(menu, MenuInflater);
-            if (!show)
-                return false;
-            fragmentMenusPrepared = false;
-            show = OnPrepareOptionsMenu(menu);
-            if (!fragmentMenusPrepared)
+            return show;
+        }
+
+        public override bool OnPreparePanel(int featureId, global::Android.Views.View view, IMenu menu)
+        {
+            bool show = base.OnPreparePanel(featureId, view, menu);
+            if (featureId == 0)
                 show |= SupportFragmentManager.DispatchPrepareOptionsMenu(menu);
             return show;
         }
 
-        /// <summary>An options item was chosen: the activity first, then the fragments with a menu.</summary>
-        internal bool OptionsItemSelected(IMenuItem item)
+        public override bool OnMenuItemSelected(int featureId, IMenuItem item)
         {
-            fragmentItemsAsked = false;
-            if (OnOptionsItemSelected(item))
+            if (base.OnMenuItemSelected(featureId, item))
                 return true;
-            return !fragmentItemsAsked && SupportFragmentManager.DispatchOptionsItemSelected(item);
+            return featureId == 0 && SupportFragmentManager.DispatchOptionsItemSelected(item);
         }
     }
 }

@@ -68,7 +68,8 @@ namespace Android.Support.V7.App
             menuInvalid = false;
             var menu = supportToolbar.Menu;
             menu.Clear();
-            CreateOptionsMenu(menu);
+            if (OnCreatePanelMenu(0, menu))
+                OnPreparePanel(0, null, menu);
         }
     }
 }

@@ -130,7 +130,7 @@ namespace Android.Support.V7.Widget
         {
             var handler = MenuItemClick;
             if (handler == null)
-                return ActionBarHost != null && ActionBarHost.OptionsItemSelected(item);
+                return ActionBarHost != null && ActionBarHost.OnMenuItemSelected(0, item);
             var args = new MenuItemClickEventArgs(true, item);
             handler(this, args);
             return args.Handled;
