@@ -10,13 +10,12 @@ using Android.Widget;
 namespace Android.Support.Design.Widget
 {
     /// <summary>
-    /// A row of tabs: each tab is a TextView in a strip (tapping it selects the tab); selecting raises the listener and
+    /// A row of tabs: each tab is a TextView child, in tab order (tapping it selects the tab); selecting raises the listener and
     /// the TabSelected/TabReselected events. Set up with a ViewPager, tabs follow its pages and move it.
     /// </summary>
     public partial class TabLayout : HorizontalScrollView
     {
         private readonly List<Tab> tabs = new List<Tab>();
-        private LinearLayout strip;
         private Tab selected;
         private IOnTabSelectedListener selectedListener;
         private global::Android.Support.V4.View.ViewPager viewPager;
@@ -66,26 +65,21 @@ namespace Android.Support.Design.Widget
                 throw new ArgumentException("Tab belongs to a different TabLayout.");
             tab.Position = tabs.Count;
             tabs.Add(tab);
-            if (strip == null)
-            {
-                strip = new LinearLayout(Context);
-                AddView(strip);
-            }
             tab.View = new TextView(Context);
             tab.View.Text = tab.Text;
             var clicked = tab;
             tab.View.Click += (sender, e) => clicked.Select();
-            strip.AddView(tab.View);
+            AddView(tab.View);
             if (setSelected)
                 SelectTab(tab);
         }
 
         public void RemoveAllTabs()
         {
-            if (strip != null)
-                strip.RemoveAllViews();
             foreach (var tab in tabs)
             {
+                if (tab.View != null)
+                    RemoveView(tab.View);
                 tab.Position = -1;
                 tab.View = null;
             }
@@ -136,6 +130,10 @@ namespace Android.Support.Design.Widget
                 return;
             }
             selected = tab;
+            if (previous != null && previous.View != null)
+                previous.View.Selected = false;
+            if (tab != null && tab.View != null)
+                tab.View.Selected = true;
             if (previous != null && selectedListener != null)
                 selectedListener.OnTabUnselected(previous);
             if (tab == null)

@@ -12,7 +12,7 @@ namespace Android.Support.V4.Widget
 
     /// <summary>
     /// A layout whose first child is the content and whose other children are drawers (the first at the start edge,
-    /// the next at the end edge); it keeps which drawers are open and tells its listener when one opens or closes.
+    /// the next at the end edge); it keeps which drawers are open (a closed one is invisible) and tells its listener when one opens or closes.
     /// </summary>
     public partial class DrawerLayout : ViewGroup
     {
@@ -49,6 +49,14 @@ namespace Android.Support.V4.Widget
             return new global::Android.Widget.FrameLayout.LayoutParams(Context, attrs);
         }
 
+        // As on a device, a closed drawer is off the screen: invisible until it opens.
+        public override void OnViewAdded(View child)
+        {
+            base.OnViewAdded(child);
+            if (IndexOfChild(child) > 0 && !openDrawers.Contains(child))
+                child.Visibility = ViewStates.Invisible;
+        }
+
         [Obsolete]
         public void SetDrawerListener(IDrawerListener listener)
         {
@@ -77,6 +85,7 @@ namespace Android.Support.V4.Widget
                 throw new ArgumentException("View " + drawerView + " is not a sliding drawer");
             if (!openDrawers.Add(drawerView))
                 return;
+            drawerView.Visibility = ViewStates.Visible;
             if (drawerListener != null)
             {
                 drawerListener.OnDrawerSlide(drawerView, 1f);
@@ -98,6 +107,7 @@ namespace Android.Support.V4.Widget
                 throw new ArgumentException("View " + drawerView + " is not a sliding drawer");
             if (!openDrawers.Remove(drawerView))
                 return;
+            drawerView.Visibility = ViewStates.Invisible;
             if (drawerListener != null)
             {
                 drawerListener.OnDrawerSlide(drawerView, 0f);
