@@ -1,6 +1,6 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
-// A snackbar shown is recorded in Shown, newest last, so the host prints it (as it does toasts) and can press its
-// action (ClickAction) as a user would.
+// A snackbar shown is recorded in Shown, newest last, so the host prints it (TakeShown hands each over once, as for
+// toasts) and can press its action (ClickAction) as a user would.
 using System;
 using System.Collections.Generic;
 using Android.Views;
@@ -14,6 +14,7 @@ namespace Android.Support.Design.Widget
         public const int LengthLong = 0;
 
         private static readonly List<Snackbar> shown = new List<Snackbar>();
+        private static readonly List<Snackbar> untaken = new List<Snackbar>();
 
         private global::Android.Views.View.IOnClickListener actionListener;
 
@@ -31,6 +32,17 @@ namespace Android.Support.Design.Widget
             {
                 lock (shown)
                     return shown.ToArray();
+            }
+        }
+
+        /// <summary>Stand-in: the snackbars shown since the last call, oldest first, for the host to print.</summary>
+        public static IReadOnlyList<Snackbar> TakeShown()
+        {
+            lock (shown)
+            {
+                var r = untaken.ToArray();
+                untaken.Clear();
+                return r;
             }
         }
 
@@ -61,17 +73,18 @@ namespace Android.Support.Design.Widget
         public void Show()
         {
             lock (shown)
+            {
                 shown.Add(this);
+                untaken.Add(this);
+            }
         }
 
-        /// <summary>Stand-in: presses the action as a user does (its listener, then the snackbar goes).</summary>
+        /// <summary>Stand-in: presses the action as a user does (its listener).</summary>
         public void ClickAction()
         {
             if (actionListener == null)
                 throw new InvalidOperationException("the snackbar has no action");
             actionListener.OnClick(View);
-            lock (shown)
-                shown.Remove(this);
         }
     }
 }
