@@ -29,12 +29,17 @@ namespace Android.Support.V4.App
             }
         }
 
-        /// <summary>The object the previous instance kept over a configuration change; the host makes none, so null.</summary>
-        public global::Java.Lang.Object LastCustomNonConfigurationInstance { get { return null; } }
+        /// <summary>The object the previous instance kept (OnRetainCustomNonConfigurationInstance) when it was recreated.</summary>
+        public global::Java.Lang.Object LastCustomNonConfigurationInstance { get { return LastNonConfigurationInstance; } }
 
         public virtual global::Java.Lang.Object OnRetainCustomNonConfigurationInstance()
         {
             return null;
+        }
+
+        public override global::Java.Lang.Object OnRetainNonConfigurationInstance()
+        {
+            return OnRetainCustomNonConfigurationInstance();
         }
 
         public void SupportInvalidateOptionsMenu()
