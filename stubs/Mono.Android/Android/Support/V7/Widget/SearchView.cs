@@ -28,7 +28,7 @@ namespace Android.Support.V7.Widget
         private void AddQueryText(Context context)
         {
             queryText = new EditText(context);
-            queryText.Id = FindAppResourceId("search_src_text");
+            queryText.Id = QueryTextId;
             queryText.TextChanged += (sender, e) => OnQueryTextChanged();
             AddView(queryText);
         }
@@ -86,30 +86,14 @@ namespace Android.Support.V7.Widget
                 queryTextListener.OnQueryTextChange(Query);
         }
 
-        // The field's id comes from the app's merged resources (R.id.search_src_text), found by name.
-        private static int FindAppResourceId(string name)
+        // The field's id is the app's R.id.search_src_text (from its merged resources), or one made for that name.
+        private static int QueryTextId
         {
-            foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies())
+            get
             {
-                Type[] types;
-                try
-                {
-                    types = assembly.GetTypes();
-                }
-                catch (System.Reflection.ReflectionTypeLoadException ex)
-                {
-                    types = ex.Types;
-                }
-                foreach (var type in types)
-                {
-                    if (type == null || type.Name != "Id" || type.DeclaringType == null || type.DeclaringType.Name != "Resource")
-                        continue;
-                    var field = type.GetField(name);
-                    if (field != null && field.FieldType == typeof(int))
-                        return (int)field.GetValue(null);
-                }
+                int id = global::Android.Views.ResourceTable.IdOf("Id", "search_src_text");
+                return id != 0 ? id : global::Android.Views.ResourceTable.GeneratedId("search_src_text");
             }
-            return 0;
         }
 
         public partial interface IOnQueryTextListener : global::Android.Runtime.IJavaObject, IDisposable
