@@ -24,10 +24,5 @@ namespace Android.Support.V4.Widget
         protected NestedScrollView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
-
-        /// <summary>Called after the scroll position changed (the host does not scroll).</summary>
-        protected virtual void OnScrollChanged(int l, int t, int oldl, int oldt)
-        {
-        }
     }
 }
