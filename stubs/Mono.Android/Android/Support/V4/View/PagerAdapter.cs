@@ -108,21 +108,27 @@ namespace Android.Support.V4.View
         {
         }
 
-        // Registered observers are kept for Unregister; the pager showing this adapter is the one told of changes.
         public virtual void NotifyDataSetChanged()
         {
             if (Pager != null)
                 Pager.DataSetChanged();
+            DataSetObserver[] current;
+            lock (observers)
+                current = observers.ToArray();
+            foreach (var observer in current)
+                observer.OnChanged();
         }
 
         public virtual void RegisterDataSetObserver(DataSetObserver observer)
         {
-            observers.Add(observer);
+            lock (observers)
+                observers.Add(observer);
         }
 
         public virtual void UnregisterDataSetObserver(DataSetObserver observer)
         {
-            observers.Remove(observer);
+            lock (observers)
+                observers.Remove(observer);
         }
     }
 }
