@@ -10,7 +10,8 @@ namespace Android.Support.V4.View
 {
     /// <summary>
     /// Shows one page of its adapter at a time: the current page is instantiated through the adapter (and so becomes
-    /// a child), the page left is destroyed; changing the page raises the page change listeners and events.
+    /// a child), the page left is destroyed; changing the page, and the first rest on one, tell the page change
+    /// listeners and raise PageSelected.
     /// </summary>
     public partial class ViewPager : ViewGroup
     {
@@ -64,6 +65,13 @@ namespace Android.Support.V4.View
                 {
                     adapter.Pager = this;
                     Populate();
+                    // As at the pager's first layout on a device: the listeners hear where it rests.
+                    var shown = adapter;
+                    new global::Android.OS.Handler(global::Android.OS.Looper.MainLooper).Post(() =>
+                    {
+                        if (adapter == shown && adapter.Count > 0)
+                            DispatchPageScrolled(currentItem);
+                    });
                 }
             }
         }
@@ -85,8 +93,15 @@ namespace Android.Support.V4.View
             bool changed = item != currentItem;
             currentItem = item;
             Populate();
-            if (changed)
-                DispatchPageSelected(item);
+            if (!changed)
+                return;
+            // A smooth scroll settles onto the page; either way the pager then rests on it.
+            if (smoothScroll)
+                DispatchScrollStateChanged(ScrollStateSettling);
+            DispatchPageSelected(item);
+            DispatchPageScrolled(item);
+            if (smoothScroll)
+                DispatchScrollStateChanged(ScrollStateIdle);
         }
 
         public void AddOnPageChangeListener(IOnPageChangeListener listener)
@@ -162,11 +177,30 @@ namespace Android.Support.V4.View
             adapter.FinishUpdate(this);
         }
 
+        private IOnPageChangeListener[] Listeners()
+        {
+            var all = new List<IOnPageChangeListener>();
+            if (onPageChangeListener != null)
+                all.Add(onPageChangeListener);
+            all.AddRange(pageChangeListeners);
+            return all.ToArray();
+        }
+
+        private void DispatchPageScrolled(int position)
+        {
+            foreach (var listener in Listeners())
+                listener.OnPageScrolled(position, 0f, 0);
+        }
+
+        private void DispatchScrollStateChanged(int state)
+        {
+            foreach (var listener in Listeners())
+                listener.OnPageScrollStateChanged(state);
+        }
+
         private void DispatchPageSelected(int position)
         {
-            if (onPageChangeListener != null)
-                onPageChangeListener.OnPageSelected(position);
-            foreach (var listener in pageChangeListeners.ToArray())
+            foreach (var listener in Listeners())
                 listener.OnPageSelected(position);
             var handler = PageSelected;
             if (handler != null)
