@@ -110,6 +110,10 @@ namespace Android.Runtime
 
         public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) { }
 
+        public static unsafe IntPtr NewObject (IntPtr jclass, IntPtr jmethod, JValue* parms) => JniHandles.AddEmpty ();
+
+        public static IntPtr NewObject (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => JniHandles.AddEmpty ();
+
         public static IntPtr NewGlobalRef (IntPtr jobject) => JniHandles.Alias (jobject);
 
         public static IntPtr NewLocalRef (IntPtr jobject) => JniHandles.Alias (jobject);
