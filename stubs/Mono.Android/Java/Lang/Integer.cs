@@ -18,6 +18,8 @@ namespace Java.Lang
 
         public override long LongValue () => value;
 
+        public override float FloatValue () => value;
+
         public static int ParseInt (string s) => int.Parse (s, System.Globalization.CultureInfo.InvariantCulture);
 
         public static Integer ValueOf (int i) => new Integer (i);

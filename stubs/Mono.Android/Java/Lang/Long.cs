@@ -18,6 +18,8 @@ namespace Java.Lang
 
         public override long LongValue () => value;
 
+        public override float FloatValue () => value;
+
         public static long ParseLong (string s) => long.Parse (s, System.Globalization.CultureInfo.InvariantCulture);
 
         public static Long ValueOf (long l) => new Long (l);

@@ -18,5 +18,7 @@ namespace Java.Lang
         public abstract int IntValue ();
 
         public abstract long LongValue ();
+
+        public abstract float FloatValue ();
     }
 }

@@ -68,5 +68,18 @@ namespace Java.Lang
         protected virtual void Dispose (bool disposing)
         {
         }
+
+        // Boxing of managed values as Java objects, and back.
+        public static implicit operator Java.Lang.Object (string value) => value == null ? null : new Java.Lang.String (value);
+
+        public static implicit operator Java.Lang.Object (int value) => new Java.Lang.Integer (value);
+
+        public static implicit operator Java.Lang.Object (byte[] value) => value == null ? null : new JavaArray<byte> (value);
+
+        public static explicit operator int (Java.Lang.Object value) => ((Java.Lang.Number) value).IntValue ();
+
+        public static explicit operator float (Java.Lang.Object value) => ((Java.Lang.Number) value).FloatValue ();
+
+        public static explicit operator byte[] (Java.Lang.Object value) => value == null ? null : ((JavaArray<byte>) value).Items;
     }
 }

@@ -23,5 +23,17 @@ namespace Net.Sqlcipher.Database {
 		}
 
 		protected SQLiteDatabase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_loadLibs_Landroid_content_Context_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.sqlcipher.database']/class[@name='SQLiteDatabase']/method[@name='loadLibs' and count(parameter)=1]"
+		[Register ("loadLibs", "(Landroid/content/Context;)V", "")]
+		public static unsafe void LoadLibs (global::Android.Content.Context context)
+		{
+			if (id_loadLibs_Landroid_content_Context_ == IntPtr.Zero)
+				id_loadLibs_Landroid_content_Context_ = JNIEnv.GetStaticMethodID (class_ref, "loadLibs", "(Landroid/content/Context;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (context);
+			JNIEnv.CallStaticVoidMethod (class_ref, id_loadLibs_Landroid_content_Context_, __args);
+		}
 	}
 }

@@ -1,5 +1,8 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
-namespace Java.Lang
+// In Android.Runtime, as the callers import only that namespace.
+using Java.Lang;
+
+namespace Android.Runtime
 {
     public static partial class ICharSequenceExtensions
     {
