@@ -11,6 +11,16 @@ namespace Java.Lang
         {
         }
 
+        static IntPtr id_name;
+
+        [Register ("name", "()Ljava/lang/String;", "")]
+        public string Name ()
+        {
+            if (id_name == IntPtr.Zero)
+                id_name = JNIEnv.GetMethodID (JNIEnv.FindClass ("java/lang/Enum"), "name", "()Ljava/lang/String;");
+            return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_name), JniHandleOwnership.TransferLocalRef);
+        }
+
         // The constants come from the Java side, which is not here: two enum objects compare by identity.
         public int CompareTo (Java.Lang.Object another) => ReferenceEquals (this, another) ? 0 : -1;
     }
