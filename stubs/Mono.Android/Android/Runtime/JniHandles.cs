@@ -23,6 +23,7 @@ namespace Android.Runtime
         static readonly Dictionary<IntPtr, Entry> table = new Dictionary<IntPtr, Entry> ();
         static readonly Dictionary<string, IntPtr> classes = new Dictionary<string, IntPtr> ();
         static long next = 0x10000;
+        static int sinceSweep;
 
         static IntPtr NextHandle ()
         {
@@ -53,12 +54,26 @@ namespace Android.Runtime
             if (handle == IntPtr.Zero)
                 return;
             lock (gate) {
+                if (++sinceSweep >= 4096)
+                    Sweep ();
                 if (!table.TryGetValue (handle, out var e))
                     table [handle] = e = new Entry ();
                 e.Strong = null;
                 e.Weak = new WeakReference (peer);
                 e.Own = true;
             }
+        }
+
+        // Drops the handles of peers that were collected without being disposed.
+        static void Sweep ()
+        {
+            sinceSweep = 0;
+            var dead = new List<IntPtr> ();
+            foreach (var kv in table)
+                if (kv.Value.Strong == null && kv.Value.Weak != null && !kv.Value.Weak.IsAlive)
+                    dead.Add (kv.Key);
+            foreach (var h in dead)
+                table.Remove (h);
         }
 
         public static object Get (IntPtr handle)
