@@ -16,8 +16,6 @@ namespace Java.Lang
 
         public override int IntValue () => (int) value;
 
-        public override long LongValue () => (long) value;
-
         public override float FloatValue () => value;
 
         public override string ToString () => value.ToString (System.Globalization.CultureInfo.InvariantCulture);

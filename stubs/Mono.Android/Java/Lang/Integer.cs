@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Java.Lang
 {
     [Register ("java/lang/Integer", DoNotGenerateAcw = true)]
-    public sealed partial class Integer : Number, IComparable
+    public sealed partial class Integer : Number
     {
         readonly int value;
 
@@ -16,17 +16,11 @@ namespace Java.Lang
 
         public override int IntValue () => value;
 
-        public override long LongValue () => value;
-
         public override float FloatValue () => value;
 
         public static int ParseInt (string s) => int.Parse (s, System.Globalization.CultureInfo.InvariantCulture);
 
         public static Integer ValueOf (int i) => new Integer (i);
-
-        public static Integer ValueOf (string s) => new Integer (ParseInt (s));
-
-        public int CompareTo (Java.Lang.Object another) => value.CompareTo (((Integer) another).value);
 
         public override string ToString () => value.ToString (System.Globalization.CultureInfo.InvariantCulture);
 

@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Java.Lang
 {
     [Register ("java/lang/Long", DoNotGenerateAcw = true)]
-    public sealed partial class Long : Number, IComparable
+    public sealed partial class Long : Number
     {
         readonly long value;
 
@@ -16,17 +16,9 @@ namespace Java.Lang
 
         public override int IntValue () => (int) value;
 
-        public override long LongValue () => value;
-
         public override float FloatValue () => value;
 
-        public static long ParseLong (string s) => long.Parse (s, System.Globalization.CultureInfo.InvariantCulture);
-
-        public static Long ValueOf (long l) => new Long (l);
-
-        public static Long ValueOf (string s) => new Long (ParseLong (s));
-
-        public int CompareTo (Java.Lang.Object another) => value.CompareTo (((Long) another).value);
+        public static Long ValueOf (string s) => new Long (long.Parse (s, System.Globalization.CultureInfo.InvariantCulture));
 
         public override string ToString () => value.ToString (System.Globalization.CultureInfo.InvariantCulture);
 

@@ -17,8 +17,6 @@ namespace Java.Lang
 
         public abstract int IntValue ();
 
-        public abstract long LongValue ();
-
         public abstract float FloatValue ();
     }
 }

@@ -1,42 +1,14 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
-using System;
-using System.Collections;
-using System.Collections.Generic;
+// The code names this type only in bound signatures; no member of it is used.
 using Android.Runtime;
 
 namespace Java.Lang
 {
     [Register ("java/lang/StringBuffer", DoNotGenerateAcw = true)]
-    public sealed partial class StringBuffer : global::Java.Lang.Object, ICharSequence
+    public sealed partial class StringBuffer : global::Java.Lang.Object
     {
-        readonly System.Text.StringBuilder value = new System.Text.StringBuilder ();
-
-        public StringBuffer ()
+        StringBuffer ()
         {
         }
-
-        public StringBuffer (string str)
-        {
-            value.Append (str);
-        }
-
-        public StringBuffer Append (string str)
-        {
-            lock (value)
-                value.Append (str ?? "null");
-            return this;
-        }
-
-        public char CharAt (int index) { lock (value) return value [index]; }
-
-        public int Length () { lock (value) return value.Length; }
-
-        public ICharSequence SubSequenceFormatted (int start, int end) { lock (value) return new String (value.ToString (start, end - start)); }
-
-        public override string ToString () { lock (value) return value.ToString (); }
-
-        public IEnumerator<char> GetEnumerator () => ToString ().GetEnumerator ();
-
-        IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
     }
 }

@@ -11,9 +11,7 @@ namespace Java.Lang
         [ThreadStatic] static Thread current;
 
         readonly Action runHandler;
-        readonly IRunnable runnable;
         System.Threading.Thread thread;
-        volatile bool interrupted;
 
         public Thread ()
         {
@@ -24,25 +22,14 @@ namespace Java.Lang
             this.runHandler = runHandler;
         }
 
-        public Thread (IRunnable runnable)
-        {
-            this.runnable = runnable;
-        }
-
         protected Thread (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
         {
         }
 
-        public string Name { get; set; }
-
-        public bool IsAlive => thread != null && thread.IsAlive;
-
-        public bool IsInterrupted => interrupted;
-
         public static Thread CurrentThread ()
         {
             if (current == null)
-                current = new Thread { thread = System.Threading.Thread.CurrentThread, Name = System.Threading.Thread.CurrentThread.Name };
+                current = new Thread { thread = System.Threading.Thread.CurrentThread };
             return current;
         }
 
@@ -53,10 +40,7 @@ namespace Java.Lang
 
         public virtual void Run ()
         {
-            if (runHandler != null)
-                runHandler ();
-            else
-                runnable?.Run ();
+            runHandler?.Invoke ();
         }
 
         public virtual void Start ()
@@ -69,8 +53,6 @@ namespace Java.Lang
                     Run ();
                 });
                 thread.IsBackground = true;
-                if (Name != null)
-                    thread.Name = Name;
             }
             thread.Start ();
         }
@@ -82,16 +64,8 @@ namespace Java.Lang
                 t.Join ();
         }
 
-        public void Join (long millis)
-        {
-            var t = thread;
-            if (t != null && t != System.Threading.Thread.CurrentThread)
-                t.Join (TimeSpan.FromMilliseconds (millis));
-        }
-
         public virtual void Interrupt ()
         {
-            interrupted = true;
             var t = thread;
             if (t != null && t != System.Threading.Thread.CurrentThread)
                 t.Interrupt ();

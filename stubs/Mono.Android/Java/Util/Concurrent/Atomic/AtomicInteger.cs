@@ -20,8 +20,6 @@ namespace Java.Util.Concurrent.Atomic
 
         public override int IntValue () => Get ();
 
-        public override long LongValue () => Get ();
-
         public override float FloatValue () => Get ();
     }
 }
