@@ -28,11 +28,6 @@ namespace Android.Runtime
             return cachedJniClassHandle;
         }
 
-        public static IntPtr FindClass (Type type)
-        {
-            return FindClass (JavaName (type));
-        }
-
         static IntPtr MemberId (string kind, IntPtr jclass, string name, string sig)
         {
             string key = kind + ":" + jclass.ToInt64 () + ":" + name + ":" + sig;
@@ -116,8 +111,6 @@ namespace Android.Runtime
 
         public static IntPtr NewGlobalRef (IntPtr jobject) => JniHandles.Alias (jobject);
 
-        public static IntPtr NewLocalRef (IntPtr jobject) => JniHandles.Alias (jobject);
-
         public static void DeleteGlobalRef (IntPtr jobject) => JniHandles.Delete (jobject);
 
         public static void DeleteLocalRef (IntPtr jobject) => JniHandles.Delete (jobject);
@@ -135,11 +128,6 @@ namespace Android.Runtime
         public static IntPtr NewString (string text)
         {
             return text == null ? IntPtr.Zero : JniHandles.Add (text);
-        }
-
-        public static IntPtr NewString (Java.Lang.ICharSequence text)
-        {
-            return text == null ? IntPtr.Zero : JniHandles.Add (text.ToString ());
         }
 
         public static string GetString (IntPtr value, JniHandleOwnership transfer)
@@ -166,11 +154,6 @@ namespace Android.Runtime
             for (int i = 0; i < source.Length; i++)
                 copy.SetValue (ToElement (source.GetValue (i), copy.GetType ().GetElementType ()), i);
             return copy;
-        }
-
-        public static T[] GetArray<T> (IntPtr array_ptr)
-        {
-            return (T[]) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
         }
 
         public static void CopyArray<T> (IntPtr src, T[] dest)
