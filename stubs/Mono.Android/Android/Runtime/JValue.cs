@@ -14,8 +14,6 @@ namespace Android.Runtime
         [FieldOffset (0)] double d;
         [FieldOffset (0)] IntPtr l;
 
-        public static JValue Zero = new JValue (IntPtr.Zero);
-
         public JValue (bool value) : this () { z = value; }
         public JValue (int value) : this () { i = value; }
         public JValue (long value) : this () { j = value; }
