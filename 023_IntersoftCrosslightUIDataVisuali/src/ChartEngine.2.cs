@@ -176,6 +176,8 @@ namespace Intersoft.Crosslight.UI.DataVisualization
             return new Rectangle(x, y, width, height);
         }
 
+        private int h;
+
         internal int Space
         {
             get { return h; }

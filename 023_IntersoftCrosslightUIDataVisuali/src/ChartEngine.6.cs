@@ -6,8 +6,6 @@ using System;
 using Windows.UI;
 #endif
 
-using Intersoft.Crosslight.Charting;
-
 #endregion
 
 namespace Intersoft.Crosslight.UI.DataVisualization

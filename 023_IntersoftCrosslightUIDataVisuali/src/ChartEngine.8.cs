@@ -1,5 +1,6 @@
 using Intersoft.Crosslight.Drawing;
 using Intersoft.Crosslight.UI.DataVisualization.Drawing;
+using AxisOrientation = Intersoft.Crosslight.UI.DataVisualization.Orientations;
 
 namespace Intersoft.Crosslight.UI.DataVisualization
 {

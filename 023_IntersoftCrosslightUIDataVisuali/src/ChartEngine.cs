@@ -1,13 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Visibilities = Intersoft.Crosslight.UI.DataVisualization.Visibility;
 
 namespace Intersoft.Crosslight.UI.DataVisualization
 {
     /// <summary>
     /// Represents the engine which helps to draw a chart.
     /// </summary>
-    public class ChartEngine
+    public partial class ChartEngine
     {
         /// <summary>
         /// Gets or sets TitleArea.

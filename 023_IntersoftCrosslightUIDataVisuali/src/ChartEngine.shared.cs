@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using DependentAxisOrientation = Intersoft.Crosslight.UI.DataVisualization.Orientations;
 
 namespace Intersoft.Crosslight.UI.DataVisualization
 {
@@ -277,17 +278,7 @@ namespace Intersoft.Crosslight.UI.DataVisualization
             return new Rectangle(left, top, right, bottom);
         }
 
-        public TitleArea TitleArea
-        {
-            get
-            {
-                return e;
-            }
-            set
-            {
-                e = value;
-            }
-        }
+        private Font f;
 
         internal Font TitleFont
         {
@@ -436,18 +427,6 @@ namespace Intersoft.Crosslight.UI.DataVisualization
             }
 
             TitleArea.Area = new Rectangle(left, top, left + width, top + height);
-        }
-
-        internal IChartView ChartView
-        {
-            get
-            {
-                return g;
-            }
-            set
-            {
-                g = value;
-            }
         }
 
         /// <summary>

@@ -19,7 +19,6 @@ using Windows.UI.Xaml.Shapes;
 #endif
 
 using System;
-using Intersoft.Crosslight.Foundation;
 using Intersoft.Crosslight.Drawing;
 using Intersoft.Crosslight.UI.DataVisualization.Drawing;
 using Intersoft.Crosslight.UI;

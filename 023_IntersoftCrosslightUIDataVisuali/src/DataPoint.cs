@@ -24,7 +24,6 @@ using Android.Views;
 using Android.Widget;
 using Color = Android.Graphics.Color;
 using Android.Graphics.Drawables;
-using ContextThemeWrapper = Intersoft.Crosslight.ApplicationBase.ContextThemeWrapper;
 using BaseChart = Android.Views.View;
 #endif
 

@@ -148,6 +148,7 @@ namespace Intersoft.Crosslight.UI.DataVisualization
         /// The UI will be zoomed in both X and Y-axis direction.
         /// </summary>
         Both = 2,
+        None = 3,
     }
     /// [Enum]
     /// <summary>
@@ -187,6 +188,7 @@ namespace Intersoft.Crosslight.UI.DataVisualization
         /// <summary>
         /// Represents the rotated mode, i.e. the text is at an angle to the horizontal plane.
         /// </summary>
-        Rotated = 3
+        Rotated = 3,
+        Normal = Default
     }
 }

@@ -46,7 +46,8 @@ namespace Intersoft.Crosslight.UI.DataVisualization
         /// <summary>
         /// The position is set to Bottom.
         /// </summary>
-        Bottom = 3
+        Bottom = 3,
+        Zero = 4
     }
 
     /// [Enum]

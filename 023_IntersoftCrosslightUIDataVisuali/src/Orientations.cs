@@ -12,6 +12,8 @@ namespace Intersoft.Crosslight.UI.DataVisualization
         /// <summary>
         /// Get or sets a value for the y axis orientation.
         /// </summary>
-        Y = 1
+        Y = 1,
+        Horizontal = X,
+        Vertical = Y
     }
 }
