@@ -18,6 +18,8 @@ namespace Intersoft.Crosslight
 
 		public ApplicationState State { get; private set; }
 
+		public bool Initialized { get; private set; }
+
 		public IApplicationContext GetContext()
 		{
 			return context;
@@ -37,6 +39,7 @@ namespace Intersoft.Crosslight
 		{
 			this.SetState(ApplicationState.Starting);
 			this.SetState(ApplicationState.Running);
+			this.Initialized = true;
 		}
 
 		public virtual void OnPause()
@@ -64,6 +67,22 @@ namespace Intersoft.Crosslight
 		}
 
 		public virtual void OnDeviceTokenReceived(DeviceToken token)
+		{
+		}
+
+		public virtual void OnUserInteraction()
+		{
+		}
+
+		/// <summary>
+		/// Synchronizes the data of the account; an application that synchronizes in the
+		/// background overrides this.
+		/// </summary>
+		public virtual void OnSync(SyncContext context)
+		{
+		}
+
+		public virtual void OnCancelSync(SyncContext context)
 		{
 		}
 

@@ -1,6 +1,7 @@
 namespace Intersoft.Crosslight
 {
 	using System;
+	using System.Reflection;
 	using Intersoft.Crosslight.Mobile;
 
 	/// <summary>
@@ -12,6 +13,13 @@ namespace Intersoft.Crosslight
 		/// The host of the application (see <see cref="IApplicationHost"/>).
 		/// </summary>
 		object Context { get; }
+
+		/// <summary>
+		/// The type of the application host, and its assembly.
+		/// </summary>
+		Type MainType { get; }
+
+		Assembly MainAssembly { get; }
 
 		DeviceInfo Device { get; }
 

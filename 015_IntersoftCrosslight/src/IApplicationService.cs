@@ -8,6 +8,11 @@ namespace Intersoft.Crosslight
 	{
 		ApplicationState State { get; }
 
+		/// <summary>
+		/// Whether the application has been started (see <see cref="OnStart"/>).
+		/// </summary>
+		bool Initialized { get; }
+
 		IApplicationContext GetContext();
 
 		void OnActivate();
@@ -25,5 +30,17 @@ namespace Intersoft.Crosslight
 		void OnNotificationReceived(Notification notification);
 
 		void OnDeviceTokenReceived(DeviceToken token);
+
+		/// <summary>
+		/// Called when the user touches the application.
+		/// </summary>
+		void OnUserInteraction();
+
+		/// <summary>
+		/// Called in the background to synchronize the data of an account.
+		/// </summary>
+		void OnSync(SyncContext context);
+
+		void OnCancelSync(SyncContext context);
 	}
 }

@@ -14,6 +14,8 @@ using Intersoft.Crosslight.Services.Auth;
 
 namespace Intersoft.Crosslight.Services.Social.Android
 {
+    using Account = global::Android.Accounts.Account;
+
     /// <summary>
     /// Preserve keeps the linker from stripping this type, which is presumably reached by
     /// reflection rather than by direct reference.
