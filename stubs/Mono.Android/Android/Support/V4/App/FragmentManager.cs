@@ -9,25 +9,20 @@ namespace Android.Support.V4.App
     using View = global::Android.Views.View;
 
     /// <summary>
-    /// Holds the fragments of an activity (or, as a child manager, of a fragment), runs their transactions at once
-    /// and moves each added fragment to the state of its host: created, view created and added to its container,
-    /// started, resumed, and back down again.
+    /// Holds the fragments of an activity (or, as a child manager, of a fragment), runs their committed transactions
+    /// (with a back stack that back pops) and moves each added fragment to the state of its host: created, view
+    /// created and added to its container, started, resumed, and back down again.
     /// </summary>
     public partial class FragmentManager : global::Java.Lang.Object
     {
-        public const int PopBackStackInclusive = 1;
-
         private readonly FragmentActivity host;
         private readonly Fragment parent;
         private readonly List<Fragment> added = new List<Fragment>();
         private readonly List<Fragment> active = new List<Fragment>();
         private readonly List<FragmentTransaction> backStack = new List<FragmentTransaction>();
         private readonly Queue<Action> pending = new Queue<Action>();
-        private readonly List<IOnBackStackChangedListener> backStackListeners = new List<IOnBackStackChangedListener>();
         private bool executing;
         private bool runPosted;
-        private bool destroyed;
-        private int nextIndex;
 
         internal int CurrentState;
 
@@ -50,12 +45,6 @@ namespace Android.Support.V4.App
 
         public int BackStackEntryCount { get { return backStack.Count; } }
 
-        public bool IsDestroyed { get { return destroyed; } }
-
-        public IBackStackEntry GetBackStackEntryAt(int index)
-        {
-            return backStack[index];
-        }
 
         public Fragment FindFragmentById(int id)
         {
@@ -96,41 +85,23 @@ namespace Android.Support.V4.App
 
         public void PopBackStack()
         {
-            Enqueue(() => PopTo(null, 0, true));
+            Enqueue(() => PopTop());
         }
 
-        public void PopBackStack(string name, int flags)
-        {
-            Enqueue(() => PopTo(name, flags, name == null));
-        }
-
-        public bool PopBackStackImmediate()
+        private bool PopBackStackImmediate()
         {
             RunPending();
-            bool popped = PopTo(null, 0, true);
+            bool popped = PopTop();
             RunPending();
             return popped;
-        }
-
-        public void AddOnBackStackChangedListener(IOnBackStackChangedListener listener)
-        {
-            backStackListeners.Add(listener);
-        }
-
-        public void RemoveOnBackStackChangedListener(IOnBackStackChangedListener listener)
-        {
-            backStackListeners.Remove(listener);
         }
 
         // ---- transactions ----
 
         internal int Commit(FragmentTransaction transaction)
         {
-            int index = -1;
-            if (transaction.AddedToBackStack)
-                index = transaction.Index = nextIndex++;
             Enqueue(() => Execute(transaction));
-            return index;
+            return transaction.AddedToBackStack ? backStack.Count : -1;
         }
 
         // As on a device, committed transactions and pops run later on the UI thread (or at the next lifecycle
@@ -223,16 +194,10 @@ namespace Android.Support.V4.App
                     case FragmentTransaction.OpDetach:
                         DetachFragment(f);
                         break;
-                    case FragmentTransaction.OpAttach:
-                        AttachFragment(f);
-                        break;
                 }
             }
             if (transaction.AddedToBackStack)
-            {
                 backStack.Add(transaction);
-                ReportBackStackChanged();
-            }
             InvalidateMenuFor(transaction);
         }
 
@@ -250,34 +215,13 @@ namespace Android.Support.V4.App
             }
         }
 
-        private bool PopTo(string name, int flags, bool topOnly)
+        private bool PopTop()
         {
             if (backStack.Count == 0)
                 return false;
-            int last;
-            if (topOnly)
-            {
-                last = backStack.Count - 1;
-            }
-            else
-            {
-                last = backStack.Count - 1;
-                while (last >= 0 && backStack[last].Name != name)
-                    last--;
-                if (last < 0)
-                    return false;
-                if ((flags & PopBackStackInclusive) == 0)
-                    last++;
-                if (last >= backStack.Count)
-                    return false;
-            }
-            for (int i = backStack.Count - 1; i >= last; i--)
-            {
-                var transaction = backStack[i];
-                backStack.RemoveAt(i);
-                Reverse(transaction);
-            }
-            ReportBackStackChanged();
+            var transaction = backStack[backStack.Count - 1];
+            backStack.RemoveAt(backStack.Count - 1);
+            Reverse(transaction);
             return true;
         }
 
@@ -318,9 +262,6 @@ namespace Android.Support.V4.App
                     case FragmentTransaction.OpDetach:
                         AttachFragment(f);
                         break;
-                    case FragmentTransaction.OpAttach:
-                        DetachFragment(f);
-                        break;
                 }
             }
             // Fragments removed for good once no back stack entry holds them any longer.
@@ -328,12 +269,6 @@ namespace Android.Support.V4.App
                 if (f.Removing && f.BackStackNesting <= 0)
                     MoveFragmentToState(f, Fragment.Initializing);
             InvalidateMenuFor(transaction);
-        }
-
-        private void ReportBackStackChanged()
-        {
-            foreach (var listener in backStackListeners.ToArray())
-                listener.OnBackStackChanged();
         }
 
         private void AddFragment(Fragment f, int containerId, string tag)
@@ -551,7 +486,6 @@ namespace Android.Support.V4.App
                         if (f.ChildManager != null)
                         {
                             f.ChildManager.MoveToState(Fragment.Initializing);
-                            f.ChildManager.destroyed = true;
                             f.ChildManager = null;
                         }
                         f.OnDestroy();
@@ -600,18 +534,6 @@ namespace Android.Support.V4.App
         internal void Destroy()
         {
             MoveToState(Fragment.Initializing);
-            destroyed = true;
-        }
-
-        public partial interface IBackStackEntry : global::Android.Runtime.IJavaObject, IDisposable
-        {
-            int Id { get; }
-            string Name { get; }
-        }
-
-        public partial interface IOnBackStackChangedListener : global::Android.Runtime.IJavaObject, IDisposable
-        {
-            void OnBackStackChanged();
         }
     }
 }

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace Android.Support.V4.App
 {
     /// <summary>A list of fragment operations, run by its <see cref="FragmentManager"/> when committed.</summary>
-    public partial class FragmentTransaction : global::Java.Lang.Object, FragmentManager.IBackStackEntry
+    public partial class FragmentTransaction : global::Java.Lang.Object
     {
         internal const int OpAdd = 1;
         internal const int OpReplace = 2;
@@ -13,7 +13,6 @@ namespace Android.Support.V4.App
         internal const int OpHide = 4;
         internal const int OpShow = 5;
         internal const int OpDetach = 6;
-        internal const int OpAttach = 7;
 
         internal sealed class Op
         {
@@ -28,18 +27,11 @@ namespace Android.Support.V4.App
         private bool committed;
         internal readonly List<Op> Ops = new List<Op>();
         internal bool AddedToBackStack;
-        internal int Index = -1;
 
         internal FragmentTransaction(FragmentManager manager)
         {
             this.manager = manager;
         }
-
-        public string Name { get; private set; }
-
-        int FragmentManager.IBackStackEntry.Id { get { return Index; } }
-
-        public bool IsEmpty { get { return Ops.Count == 0; } }
 
         private FragmentTransaction AddOp(int command, Fragment fragment, int containerId, string tag)
         {
@@ -94,15 +86,9 @@ namespace Android.Support.V4.App
             return AddOp(OpDetach, fragment, 0, null);
         }
 
-        public FragmentTransaction Attach(Fragment fragment)
-        {
-            return AddOp(OpAttach, fragment, 0, null);
-        }
-
         public FragmentTransaction AddToBackStack(string name)
         {
             AddedToBackStack = true;
-            Name = name;
             return this;
         }
 
@@ -112,17 +98,7 @@ namespace Android.Support.V4.App
             return this;
         }
 
-        public FragmentTransaction SetCustomAnimations(int enter, int exit, int popEnter, int popExit)
-        {
-            return this;
-        }
-
         public FragmentTransaction AddSharedElement(global::Android.Views.View sharedElement, string name)
-        {
-            return this;
-        }
-
-        public FragmentTransaction SetTransition(int transit)
         {
             return this;
         }
