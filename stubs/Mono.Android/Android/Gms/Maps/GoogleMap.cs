@@ -11,12 +11,6 @@ namespace Android.Gms.Maps
     /// </summary>
     public sealed partial class GoogleMap : global::Java.Lang.Object
     {
-        public const int MapTypeNone = 0;
-        public const int MapTypeNormal = 1;
-        public const int MapTypeSatellite = 2;
-        public const int MapTypeTerrain = 3;
-        public const int MapTypeHybrid = 4;
-
         private readonly List<Marker> markers = new List<Marker>();
         private readonly List<Polyline> polylines = new List<Polyline>();
         private readonly UiSettings uiSettings = new UiSettings();
@@ -31,7 +25,7 @@ namespace Android.Gms.Maps
         public event EventHandler<MapLongClickEventArgs> MapLongClick;
         public event EventHandler<MarkerClickEventArgs> MarkerClick;
 
-        public int MapType { get; set; } = MapTypeNormal;
+        public int MapType { get; set; } = 1;
         public bool BuildingsEnabled { get; set; } = true;
         public bool MyLocationEnabled { get; set; }
         public bool TrafficEnabled { get; set; }

@@ -48,12 +48,6 @@ namespace Android.Support.Design.Widget
 
         public new partial class LayoutParams : global::Android.Widget.LinearLayout.LayoutParams
         {
-            public const int ScrollFlagScroll = 0x1;
-            public const int ScrollFlagExitUntilCollapsed = 0x2;
-            public const int ScrollFlagEnterAlways = 0x4;
-            public const int ScrollFlagEnterAlwaysCollapsed = 0x8;
-            public const int ScrollFlagSnap = 0x10;
-
             public LayoutParams(int width, int height) : base(width, height)
             {
             }

@@ -50,7 +50,6 @@ namespace Android.Support.Design.Widget
 
         public new partial class LayoutParams : global::Android.Widget.FrameLayout.LayoutParams
         {
-            public const int CollapseModeOff = 0;
             public const int CollapseModePin = 1;
             public const int CollapseModeParallax = 2;
 

@@ -3,8 +3,8 @@ namespace Android.Support.V4.View
 {
     public partial class GravityCompat : global::Java.Lang.Object
     {
-        public const int RelativeLayoutDirection = 0x00800000;
-        public const int Start = RelativeLayoutDirection | 0x03;
-        public const int End = RelativeLayoutDirection | 0x05;
+        // Relative to the layout direction (0x00800000), left (3) or right (5) in a left-to-right layout.
+        public const int Start = 0x00800003;
+        public const int End = 0x00800005;
     }
 }

@@ -3,8 +3,6 @@ namespace Android.Support.V4.View
 {
     public partial class ViewCompat : global::Java.Lang.Object
     {
-        public const int ScrollAxisNone = 0;
-        public const int ScrollAxisHorizontal = 1;
         public const int ScrollAxisVertical = 2;
 
         public static int GetMinimumHeight(global::Android.Views.View view)

@@ -5,21 +5,18 @@ using Android.Runtime;
 
 namespace Android.Support.V7.Widget
 {
-    /// <summary>Items in a grid of <see cref="SpanCount"/> columns (or rows); each item takes the spans its lookup gives.</summary>
+    /// <summary>Items in a grid; each item takes the spans its lookup gives (nothing is laid out in the host).</summary>
     public partial class GridLayoutManager : global::Android.Support.V7.Widget.LinearLayoutManager
     {
         private SpanSizeLookup spanSizeLookup;
 
         public GridLayoutManager(Context context, int spanCount, int orientation, bool reverseLayout) : base(context, orientation, reverseLayout)
         {
-            SpanCount = spanCount;
         }
 
         protected GridLayoutManager(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
-
-        public int SpanCount { get; set; }
 
         public void SetSpanSizeLookup(SpanSizeLookup lookup)
         {

@@ -27,7 +27,7 @@ namespace Android.Support.V7.Widget
         private readonly List<OnScrollListener> scrollListeners = new List<OnScrollListener>();
         private Adapter adapter;
         private LayoutManager layoutManager;
-        private ItemAnimator itemAnimator = new ItemAnimator();
+        private readonly ItemAnimator itemAnimator = new ItemAnimator();
         private bool rebuilding;
         private bool rebuildAgain;
 
@@ -91,11 +91,6 @@ namespace Android.Support.V7.Widget
         public ItemAnimator GetItemAnimator()
         {
             return itemAnimator;
-        }
-
-        public void SetItemAnimator(ItemAnimator animator)
-        {
-            itemAnimator = animator;
         }
 
         public void AddItemDecoration(ItemDecoration decor)
@@ -294,8 +289,6 @@ namespace Android.Support.V7.Widget
             }
 
             public int ItemCount { get { return Owner == null ? 0 : Owner.AdapterItemCount; } }
-
-            public int ChildCount { get { return Owner == null ? 0 : Owner.ChildCount; } }
         }
 
         public abstract partial class OnScrollListener : global::Java.Lang.Object
