@@ -20,11 +20,6 @@ namespace Java.IO
             path = parent == null ? child : System.IO.Path.Combine (parent.Path, child);
         }
 
-        public File (string parent, string child)
-        {
-            path = parent == null ? child : System.IO.Path.Combine (parent, child);
-        }
-
         public string Path => path;
 
         public string AbsolutePath => System.IO.Path.GetFullPath (path);

@@ -7,12 +7,6 @@ namespace Java.IO
     [Register ("java/io/IOException", DoNotGenerateAcw = true)]
     public partial class IOException : global::Java.Lang.Exception
     {
-        public IOException () { }
-
         public IOException (string message) : base (message) { }
-
-        public IOException (string message, global::Java.Lang.Throwable cause) : base (message, cause) { }
-
-        protected IOException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
     }
 }

@@ -7,12 +7,6 @@ namespace Java.Lang
     [Register ("java/lang/SecurityException", DoNotGenerateAcw = true)]
     public partial class SecurityException : global::Java.Lang.Exception
     {
-        public SecurityException () { }
-
         public SecurityException (string message) : base (message) { }
-
-        public SecurityException (string message, Throwable cause) : base (message, cause) { }
-
-        protected SecurityException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
     }
 }

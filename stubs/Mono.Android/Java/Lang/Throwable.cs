@@ -9,17 +9,7 @@ namespace Java.Lang
     {
         IntPtr handle;
 
-        public Throwable ()
-        {
-            SetHandle (JniHandles.AddEmpty (), JniHandleOwnership.TransferLocalRef);
-        }
-
         public Throwable (string message) : base (message)
-        {
-            SetHandle (JniHandles.AddEmpty (), JniHandleOwnership.TransferLocalRef);
-        }
-
-        public Throwable (string message, Throwable cause) : base (message, cause)
         {
             SetHandle (JniHandles.AddEmpty (), JniHandleOwnership.TransferLocalRef);
         }

@@ -24,9 +24,7 @@ namespace Java.Net
 
         public bool IsClosed => closed;
 
-        public void Connect (SocketAddress endpoint) => Connect (endpoint, 0);
-
-        // timeout in milliseconds, 0 for none.
+        // timeout in milliseconds.
         public void Connect (SocketAddress endpoint, int timeout)
         {
             var address = endpoint as InetSocketAddress ?? throw new ArgumentException ("Unsupported address type");
