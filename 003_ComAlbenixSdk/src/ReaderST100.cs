@@ -203,8 +203,8 @@ namespace Com.Albenix.Sdk {
 				}
 			}
 
-			internal static new IntPtr java_class_handle;
-			internal static new IntPtr class_ref {
+			internal static IntPtr java_class_handle;
+			internal static IntPtr class_ref {
 				get {
 					return JNIEnv.FindClass ("com/albenix/sdk/ReaderST100$TYPE", ref java_class_handle);
 				}
