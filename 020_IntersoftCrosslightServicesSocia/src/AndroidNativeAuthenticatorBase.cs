@@ -15,6 +15,7 @@ using Intersoft.Crosslight.Services.Auth;
 namespace Intersoft.Crosslight.Services.Social.Android
 {
     using Account = global::Android.Accounts.Account;
+    using Log = global::Android.Util.Log;
 
     /// <summary>
     /// Preserve keeps the linker from stripping this type, which is presumably reached by

@@ -93,7 +93,7 @@ namespace Intersoft.Crosslight.Services.Social.Networks
 				
 				return FetchAsync<IUserProfile>(
 					requestUri, json => ParseUserProfile(json), fetchDelegate,
-					fields: "id,email,name,gender,location,birthday,last_name,first_name",
+					scope: "id,email,name,gender,location,birthday,last_name,first_name",
 					token: token);
 					
 			}, options, token);
@@ -121,11 +121,30 @@ namespace Intersoft.Crosslight.Services.Social.Networks
 				
 				return FetchAsync<IPagedSelectResult<IUserProfile>>(
 					requestUri, json => this.ParseFriends(json), fetchDelegate,
-					fields: "email", parameters: parameters, token: token);
+					scope: "email", parameters: parameters, token: token);
 					
 			}, options, token);
 		}
 		
+        /// <summary>
+        /// Parses one page of friends: the profiles in "data" and the link of the next page in
+        /// "paging.next" (none on the last page).
+        /// </summary>
+        protected virtual IPagedSelectResult<IUserProfile> ParseFriends(JsonObject json)
+        {
+            var friends = new List<IUserProfile>();
+            var data = json.ContainsKey("data") ? json["data"] as JsonArray : null;
+
+            if (data != null)
+            {
+                foreach (var item in data.OfType<JsonObject>())
+                    friends.Add(ParseUserProfile(item));
+            }
+
+            var paging = json.ContainsKey("paging") ? json["paging"] as JsonObject : null;
+            return new PagedSelectResult<IUserProfile>(friends, paging != null ? paging.GetString("next") : null);
+        }
+
         protected virtual IUserProfile ParseUserProfile(JsonObject json)
 		{
 			var profile = new UserProfile();

@@ -385,6 +385,29 @@ namespace Intersoft.Crosslight.Services.Social.Networks
 
         #endregion
 
+        #region ParseFriends
+
+        /// <summary>
+        /// Parses one page of friends: the profiles in "users" and the cursor of the next page in
+        /// "next_cursor_str", which is "0" on the last page.
+        /// </summary>
+        protected virtual IPagedSelectResult<IUserProfile> ParseFriends(JsonObject json)
+        {
+            var friends = new List<IUserProfile>();
+            var users = json.ContainsKey("users") ? json["users"] as JsonArray : null;
+
+            if (users != null)
+            {
+                foreach (var item in users.OfType<JsonObject>())
+                    friends.Add(ParseUserProfile(item));
+            }
+
+            string nextCursor = json.GetString("next_cursor_str");
+            return new PagedSelectResult<IUserProfile>(friends, nextCursor == "0" ? null : nextCursor);
+        }
+
+        #endregion
+
         #region ParseShareResult
 
         /// <summary>
