@@ -9,6 +9,7 @@ using Android.Content.Res;
 using Intersoft.Crosslight.Android;
 
 using IOFile = Java.IO.File;
+using Typeface = Android.Graphics.Typeface;
 
 #endregion
 
@@ -16,7 +17,7 @@ namespace Intersoft.Crosslight.UI.Android
 {
     internal static class FontLoader
     {
-        internal static Typeface GetFontFromResource(Context context, int resource)
+        internal static Typeface GetFontFromResource(this Context context, int resource)
         {
             Stream stream = null;
             // A missing resource leaves stream null, and the method returns null.
@@ -30,7 +31,7 @@ namespace Intersoft.Crosslight.UI.Android
             try {
                 if (stream != null) {
                     IOFile file = new IOFile(destinationPath);
-                    file.WriteFile(stream.ToByte());
+                    AndroidUtility.WriteFile(file, stream.ToByte());
                     
                     // Typeface.CreateFromFile needs a file path, so the raw resource is first
                     // copied into the cache directory, and the copy is deleted once the typeface

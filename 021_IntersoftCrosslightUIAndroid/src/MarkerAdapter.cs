@@ -22,6 +22,7 @@ namespace Intersoft.Crosslight.UI.Android
     using global::Android.Gms.Maps.Model;
     using global::Android.Graphics;
     using Object = Java.Lang.Object;
+    using ObjectExtensions = Intersoft.Crosslight.ObjectExtensions;
 
     public class MarkerAdapter : Object, GoogleMap.IInfoWindowAdapter
     {
