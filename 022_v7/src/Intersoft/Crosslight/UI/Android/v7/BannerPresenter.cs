@@ -2,7 +2,6 @@ using Android.App;
 using Android.Content;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
-using Intersoft.Crosslight.Android.Resources;
 using Intersoft.Crosslight.UI.Core;
 
 namespace Intersoft.Crosslight.UI.Android.v7

@@ -554,6 +554,12 @@ namespace Intersoft.Crosslight.UI.Android.v7
         {
             return ControlContext.GetValue(property);
         }
+
+        public void SetValue(Property property, object value)
+        {
+            ControlContext.SetValue(property, value, true);
+        }
+
         void IView.MergeDrawableStates(int[] baseState, int[] additionalState)
         {
             MergeDrawableStates(baseState, additionalState);

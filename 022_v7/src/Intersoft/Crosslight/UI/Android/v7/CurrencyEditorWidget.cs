@@ -14,7 +14,6 @@ using AndroidApp = global::Android.App;
 using AndroidSupport = global::Android.Support.V4;
 
 using Activity = Android.App.Activity;
-using CoreApplication = Intersoft.Crosslight.CoreApplication;
 using Enum = Java.Lang.Enum;
 using Java.Lang;
 using Android.Graphics.Drawables;

@@ -17,7 +17,7 @@ namespace Intersoft.Crosslight.UI.Android.v7
 	/// routes across rotation. Subclasses change map behaviour by overriding the virtual
 	/// properties.
 	/// </summary>
-	public class MapFragment<TViewModel> : Fragment<TViewModel>
+	public class MapFragment<TViewModel> : Intersoft.Crosslight.Android.v7.Fragment<TViewModel>
 		where TViewModel : class, IViewModel
 	{
 		private MapView mapView;

@@ -2,7 +2,6 @@
 
 namespace Intersoft.Crosslight.UI.Android.v7
 {
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "1.0.0.0")]
 	public partial class Resource
 	{
 		public class Color
@@ -765,13 +764,7 @@ namespace Intersoft.Crosslight.UI.Android.v7
 			public static int text_normal;
 			
 			public static int view_margin;
-			
-			static Dimension() {
-				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
-			}
-			
-			private Dimension() {
-			}
+
 		}
 	}
 }

@@ -2,7 +2,6 @@ using Android.Content;
 using Android.Runtime;
 using Android.Support.V4.App;
 using Intersoft.Crosslight;
-using Intersoft.Crosslight.Android.Resources;
 using Intersoft.Crosslight.Android.v7;
 using Intersoft.Crosslight.Android.Views;
 using Intersoft.Crosslight.Forms;
