@@ -26,7 +26,7 @@ namespace Intersoft.AppFramework.Services
 		/// <param name="synchronizationResult">The synchronization result.</param>
 		/// <param name="finalizeUnsyncDeletedItems">if set to <c>true</c> , finalize the unsyncing of logically deleted items.</param>
 		/// <param name="exceptions">The list that collects the exceptions raised during the finalization.</param>
-		protected virtual async Task<IEnumerable> FinalizePendingChanges(SynchronizationChannel synchronizationChannel, ISynchronizationResult synchronizationResult, bool finalizeUnsyncDeletedItems, List<Exception> exceptions)
+		protected virtual async Task<IEnumerable> FinalizePendingChanges(SynchronizationChannel synchronizationChannel, ISynchronizationResult synchronizationResult, List<Exception> exceptions, bool finalizeUnsyncDeletedItems)
 		{
 			try
 			{
@@ -86,7 +86,7 @@ namespace Intersoft.AppFramework.Services
 								EntityMetadata metadata = EntityMetadataStore.GetEntityMetadata(type);
 								IEntity existingUnsynced = null;
 
-								PropertyInfo keyProperty = null;
+								DataEntityProperty keyProperty = null;
 
 								bool shouldFindEntity = true;
 
@@ -345,7 +345,7 @@ namespace Intersoft.AppFramework.Services
 		/// </summary>
 		/// <param name="synchronizationResult">The synchronization result.</param>
 		/// <param name="exceptions">The list that collects the exceptions raised during the removal.</param>
-		protected virtual async Task RemoveLogicalDeletedItems(SynchronizationChannel synchronizationChannel, ISynchronizationResult synchronizationResult, List<Exception> exceptions)
+		protected virtual async Task FinalizeSynchronizationResult(ISynchronizationResult synchronizationResult, List<Exception> exceptions)
 		{
 			try
 			{
