@@ -13,6 +13,20 @@ namespace Intersoft.Crosslight.Services.Connectivity
         EAN13,
         ITF,
         UPCA,
-        UPCE
+        UPCE,
+        EAN128,
+        CODABAR = Codabar,
+        CODE128 = Code128,
+        CODE39 = Code39,
+        CODE93 = Code93,
+        UPC_A = UPCA,
+        UPC_E = UPCE,
+        Jan13 = EAN13,
+        Jan8 = EAN8,
+        Itf = ITF,
+        UpcA = UPCA,
+        UpcE = UPCE,
+        EAN13_JAN13 = EAN13,
+        EAN8_JAN8 = EAN8
     }
 }

@@ -1,12 +1,13 @@
 namespace Intersoft.Crosslight.Services.Connectivity
 {
     /// <summary>
-    /// There is no Disconnected member; None is used after disconnect.
+    /// Disconnected is another name for None, the state after a disconnect.
     /// </summary>
     public enum ConnectionState
     {
         None,
         Connecting,
-        Connected
+        Connected,
+        Disconnected = None
     }
 }

@@ -7,6 +7,8 @@ namespace Intersoft.Crosslight.Services.Connectivity
     {
         Left = 0,
         Center = 1,
-        Right = 2
+        Right = 2,
+        LEFT = Left,
+        CENTER = Center
     }
 }

@@ -6,6 +6,7 @@ namespace Intersoft.Crosslight.Services.Connectivity
     public enum PaperSize
     {
         Narrow,
-        Wide
+        Wide,
+        TWO_INCH = Narrow
     }
 }

@@ -25,7 +25,7 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral
 		/// <summary>
 		/// Gets/sets value for pay transaction.
 		/// </summary>
-		public static String Payment;
+		public const String Payment = "pay";
 
 		/// <summary>
 		/// Gets/sets value for pre authorization transaction.
@@ -53,7 +53,8 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral
 		static TransactionType()
 		{
 			// These are public mutable static fields set once by the static constructor, so they
-			// can be reassigned at run time. The text differs from the member names in places:
+			// can be reassigned at run time; Payment is a constant, since card readers take it as
+			// their default command. The text differs from the member names in places:
 			// CashPayment is "cash", PreAuth is "authorization", Confirm is "authConfirm" and
 			// Payment is "pay".
 			CashPayment = "cash";
@@ -61,7 +62,6 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral
 			Installment = "installment";
 			Confirm = "authConfirm";
 			Settlement = "settlement";
-			Payment = "pay";
 			Void = "void";
 			// Any field left unassigned here stays null, and a comparison against it would then
 			// fail to match any type text.

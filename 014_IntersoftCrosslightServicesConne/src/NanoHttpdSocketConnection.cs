@@ -4,7 +4,7 @@ using System.Threading.Tasks;
 using Android.Runtime;
 using Android.Util;
 using Intersoft.Crosslight.RestClient;
-using Intersoft.Crosslight.Services.Connectivity.Droid;
+using Intersoft.Crosslight.Services.Connectivity.Android;
 using Org.Nanohttpd.Protocols.Http.Threading;
 
 namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.NanoHttpd.Android

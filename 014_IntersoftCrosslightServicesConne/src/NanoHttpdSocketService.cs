@@ -146,7 +146,7 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.NanoHttpd.Androi
                 Task = task
             };
 
-            lock (device.QueueData.SyncRoot)
+            lock (((System.Collections.ICollection)device.QueueData).SyncRoot)
             {
                 device.QueueData.Enqueue(sendData);
             }
@@ -160,7 +160,7 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.NanoHttpd.Androi
             {
                 SendData data = null;
 
-                lock (device.QueueData.SyncRoot)
+                lock (((System.Collections.ICollection)device.QueueData).SyncRoot)
                 {
                     if (device.QueueData.Count > 0)
                         data = device.QueueData.Dequeue();

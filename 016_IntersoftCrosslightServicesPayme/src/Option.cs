@@ -7,6 +7,7 @@ namespace Intersoft.Crosslight.Services.Payment
     {
         Off,
         Optional,
-        Mandatory
+        Mandatory,
+        Disabled = Off
     }
 }

@@ -8,6 +8,12 @@ namespace Intersoft.Crosslight.Services.Payment
         None,
         Start,
         Online,
-        Receive
+        Receive,
+        Capture,
+        EmvAuthorizationResponse,
+        StartEmvTransaction,
+        onMakeTransactionComplete,
+        onPinBlockComplete,
+        onRequestReaderData
     }
 }

@@ -8,6 +8,10 @@ namespace Intersoft.Crosslight.Services.Payment
     {
         FailedVerifyFgsPn,
         PassVerifyFgsPn,
-        VerifyError
+        VerifyError,
+        Failure = FailedVerifyFgsPn,
+        Failed = FailedVerifyFgsPn,
+        Success = PassVerifyFgsPn,
+        Error = VerifyError
     }
 }

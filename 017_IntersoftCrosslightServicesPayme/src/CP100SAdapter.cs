@@ -8,6 +8,7 @@ using Com.Jalrania.Android.Sdk.Payment.Voidpayment;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Services.Connectivity;
 using Intersoft.Crosslight.Services.Connectivity.Peripheral;
+using TransactionType = Com.Jalrania.Android.Sdk.Bean.TransactionType;
 
 namespace Intersoft.Crosslight.Services.Payment.Android
 {

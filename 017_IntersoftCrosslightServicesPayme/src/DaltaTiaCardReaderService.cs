@@ -9,6 +9,7 @@ using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Services.Connectivity;
 using Intersoft.Crosslight.Services.Connectivity.Peripheral;
 using Java.Util;
+using TransactionStatus = Intersoft.Crosslight.Services.Connectivity.Peripheral.TransactionStatus;
 
 #endregion
 

@@ -9,6 +9,7 @@ using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Containers;
 using Intersoft.Crosslight.Services.Connectivity.Peripheral;
+using TransactionStatus = Intersoft.Crosslight.Services.Connectivity.Peripheral.TransactionStatus;
 
 namespace Intersoft.Crosslight.Services.Payment.Android
 {

@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using TransactionStatus = Intersoft.Crosslight.Services.Connectivity.Peripheral.TransactionStatus;
 
 namespace Intersoft.Crosslight.Services.Payment.Android
 {
