@@ -7,7 +7,6 @@ using Com.Jalrania.Android.Sdk.Companion.Reader;
 using Intersoft.Crosslight.Services.Connectivity;
 using Intersoft.Crosslight.Services.Connectivity.Peripheral;
 using Intersoft.Crosslight.Services.Connectivity.Peripheral.Android;
-using Intersoft.Crosslight.Services.Payment.Exceptions;
 
 namespace Intersoft.Crosslight.Services.Payment.Android
 {

@@ -4,7 +4,6 @@ using Com.Jalrania.Android.Sdk.Payment.Voidpayment;
 using Intersoft.Crosslight.Services.Connectivity;
 using Intersoft.Crosslight.Services.Connectivity.Peripheral;
 using Intersoft.Crosslight.Services.Connectivity.Peripheral.Android;
-using Intersoft.Crosslight.Services.Payment.Exceptions;
 
 namespace Intersoft.Crosslight.Services.Payment.Android
 {
