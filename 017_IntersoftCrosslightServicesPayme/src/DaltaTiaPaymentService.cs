@@ -13,7 +13,7 @@ using TransactionStatus = Intersoft.Crosslight.Services.Connectivity.Peripheral.
 
 namespace Intersoft.Crosslight.Services.Payment.Android
 {
-  public class DaltaTiaPaymentService : PaymentService, IDaltaTiaPaymentService
+  public partial class DaltaTiaPaymentService : PaymentService, IDaltaTiaPaymentService
   {
     public LinkedHashMap BankAccountList { get; internal set; }
     public object CurrentNativeDevice { get; internal set; }

@@ -2,7 +2,6 @@
 
 using System;
 using System.Threading.Tasks;
-using Com.Jalrania.Android.Sdk.Cloudpos.Pinpad;
 using Intersoft.Crosslight.Services.Connectivity;
 using Intersoft.Crosslight.Services.Connectivity.Peripheral;
 
