@@ -176,12 +176,11 @@ namespace Intersoft.Crosslight.Services.Connectivity.Android
             intentFilter.AddAction(BluetoothAdapter.ActionDiscoveryStarted);
             intentFilter.AddAction(BluetoothAdapter.ActionDiscoveryFinished);
             // The timeout source calls this when its delay runs out. OnCompleted also cancels the
-            // source itself, and this callback runs inside that Cancel call, so the code checks
-            // the receiver's CancellationTokenSource property, which is still set while Cancel
-            // runs.
+            // source itself, and this callback runs inside that Cancel call; by then the scan task
+            // is complete, so only a timeout stops the scan here.
             DiscoveryReceiver.CancellationTokenSource.Token.Register(() =>
             {
-                if (!DiscoveryReceiver.CancellationTokenSource.IsCancellationRequested)
+                if (!DiscoveryReceiver.PermissionTask.Task.IsCompleted)
                 {
                     DiscoveryReceiver.CancellationTokenSource = null;
                     StopDiscovery();
@@ -191,8 +190,9 @@ namespace Intersoft.Crosslight.Services.Connectivity.Android
 
             ServiceProvider.GetService<IViewService>().RunOnUIThread(() =>
             {
-                // There is no null check on the adapter here, unlike StartDiscovery.
-                BluetoothAdapter.DefaultAdapter.StartDiscovery();
+                // A device without Bluetooth has no adapter: the scan then ends at its timeout.
+                if (BluetoothAdapter.DefaultAdapter != null)
+                    BluetoothAdapter.DefaultAdapter.StartDiscovery();
             });
 
             return DiscoveryReceiver.PermissionTask.Task;
