@@ -9,7 +9,6 @@ using Intersoft.Crosslight.Android.v7;
 using Size = System.Drawing.Size;
 using System.ComponentModel;
 using cyleTec.Core.BindingProviders;
-using Intersoft.Crosslight.Extensions;
 using cyleTec;
 
 
