@@ -9,10 +9,11 @@ using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Containers;
 using Intersoft.Crosslight.Services.Connectivity.Peripheral;
+using TransactionStatus = Intersoft.Crosslight.Services.Connectivity.Peripheral.TransactionStatus;
 
 namespace Intersoft.Crosslight.Services.Payment.Android
 {
-  public class DaltaTiaPaymentService : PaymentService, IDaltaTiaPaymentService
+  public partial class DaltaTiaPaymentService : PaymentService, IDaltaTiaPaymentService
   {
     public LinkedHashMap BankAccountList { get; internal set; }
     public object CurrentNativeDevice { get; internal set; }
