@@ -20,5 +20,11 @@ namespace Intersoft.Crosslight
 			: base(message, innerException)
 		{
 		}
+
+		/// <summary>
+		/// Whether the sign-in failed because the user or the service denied a permission, rather
+		/// than because the account could not be signed in.
+		/// </summary>
+		public bool IsPermissionDenied { get; set; }
 	}
 }
