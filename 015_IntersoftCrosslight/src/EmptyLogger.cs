@@ -21,10 +21,6 @@ namespace Intersoft.Crosslight
 		{
 		}
 
-		public void Trace(string message, object data)
-		{
-		}
-
 		public void TraceFormat(string format, params object[] args)
 		{
 		}
@@ -58,10 +54,6 @@ namespace Intersoft.Crosslight
 		}
 
 		public void Error(string message, object data)
-		{
-		}
-
-		public void Fatal(string message)
 		{
 		}
 

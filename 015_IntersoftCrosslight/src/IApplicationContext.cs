@@ -29,7 +29,6 @@ namespace Intersoft.Crosslight
 
 		Type RootViewModelType { get; set; }
 
-		Type[] ExportedTypes { get; }
 
 		void AddExportedType(Type type);
 	}

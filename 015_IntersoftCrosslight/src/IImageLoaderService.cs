@@ -8,8 +8,6 @@ namespace Intersoft.Crosslight
 	/// </summary>
 	public interface IImageLoaderService : IService
 	{
-		void Configure(ImageLoaderGlobalSettings settings);
-
 		IResourceCacheSession GetImageLoaderCacheSession();
 
 		Task<byte[]> LoadImageAsync(string url, string placeHolderImage, object userData = null, IImageLoaderDelegate loaderDelegate = null, ImageLoaderSettings loaderSettings = null, CancellationTokenSource cancellationToken = null);

@@ -5,11 +5,7 @@ namespace Intersoft.Crosslight
 	/// </summary>
 	public interface ILog
 	{
-		string Name { get; }
-
 		void Trace(string message);
-
-		void Trace(string message, object data);
 
 		void TraceFormat(string format, params object[] args);
 
@@ -28,8 +24,6 @@ namespace Intersoft.Crosslight
 		void Error(string message);
 
 		void Error(string message, object data);
-
-		void Fatal(string message);
 
 		void Fatal(string message, object data);
 	}

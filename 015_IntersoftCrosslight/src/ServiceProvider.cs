@@ -79,7 +79,7 @@ namespace Intersoft.Crosslight
 		/// <summary>
 		/// Returns the service registered for <paramref name="serviceType"/>, see <see cref="GetService{TService}(bool)"/>.
 		/// </summary>
-		public static object GetService(Type serviceType, bool newInstance)
+		private static object GetService(Type serviceType, bool newInstance)
 		{
 			Entry entry = Find(serviceType);
 

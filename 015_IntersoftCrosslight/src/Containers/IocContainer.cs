@@ -118,7 +118,7 @@ namespace Intersoft.Crosslight.Containers
 		/// Resolves the registration of <paramref name="type"/> under <paramref name="name"/>; an
 		/// unregistered concrete type without a name is created directly.
 		/// </summary>
-		public object Resolve(Type type, string name)
+		private object Resolve(Type type, string name)
 		{
 			Registration registration = Find(type, name);
 
