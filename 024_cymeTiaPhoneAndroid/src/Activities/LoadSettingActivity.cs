@@ -7,6 +7,7 @@ using Intersoft.Crosslight.Android.v7;
 
 using cyleTec;
 using cyleTec.ViewModels;
+using Intersoft.Crosslight;
 using Intersoft.Crosslight.Containers;
 using Intersoft.AppFramework;
 using Intersoft.Crosslight.Data.SQLite;
