@@ -14,6 +14,7 @@ namespace Intersoft.AppFramework.ViewModels
     using ModelServices;
     using Models;
     using Services;
+    using Container = global::Intersoft.AppFramework.Container;
 
     /// <summary>
     /// Defines the base view model for the CRUD-enabled editing screens (add/edit screens, for example).
