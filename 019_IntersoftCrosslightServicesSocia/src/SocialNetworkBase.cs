@@ -238,7 +238,7 @@ namespace Intersoft.Crosslight.Services.Social
             }
 
             // When not logged in, signing out does nothing and completes at once.
-            return TaskEx.FromResult(false);
+            return Task.FromResult(false);
         }
         /// <summary>
         /// This always returns false, even after a successful reauthorize, and failures are only
