@@ -114,6 +114,8 @@ public static class Program
                 return Menu(Arg(1));
             case "back":
                 return ActivityThread.Back;
+            case "example":
+                return Examples.Get(Arg(1)) ?? throw new UsageException("example chart | calendar | image | social");
             default:
                 throw new UsageException("unknown command " + cmd);
         }
