@@ -1,6 +1,4 @@
-using System;
-using cyleTec.Data;
-using cyleTec.DomainModels;
+using cyleTec.ApplicationServices;
 using cyleTec.Models;
 using Intersoft.AppFramework;
 using Intersoft.Crosslight.Forms;
@@ -27,16 +25,17 @@ namespace cyleTec.ViewModels
                 return false;
             }
 
-            var customer = new Customer();
-            customer.Id = Guid.NewGuid();
-            customer.Name = item.Name.Trim();
-            customer.Email = item.Email;
-            customer.Phone = item.Phone;
-            customer.Address = item.Address;
-
-            var ignored = LocalStore.InsertAsync(customer);
-            Container.Current.Resolve<OrderViewModel>().SetCustomer(customer);
+            CreateCustomer(item.Name, item.Email, item.Phone, item.Address);
             return true;
+        }
+
+        /// <summary>
+        /// Creates the customer and attaches it to the current order.
+        /// </summary>
+        internal static async void CreateCustomer(string name, string email, string phone, string address)
+        {
+            var customer = await new CustomerService().CreateAsync(name, email, phone, address);
+            Container.Current.Resolve<OrderViewModel>().SetCustomer(customer);
         }
     }
 }

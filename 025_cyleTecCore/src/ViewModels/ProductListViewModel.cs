@@ -216,6 +216,20 @@ namespace cyleTec.ViewModels
             return item.ToString() + " " + item.SKU;
         }
 
+        /// <summary>
+        /// Filters by text, or (scope "ProductType") shows the products of the named product type.
+        /// </summary>
+        public override void Filter(string filterText, object filterScope)
+        {
+            if ("ProductType".Equals(filterScope) && !string.IsNullOrEmpty(filterText))
+            {
+                this.Items = this.SourceItems.Where(o => o.ProductType != null && o.ProductType.Name == filterText).ToList();
+                return;
+            }
+
+            base.Filter(filterText, filterScope);
+        }
+
         protected override void OnSelectedItemChanged(Product product)
         {
             if (product == null)

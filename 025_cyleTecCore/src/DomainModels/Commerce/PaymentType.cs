@@ -7,7 +7,7 @@ namespace cyleTec.DomainModels.Commerce
     /// <summary>
     /// A way the store takes payment. Group is the payment group tile it belongs to ("Cash",
     /// "Card", "Other"...); Kind says how it is taken: "cash", "credit_card", "debit_card", "store_credit",
-    /// "on_account" or "custom".
+    /// "on_account", "loyalty" or "custom".
     /// </summary>
     public class PaymentType : EntityBase
     {
@@ -64,6 +64,7 @@ namespace cyleTec.DomainModels.Commerce
         public const string StoreCreditKind = "store_credit";
         public const string OnAccountKind = "on_account";
         public const string CustomKind = "custom";
+        public const string LoyaltyKind = "loyalty";
 
         public override string ToString()
         {

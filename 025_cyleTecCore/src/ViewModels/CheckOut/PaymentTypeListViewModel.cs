@@ -73,6 +73,8 @@ namespace cyleTec.ViewModels.CheckOut
                     return typeof(StoreCreditInputViewModel);
                 case PaymentType.OnAccountKind:
                     return typeof(OnAccountInputViewModel);
+                case PaymentType.LoyaltyKind:
+                    return typeof(LoyaltyPointInputViewModel);
                 default:
                     return typeof(CustomPaymentInputViewModel);
             }

@@ -1,0 +1,47 @@
+using cyleTec.ApplicationServices;
+using cyleTec.Models;
+using Intersoft.AppFramework;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Forms;
+
+namespace cyleTec.ViewModels
+{
+    /// <summary>
+    /// The address of the order's customer (for delivery); saved with the customer.
+    /// </summary>
+    [FormMetadata(typeof(AddressInput))]
+    public class AddCustomerAddressViewModel : AppFormViewModelBase<AddressInput>
+    {
+        public AddCustomerAddressViewModel()
+        {
+            this.Title = "Address";
+        }
+
+        private DomainModels.Customer Customer
+        {
+            get { return Container.Current.Resolve<OrderViewModel>().Customer; }
+        }
+
+        public override void Navigated(NavigatedParameter parameter)
+        {
+            base.Navigated(parameter);
+
+            this.Item = new AddressInput { Address = this.Customer != null ? this.Customer.Address : null };
+        }
+
+        protected override bool OnSave(AddressInput item)
+        {
+            var customer = this.Customer;
+
+            if (customer == null)
+            {
+                this.MessagePresenter.Show("Attach a customer to the order first.", this.Title);
+                return false;
+            }
+
+            customer.Address = item.Address;
+            var ignored = new CustomerService().UpdateAsync(customer);
+            return true;
+        }
+    }
+}
