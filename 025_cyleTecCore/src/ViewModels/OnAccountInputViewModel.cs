@@ -1,11 +1,13 @@
 using cyleTec.Models;
 using Intersoft.AppFramework;
+using Intersoft.Crosslight;
 using Intersoft.Crosslight.Forms;
 
 namespace cyleTec.ViewModels
 {
     /// <summary>
-    /// Puts (part of) the order on the account of its customer, to be paid later.
+    /// Puts (part of) the order on the account of its customer, to be paid later; the customer
+    /// then signs for it.
     /// </summary>
     [FormMetadata(typeof(AmountInput))]
     public class OnAccountInputViewModel : PaymentInputViewModelBase<AmountInput>
@@ -36,7 +38,14 @@ namespace cyleTec.ViewModels
                 return false;
             }
 
-            return TakePayment(item.Amount, customer.Name);
+            if (!TakePayment(item.Amount, customer.Name))
+                return false;
+
+            // The customer signs for the amount put on account.
+            if (this.LastPayment != null && this.Transaction != null)
+                this.Transaction.NavigationService.Navigate(new NavigationTarget(typeof(OnAccountSignatureViewModel), new NavigationParameter(this.LastPayment)));
+
+            return true;
         }
     }
 }

@@ -48,6 +48,11 @@ namespace cyleTec.ViewModels
         protected abstract TItem CreateItem();
 
         /// <summary>
+        /// The payment the form took.
+        /// </summary>
+        protected Payment LastPayment { get; private set; }
+
+        /// <summary>
         /// Takes the payment; false (after telling the user) keeps the form open.
         /// </summary>
         protected bool TakePayment(decimal tendered, string reference)
@@ -61,7 +66,7 @@ namespace cyleTec.ViewModels
                 return false;
             }
 
-            this.Transaction.AddPayment(this.PaymentType, tendered, reference);
+            this.LastPayment = this.Transaction.AddPayment(this.PaymentType, tendered, reference);
             return true;
         }
     }

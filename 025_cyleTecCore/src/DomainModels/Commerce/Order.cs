@@ -150,6 +150,16 @@ namespace cyleTec.DomainModels.Commerce
             set { SetValue(TotalAmountPropertyMetadata, value); }
         }
 
+        public static EntityProperty ReceiptEmailPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<Order, string>("ReceiptEmail", true));
+        /// <summary>
+        /// The address the store service sends the e-receipt to, once the order is uploaded.
+        /// </summary>
+        public string ReceiptEmail
+        {
+            get { return (string)GetValue(ReceiptEmailPropertyMetadata); }
+            set { SetValue(ReceiptEmailPropertyMetadata, value); }
+        }
+
         public const string OpenStatus = "open";
         public const string CompletedStatus = "completed";
         public const string VoidedStatus = "voided";

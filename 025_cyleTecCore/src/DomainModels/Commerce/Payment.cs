@@ -78,6 +78,16 @@ namespace cyleTec.DomainModels.Commerce
             set { SetValue(CreatedDatePropertyMetadata, value); }
         }
 
+        public static EntityProperty SignaturePropertyMetadata = EntityMetadata.Register(new DataEntityProperty<Payment, byte[]>("Signature", true));
+        /// <summary>
+        /// The customer's signature (an image) for a payment on account.
+        /// </summary>
+        public byte[] Signature
+        {
+            get { return (byte[])GetValue(SignaturePropertyMetadata); }
+            set { SetValue(SignaturePropertyMetadata, value); }
+        }
+
         public override string ToString()
         {
             return this.Name;
