@@ -13,9 +13,15 @@ namespace cyleTec.ViewModels
         {
         }
 
+        private OrderViewModel _orderViewModel;
+
+        /// <summary>
+        /// The order the form changes: the one passed as the navigation data (an order view
+        /// model, or the order view model of the line), else the current sale.
+        /// </summary>
         protected OrderViewModel OrderViewModel
         {
-            get { return Container.Current.Resolve<OrderViewModel>(); }
+            get { return _orderViewModel ?? Container.Current.Resolve<OrderViewModel>(); }
         }
 
         /// <summary>
@@ -27,7 +33,8 @@ namespace cyleTec.ViewModels
         {
             base.Navigated(parameter);
 
-            this.Line = (parameter != null ? parameter.Data as OrderDetail : null) ?? this.OrderViewModel.FocusedCart;
+            _orderViewModel = parameter != null ? parameter.Data as OrderViewModel : null;
+            this.Line = (parameter != null ? parameter.Data as OrderDetail : null) ?? (_orderViewModel == null ? this.OrderViewModel.FocusedCart : null);
             this.Item = this.Line != null ? CreateItem(this.Line) : new TItem();
         }
 

@@ -33,7 +33,15 @@ namespace cyleTec.ViewModels
         {
             if (this.Line == null)
             {
-                this.OrderViewModel.Order.Note = item.Note;
+                var order = this.OrderViewModel.Order;
+                order.Note = item.Note;
+
+                // A note added to an order taken before is stored and uploaded.
+                if (order.Status != DomainModels.Commerce.Order.OpenStatus)
+                {
+                    var ignored = Data.LocalStore.SaveAsync(order);
+                }
+
                 return true;
             }
 

@@ -500,31 +500,69 @@ namespace cyleTec.ViewModels
             if (savedOrder == null)
                 return;
 
+            await LoadAsync(savedOrder);
+
+            this.Order.Status = Order.OpenStatus;
+            await LocalStore.DeleteAsync(savedOrder);
+
+            UpdateEditMode();
+            OnPropertyChanged("CloseRightDrawer");
+        }
+
+        /// <summary>
+        /// Makes a stored order (with its lines, charges and customer read from the local
+        /// database) the order of this view model.
+        /// </summary>
+        public async System.Threading.Tasks.Task LoadAsync(Order storedOrder)
+        {
+            if (storedOrder == null)
+                return;
+
             var details = await LocalStore.GetAllAsync<OrderDetail>();
             var properties = await LocalStore.GetAllAsync<OrderProperty>();
             var charges = (await LocalStore.GetAllAsync<AdditionalCharge>()).ToDictionary(o => o.Id);
 
-            savedOrder.Details = details.Where(o => o.OrderId == savedOrder.Id).ToList();
-            savedOrder.Properties = properties.Where(o => o.OrderId == savedOrder.Id).ToList();
+            storedOrder.Details = details.Where(o => o.OrderId == storedOrder.Id).ToList();
+            storedOrder.Properties = properties.Where(o => o.OrderId == storedOrder.Id).ToList();
 
-            foreach (var property in savedOrder.Properties)
+            foreach (var property in storedOrder.Properties)
             {
                 AdditionalCharge charge;
                 if (property.AdditionalChargeId.HasValue && charges.TryGetValue(property.AdditionalChargeId.Value, out charge))
                     property.AdditionalCharge = charge;
             }
 
-            savedOrder.Status = Order.OpenStatus;
-            await LocalStore.DeleteAsync(savedOrder);
+            Customer customer = null;
+            if (storedOrder.CustomerId.HasValue)
+                customer = (await LocalStore.GetAllAsync<Customer>()).FirstOrDefault(o => o.Id == storedOrder.CustomerId.Value);
 
-            this.Order = savedOrder;
-            this.Customer = null;
+            this.Order = storedOrder;
+            this.Customer = customer;
             RebuildItems();
             UpdateEditMode();
 
             OnPropertyChanged("ReloadData");
             Refresh();
-            OnPropertyChanged("CloseRightDrawer");
+        }
+
+        /// <summary>
+        /// Opens a completed order for changes: it becomes the current order in edit mode, and
+        /// RejectEditModeChanges puts it back as it was.
+        /// </summary>
+        public void EditOrder(Order order)
+        {
+            if (order == null)
+                return;
+
+            _orderBeforeEdit = Copy(order);
+            this.Order = Copy(order);
+            _isInEditOrderMode = true;
+            OnPropertyChanged("IsInEditOrderMode");
+
+            RebuildItems();
+            UpdateEditMode();
+            OnPropertyChanged("ReloadData");
+            Refresh();
         }
 
         /// <summary>

@@ -160,10 +160,22 @@ namespace cyleTec.DomainModels.Commerce
             set { SetValue(ReceiptEmailPropertyMetadata, value); }
         }
 
+        public static EntityProperty RefundedOrderIdPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<Order, Guid?>("RefundedOrderId", true));
+        /// <summary>
+        /// For a refund: the order it gives money back for.
+        /// </summary>
+        public Guid? RefundedOrderId
+        {
+            get { return (Guid?)GetValue(RefundedOrderIdPropertyMetadata); }
+            set { SetValue(RefundedOrderIdPropertyMetadata, value); }
+        }
+
         public const string OpenStatus = "open";
+        public const string RefundStatus = "refund";
         public const string CompletedStatus = "completed";
         public const string VoidedStatus = "voided";
         public const string SavedStatus = "saved";
+        public const string RefundedStatus = "refunded";
 
         private List<OrderDetail> _details = new List<OrderDetail>();
         private List<OrderProperty> _properties = new List<OrderProperty>();

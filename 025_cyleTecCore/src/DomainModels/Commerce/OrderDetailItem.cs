@@ -2,11 +2,11 @@ namespace cyleTec.DomainModels.Commerce
 {
     /// <summary>
     /// A row of the order detail list: an order line, or a group header of the lines
-    /// (Type names the row kind, for example "item" or a fulfilment status).
+    /// (Type names the row kind: "OrderDetail" for a line).
     /// </summary>
     public class OrderDetailItem
     {
-        public const string ItemType = "item";
+        public const string ItemType = "OrderDetail";
 
         public OrderDetailItem()
         {

@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using cyleTec.Data;
+using cyleTec.DomainModels.Commerce;
+
+namespace cyleTec.ApplicationServices
+{
+    /// <summary>
+    /// Changes to orders taken before: refund, void and fulfilment. Every change is stored locally
+    /// and uploaded with the next synchronization.
+    /// </summary>
+    public class OrderService
+    {
+        public OrderService()
+        {
+        }
+
+        /// <summary>
+        /// Refunds quantities of an order's product lines (with their modifier lines): a refund
+        /// order with the lines at negative quantity. An order refunded in full is marked refunded.
+        /// </summary>
+        public async Task<Order> RefundAsync(Order order, IDictionary<OrderDetail, decimal> quantities, string reason)
+        {
+            if (order == null || quantities == null || quantities.All(o => o.Value <= 0))
+                return null;
+
+            var refund = new Order();
+            refund.Id = Guid.NewGuid();
+            refund.Status = Order.RefundStatus;
+            refund.RefundedOrderId = order.Id;
+            refund.OrderNumber = "R" + order.OrderNumber;
+            refund.CreatedDate = DateTime.UtcNow;
+            refund.OutletId = order.OutletId;
+            refund.EmployeeId = order.EmployeeId;
+            refund.CustomerId = order.CustomerId;
+            refund.TaxInclusive = order.TaxInclusive;
+            refund.TaxPercent = order.TaxPercent;
+            refund.Note = reason;
+
+            foreach (var pair in quantities.Where(o => o.Value > 0 && o.Key.ParentId == null))
+            {
+                decimal quantity = Math.Min(pair.Value, pair.Key.Quantity);
+                var parts = order.Details.Where(o => o == pair.Key || o.ParentId == pair.Key.Id).ToList();
+                Guid lineId = Guid.NewGuid();
+
+                foreach (var part in parts)
+                {
+                    var line = new OrderDetail();
+                    line.Id = part == pair.Key ? lineId : Guid.NewGuid();
+                    line.OrderId = refund.Id;
+                    line.ParentId = part == pair.Key ? (Guid?)null : lineId;
+                    line.ProductId = part.ProductId;
+                    line.ModifierOptionId = part.ModifierOptionId;
+                    line.Title = part.Title;
+                    line.Variant = part.Variant;
+                    line.ComboSet = part.ComboSet;
+                    line.Quantity = -quantity;
+                    line.UnitPrice = part.UnitPrice;
+                    line.OriginalPrice = part.OriginalPrice;
+                    line.DiscountAmount = part.Quantity != 0 ? -part.DiscountAmount * quantity / part.Quantity : 0;
+                    refund.Details.Add(line);
+                }
+            }
+
+            refund.Recalculate();
+
+            var items = new List<object> { refund };
+            items.AddRange(refund.Details);
+            await LocalStore.InsertAsync(items.ToArray());
+
+            bool fullRefund = order.Details.Where(o => o.ParentId == null).All(o => quantities.ContainsKey(o) && quantities[o] >= o.Quantity);
+            if (fullRefund)
+            {
+                order.Status = Order.RefundedStatus;
+                await LocalStore.SaveAsync(order);
+            }
+
+            return refund;
+        }
+
+        /// <summary>
+        /// Voids an order with the reason given.
+        /// </summary>
+        public async Task VoidAsync(Order order, string reason)
+        {
+            if (order == null)
+                return;
+
+            order.Status = Order.VoidedStatus;
+            order.Note = string.IsNullOrEmpty(order.Note) ? reason : order.Note + "\n" + reason;
+            await LocalStore.SaveAsync(order);
+        }
+
+        /// <summary>
+        /// Marks lines fulfilled (served or handed over).
+        /// </summary>
+        public async Task FulfillAsync(IEnumerable<OrderDetail> lines)
+        {
+            foreach (var line in lines)
+            {
+                line.FulfillmentStatus = "fulfilled";
+                await LocalStore.SaveAsync(line);
+            }
+        }
+    }
+}

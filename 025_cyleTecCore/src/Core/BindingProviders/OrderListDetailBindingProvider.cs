@@ -1,0 +1,21 @@
+using Intersoft.Crosslight;
+
+namespace cyleTec.Core.BindingProviders
+{
+    /// <summary>
+    /// Binds the order detail (OrderListDetailFragment) to OrderListDetailViewModel: the lines and
+    /// the menu items (note, refund, fulfil, edit).
+    /// </summary>
+    public class OrderListDetailBindingProvider : BindingProvider
+    {
+        public OrderListDetailBindingProvider()
+        {
+            AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
+            AddBinding("AddNoteButton", BindableProperties.CommandProperty, "NoteCommand");
+            AddBinding("EditNoteButton", BindableProperties.CommandProperty, "NoteCommand");
+            AddBinding("RefundButton", BindableProperties.CommandProperty, "RefundCommand");
+            AddBinding("FulfillButton", BindableProperties.CommandProperty, "FulfillCommand");
+            AddBinding("EditOrderButton", BindableProperties.CommandProperty, "EditOrderCommand");
+        }
+    }
+}

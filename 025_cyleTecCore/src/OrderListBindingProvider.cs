@@ -1,0 +1,19 @@
+using Intersoft.Crosslight;
+
+namespace cyleTec
+{
+    /// <summary>
+    /// Binds the order list (OrderListFragment) to OrderListViewModel: each row shows the order's
+    /// number and total; the filter button opens the filters.
+    /// </summary>
+    public class OrderListBindingProvider : BindingProvider
+    {
+        public OrderListBindingProvider()
+        {
+            AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
+            AddBinding("TableView", BindableProperties.SelectedItemProperty, "SelectedItem", BindingMode.TwoWay);
+            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "OrderNumber", DetailMemberPath = "TotalAmount" }, true);
+            AddBinding("FilterButton", BindableProperties.CommandProperty, "FilterCommand");
+        }
+    }
+}

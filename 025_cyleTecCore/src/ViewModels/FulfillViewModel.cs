@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+using System.Linq;
+using cyleTec.ApplicationServices;
+using cyleTec.DomainModels.Commerce;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Input;
+
+namespace cyleTec.ViewModels
+{
+    /// <summary>
+    /// Marks lines of an order fulfilled (opened with the order's OrderViewModel): the lines not
+    /// yet fulfilled are listed; Done marks the chosen ones.
+    /// </summary>
+    public class FulfillViewModel : AppListViewModelBase<OrderDetail>
+    {
+        public FulfillViewModel()
+        {
+            this.Title = "Fulfill";
+            this.DoneCommand = new DelegateCommand(ExecuteDone);
+        }
+
+        public DelegateCommand DoneCommand { get; private set; }
+
+        public override void Navigated(NavigatedParameter parameter)
+        {
+            base.Navigated(parameter);
+
+            var order = parameter != null ? parameter.Data as OrderViewModel : null;
+            this.SourceItems = order != null
+                ? order.Order.Details.Where(o => o.ParentId == null && o.FulfillmentStatus != "fulfilled").ToList()
+                : new List<OrderDetail>();
+        }
+
+        protected override string GetFilterText(OrderDetail item)
+        {
+            return item.Title;
+        }
+
+        private async void ExecuteDone(object parameter)
+        {
+            var chosen = this.SelectedItems != null ? this.SelectedItems.OfType<OrderDetail>().ToList() : new List<OrderDetail>();
+
+            if (chosen.Count == 0)
+            {
+                this.MessagePresenter.Show("Choose the items to fulfill.", this.Title);
+                return;
+            }
+
+            await new OrderService().FulfillAsync(chosen);
+            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done));
+        }
+    }
+}

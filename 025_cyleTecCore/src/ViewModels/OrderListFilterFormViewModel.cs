@@ -1,0 +1,49 @@
+using System;
+using cyleTec.Models;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Forms;
+
+namespace cyleTec.ViewModels
+{
+    /// <summary>
+    /// The date range of the order list (opened with the OrderListViewModel).
+    /// </summary>
+    [FormMetadata(typeof(DateRangeInput))]
+    public class OrderListFilterFormViewModel : AppFormViewModelBase<DateRangeInput>
+    {
+        private OrderListViewModel _orderList;
+
+        public OrderListFilterFormViewModel()
+        {
+            this.Title = "Date Range";
+        }
+
+        public override void Navigated(NavigatedParameter parameter)
+        {
+            base.Navigated(parameter);
+
+            _orderList = parameter != null ? parameter.Data as OrderListViewModel : null;
+
+            DateTime today = DateTime.Now.Date;
+            this.Item = new DateRangeInput
+            {
+                FromDate = _orderList != null && _orderList.FromDate.HasValue ? _orderList.FromDate.Value : today,
+                ToDate = _orderList != null && _orderList.ToDate.HasValue ? _orderList.ToDate.Value : today
+            };
+        }
+
+        protected override bool OnSave(DateRangeInput item)
+        {
+            if (item.ToDate.Date < item.FromDate.Date)
+            {
+                this.MessagePresenter.Show("The end date is before the start date.", this.Title);
+                return false;
+            }
+
+            if (_orderList != null)
+                _orderList.SetDateRange(item.FromDate, item.ToDate);
+
+            return true;
+        }
+    }
+}

@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using cyleTec.Data;
+using cyleTec.DomainModels.Commerce;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Input;
+
+namespace cyleTec.ViewModels
+{
+    /// <summary>
+    /// The orders taken on this register, newest first, searchable by number, note and e-mail
+    /// and filtered by status and date (the filter button opens the filters). Picking an order
+    /// opens its detail.
+    /// </summary>
+    public class OrderListViewModel : AppListViewModelBase<Order>
+    {
+        private List<Order> _allOrders = new List<Order>();
+        private string _statusFilter;
+        private DateTime? _fromDate;
+        private DateTime? _toDate;
+
+        public OrderListViewModel()
+        {
+            this.Title = "Orders";
+            this.FilterCommand = new DelegateCommand(o => this.NavigationService.Navigate(new NavigationTarget(typeof(OrderListFilterViewModel), new NavigationParameter(this))));
+        }
+
+        public DelegateCommand FilterCommand { get; private set; }
+
+        /// <summary>
+        /// The status shown ("completed", "voided", "refunded"...); null shows every status.
+        /// </summary>
+        public string StatusFilter
+        {
+            get { return _statusFilter; }
+            set
+            {
+                _statusFilter = value;
+                OnPropertyChanged("StatusFilter");
+                ApplyFilters();
+            }
+        }
+
+        /// <summary>
+        /// The first and last day shown (local dates); null leaves that end open.
+        /// </summary>
+        public void SetDateRange(DateTime? fromDate, DateTime? toDate)
+        {
+            _fromDate = fromDate.HasValue ? fromDate.Value.Date : (DateTime?)null;
+            _toDate = toDate.HasValue ? toDate.Value.Date : (DateTime?)null;
+            OnPropertyChanged("FromDate");
+            OnPropertyChanged("ToDate");
+            ApplyFilters();
+        }
+
+        public DateTime? FromDate
+        {
+            get { return _fromDate; }
+        }
+
+        public DateTime? ToDate
+        {
+            get { return _toDate; }
+        }
+
+        public override async void Navigated(NavigatedParameter parameter)
+        {
+            base.Navigated(parameter);
+            await ReloadAsync();
+        }
+
+        public async System.Threading.Tasks.Task ReloadAsync()
+        {
+            var orders = await LocalStore.GetAllAsync<Order>();
+            _allOrders = orders.Where(o => o.Status != Order.OpenStatus && o.Status != Order.SavedStatus).OrderByDescending(o => o.CreatedDate).ToList();
+            ApplyFilters();
+        }
+
+        private void ApplyFilters()
+        {
+            IEnumerable<Order> orders = _allOrders;
+
+            if (!string.IsNullOrEmpty(_statusFilter))
+                orders = orders.Where(o => o.Status == _statusFilter);
+
+            if (_fromDate.HasValue)
+                orders = orders.Where(o => o.CreatedDate.ToLocalTime().Date >= _fromDate.Value);
+
+            if (_toDate.HasValue)
+                orders = orders.Where(o => o.CreatedDate.ToLocalTime().Date <= _toDate.Value);
+
+            this.SourceItems = orders.ToList();
+        }
+
+        protected override string GetFilterText(Order item)
+        {
+            return item.OrderNumber + " " + item.Note + " " + item.ReceiptEmail;
+        }
+
+        protected override void OnSelectedItemChanged(Order order)
+        {
+            if (order == null)
+                return;
+
+            this.SelectedItem = null;
+            this.NavigationService.Navigate(new NavigationTarget(typeof(OrderListDetailViewModel), new NavigationParameter(order)));
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using System.Collections.Generic;
+using System.Linq;
+using cyleTec.ApplicationServices;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Input;
+
+namespace cyleTec.ViewModels
+{
+    /// <summary>
+    /// Refunds whole lines of an order (opened with the order's OrderViewModel): the chosen lines
+    /// are refunded at their full quantity.
+    /// </summary>
+    public class RefundViewModel : AppListViewModelBase<RefundLine>
+    {
+        public RefundViewModel()
+        {
+            this.Title = "Refund";
+            this.RefundCommand = new DelegateCommand(ExecuteRefund);
+        }
+
+        public DelegateCommand RefundCommand { get; private set; }
+
+        protected OrderViewModel Order { get; private set; }
+
+        public decimal RefundAmount
+        {
+            get { return Chosen.Sum(o => o.Quantity * o.Line.UnitPrice); }
+        }
+
+        protected virtual IEnumerable<RefundLine> Chosen
+        {
+            get { return this.SelectedItems != null ? this.SelectedItems.OfType<RefundLine>() : Enumerable.Empty<RefundLine>(); }
+        }
+
+        public override void Navigated(NavigatedParameter parameter)
+        {
+            base.Navigated(parameter);
+
+            this.Order = parameter != null ? parameter.Data as OrderViewModel : null;
+            this.SourceItems = this.Order != null
+                ? this.Order.Order.Details.Where(o => o.ParentId == null && o.Quantity > 0).Select(o => new RefundLine(o)).ToList()
+                : new List<RefundLine>();
+        }
+
+        protected override string GetFilterText(RefundLine item)
+        {
+            return item.Title;
+        }
+
+        private async void ExecuteRefund(object parameter)
+        {
+            var chosen = this.Chosen.Where(o => o.Quantity > 0).ToList();
+
+            if (this.Order == null || chosen.Count == 0)
+            {
+                this.MessagePresenter.Show("Choose what to refund.", this.Title);
+                return;
+            }
+
+            await new OrderService().RefundAsync(this.Order.Order, chosen.ToDictionary(o => o.Line, o => o.Quantity), null);
+            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done));
+        }
+    }
+}
