@@ -13,6 +13,10 @@ namespace cyleTec.ViewModels
             this.Title = "More";
             this.SourceItems = new List<NavigationItem>
             {
+                new NavigationItem("Customers", new NavigationTarget(typeof(CustomerListViewModel))),
+                new NavigationItem("Saved Carts", new NavigationTarget(typeof(SavedCartViewModel))),
+                new NavigationItem("Tables", new NavigationTarget(typeof(CheckOut.TableListViewModel))),
+                new NavigationItem("Cash Adjustment", new NavigationTarget(typeof(DialogPresenter.MakeAdjustmentViewModel))),
                 new NavigationItem("Outlet", new NavigationTarget(typeof(OutletListViewModel))),
                 new NavigationItem("Collections", new NavigationTarget(typeof(CollectionListViewModel))),
                 new NavigationItem("Product View", new NavigationTarget(typeof(ProductViewSelectionViewModel))),

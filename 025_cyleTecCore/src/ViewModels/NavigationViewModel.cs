@@ -21,6 +21,8 @@ namespace cyleTec.ViewModels
             this.SourceItems = new List<NavigationItem>
             {
                 new NavigationItem("Sales", new NavigationTarget(typeof(ProductListViewModel))),
+                new NavigationItem("Orders", new NavigationTarget(typeof(OrderListViewModel))),
+                new NavigationItem("Register", new NavigationTarget(typeof(RegisterShiftViewModel))),
                 new NavigationItem("Outlet", new NavigationTarget(typeof(OutletListViewModel))),
                 new NavigationItem("Change User", new NavigationTarget(typeof(ChangeUserViewModel))),
                 new NavigationItem("Change PIN", new NavigationTarget(typeof(ChangeUserPinViewModel))),

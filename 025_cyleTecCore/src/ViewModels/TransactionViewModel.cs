@@ -131,6 +131,12 @@ namespace cyleTec.ViewModels
             this.Payments.Add(payment);
             RaiseAmounts();
 
+            // Cash taken goes into the drawer of the open shift.
+            if (paymentType.Kind == PaymentType.CashKind)
+            {
+                var ignored = new ApplicationServices.ShiftService().RecordCashSaleAsync(applied, this.OrderViewModel.Order.OrderNumber);
+            }
+
             if (this.RemainingAmount <= 0)
                 Complete();
 

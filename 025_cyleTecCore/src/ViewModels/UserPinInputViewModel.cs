@@ -9,7 +9,8 @@ namespace cyleTec.ViewModels
     /// <summary>
     /// Asks for a user's PIN. Opened with the user picked on the change-user screen, it accepts
     /// that user's PIN; opened without one (the register was locked), the back key is blocked and
-    /// any user's PIN is accepted. The first accepted PIN opens the main screen.
+    /// any user's PIN is accepted. The first accepted PIN opens the main screen (or the
+    /// register-closed screen while no shift is open).
     /// </summary>
     public class UserPinInputViewModel : PinPadViewModelBase
     {
@@ -76,7 +77,11 @@ namespace cyleTec.ViewModels
             appViewModel.CurrentEmployee = accepted;
 
             if (firstSignIn)
-                this.NavigationService.Navigate(new NavigationTarget(typeof(DrawerViewModel)));
+            {
+                // Without an open shift the register shows as closed until one is opened.
+                bool open = await new ApplicationServices.ShiftService().GetOpenShiftAsync() != null;
+                this.NavigationService.Navigate(new NavigationTarget(open ? typeof(DrawerViewModel) : typeof(RegisterClosedViewModel)));
+            }
             else
                 this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done));
         }

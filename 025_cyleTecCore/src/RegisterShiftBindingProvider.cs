@@ -1,0 +1,19 @@
+using Intersoft.Crosslight;
+
+namespace cyleTec
+{
+    /// <summary>
+    /// Binds the shift list (RegisterShiftFragment) to RegisterShiftViewModel: each row shows the
+    /// shift and its expected cash; the add button opens or closes a shift.
+    /// </summary>
+    public class RegisterShiftBindingProvider : BindingProvider
+    {
+        public RegisterShiftBindingProvider()
+        {
+            AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
+            AddBinding("TableView", BindableProperties.SelectedItemProperty, "SelectedItem", BindingMode.TwoWay);
+            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Name", DetailMemberPath = "ExpectedCash" }, true);
+            AddBinding("AddButton", BindableProperties.CommandProperty, "AddCommand");
+        }
+    }
+}

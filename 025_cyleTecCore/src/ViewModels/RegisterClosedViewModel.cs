@@ -1,0 +1,43 @@
+using cyleTec.ApplicationServices;
+using Intersoft.AppFramework;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Input;
+using Intersoft.Crosslight.ViewModels;
+
+namespace cyleTec.ViewModels
+{
+    /// <summary>
+    /// Shown while the register has no open shift: the store's image and logo, and the button
+    /// that opens a shift; once it is open the main screen follows.
+    /// </summary>
+    public class RegisterClosedViewModel : ViewModelBase
+    {
+        public RegisterClosedViewModel()
+        {
+            this.Title = "Register Closed";
+            this.OpenShiftCommand = new DelegateCommand(ExecuteOpenShift);
+        }
+
+        public DelegateCommand OpenShiftCommand { get; private set; }
+
+        public AppViewModel AppViewModel
+        {
+            get { return Container.Current.Resolve<AppViewModel>(); }
+        }
+
+        public override void Navigated(NavigatedParameter parameter)
+        {
+            base.Navigated(parameter);
+            OnPropertyChanged("UpdateImage");
+        }
+
+        private void ExecuteOpenShift(object parameter)
+        {
+            this.NavigationService.Navigate(new NavigationTarget(typeof(OpenShiftViewModel)), async result =>
+            {
+                if (await new ShiftService().GetOpenShiftAsync() != null)
+                    this.NavigationService.Navigate(new NavigationTarget(typeof(DrawerViewModel)));
+            });
+        }
+    }
+}

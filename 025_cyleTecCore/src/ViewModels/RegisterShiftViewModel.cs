@@ -1,0 +1,57 @@
+using System.Linq;
+using cyleTec.ApplicationServices;
+using cyleTec.DomainModels;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Input;
+
+namespace cyleTec.ViewModels
+{
+    /// <summary>
+    /// The shifts of the register, newest first. The add button opens a shift, or closes the open
+    /// one; picking a shift shows its detail.
+    /// </summary>
+    public class RegisterShiftViewModel : AppListViewModelBase<RegisterShift>
+    {
+        public RegisterShiftViewModel()
+        {
+            this.Title = "Register";
+            this.AddCommand = new DelegateCommand(ExecuteAdd);
+        }
+
+        public DelegateCommand AddCommand { get; private set; }
+
+        public override async void Navigated(NavigatedParameter parameter)
+        {
+            base.Navigated(parameter);
+            await ReloadAsync();
+        }
+
+        private async System.Threading.Tasks.Task ReloadAsync()
+        {
+            this.SourceItems = await new ShiftService().GetShiftsAsync();
+        }
+
+        protected override string GetFilterText(RegisterShift item)
+        {
+            return item.Name + " " + item.Note;
+        }
+
+        protected override void OnSelectedItemChanged(RegisterShift shift)
+        {
+            if (shift == null)
+                return;
+
+            this.NavigationService.Navigate(new NavigationTarget(typeof(RegisterShiftDetailViewModel), new NavigationParameter(shift)));
+        }
+
+        private void ExecuteAdd(object parameter)
+        {
+            var open = this.SourceItems.FirstOrDefault(o => o.IsOpen);
+            var target = open != null
+                ? new NavigationTarget(typeof(CloseShiftViewModel), new NavigationParameter(open))
+                : new NavigationTarget(typeof(OpenShiftViewModel));
+
+            this.NavigationService.Navigate(target, async result => await ReloadAsync());
+        }
+    }
+}
