@@ -72,6 +72,26 @@ namespace cyleTec
             set { SetValue(EnableDebugInfoPropertyMetadata, value); }
         }
 
+        public static EntityProperty TaxPercentPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<GeneralSettings, decimal>("TaxPercent", false, false, false));
+        /// <summary>
+        /// The tax rate a new order starts with, in percent.
+        /// </summary>
+        public decimal TaxPercent
+        {
+            get { return (decimal)GetValue(TaxPercentPropertyMetadata); }
+            set { SetValue(TaxPercentPropertyMetadata, value); }
+        }
+
+        public static EntityProperty TaxInclusivePropertyMetadata = EntityMetadata.Register(new DataEntityProperty<GeneralSettings, bool>("TaxInclusive", false, false, false));
+        /// <summary>
+        /// Whether the prices include the tax.
+        /// </summary>
+        public bool TaxInclusive
+        {
+            get { return (bool)GetValue(TaxInclusivePropertyMetadata); }
+            set { SetValue(TaxInclusivePropertyMetadata, value); }
+        }
+
         public static EntityProperty ShowSyncStatusPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<GeneralSettings, bool>("ShowSyncStatus", false, false, false));
         public bool ShowSyncStatus
         {

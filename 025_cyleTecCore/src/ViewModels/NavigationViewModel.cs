@@ -23,7 +23,7 @@ namespace cyleTec.ViewModels
                 new NavigationItem("Sales", new NavigationTarget(typeof(ProductListViewModel))),
                 new NavigationItem("Orders", new NavigationTarget(typeof(OrderListViewModel))),
                 new NavigationItem("Register", new NavigationTarget(typeof(RegisterShiftViewModel))),
-                new NavigationItem("Outlet", new NavigationTarget(typeof(OutletListViewModel))),
+                new NavigationItem("Settings", new NavigationTarget(typeof(SettingsListViewModel))),
                 new NavigationItem("Change User", new NavigationTarget(typeof(ChangeUserViewModel))),
                 new NavigationItem("Change PIN", new NavigationTarget(typeof(ChangeUserPinViewModel))),
                 new NavigationItem("Sign Out") { Command = this.SignOutCommand }

@@ -177,7 +177,12 @@ namespace cyleTec.ViewModels
             order.CreatedDate = DateTime.UtcNow;
 
             if (Container.Current.CanResolve<CommerceAppSettings>())
-                order.OutletId = this.CommerceAppSettings.OutletId;
+            {
+                var settings = this.CommerceAppSettings;
+                order.OutletId = settings.OutletId;
+                order.TaxPercent = settings.GeneralSettings.TaxPercent;
+                order.TaxInclusive = settings.GeneralSettings.TaxInclusive;
+            }
 
             if (Container.Current.CanResolve<AppViewModel>())
             {

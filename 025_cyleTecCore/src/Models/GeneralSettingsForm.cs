@@ -1,0 +1,34 @@
+using Intersoft.Crosslight.Forms;
+
+namespace cyleTec.Models
+{
+    /// <summary>
+    /// The fields of the general settings form (bound to the register's GeneralSettings).
+    /// </summary>
+    public class GeneralSettingsForm
+    {
+        [Display(Caption = "Show collection tabs")]
+        [Editor(EditorType.Switch)]
+        public bool ShowCollectionTab { get; set; }
+
+        [Display(Caption = "Mark products with variants or modifiers")]
+        [Editor(EditorType.Switch)]
+        public bool ShowIndicatorForVariantModifierCombo { get; set; }
+
+        [Display(Caption = "Hide units in stock")]
+        [Editor(EditorType.Switch)]
+        public bool HideUnitInStock { get; set; }
+
+        [Display(Caption = "Apply promotions automatically")]
+        [Editor(EditorType.Switch)]
+        public bool ApplyPromotionAutomatically { get; set; }
+
+        [Display(Caption = "Fulfill orders automatically")]
+        [Editor(EditorType.Switch)]
+        public bool FulfillOrderAutomatically { get; set; }
+
+        [Display(Caption = "Show sync status")]
+        [Editor(EditorType.Switch)]
+        public bool ShowSyncStatus { get; set; }
+    }
+}

@@ -1,0 +1,25 @@
+using Intersoft.Crosslight.Forms;
+
+namespace cyleTec.Models
+{
+    /// <summary>
+    /// The buttons of the tools page, bound to the view model's commands.
+    /// </summary>
+    public class ToolsForm
+    {
+        [Display(Caption = "Synchronize now")]
+        [Editor(EditorType.Button)]
+        [Binding(Path = "SyncCommand", SourceType = BindingSourceType.ViewModel)]
+        public object Synchronize { get; set; }
+
+        [Display(Caption = "Download all data again")]
+        [Editor(EditorType.Button)]
+        [Binding(Path = "ReloadCommand", SourceType = BindingSourceType.ViewModel)]
+        public object Reload { get; set; }
+
+        [Display(Caption = "Change outlet")]
+        [Editor(EditorType.Button)]
+        [Binding(Path = "OutletCommand", SourceType = BindingSourceType.ViewModel)]
+        public object Outlet { get; set; }
+    }
+}

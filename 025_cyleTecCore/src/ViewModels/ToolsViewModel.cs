@@ -1,0 +1,59 @@
+using System;
+using cyleTec.Models;
+using Intersoft.AppFramework;
+using Intersoft.AppFramework.Services;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Forms;
+using Intersoft.Crosslight.Input;
+
+namespace cyleTec.ViewModels
+{
+    /// <summary>
+    /// The tools page: synchronize now, download all data again, change the outlet.
+    /// </summary>
+    [FormMetadata(typeof(ToolsForm))]
+    public class ToolsViewModel : AppFormViewModelBase<ToolsForm>
+    {
+        public ToolsViewModel()
+        {
+            this.Title = "Tools";
+            this.SyncCommand = new DelegateCommand(o => Synchronize(SynchronizeAction.SyncDataUserInitiated));
+            this.ReloadCommand = new DelegateCommand(o => Synchronize(SynchronizeAction.SyncData));
+            this.OutletCommand = new DelegateCommand(o => this.NavigationService.Navigate(new NavigationTarget(typeof(OutletListViewModel))));
+        }
+
+        public DelegateCommand SyncCommand { get; private set; }
+
+        public DelegateCommand ReloadCommand { get; private set; }
+
+        public DelegateCommand OutletCommand { get; private set; }
+
+        private async void Synchronize(SynchronizeAction action)
+        {
+            var syncService = ServiceProvider.GetService<ISynchronizationService>();
+            if (syncService == null)
+                return;
+
+            try
+            {
+                this.ActivityPresenter.Show("Synchronizing", ActivityStyle.Default);
+                await syncService.SynchronizeDataAsync(action);
+                this.ToastPresenter.Show("Synchronized.", this.Title);
+            }
+            catch (Exception ex)
+            {
+                Container.Current.Resolve<AppViewModel>().Logger.Error(ex.ToString());
+                this.MessagePresenter.Show(ex.Message, this.Title);
+            }
+            finally
+            {
+                this.ActivityPresenter.Hide();
+            }
+        }
+
+        protected override bool OnSave(ToolsForm item)
+        {
+            return true;
+        }
+    }
+}
