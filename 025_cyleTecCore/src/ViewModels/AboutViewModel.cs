@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using cyleTec.Data;
 using cyleTec.Models;
 using Intersoft.AppFramework;
@@ -52,7 +51,7 @@ namespace cyleTec.ViewModels
             };
         }
 
-        private void OnAppViewModelPropertyChanged(object sender, PropertyChangedEventArgs e)
+        private void OnAppViewModelPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
             if (e.PropertyName == "IpAddress" || e.PropertyName == "GooglePlayVersion")
                 this.Item = CreateInfo();
