@@ -13,7 +13,7 @@ using System.Collections;
 
 namespace Intersoft.AppFramework.ModelServices
 {
-    public class LocalEntityRepository<TEntity> : IEntityRepository<TEntity>
+    public class LocalEntityRepository<TEntity> : IEntityRepository<TEntity>, ILocalEntityRepository
         where TEntity : class, IEntity, new()
     {
         /// <summary>
@@ -137,7 +137,7 @@ namespace Intersoft.AppFramework.ModelServices
             // Results are attached to the container with StoreWins before the query is marked as
             // loaded, so a later cache hit on that key finds the entities already in the
             // container.
-            selectResult.Items = await EntityContainer.AttachEntitiesAsync(selectResult.Items, EntityConflictResolution.StoreWins);
+            selectResult.Items = await EntityContainer.AttachEntitiesAsync(selectResult.Items, EntityConflictResolution.Replace);
 
             // Loaded queries are only tracked in LoadPartial mode and only when the container is a
             // LocalEntityContainer. In other cases every request reaches the store again.
@@ -197,7 +197,7 @@ namespace Intersoft.AppFramework.ModelServices
             // container.
             if (EnableDataSynchronization && DataSynchronizationMode == DataSynchronizationMode.LoadAll)
             {
-                var syncResult = new SelectResult<TEntity>();
+                var syncResult = new Models.SelectResult<TEntity>();
                 syncResult.Items = GetAll(selectParameter);
                 syncResult.ItemCount = syncResult.Items.Count;
                 return syncResult;
@@ -219,7 +219,7 @@ namespace Intersoft.AppFramework.ModelServices
                     // ordering produce a different key and go to the store.
                     if (LocalEntityContainer.LoadedQueries.Contains(key))
                     {
-                        var loadedResult = new SelectResult<TEntity>();
+                        var loadedResult = new Models.SelectResult<TEntity>();
                         loadedResult.Items = GetAll(selectParameter);
                         loadedResult.ItemCount = loadedResult.Items.Count;
                         return loadedResult;
@@ -230,7 +230,7 @@ namespace Intersoft.AppFramework.ModelServices
                     // For a container that is not local, a cache result is returned only when it
                     // has at least one item. An empty result falls through to the store, so an
                     // empty list from the cache is never returned here.
-                    var selectResult = new SelectResult<TEntity>();
+                    var selectResult = new Models.SelectResult<TEntity>();
 
                     var list =
                         GetAll(selectParameter).Where(p => p.EntityAspect.IsDeleted == false).ToList();

@@ -73,7 +73,7 @@ namespace Intersoft.AppFramework.ModelServices
         {
             // Defaults are set here instead of in constructors, so every constructor path goes
             // through this virtual hook.
-            OptimisticConcurrencyStrategy = OptimisticConcurrencyStrategy.ClientWins;
+            OptimisticConcurrencyStrategy = OptimisticConcurrencyStrategy.Client;
             SynchronizationSource = "SynchronizeChanges";
             EntityContainer = entityContainer;
         }
@@ -91,7 +91,7 @@ namespace Intersoft.AppFramework.ModelServices
             {
                 // Blocks until the saved token arrives, so building the request waits on the push
                 // service.
-                var deviceToken = TaskEx.Run<DeviceToken>(
+                var deviceToken = Task.Run<DeviceToken>(
                     async () => await pushService.GetSavedDeviceTokenAsync()).WaitForResult();
                 if (deviceToken != null)
                     request.AddHeader("DeviceToken", deviceToken.Token);

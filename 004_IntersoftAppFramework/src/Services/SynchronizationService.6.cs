@@ -1,12 +1,8 @@
-using Intersoft.AppFramework.Metadata;
 using Intersoft.AppFramework.Models;
 using Intersoft.Crosslight;
-using Intersoft.Crosslight.AppFramework.Models.Synchronization;
 using Intersoft.Crosslight.Data;
 using Intersoft.Crosslight.Data.EntityModel;
-using Intersoft.Crosslight.Http;
 using Intersoft.Crosslight.Mobile;
-using Microsoft.Threading.Tasks;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -46,7 +42,7 @@ public partial class SynchronizationService : ISynchronizationService, IService
                 SynchronizationChannel synchronizationChannel = null;
                 // The dequeue happens under the queue's SyncRoot so that two concurrent calls
                 // never take the same head item.
-                lock (SynchronizationQueue.SyncRoot)
+                lock (((ICollection)SynchronizationQueue).SyncRoot)
                 {
                     if (SynchronizationQueue.Count > 0)
                     {
@@ -146,7 +142,7 @@ public partial class SynchronizationService : ISynchronizationService, IService
                     EventSource.StoreSynchronizationInfo(location, LocalDatabaseLocation, xmlSyncInfo);
                 else
                 {
-                    await System.Threading.Tasks.TaskEx.Delay(1000);
+                    await System.Threading.Tasks.Task.Delay(1000);
                     // The retry passes the original object, not the clone, so it picks up any
                     // changes made in the meantime.
                     await StoreSynchronizationInfoAsync(synchronizationInfo);
@@ -192,7 +188,7 @@ public partial class SynchronizationService : ISynchronizationService, IService
 
                 // Only runs in Auto mode once a server save date is known. Pending changes older
                 // than that date count as invalid.
-                if (InvalidPendingChangesStrategy == InvalidPendingChangesStrategy.Auto
+                if (InvalidPendingChangesStrategy == InvalidPendingChangesStrategy.Automatic
                     && channelSyncInfo.LastServerSavedDate.HasValue
                     && channelSyncInfo.LastServerSavedDate.Value
                                                 < serverDate) /*local pending items that are older than the last sync date*/
@@ -249,7 +245,7 @@ public partial class SynchronizationService : ISynchronizationService, IService
 
                 // Overwrite makes the pending copy win over any entity already attached under the
                 // same key.
-                pendingChangesList = entityContainer.AttachEntities(pendingChangesList, EntityConflictResolution.Overwrite);
+                pendingChangesList = entityContainer.AttachEntities(pendingChangesList, EntityConflictResolution.Replace);
                 localPendingChanges = entityContainer.PrepareSavedEntities();
 
                 foreach (IEntity item in localPendingChanges)

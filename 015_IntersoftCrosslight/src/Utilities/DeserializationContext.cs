@@ -1,16 +1,15 @@
 namespace Intersoft.Crosslight.Utilities
 {
-    /// <summary>
-    /// The JSON that an object was read from.
-    /// </summary>
-    public class DeserializationContext
-    {
-        public DeserializationContext(object jsonObject)
-        {
-            this.JsonObject = jsonObject;
-        }
+	/// <summary>
+	/// What an object is given after it has been read from JSON: the JSON object it was read from.
+	/// </summary>
+	public class DeserializationContext
+	{
+		public DeserializationContext(JsonObject jsonObject)
+		{
+			this.JsonObject = jsonObject;
+		}
 
-        /// <summary>Gets the JSON object (a dictionary of names and values).</summary>
-        public object JsonObject { get; private set; }
-    }
+		public JsonObject JsonObject { get; private set; }
+	}
 }
