@@ -18,6 +18,7 @@ namespace cyleTec.ViewModels
                 new NavigationItem("Users", new NavigationTarget(typeof(UserSettingViewModel))),
                 new NavigationItem("My Settings", new NavigationTarget(typeof(UserSettingsViewModel))),
                 new NavigationItem("Account", new NavigationTarget(typeof(UserDetailViewModel))),
+                new NavigationItem("Hardware", new NavigationTarget(typeof(Core.ViewModels.HardwareListViewModel))),
                 new NavigationItem("Tools", new NavigationTarget(typeof(ToolsViewModel))),
                 new NavigationItem("About", new NavigationTarget(typeof(AboutViewModel)))
             };

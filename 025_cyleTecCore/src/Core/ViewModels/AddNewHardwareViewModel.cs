@@ -1,0 +1,78 @@
+using System.Linq;
+using cyleTec.Data;
+using cyleTec.DomainModels;
+using cyleTec.Models;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Forms;
+using Intersoft.Crosslight.Services.Connectivity.Peripheral;
+
+namespace cyleTec.Core.ViewModels
+{
+    /// <summary>
+    /// Adds a device of one kind (opened with the device found, or an empty one to enter by hand):
+    /// it is kept in the register's hardware settings and, if wanted, connected right away.
+    /// </summary>
+    [FormMetadata(typeof(HardwareForm))]
+    public abstract class AddNewHardwareViewModel : cyleTec.ViewModels.AppFormViewModelBase<HardwareForm>
+    {
+        private readonly string _kind;
+
+        protected AddNewHardwareViewModel(string title, string kind)
+        {
+            this.Title = "Add " + title;
+            _kind = kind;
+        }
+
+        public override void Navigated(NavigatedParameter parameter)
+        {
+            base.Navigated(parameter);
+
+            var device = parameter != null ? parameter.Data as HardwareDevice : null;
+            this.Item = new HardwareForm
+            {
+                Name = device != null && device.Address != null ? device.Name : null,
+                IsBluetooth = device != null && device.IsBluetooth,
+                Address = device != null ? device.Address : null,
+                Port = device != null ? device.Port : 0,
+                AutoConnect = true
+            };
+        }
+
+        protected override bool OnSave(HardwareForm item)
+        {
+            if (string.IsNullOrWhiteSpace(item.Name) || string.IsNullOrWhiteSpace(item.Address) || (!item.IsBluetooth && item.Port <= 0))
+            {
+                this.MessagePresenter.Show("Enter the name and the address (and the port of a network device).", this.Title);
+                return false;
+            }
+
+            var device = new HardwareDevice
+            {
+                Kind = _kind,
+                Name = item.Name.Trim(),
+                IsBluetooth = item.IsBluetooth,
+                Address = item.Address.Trim(),
+                Port = item.IsBluetooth ? 0 : item.Port,
+                AutoConnect = item.AutoConnect
+            };
+
+            SaveAsync(device);
+            return true;
+        }
+
+        private async void SaveAsync(HardwareDevice device)
+        {
+            var settings = await HardwareSettings.LoadAsync();
+            settings.Devices.RemoveAll(o => o.Kind == device.Kind && o.Address == device.Address && o.Port == device.Port);
+            settings.Devices.Add(device);
+            await settings.SaveAsync();
+
+            if (device.AutoConnect)
+            {
+                var peripherals = ServiceProvider.GetService<IPeripheralService>();
+                if (peripherals != null)
+                    await peripherals.ConnectAsync(device.ToPeripheralDevice());
+            }
+        }
+    }
+}

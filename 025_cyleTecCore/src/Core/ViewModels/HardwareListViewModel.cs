@@ -1,0 +1,89 @@
+using System.Linq;
+using cyleTec.Data;
+using cyleTec.DomainModels;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Input;
+using Intersoft.Crosslight.Services.Connectivity.Peripheral;
+
+namespace cyleTec.Core.ViewModels
+{
+    /// <summary>
+    /// The peripherals added to this register. A row can be connected or deleted; "Connect All"
+    /// connects every one; the add button chooses a kind of device to add.
+    /// </summary>
+    public class HardwareListViewModel : cyleTec.ViewModels.AppListViewModelBase<HardwareDevice>
+    {
+        public HardwareListViewModel()
+        {
+            this.Title = "Hardware";
+            this.ConnectAllCommand = new DelegateCommand(ExecuteConnectAll);
+            this.ConnectCommand = new DelegateCommand(ExecuteConnect);
+            this.DeleteCommand = new DelegateCommand(ExecuteDelete);
+            this.AddCommand = new DelegateCommand(o => this.NavigationService.Navigate(new NavigationTarget(typeof(ChooseHardwareViewModel)), async r => await ReloadAsync()));
+        }
+
+        public DelegateCommand ConnectAllCommand { get; private set; }
+
+        public DelegateCommand ConnectCommand { get; private set; }
+
+        public DelegateCommand DeleteCommand { get; private set; }
+
+        public DelegateCommand AddCommand { get; private set; }
+
+        public override async void Navigated(NavigatedParameter parameter)
+        {
+            base.Navigated(parameter);
+            await ReloadAsync();
+        }
+
+        private async System.Threading.Tasks.Task ReloadAsync()
+        {
+            var settings = await HardwareSettings.LoadAsync();
+            this.SourceItems = settings.Devices.OrderBy(o => o.Kind).ThenBy(o => o.Name).ToList();
+        }
+
+        protected override string GetFilterText(HardwareDevice item)
+        {
+            return item.Name + " " + item.Description;
+        }
+
+        private async void ExecuteConnectAll(object parameter)
+        {
+            var peripherals = ServiceProvider.GetService<IPeripheralService>();
+            if (peripherals == null)
+                return;
+
+            foreach (var device in this.SourceItems.ToList())
+                await peripherals.ConnectAsync(device.ToPeripheralDevice());
+        }
+
+        private async void ExecuteConnect(object parameter)
+        {
+            var device = parameter as HardwareDevice ?? this.SelectedItem as HardwareDevice;
+            var peripherals = ServiceProvider.GetService<IPeripheralService>();
+
+            if (device != null && peripherals != null)
+            {
+                bool connected = await peripherals.ConnectAsync(device.ToPeripheralDevice());
+                if (!connected)
+                    this.MessagePresenter.Show(string.Format("{0} could not be connected.", device.Name), this.Title);
+            }
+        }
+
+        private async void ExecuteDelete(object parameter)
+        {
+            var device = parameter as HardwareDevice ?? this.SelectedItem as HardwareDevice;
+            if (device == null)
+                return;
+
+            var peripherals = ServiceProvider.GetService<IPeripheralService>();
+            if (peripherals != null)
+                await peripherals.DisconnectAsync(device.ToPeripheralDevice());
+
+            var settings = await HardwareSettings.LoadAsync();
+            settings.Devices.RemoveAll(o => o.Kind == device.Kind && o.Address == device.Address && o.Port == device.Port);
+            await settings.SaveAsync();
+            await ReloadAsync();
+        }
+    }
+}

@@ -1,0 +1,51 @@
+using Intersoft.Crosslight.Services.Connectivity;
+
+namespace cyleTec.DomainModels
+{
+    /// <summary>
+    /// A peripheral added to this register: its kind ("printer", "barcode_scanner", "card_reader",
+    /// "customer_display", "kitchen_display", "point_of_order", "star_mpop"), its name and where to
+    /// reach it (a Bluetooth address, or an IP address and port).
+    /// </summary>
+    public class HardwareDevice
+    {
+        public HardwareDevice()
+        {
+        }
+
+        public string Kind { get; set; }
+
+        public string Name { get; set; }
+
+        public bool IsBluetooth { get; set; }
+
+        /// <summary>
+        /// The Bluetooth hardware address, or the IP address.
+        /// </summary>
+        public string Address { get; set; }
+
+        public int Port { get; set; }
+
+        public bool AutoConnect { get; set; }
+
+        public string Description
+        {
+            get { return this.IsBluetooth ? "Bluetooth " + this.Address : this.Address + ":" + this.Port; }
+        }
+
+        /// <summary>
+        /// The connectivity services' description of the device.
+        /// </summary>
+        public PeripheralDevice ToPeripheralDevice()
+        {
+            return this.IsBluetooth
+                ? new PeripheralDevice(this.Name, this.Address)
+                : new PeripheralDevice(this.Name, this.Address, null, this.Port);
+        }
+
+        public override string ToString()
+        {
+            return this.Name;
+        }
+    }
+}

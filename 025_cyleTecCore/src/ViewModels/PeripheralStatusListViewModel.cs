@@ -1,0 +1,43 @@
+using System.Linq;
+using cyleTec.Data;
+using Intersoft.Crosslight;
+
+namespace cyleTec.ViewModels
+{
+    /// <summary>
+    /// The register's peripherals with their connection state (from the product list's status
+    /// button); picking one connects it and closes the list ("Close").
+    /// </summary>
+    public class PeripheralStatusListViewModel : AppListViewModelBase<PeripheralStatusItem>
+    {
+        public PeripheralStatusListViewModel()
+        {
+            this.Title = "Peripherals";
+        }
+
+        public override async void Navigated(NavigatedParameter parameter)
+        {
+            base.Navigated(parameter);
+
+            var settings = await HardwareSettings.LoadAsync();
+            this.SourceItems = settings.Devices.Select(o => new PeripheralStatusItem(o, o.ToPeripheralDevice().IsConnected)).ToList();
+        }
+
+        protected override string GetFilterText(PeripheralStatusItem item)
+        {
+            return item.Name;
+        }
+
+        protected override async void OnSelectedItemChanged(PeripheralStatusItem item)
+        {
+            if (item == null)
+                return;
+
+            var peripherals = ServiceProvider.GetService<Intersoft.Crosslight.Services.Connectivity.Peripheral.IPeripheralService>();
+            if (peripherals != null && !item.IsConnected)
+                await peripherals.ConnectAsync(item.Device.ToPeripheralDevice());
+
+            OnPropertyChanged("Close");
+        }
+    }
+}
