@@ -1,0 +1,113 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Intersoft.AppFramework;
+using Intersoft.AppFramework.Identity;
+using Intersoft.AppFramework.Services;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Input;
+
+namespace cyleTec.ViewModels
+{
+    /// <summary>
+    /// When each synchronization channel last synchronized. Sync synchronizes now, clear forgets
+    /// the synchronization times (the next sync downloads everything); picking a channel shows its
+    /// times.
+    /// </summary>
+    public class SynchronizationInfoDiagnosticViewModel : AppListViewModelBase<SyncChannelItem>
+    {
+        public SynchronizationInfoDiagnosticViewModel()
+        {
+            this.Title = "Synchronization";
+            this.SyncCommand = new DelegateCommand(ExecuteSync);
+            this.ClearCommand = new DelegateCommand(ExecuteClear);
+        }
+
+        public DelegateCommand SyncCommand { get; private set; }
+
+        public DelegateCommand ClearCommand { get; private set; }
+
+        protected ISynchronizationService SyncService
+        {
+            get { return ServiceProvider.GetService<ISynchronizationService>(); }
+        }
+
+        public override async void Navigated(NavigatedParameter parameter)
+        {
+            base.Navigated(parameter);
+            await ReloadAsync();
+        }
+
+        protected async System.Threading.Tasks.Task ReloadAsync()
+        {
+            var items = new List<SyncChannelItem>();
+            var syncService = this.SyncService;
+
+            if (syncService != null)
+            {
+                var info = await syncService.GetSynchronizationInfoAsync();
+                var userService = ServiceProvider.GetService<IUserService>();
+                var user = userService != null ? userService.GetCurrentUser() : null;
+                var userInfo = info != null && user != null ? info.GetUserSyncInfo(user.Id) : null;
+
+                if (userInfo != null)
+                {
+                    items.Add(new SyncChannelItem("All data", userInfo.LastSyncDate, null));
+                    items.AddRange(userInfo.Channels.Where(Includes).Select(o => new SyncChannelItem(o.ChannelName, o.LastClientSyncedDate, o)));
+                }
+            }
+
+            this.SourceItems = items;
+        }
+
+        /// <summary>
+        /// Whether the list shows a channel; this list shows every channel.
+        /// </summary>
+        protected virtual bool Includes(Intersoft.AppFramework.Models.ChannelSyncInfo channel)
+        {
+            return channel != null;
+        }
+
+        protected override string GetFilterText(SyncChannelItem item)
+        {
+            return item.Name;
+        }
+
+        protected override void OnSelectedItemChanged(SyncChannelItem item)
+        {
+            if (item == null)
+                return;
+
+            this.SelectedItem = null;
+            this.NavigationService.Navigate(new NavigationTarget(typeof(SyncInfoTimeViewModel), new NavigationParameter(item)));
+        }
+
+        private async void ExecuteSync(object parameter)
+        {
+            var syncService = this.SyncService;
+            if (syncService == null)
+                return;
+
+            try
+            {
+                await syncService.SynchronizeDataAsync(SynchronizeAction.SyncDataUserInitiated);
+            }
+            catch (Exception ex)
+            {
+                this.MessagePresenter.Show(ex.Message, this.Title);
+            }
+
+            await ReloadAsync();
+        }
+
+        private async void ExecuteClear(object parameter)
+        {
+            var syncService = this.SyncService;
+            if (syncService == null)
+                return;
+
+            await syncService.ClearSynchronizationInfoAsync();
+            await ReloadAsync();
+        }
+    }
+}
