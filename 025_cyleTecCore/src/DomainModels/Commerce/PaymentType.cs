@@ -7,7 +7,8 @@ namespace cyleTec.DomainModels.Commerce
     /// <summary>
     /// A way the store takes payment. Group is the payment group tile it belongs to ("Cash",
     /// "Card", "Other"...); Kind says how it is taken: "cash", "credit_card", "debit_card", "store_credit",
-    /// "on_account", "loyalty" or "custom".
+    /// "on_account", "loyalty", "gopay", "ovo",
+    /// "yap", "integrated_card" or "custom".
     /// </summary>
     public class PaymentType : EntityBase
     {
@@ -65,6 +66,10 @@ namespace cyleTec.DomainModels.Commerce
         public const string OnAccountKind = "on_account";
         public const string CustomKind = "custom";
         public const string LoyaltyKind = "loyalty";
+        public const string GopayKind = "gopay";
+        public const string OvoKind = "ovo";
+        public const string YapKind = "yap";
+        public const string IntegratedCardKind = "integrated_card";
 
         public override string ToString()
         {

@@ -75,6 +75,14 @@ namespace cyleTec.ViewModels.CheckOut
                     return typeof(OnAccountInputViewModel);
                 case PaymentType.LoyaltyKind:
                     return typeof(LoyaltyPointInputViewModel);
+                case PaymentType.GopayKind:
+                    return typeof(PosGopayDialogViewModel);
+                case PaymentType.OvoKind:
+                    return typeof(OvoInputViewModel);
+                case PaymentType.YapKind:
+                    return typeof(PosYapDialogViewModel);
+                case PaymentType.IntegratedCardKind:
+                    return typeof(CyleTecPayInputViewModel);
                 default:
                     return typeof(CustomPaymentInputViewModel);
             }

@@ -1,0 +1,141 @@
+using System;
+using cyleTec.Converters;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Input;
+using Intersoft.Crosslight.Services.Connectivity.Peripheral;
+using Intersoft.Crosslight.ViewModels;
+
+namespace cyleTec.ViewModels
+{
+    /// <summary>
+    /// Runs a card payment on the chosen reader (opened with the CardPaymentSession) and shows its
+    /// progress; it cannot be dismissed while the reader works. An approved payment is taken (a
+    /// signature is asked for when the card needs one); a declined one shows why; an unconfirmed
+    /// one is checked again.
+    /// </summary>
+    public class ISellerPayDialogViewModel : ViewModelBase
+    {
+        private string _statusText;
+        private bool _isBusy;
+
+        public ISellerPayDialogViewModel()
+        {
+            this.Title = "Card Payment";
+            this.CancelCommand = new DelegateCommand(ExecuteCancel, o => !_isBusy);
+        }
+
+        public DelegateCommand CancelCommand { get; private set; }
+
+        protected CardPaymentSession Session { get; private set; }
+
+        public string StatusText
+        {
+            get { return _statusText; }
+            protected set
+            {
+                _statusText = value;
+                OnPropertyChanged("StatusText");
+            }
+        }
+
+        public string AmountText
+        {
+            get { return this.Session != null ? new CurrencyFormatConverter().Convert(this.Session.Amount, false) : null; }
+        }
+
+        protected bool IsBusy
+        {
+            get { return _isBusy; }
+            set
+            {
+                _isBusy = value;
+                this.CancelCommand.RaiseCanExecuteChanged();
+            }
+        }
+
+        public override void Navigated(NavigatedParameter parameter)
+        {
+            base.Navigated(parameter);
+
+            this.Session = parameter != null ? parameter.Data as CardPaymentSession : null;
+            OnPropertyChanged("AmountText");
+            RunAsync();
+        }
+
+        protected virtual string Command
+        {
+            get { return TransactionType.Payment; }
+        }
+
+        protected virtual TransactionData CreateTransactionData()
+        {
+            var data = new TransactionData();
+            data.Amount = this.Session.Amount;
+            return data;
+        }
+
+        private async void RunAsync()
+        {
+            var service = ServiceProvider.GetService<ICardReaderService>();
+
+            if (this.Session == null || this.Session.Reader == null || service == null)
+            {
+                this.StatusText = "No card reader is available.";
+                return;
+            }
+
+            this.IsBusy = true;
+            this.StatusText = "Processing on " + this.Session.Reader.Name;
+
+            try
+            {
+                this.Session.Result = await service.StartTransaction(this.Session.Reader.ToPeripheralDevice(), this.Command, CreateTransactionData());
+            }
+            catch (Exception ex)
+            {
+                this.Session.Result = new TransactionResult { Success = false, Exception = ex };
+            }
+            finally
+            {
+                this.IsBusy = false;
+            }
+
+            OnCompleted(this.Session.Result);
+        }
+
+        protected virtual void OnCompleted(TransactionResult result)
+        {
+            if (result != null && result.Success)
+            {
+                var request = this.Session.Request;
+                if (request != null && request.Transaction != null && request.PaymentType != null)
+                    this.Session.Payment = request.Transaction.AddPayment(request.PaymentType, this.Session.Amount, this.Session.Reference);
+
+                bool needsSignature = result.TransactionData != null && "signature".Equals(result.TransactionData.JalraniaVerificationMode, StringComparison.OrdinalIgnoreCase);
+                GoTo(needsSignature ? typeof(ISellerPaySignatureViewModel) : typeof(ISellerPaySuccesfullViewModel));
+            }
+            else if (result != null && result.IsNetworkAvailable == false)
+            {
+                GoTo(typeof(CyleTecPayProcessingViewModel));
+            }
+            else
+            {
+                GoTo(typeof(CyleTecPayFailedViewModel));
+            }
+        }
+
+        protected void GoTo(Type viewModelType)
+        {
+            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done));
+
+            var host = this.Session.Request != null ? this.Session.Request.Transaction : null;
+            var navigation = host != null ? host.NavigationService : this.NavigationService;
+            navigation.Navigate(new NavigationTarget(viewModelType, new NavigationParameter(this.Session)));
+        }
+
+        private void ExecuteCancel(object parameter)
+        {
+            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Cancel));
+        }
+    }
+}
