@@ -25,7 +25,6 @@ using cyleTec.ViewModels;
 using cyleTec.Barcode.Scanning.Service;
 using cyleTec.Barcode.Scanning;
 using cyleTec.DomainModels.Commerce;
-using cyleTec.Controls;
 using cyleTec.Converters;
 using Intersoft.Crosslight.Android.ViewBuilders;
 using Android.Graphics.Drawables;

@@ -3,7 +3,6 @@ using System.Drawing;
 using Android.Views;
 using Android.Widget;
 using cyleTec.ViewModels;
-using cymeTia.Phone.Android.Controls;
 using Intersoft.AppFramework;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;

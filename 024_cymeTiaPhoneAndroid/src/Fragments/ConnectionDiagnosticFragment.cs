@@ -15,7 +15,6 @@ using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
 using Intersoft.Crosslight.Android.v7.ComponentModels;
-using cymeTia.Phone.Android.Extensions;
 
 namespace cymeTia.Phone.Android.Fragments
 {

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using Android.Views;
 using cyleTec.ViewModels;
-using cymeTia.Phone.Android.Controls;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;

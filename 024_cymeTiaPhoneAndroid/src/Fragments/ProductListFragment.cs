@@ -16,14 +16,12 @@ using Intersoft.Crosslight.Android;
 using global::Android.OS;
 using global::Android.Widget;
 using cyleTec.ViewModels;
-using cymeTia.ViewModels;
 using cyleTec;
 using global::Android.Support.V7.Widget;
 using global::Android.Util;
 using global::Android.Graphics.Drawables;
 using global::Android.Graphics;
 using global::Android.Support.V7.App;
-using cymeTia.ViewModels.Helper;
 using iSeller = cyleTec;
 using global::Android.Content.Res;
 

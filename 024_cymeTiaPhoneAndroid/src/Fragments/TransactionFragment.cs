@@ -19,14 +19,12 @@ using Intersoft.Crosslight.Android.Utilities;
 using Android.Content;
 using Android.OS;
 using System.Linq;
-using cyleTec.Mocks;
 using Android.Graphics;
 using Android.Support.V4.App;
 using Android.Support.V7.App;
 using Android.Views.InputMethods;
 using Intersoft.Crosslight.Android.v7.ComponentModels;
 using Java.IO;
-using cymeTia.Phone.Android.Extensions;
 
 namespace cymeTia.Phone.Android.Fragments
 {

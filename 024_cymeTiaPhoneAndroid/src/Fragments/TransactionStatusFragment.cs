@@ -12,7 +12,6 @@ using Intersoft.Crosslight.Android.v7;
 using Intersoft.Crosslight.Android.v7.ComponentModels;
 using Intersoft.Crosslight.Data;
 using Intersoft.Crosslight.UI;
-using cyleTec.Mocks;
 using System;
 using Android.Content;
 using Android.Graphics;
