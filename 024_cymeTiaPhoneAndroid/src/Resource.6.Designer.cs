@@ -168,6 +168,15 @@ namespace cymeTia.Phone.Android {
 			// aapt resource value: 0x7f0c02b5
 			public const int webView = 2131493557;
 			
+			// aapt resource value: 0x7f0c02b6
+			public const int AdjustmentButton = 2131493558;
+			
+			// aapt resource value: 0x7f0c02b7
+			public const int DoneButton = 2131493559;
+			
+			// aapt resource value: 0x7f0c02b8
+			public const int OpenShiftButton = 2131493560;
+			
 		}
 		
 		public partial class Layout {
