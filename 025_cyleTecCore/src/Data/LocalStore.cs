@@ -14,6 +14,35 @@ namespace cyleTec.Data
     public static class LocalStore
     {
         /// <summary>
+        /// The store's records kept in the local database and synchronized with the store service.
+        /// </summary>
+        public static readonly System.Type[] EntityTypes =
+        {
+            typeof(DomainModels.Outlet),
+            typeof(DomainModels.Employee),
+            typeof(DomainModels.Customer),
+            typeof(DomainModels.Table),
+            typeof(DomainModels.RegisterShift),
+            typeof(DomainModels.ShiftActivity),
+            typeof(DomainModels.Commerce.Collection),
+            typeof(DomainModels.Commerce.ProductType),
+            typeof(DomainModels.Commerce.ProductHeader),
+            typeof(DomainModels.Commerce.Product),
+            typeof(DomainModels.Commerce.ProductInventory),
+            typeof(DomainModels.Commerce.ModifierGroup),
+            typeof(DomainModels.Commerce.ModifierOption),
+            typeof(DomainModels.Commerce.BundleGroup),
+            typeof(DomainModels.Commerce.BundleItem),
+            typeof(DomainModels.Commerce.AdditionalCharge),
+            typeof(DomainModels.Commerce.Promotion),
+            typeof(DomainModels.Commerce.PaymentType),
+            typeof(DomainModels.Commerce.Order),
+            typeof(DomainModels.Commerce.OrderDetail),
+            typeof(DomainModels.Commerce.OrderProperty),
+            typeof(DomainModels.Commerce.Payment)
+        };
+
+        /// <summary>
         /// All stored items of a type; an empty list when no local database is set up.
         /// </summary>
         public static async Task<List<T>> GetAllAsync<T>() where T : class, IEntity, new()
