@@ -13,7 +13,8 @@ namespace cyleTec.ViewModels
     /// </summary>
     public class BundleListViewModel : AppListViewModelBase<BundleItem>
     {
-        private List<BundleGroup> _bundleGroups = new List<BundleGroup>();
+        private List<BundleGroup> _groups = new List<BundleGroup>();
+        private List<string> _bundleGroups = new List<string>();
         private readonly Dictionary<BundleGroup, BundleItem> _chosen = new Dictionary<BundleGroup, BundleItem>();
         private int _currentGroupIndex;
         private Product _product;
@@ -33,12 +34,15 @@ namespace cyleTec.ViewModels
             get { return Container.Current.Resolve<AppViewModel>(); }
         }
 
-        public List<BundleGroup> BundleGroups
+        /// <summary>
+        /// The names of the bundle's choices, one tab each.
+        /// </summary>
+        public List<string> BundleGroups
         {
             get { return _bundleGroups; }
             private set
             {
-                _bundleGroups = value ?? new List<BundleGroup>();
+                _bundleGroups = value ?? new List<string>();
                 OnPropertyChanged("BundleGroups");
             }
         }
@@ -65,7 +69,8 @@ namespace cyleTec.ViewModels
         {
             _chosen.Clear();
             _product = product;
-            this.BundleGroups = groups != null ? groups.ToList() : new List<BundleGroup>();
+            _groups = groups != null ? groups.ToList() : new List<BundleGroup>();
+            this.BundleGroups = _groups.Select(o => o.Name).ToList();
             LoadBundle(0);
             OnPropertyChanged("UpdateTab");
         }
@@ -75,14 +80,14 @@ namespace cyleTec.ViewModels
         /// </summary>
         public void LoadBundle(int index)
         {
-            if (index < 0 || index >= this.BundleGroups.Count)
+            if (index < 0 || index >= _groups.Count)
             {
                 this.SourceItems = new List<BundleItem>();
                 return;
             }
 
             this.CurrentGroupIndex = index;
-            this.SourceItems = this.BundleGroups[index].Items.ToList();
+            this.SourceItems = _groups[index].Items.ToList();
         }
 
         protected override string GetFilterText(BundleItem item)
@@ -92,12 +97,12 @@ namespace cyleTec.ViewModels
 
         protected override void OnSelectedItemChanged(BundleItem item)
         {
-            if (item == null || this.CurrentGroupIndex >= this.BundleGroups.Count)
+            if (item == null || this.CurrentGroupIndex >= _groups.Count)
                 return;
 
-            _chosen[this.BundleGroups[this.CurrentGroupIndex]] = item;
+            _chosen[_groups[this.CurrentGroupIndex]] = item;
 
-            if (this.CurrentGroupIndex + 1 < this.BundleGroups.Count)
+            if (this.CurrentGroupIndex + 1 < _groups.Count)
                 OnPropertyChanged("NextTab");
             else
                 ExecuteDone(null);
@@ -105,7 +110,7 @@ namespace cyleTec.ViewModels
 
         private void ExecuteDone(object parameter)
         {
-            var missing = this.BundleGroups.FirstOrDefault(o => !_chosen.ContainsKey(o));
+            var missing = _groups.FirstOrDefault(o => !_chosen.ContainsKey(o));
             if (missing != null)
             {
                 this.MessagePresenter.Show(string.Format("Choose the {0}.", missing.Name), "Bundle");
@@ -113,7 +118,7 @@ namespace cyleTec.ViewModels
             }
 
             if (_product != null)
-                Container.Current.Resolve<OrderViewModel>().AddBundle(_product, this.BundleGroups.Select(o => _chosen[o]).ToList());
+                Container.Current.Resolve<OrderViewModel>().AddBundle(_product, _groups.Select(o => _chosen[o]).ToList());
 
             _chosen.Clear();
             OnFinished();
