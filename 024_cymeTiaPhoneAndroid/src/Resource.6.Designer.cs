@@ -502,6 +502,42 @@ namespace cymeTia.Phone.Android {
 			public const int transaction_cell = 2130968985;
 			
 		}
+		
+		public partial class Drawable {
+			// aapt resource value: 0x7f02015a
+			public const int productDetailTypeBackground = 2130837850;
+			
+			// aapt resource value: 0x7f02015b
+			public const int productgridview = 2130837851;
+			
+			// aapt resource value: 0x7f02015c
+			public const int productlistview = 2130837852;
+			
+			// aapt resource value: 0x7f02015d
+			public const int tabs_active_bg = 2130837853;
+			
+			// aapt resource value: 0x7f02015e
+			public const int tabs_inactive_bg = 2130837854;
+			
+			// aapt resource value: 0x7f02015f
+			public const int vcheck = 2130837855;
+			
+		}
+		
+		public partial class Color {
+			// aapt resource value: 0x7f0d0000
+			public const int ThemeColor = 2131558400;
+			
+		}
+		
+		public partial class Dimension {
+			// aapt resource value: 0x7f0e0000
+			public const int payment_type_group_bottom_padding = 2131623936;
+			
+			// aapt resource value: 0x7f0e0001
+			public const int payment_type_group_option_spacing = 2131623937;
+			
+		}
 	}
 }
 #pragma warning restore 1591

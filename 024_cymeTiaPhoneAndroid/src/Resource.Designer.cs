@@ -5,7 +5,7 @@ namespace cymeTia.Phone.Android
 	public partial class Resource
 	{
 		
-		public class Drawable
+		public partial class Drawable
 		{
 			
 			// aapt resource value: 0x7f020000
