@@ -35,6 +35,26 @@ namespace cyleTec.DomainModels
             set { SetValue(AddressPropertyMetadata, value); }
         }
 
+        public static EntityProperty ImageUrlPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<Outlet, string>("ImageUrl", true));
+        /// <summary>
+        /// The outlet's picture (shown while the register is closed), relative to the image address.
+        /// </summary>
+        public string ImageUrl
+        {
+            get { return (string)GetValue(ImageUrlPropertyMetadata); }
+            set { SetValue(ImageUrlPropertyMetadata, value); }
+        }
+
+        public static EntityProperty LogoUrlPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<Outlet, string>("LogoUrl", true));
+        /// <summary>
+        /// The store's logo, relative to the image address.
+        /// </summary>
+        public string LogoUrl
+        {
+            get { return (string)GetValue(LogoUrlPropertyMetadata); }
+            set { SetValue(LogoUrlPropertyMetadata, value); }
+        }
+
         public override string ToString()
         {
             return this.Name;

@@ -226,6 +226,49 @@ namespace cyleTec.ViewModels
             ScannerConnectionService.Start();
 
             SetSyncShowStatus();
+            LoadStoreImages();
+        }
+
+        /// <summary>
+        /// Downloads the picture and logo of the register's outlet (from the image address of the
+        /// store service) into StoreImage and StoreLogo; missing ones stay empty.
+        /// </summary>
+        public async void LoadStoreImages()
+        {
+            try
+            {
+                var outletId = this.CommerceAppSettings.OutletId;
+                var outlet = (await Data.LocalStore.GetAllAsync<Outlet>()).Find(o => o.Id == outletId);
+                if (outlet == null)
+                    return;
+
+                this.StoreImage = await DownloadImageAsync(outlet.ImageUrl);
+                this.StoreLogo = await DownloadImageAsync(outlet.LogoUrl);
+            }
+            catch (Exception ex)
+            {
+                this.Logger.Error(ex.ToString());
+            }
+        }
+
+        private static async Task<byte[]> DownloadImageAsync(string url)
+        {
+            if (string.IsNullOrEmpty(url))
+                return null;
+
+            if (!Uri.IsWellFormedUriString(url, UriKind.Absolute))
+            {
+                string baseUrl = Container.Current.Resolve<AppSettings>().BaseImageUrl;
+                if (string.IsNullOrEmpty(baseUrl))
+                    return null;
+
+                url = baseUrl.TrimEnd('/') + "/" + url.TrimStart('/');
+            }
+
+            using (var client = new System.Net.Http.HttpClient { Timeout = TimeSpan.FromSeconds(20) })
+            {
+                return await client.GetByteArrayAsync(url);
+            }
         }
 
         /// <summary>

@@ -28,7 +28,24 @@ namespace cyleTec.ViewModels
         public override void Navigated(NavigatedParameter parameter)
         {
             base.Navigated(parameter);
+
+            this.AppViewModel.PropertyChanged += OnAppViewModelPropertyChanged;
+            this.AppViewModel.LoadStoreImages();
             OnPropertyChanged("UpdateImage");
+        }
+
+        private void OnAppViewModelPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == "StoreImage" || e.PropertyName == "StoreLogo")
+                OnPropertyChanged("UpdateImage");
+        }
+
+        protected override void Dispose(bool isDisposing)
+        {
+            if (isDisposing)
+                this.AppViewModel.PropertyChanged -= OnAppViewModelPropertyChanged;
+
+            base.Dispose(isDisposing);
         }
 
         private void ExecuteOpenShift(object parameter)
