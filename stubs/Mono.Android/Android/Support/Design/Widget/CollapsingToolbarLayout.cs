@@ -26,6 +26,16 @@ namespace Android.Support.Design.Widget
         {
         }
 
+        protected override global::Android.Views.ViewGroup.LayoutParams GenerateDefaultLayoutParams()
+        {
+            return new LayoutParams(global::Android.Views.ViewGroup.LayoutParams.MatchParent, global::Android.Views.ViewGroup.LayoutParams.MatchParent);
+        }
+
+        public override global::Android.Views.ViewGroup.LayoutParams GenerateLayoutParams(IAttributeSet attrs)
+        {
+            return new LayoutParams(Context, attrs);
+        }
+
         public string Title { get; set; }
 
         public Drawable ContentScrim { get; set; }
@@ -40,11 +50,14 @@ namespace Android.Support.Design.Widget
 
         public new partial class LayoutParams : global::Android.Widget.FrameLayout.LayoutParams
         {
-            public const int CollapseModeOff = 0;
             public const int CollapseModePin = 1;
             public const int CollapseModeParallax = 2;
 
             public LayoutParams(int width, int height) : base(width, height)
+            {
+            }
+
+            public LayoutParams(Context c, IAttributeSet attrs) : base(c, attrs)
             {
             }
 
