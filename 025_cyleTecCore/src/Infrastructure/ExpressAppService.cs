@@ -1,10 +1,6 @@
 using Intersoft.AppFramework;
 using Intersoft.AppFramework.Identity;
-using Intersoft.AppFramework.ModelServices;
-using Intersoft.AppFramework.Services;
 using Intersoft.Crosslight;
-using Intersoft.Crosslight.Data.EntityModel;
-using cyleTec.Data;
 using Intersoft.Crosslight.Services.Auth;
 using cyleTec.ViewModels;
 
@@ -13,9 +9,9 @@ namespace cyleTec.Infrastructure
     /// <summary>
     /// The app's application service. It registers what the app-wide view models and the sign-in
     /// need (the app settings, the account and user services, the app state and the store
-    /// settings, the local database and its synchronization) and starts the app at the sign-in
-    /// screen. The service addresses come from
-    /// <see cref="ServiceSettings"/>.
+    /// settings) and starts the app at the sign-in screen. The service addresses come from
+    /// <see cref="ServiceSettings"/>; the local database and its synchronization are set up before
+    /// the first data download (SynchronizationSetup).
     /// </summary>
     public class ExpressAppService : ApplicationServiceBase
     {
@@ -40,16 +36,6 @@ namespace cyleTec.Infrastructure
             ServiceProvider.AddService<IAccountService, WebApiAccountService>();
             ServiceProvider.AddService<IUserSettingsService, UserSettingsService>();
             ServiceProvider.AddService<ILocalizationService, AppLocalizationService>();
-
-            // The local database and its synchronization with the store service; the repositories
-            // are created when first used, after the service address has been applied.
-            ServiceProvider.AddService<ISQLiteService, SQLiteService>();
-            Container.Current.Register<ILocalDataRepository, LocalDataRepository>();
-            Container.Current.Register<ISynchronizationRepository, SynchronizationRestRepository>();
-
-            var synchronizationService = new SynchronizationService(new EntityContainer());
-            synchronizationService.SynchronizationTypes = LocalStore.EntityTypes;
-            ServiceProvider.AddService<ISynchronizationService>(synchronizationService);
         }
 
         public override void OnStart(StartParameter parameter)

@@ -71,6 +71,8 @@ namespace cyleTec.ViewModels
 
             try
             {
+                Data.SynchronizationSetup.EnsureRegistered();
+
                 this.StatusText = "Loading settings";
                 await Container.Current.Resolve<CommerceAppSettings>().LoadAsync();
 
