@@ -15,8 +15,8 @@ namespace cyleTec.ViewModels
     /// </summary>
     public abstract class AppListViewModelBase<T> : ViewModelBase, IListViewModel where T : class
     {
-        private IList<T> _sourceItems = new List<T>();
-        private IEnumerable _items;
+        private List<T> _sourceItems = new List<T>();
+        private IList _items;
         private IEnumerable _filterItems;
         private object _selectedItem;
         private IList _selectedItems;
@@ -34,12 +34,15 @@ namespace cyleTec.ViewModels
             get { return _sourceItems; }
             set
             {
-                _sourceItems = value ?? new List<T>();
+                _sourceItems = value as List<T> ?? (value != null ? value.ToList() : new List<T>());
                 this.Items = _sourceItems;
             }
         }
 
-        public IEnumerable Items
+        /// <summary>
+        /// The items shown (the source items, or the filtered ones).
+        /// </summary>
+        public IList Items
         {
             get { return _items; }
             set
@@ -50,6 +53,12 @@ namespace cyleTec.ViewModels
                     OnPropertyChanged("Items");
                 }
             }
+        }
+
+        IEnumerable IListViewModel.Items
+        {
+            get { return this.Items; }
+            set { this.Items = value as IList ?? (value != null ? value.Cast<object>().ToList() : null); }
         }
 
         public IEnumerable FilterItems
