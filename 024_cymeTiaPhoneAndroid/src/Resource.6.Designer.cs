@@ -538,6 +538,150 @@ namespace cymeTia.Phone.Android {
 			public const int payment_type_group_option_spacing = 2131623937;
 			
 		}
+		
+		public partial class Styleable {
+			
+			public static int[] AVLoadingIndicatorView;
+			
+			public static int[] ActionBar;
+			
+			public static int[] ActionBarLayout;
+			
+			public static int[] ActionMenuItemView;
+			
+			public static int[] ActionMode;
+			
+			public static int[] ActivityChooserView;
+			
+			public static int[] AlertDialog;
+			
+			public static int[] AppBarLayout;
+			
+			public static int[] AppBarLayout_LayoutParams;
+			
+			public static int[] AppCompatImageView;
+			
+			public static int[] AppCompatTextView;
+			
+			public static int[] AppCompatTheme;
+			
+			public static int[] BottomSheetBehavior_Params;
+			
+			public static int[] BulletPageIndicator;
+			
+			public static int[] ButtonBarLayout;
+			
+			public static int[] Calendar;
+			
+			public static int[] CalendarItem;
+			
+			public static int[] CardView;
+			
+			public static int[] CollapsingAppBarLayout_LayoutParams;
+			
+			public static int[] CollapsingContent;
+			
+			public static int[] CollapsingToolbarLayout;
+			
+			public static int[] CompoundButton;
+			
+			public static int[] CoordinatorLayout;
+			
+			public static int[] CoordinatorLayout_LayoutParams;
+			
+			public static int[] DesignTheme;
+			
+			public static int[] DrawerArrowToggle;
+			
+			public static int[] FloatingActionButton;
+			
+			public static int[] ForegroundLinearLayout;
+			
+			public static int[] LinearLayoutCompat;
+			
+			public static int[] LinearLayoutCompat_Layout;
+			
+			public static int[] ListPopupWindow;
+			
+			public static int[] ListView;
+			
+			public static int[] LoadingImageView;
+			
+			public static int[] MapAttrs;
+			
+			public static int[] MenuGroup;
+			
+			public static int[] MenuItem;
+			
+			public static int[] MenuView;
+			
+			public static int[] NavigationView;
+			
+			public static int[] NumericEditText;
+			
+			public static int[] NumericStepper;
+			
+			public static int[] PageIndicator;
+			
+			public static int[] PopupWindow;
+			
+			public static int[] PopupWindowBackgroundState;
+			
+			public static int[] PullToRefreshHeader;
+			
+			public static int[] PullToRefreshView;
+			
+			public static int[] RecyclerView;
+			
+			public static int[] RoundedButton;
+			
+			public static int[] RoundedImageView;
+			
+			public static int[] ScrimInsetsFrameLayout;
+			
+			public static int[] ScrollingViewBehavior_Params;
+			
+			public static int[] SearchView;
+			
+			public static int[] SegmentedButton;
+			
+			public static int[] SegmentedGroup;
+			
+			public static int[] SignaturePad;
+			
+			public static int[] SignaturePadView;
+			
+			public static int[] SmoothProgressBar;
+			
+			public static int[] SnackbarLayout;
+			
+			public static int[] Spinner;
+			
+			public static int[] StripPageIndicator;
+			
+			public static int[] SwitchCompat;
+			
+			public static int[] TabItem;
+			
+			public static int[] TabLayout;
+			
+			public static int[] TextAppearance;
+			
+			public static int[] TextInputLayout;
+			
+			public static int[] Theme;
+			
+			public static int[] ToogleImageButton;
+			
+			public static int[] Toolbar;
+			
+			public static int[] View;
+			
+			public static int[] ViewBackgroundHelper;
+			
+			public static int[] ViewStubCompat;
+			
+		}
 	}
 }
 #pragma warning restore 1591
