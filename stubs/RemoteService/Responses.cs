@@ -1,0 +1,28 @@
+// Stand-in for the remote service: the shapes of its answers (JSON, or a plain-text message the client shows).
+using System.Text.Json.Nodes;
+using Microsoft.AspNetCore.Http;
+
+namespace RemoteService
+{
+    /// <summary>
+    /// Answers as the app's clients read them: JSON written as is (PascalCase, "$type" first), and
+    /// errors as a plain-text message in the body, which the clients take as the error's message.
+    /// </summary>
+    public static class Responses
+    {
+        public static IResult Json(JsonNode node, int statusCode = StatusCodes.Status200OK)
+        {
+            return Results.Text(node == null ? "null" : node.ToJsonString(), "application/json; charset=utf-8", null, statusCode);
+        }
+
+        public static IResult Message(string text, int statusCode)
+        {
+            return Results.Text(text, "text/plain; charset=utf-8", null, statusCode);
+        }
+
+        public static IResult Unauthorized()
+        {
+            return Message(SignIn.RefusedMessage, StatusCodes.Status401Unauthorized);
+        }
+    }
+}
