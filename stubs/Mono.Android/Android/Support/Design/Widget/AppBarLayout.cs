@@ -25,6 +25,16 @@ namespace Android.Support.Design.Widget
         {
         }
 
+        protected override global::Android.Views.ViewGroup.LayoutParams GenerateDefaultLayoutParams()
+        {
+            return new LayoutParams(global::Android.Views.ViewGroup.LayoutParams.MatchParent, global::Android.Views.ViewGroup.LayoutParams.WrapContent);
+        }
+
+        public override global::Android.Views.ViewGroup.LayoutParams GenerateLayoutParams(IAttributeSet attrs)
+        {
+            return new LayoutParams(Context, attrs);
+        }
+
         public void AddOnOffsetChangedListener(IOnOffsetChangedListener listener)
         {
             if (listener != null && !offsetListeners.Contains(listener))
@@ -38,19 +48,29 @@ namespace Android.Support.Design.Widget
 
         public new partial class LayoutParams : global::Android.Widget.LinearLayout.LayoutParams
         {
-            public const int ScrollFlagScroll = 0x1;
-            public const int ScrollFlagExitUntilCollapsed = 0x2;
-            public const int ScrollFlagEnterAlways = 0x4;
-            public const int ScrollFlagEnterAlwaysCollapsed = 0x8;
-            public const int ScrollFlagSnap = 0x10;
-
             public LayoutParams(int width, int height) : base(width, height)
+            {
+            }
+
+            public LayoutParams(Context c, IAttributeSet attrs) : base(c, attrs)
             {
             }
 
             public int ScrollFlags { get; set; }
 
             public IInterpolator ScrollInterpolator { get; set; }
+        }
+
+        /// <summary>The behaviour of the bar itself in its coordinator layout (it would scroll off with the content).</summary>
+        public partial class Behavior : CoordinatorLayout.Behavior
+        {
+            public Behavior()
+            {
+            }
+
+            public Behavior(Context context, IAttributeSet attrs) : base(context, attrs)
+            {
+            }
         }
 
         public partial class ScrollingViewBehavior : CoordinatorLayout.Behavior
