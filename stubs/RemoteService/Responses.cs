@@ -1,4 +1,6 @@
 // Stand-in for the remote service: the shapes of its answers (JSON, or a plain-text message the client shows).
+using System.Text.Encodings.Web;
+using System.Text.Json;
 using System.Text.Json.Nodes;
 using Microsoft.AspNetCore.Http;
 
@@ -10,9 +12,11 @@ namespace RemoteService
     /// </summary>
     public static class Responses
     {
+        private static readonly JsonSerializerOptions Options = new JsonSerializerOptions { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
+
         public static IResult Json(JsonNode node, int statusCode = StatusCodes.Status200OK)
         {
-            return Results.Text(node == null ? "null" : node.ToJsonString(), "application/json; charset=utf-8", null, statusCode);
+            return Results.Text(node == null ? "null" : node.ToJsonString(Options), "application/json; charset=utf-8", null, statusCode);
         }
 
         public static IResult Message(string text, int statusCode)

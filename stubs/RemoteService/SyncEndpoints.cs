@@ -68,6 +68,7 @@ namespace RemoteService
             DateTime syncing = new DateTime(started.Ticks - started.Ticks % TimeSpan.TicksPerSecond, DateTimeKind.Utc).AddSeconds(-1);
 
             var saved = new JsonArray();
+            int savedCount = 0;
             DateTime savedDate = started;
             if (save)
             {
@@ -85,6 +86,7 @@ namespace RemoteService
                 foreach (JsonObject entity in uploads)
                 {
                     var record = store.Save(TypeNameOf(entity), entity, DateTime.UtcNow);
+                    savedCount++;
                     if (returnSaved)
                         saved.Add(store.ToJson(record, true));
                 }
@@ -129,7 +131,7 @@ namespace RemoteService
                 ["Entities"] = saved,
                 ["Errors"] = null,
                 ["KeyMappings"] = new JsonArray(),
-                ["AffectedRows"] = saved.Count,
+                ["AffectedRows"] = savedCount,
                 ["Info"] = null,
                 ["FetchedEntities"] = fetched,
                 ["LastSavingDate"] = save ? started : (DateTime?)null,
