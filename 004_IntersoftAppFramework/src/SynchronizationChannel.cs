@@ -18,6 +18,11 @@ namespace Intersoft.AppFramework
     public class SynchronizationChannel
     {
         /// <summary>
+        /// The name of the status shown when a channel's synchronization is stopped.
+        /// </summary>
+        public const string STATUS_CONTROL_NAME = "Data Synchronization";
+
+        /// <summary>
         /// Defaults: two-way sync, up to 3 retries, user-specific data and checking for newer
         /// changes; PageSize starts at 0 and QueryDefinition at null.
         /// </summary>

@@ -17,12 +17,14 @@ namespace Intersoft.Crosslight
 
 		public string Name { get; private set; }
 
-		public void Trace(string message)
+		public ITracer Trace(string message)
 		{
+			return null;
 		}
 
-		public void TraceFormat(string format, params object[] args)
+		public ITracer TraceFormat(string format, params object[] args)
 		{
+			return null;
 		}
 
 		public void Debug(string message)

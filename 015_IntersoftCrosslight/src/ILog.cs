@@ -5,9 +5,9 @@ namespace Intersoft.Crosslight
 	/// </summary>
 	public interface ILog
 	{
-		void Trace(string message);
+		ITracer Trace(string message);
 
-		void TraceFormat(string format, params object[] args);
+		ITracer TraceFormat(string format, params object[] args);
 
 		void Debug(string message);
 

@@ -502,8 +502,8 @@ namespace Intersoft.AppFramework.Services
         /// <param name="synchronizationChannel">The channel whose synchronization to force a stop.</param>
         public async void Stop(SynchronizationChannel synchronizationChannel)
         {
-            // Stopping a channel that is not running does nothing. A running channel first
-            // synchronizes once more and is then reset.
+            // Stopping a channel that is not running does nothing. A running channel loses its
+            // queued and pending runs and is then reset.
             if (!IsSynchronizationRunning(synchronizationChannel)) return;
 
             SynchronizebeforeStop(synchronizationChannel);
