@@ -7,7 +7,7 @@ namespace Intersoft.Crosslight.Android.MobileServices
     using Intersoft.Crosslight.Services;
     using System;
 
-    using AppRes = global::Intersoft.Crosslight.Android.Resources;
+    using AppRes = global::Intersoft.Crosslight.Android.Resource;
     using Owner = System.Object;
 
     #endregion

@@ -7,7 +7,7 @@ namespace Intersoft.Crosslight.Android.MobileServices
     using System;
 
     using AndroidNet = global::Android.Net;
-    using CoreRes = global::Intersoft.Crosslight.Android.Resources;
+    using CoreRes = global::Intersoft.Crosslight.Android.Resource;
     using Telephony = global::Android.Telephony;
 
     #endregion

@@ -8,6 +8,7 @@ namespace cymeTia.Phone.Android.Fragments
     using Intersoft.Crosslight;
     using Intersoft.Crosslight.Android;
     using Intersoft.Crosslight.Android.v7;
+    using Resource = cymeTia.Phone.Android.Resource;
     using Intersoft.Crosslight.Android.v7.ComponentModels;
 
     using cyleTec;

@@ -7,6 +7,7 @@ namespace cymeTia.Phone.Android.Fragments
     using Intersoft.Crosslight;
     using Intersoft.Crosslight.Android;
     using Intersoft.Crosslight.Android.v7;
+    using Resource = cymeTia.Phone.Android.Resource;
 
     using cyleTec;
     using cyleTec.ViewModels;

@@ -4,6 +4,7 @@ using global::Android.App;
 using global::Android.Support.V4.App;
 using global::Android.Views;
 using Intersoft.Crosslight.Android.v7;
+using Resource = cymeTia.Phone.Android.Resource;
 using Intersoft.AppFramework;
 using System;
 using System.ComponentModel;
