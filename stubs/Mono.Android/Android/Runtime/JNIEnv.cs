@@ -28,11 +28,6 @@ namespace Android.Runtime
             return cachedJniClassHandle;
         }
 
-        public static IntPtr FindClass (Type type)
-        {
-            return FindClass (JavaName (type));
-        }
-
         static IntPtr MemberId (string kind, IntPtr jclass, string name, string sig)
         {
             string key = kind + ":" + jclass.ToInt64 () + ":" + name + ":" + sig;
@@ -110,9 +105,11 @@ namespace Android.Runtime
 
         public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) { }
 
-        public static IntPtr NewGlobalRef (IntPtr jobject) => JniHandles.Alias (jobject);
+        public static unsafe IntPtr NewObject (IntPtr jclass, IntPtr jmethod, JValue* parms) => JniHandles.AddEmpty ();
 
-        public static IntPtr NewLocalRef (IntPtr jobject) => JniHandles.Alias (jobject);
+        public static IntPtr NewObject (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => JniHandles.AddEmpty ();
+
+        public static IntPtr NewGlobalRef (IntPtr jobject) => JniHandles.Alias (jobject);
 
         public static void DeleteGlobalRef (IntPtr jobject) => JniHandles.Delete (jobject);
 
@@ -131,11 +128,6 @@ namespace Android.Runtime
         public static IntPtr NewString (string text)
         {
             return text == null ? IntPtr.Zero : JniHandles.Add (text);
-        }
-
-        public static IntPtr NewString (Java.Lang.ICharSequence text)
-        {
-            return text == null ? IntPtr.Zero : JniHandles.Add (text.ToString ());
         }
 
         public static string GetString (IntPtr value, JniHandleOwnership transfer)
@@ -162,11 +154,6 @@ namespace Android.Runtime
             for (int i = 0; i < source.Length; i++)
                 copy.SetValue (ToElement (source.GetValue (i), copy.GetType ().GetElementType ()), i);
             return copy;
-        }
-
-        public static T[] GetArray<T> (IntPtr array_ptr)
-        {
-            return (T[]) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
         }
 
         public static void CopyArray<T> (IntPtr src, T[] dest)

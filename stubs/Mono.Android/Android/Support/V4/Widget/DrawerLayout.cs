@@ -12,7 +12,7 @@ namespace Android.Support.V4.Widget
 
     /// <summary>
     /// A layout whose first child is the content and whose other children are drawers (the first at the start edge,
-    /// the next at the end edge); it keeps which drawers are open and tells its listener when one opens or closes.
+    /// the next at the end edge); it keeps which drawers are open (a closed one is invisible) and tells its listener when one opens or closes.
     /// </summary>
     public partial class DrawerLayout : ViewGroup
     {
@@ -43,6 +43,20 @@ namespace Android.Support.V4.Widget
         {
         }
 
+        // A child's layout_gravity tells which edge it is the drawer of.
+        public override ViewGroup.LayoutParams GenerateLayoutParams(IAttributeSet attrs)
+        {
+            return new global::Android.Widget.FrameLayout.LayoutParams(Context, attrs);
+        }
+
+        // As on a device, a closed drawer is off the screen: invisible until it opens.
+        public override void OnViewAdded(View child)
+        {
+            base.OnViewAdded(child);
+            if (IndexOfChild(child) > 0 && !openDrawers.Contains(child))
+                child.Visibility = ViewStates.Invisible;
+        }
+
         [Obsolete]
         public void SetDrawerListener(IDrawerListener listener)
         {
@@ -71,6 +85,7 @@ namespace Android.Support.V4.Widget
                 throw new ArgumentException("View " + drawerView + " is not a sliding drawer");
             if (!openDrawers.Add(drawerView))
                 return;
+            drawerView.Visibility = ViewStates.Visible;
             if (drawerListener != null)
             {
                 drawerListener.OnDrawerSlide(drawerView, 1f);
@@ -92,6 +107,7 @@ namespace Android.Support.V4.Widget
                 throw new ArgumentException("View " + drawerView + " is not a sliding drawer");
             if (!openDrawers.Remove(drawerView))
                 return;
+            drawerView.Visibility = ViewStates.Invisible;
             if (drawerListener != null)
             {
                 drawerListener.OnDrawerSlide(drawerView, 0f);
@@ -122,10 +138,17 @@ namespace Android.Support.V4.Widget
             return index > 0;
         }
 
-        // Start (and left) is the first drawer child, end (and right) the second one.
+        // The child whose layout_gravity is that edge; without gravities, start (and left) is the first drawer child,
+        // end (and right) the second one.
         private View FindDrawerWithGravity(int gravity)
         {
             int edge = gravity & GravityHorizontalMask;
+            for (int i = 1; i < ChildCount; i++)
+            {
+                var lp = GetChildAt(i).LayoutParameters as global::Android.Widget.FrameLayout.LayoutParams;
+                if (lp != null && (int)lp.Gravity != -1 && ((int)lp.Gravity & GravityHorizontalMask) == edge)
+                    return GetChildAt(i);
+            }
             int index = edge == GravityRight ? 2 : (edge == GravityLeft ? 1 : -1);
             if (index < 0 || ChildCount <= 1)
                 return null;
