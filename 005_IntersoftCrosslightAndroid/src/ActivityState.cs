@@ -8,6 +8,7 @@ namespace Intersoft.Crosslight.Android
         Active,
         Paused,
         Stopped,
-        Destroyed
+        Destroyed,
+        Resuming, Destroying, Resumed = Active, Normal = Active, NotPosted = Active
     }
 }

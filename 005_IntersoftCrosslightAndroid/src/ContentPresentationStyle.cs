@@ -7,6 +7,7 @@ namespace Intersoft.Crosslight.Android
     {
         FormSheet,
         FullScreen,
-        Edge
+        Edge,
+        Dialog = FormSheet, Normal = FormSheet, Fullscreen = FullScreen
     }
 }

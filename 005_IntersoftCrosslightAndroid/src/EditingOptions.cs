@@ -10,6 +10,7 @@ namespace Intersoft.Crosslight.Android
         Default = 1,
         AllowEditing = 4,
         AllowReorder = 8,
-        AllowMultipleSelection = 16
+        AllowMultipleSelection = 16,
+        None = 0, Delete = 2, MultipleSelection = AllowMultipleSelection
     }
 }

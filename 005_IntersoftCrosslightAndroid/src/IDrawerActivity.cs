@@ -39,6 +39,6 @@ namespace Intersoft.Crosslight.Android
 
     public enum DrawerState
     {
-        None, Left, Right
+        None, Left, Right, Closed = None, LeftOpen = Left, RightOpen = Right, OpenedRight = Right
     }
 }

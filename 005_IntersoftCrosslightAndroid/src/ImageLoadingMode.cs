@@ -6,6 +6,7 @@ namespace Intersoft.Crosslight.Android
     internal enum ImageLoadingMode
     {
         Default,
-        Immediate
+        Immediate,
+        Forced = Immediate, SingleView
     }
 }

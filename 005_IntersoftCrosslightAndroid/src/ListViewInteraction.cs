@@ -8,6 +8,7 @@ namespace Intersoft.Crosslight.Android
         Standard,
         ChoiceInput,
         Navigation,
-        None
+        None,
+        Choice = ChoiceInput, Selectable = ChoiceInput, Locked = Navigation, Hover = Standard
     }
 }

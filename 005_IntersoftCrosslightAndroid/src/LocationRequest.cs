@@ -8,6 +8,7 @@ namespace Intersoft.Crosslight.Android
         OnLocationChanged,
         OnProviderDisabled,
         OnProviderEnabled,
-        OnStatusChanged
+        OnStatusChanged,
+        Location = OnLocationChanged, LocationChanged = OnLocationChanged, ProviderDisabled = OnProviderDisabled, ProviderEnabled = OnProviderEnabled, StatusChanged = OnStatusChanged
     }
 }

@@ -7,6 +7,7 @@ namespace Intersoft.Crosslight.Android
     {
         Title,
         Subtitle,
-        Image
+        Image,
+        None
     }
 }

@@ -10,6 +10,7 @@ namespace Intersoft.Crosslight.Android
         SlideRight,
         SlideUp,
         SlideDown,
-        Custom
+        Custom,
+        PushIn, PushOut
     }
 }

@@ -7,6 +7,7 @@ namespace Intersoft.Crosslight.Android.v7
 	{
 		Auto,
 		Visible,
-		Collapsed
+		Collapsed,
+		Invisible = Collapsed
 	} 
 }

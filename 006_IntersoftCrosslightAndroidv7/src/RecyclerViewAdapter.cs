@@ -2124,7 +2124,7 @@ namespace Intersoft.Crosslight.Android.v7
         {
             if (viewHolder != null)
             {
-				if (viewHolder.State == RecyclerViewHolder.ContentState.EditView)
+				if (viewHolder.State == RecyclerViewHolder.ContentState.EditingView)
 					return;
 
 				if (viewHolder.SwipeTouchListener != null && viewHolder.SwipeTouchListener.IsSwiping)

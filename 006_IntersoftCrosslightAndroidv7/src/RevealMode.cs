@@ -6,6 +6,7 @@ namespace Intersoft.Crosslight.Android.v7
 	internal enum RevealMode
 	{
 		Open,
-		Close
+		Close,
+		Showing = Open, Hiding = Close
 	}
 }

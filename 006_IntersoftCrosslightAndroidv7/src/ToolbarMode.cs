@@ -6,6 +6,7 @@ namespace Intersoft.Crosslight.Android.v7
 	public enum ToolbarMode
 	{
 		Simple,
-		Collapsing
+		Collapsing,
+		Scroll, Default = Simple, Plain = Simple
 	}
 }

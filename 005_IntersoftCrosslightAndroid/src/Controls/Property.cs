@@ -53,8 +53,9 @@ namespace Intersoft.Crosslight.Android.Controls
         /// <param name="isStateProperty">Whether this property is a state property</param>
         /// <param name="stateProperty">The list of states for this property</param>
         public Property(Type type, string name, Type dataType, object defaultValue,
-            int reference, PropertyTypes propertyType, bool isStateProperty = false, int[] stateProperty = null)
+            int reference, PropertyTypes propertyType = PropertyTypes.Default, bool isStateProperty = false, int[] stateProperty = null, bool useDefaultValueWhenIncompatible = true)
         {
+            this.UseDefaultValueWhenIncompatible = useDefaultValueWhenIncompatible;
             this.Type = type;
             this.Name = name;
             this.DataType = dataType;
@@ -135,5 +136,7 @@ namespace Intersoft.Crosslight.Android.Controls
         /// Gets the declaring type of the property.
         /// </summary>
         public Type Type { get; private set; }
+
+        public bool UseDefaultValueWhenIncompatible { get; private set; }
     }
 }

@@ -21,7 +21,8 @@ namespace Intersoft.Crosslight.Android.Controls
 		BindableProperty = 10,
 		ComplexObject = 11,
 		Enumerable = 12,
-		Decimal = 13
+		Decimal = 13,
+		Default = 14, EnumStyleOrBool = 15, Bindable = 16, AffectsMeasure = 17, DependencyProperty = 18
 	}
 
 	/// <summary>

@@ -7,6 +7,7 @@ namespace Intersoft.Crosslight.Android.v7.Services
 	{
 		FromUri,
 		FromResourceId,
-		FromResourceString
+		FromResourceString,
+		FromContent
 	}
 }
