@@ -8,7 +8,6 @@ namespace Intersoft.Crosslight.Android {
     using global::Android.Util;
     using global::Android.Widget;
     using Intersoft.Crosslight;
-    using ObjectExtensions = Intersoft.Crosslight.ObjectExtensions;
     
     
     /// <summary>
@@ -144,7 +143,7 @@ namespace Intersoft.Crosslight.Android {
                         // items are ignored.
                         ObjectWrapper wrapper = (spinner.SelectedItem as ObjectWrapper);
                         if ((wrapper != null)) {
-                            ObjectExtensions.SetPropertyPathValue(
+                            Crosslight.ObjectExtensions.SetPropertyPathValue(
                                         bindingSource,
                                         selectedItemBindingContext.Binding,
                                         wrapper.Object);

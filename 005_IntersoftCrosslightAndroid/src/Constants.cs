@@ -80,6 +80,7 @@ namespace Intersoft.Crosslight.Android
 		public static int ImagePickerIntentRequestCode =	12944;
 		internal static int EmailIntentRequestCode =		12947;
 		internal static int ContactPickerRequestCode =		12948;
+		internal static int VideoCameraIntentRequestCode =	12949;
 		internal static string IsDialogNavigationFlag =		"IsDialogNavigation";
 		internal static string LeftDrawerNavigation =		"LeftDrawerNavigation";
         internal static string RightDrawerNavigation =      "RightDrawerNavigation";

@@ -164,8 +164,8 @@ namespace Intersoft.Crosslight.Android
         /// <param name="imageSource">The image source to load.</param>
         /// <param name="imagePlaceholder">The image placeholder.</param>
         /// <param name="imageLoaderSettings">The image loader settings.</param>
-        public void LoadAsync(ImageView imageView, object imageSource, string imagePlaceholder,
-                              ImageLoaderSettings imageLoaderSettings)
+        public void LoadAsync(ImageView imageView, object imageSource, string imagePlaceholder = null,
+                              ImageLoaderSettings imageLoaderSettings = null)
         {
             // A source counts as available without a service or task when it is a Drawable itself
             // or already a key in the memory cache.

@@ -11,7 +11,7 @@ namespace Intersoft.Crosslight.Android
         /// A RoundedImageView is flagged while an internal assignment runs, so it can tell that
         /// assignment from one made by outside code. The flag is cleared afterwards.
         /// </summary>
-        internal static void SetImageDrawable(this ImageView imageView, Drawable drawable, bool isInternal)
+        internal static void SetImageDrawable(this ImageView imageView, Drawable drawable, bool isInternal = true)
         {
 			RoundedImageView roundImageView = imageView as RoundedImageView;
 			bool setFromInternal = (roundImageView != null && isInternal);

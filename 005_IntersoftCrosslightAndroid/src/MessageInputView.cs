@@ -107,10 +107,10 @@ namespace Intersoft.Crosslight.Android
             get { return MessageBox != null ? MessageBox.TextColors : null; }
             set { if (MessageBox != null) MessageBox.SetTextColor(value); }
         }
-        public Typeface Typeface
+        public global::Android.Graphics.Typeface Typeface
         {
             get { return MessageBox != null ? MessageBox.Typeface : null; }
-            set { if (MessageBox != null) MessageBox.SetTypeface(value, TypefaceStyle.Normal); }
+            set { if (MessageBox != null) MessageBox.SetTypeface(value, global::Android.Graphics.TypefaceStyle.Normal); }
         }
         public string Hint
         {

@@ -92,7 +92,7 @@ namespace Intersoft.Crosslight.Android
             }
         }
 
-        public Typeface Typeface
+        public global::Android.Graphics.Typeface Typeface
         {
             get
             {
@@ -102,7 +102,7 @@ namespace Intersoft.Crosslight.Android
             {
                 // Any style the typeface carries is overridden to Normal.
                 if (this.NumericBox != null)
-                    this.NumericBox.SetTypeface(value, TypefaceStyle.Normal);
+                    this.NumericBox.SetTypeface(value, global::Android.Graphics.TypefaceStyle.Normal);
             }
         }
 

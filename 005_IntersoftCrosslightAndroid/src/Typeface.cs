@@ -9,7 +9,8 @@ namespace Intersoft.Crosslight.Android
         DefaultBold,
         Serif,
         SansSerif,
-        Monospace
+        Monospace,
+        None = Default, UseDefault = Default
     }
 
     public enum TypefaceStyle

@@ -58,7 +58,7 @@ namespace Intersoft.Crosslight.Android.v7
             return context.GetValueFromApplicationAttribute<global::Android.Graphics.Color>(16843483, false);
         }
 
-        public static global::Android.Graphics.Drawables.Drawable GetCheckMarkDrawable(this Context context, int checkMarkDrawableId, global::Android.Graphics.Color? filter)
+        public static global::Android.Graphics.Drawables.Drawable GetCheckMarkDrawable(this Context context, int checkMarkDrawableId, global::Android.Graphics.Color? filter = null)
         {
             global::Android.Graphics.Drawables.Drawable drawable;
             if (context.IsApiLevel21())

@@ -255,7 +255,7 @@ namespace Intersoft.Crosslight.Android.v7
             get
             {
                 if (this.groupedSource != null)
-                    return groupedSource;
+                    return this.groupedSource;
 
                 var groupedSource = this.ViewModel as IGroupedSource;
                 if (groupedSource != null && groupedSource.GroupItems != null)

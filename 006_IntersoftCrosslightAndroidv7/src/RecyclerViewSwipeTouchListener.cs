@@ -146,7 +146,7 @@ namespace Intersoft.Crosslight.Android.v7
 		/// <param name="view">The view.</param>
 		/// <param name="action">The action.</param>
 		/// <returns></returns>
-		protected virtual bool OnTouch (View view, MotionEvent action)
+		protected internal virtual bool OnTouch (View view, MotionEvent action)
 		{
 			int pointerIndex = action.ActionIndex;
 

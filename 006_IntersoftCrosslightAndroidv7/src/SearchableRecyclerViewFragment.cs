@@ -7,6 +7,7 @@ namespace Intersoft.Crosslight.Android.v7
     using global::Android.Support.V7.Widget;
     using global::Android.Views;
     using global::Android.Widget;
+    using SearchView = global::Android.Support.V7.Widget.SearchView;
 
     using v7.ComponentModels;
     using v7.Controls;

@@ -24,7 +24,7 @@ namespace Intersoft.Crosslight.Android.v7
 
             // AppBarLayout params mean the toolbar is meant to sit inside an AppBarLayout. Size is
             // in dp and becomes pixels for this device's density.
-            toolbar.LayoutParameters = new AppBarLayout.LayoutParams(
+            toolbar.LayoutParameters = new Controls.AppBarLayout.LayoutParams(
                 ViewGroup.LayoutParams.MatchParent,
                 context.ConvertDpToPixel(toolbarSettings.Size.Value))
             {

@@ -191,7 +191,7 @@ namespace Intersoft.Crosslight.Android.Controls
 			return property.DefaultValue;
 		}
 
-		internal void Initialize(APC.Context context, IAttributeSet attrs, int[] attributes, int defStyleAttr, int defStyleRef)
+		internal void Initialize(APC.Context context, IAttributeSet attrs, int[] attributes = null, int defStyleAttr = 0, int defStyleRef = 0)
 		{
 			// Reset first so an early return below still leaves the flag false.
 			IsInitializing = false;

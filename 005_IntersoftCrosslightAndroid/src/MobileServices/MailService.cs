@@ -63,7 +63,7 @@ namespace Intersoft.Crosslight.Android.MobileServices
 						if (att.Data == null)
 							continue;
 
-						Java.IO.File f = Android.MobileServices.AndroidUtility.WriteToCache(context, att.FileName, att.Data);
+						Java.IO.File f = AndroidUtility.WriteToCache(context, att.FileName, att.Data);
 						attachments.Add(global::Android.Net.Uri.FromFile(f));
 					}
 
@@ -77,7 +77,7 @@ namespace Intersoft.Crosslight.Android.MobileServices
 
 					if (att != null)
 					{
-						Java.IO.File f = Android.MobileServices.AndroidUtility.WriteToCache(context, att.FileName, att.Data);
+						Java.IO.File f = AndroidUtility.WriteToCache(context, att.FileName, att.Data);
 
 						this.intent.PutExtra(global::Android.Content.Intent.ExtraStream, global::Android.Net.Uri.FromFile(f));
 					}
@@ -89,7 +89,7 @@ namespace Intersoft.Crosslight.Android.MobileServices
 				{
 					// The callback always reports Succeeded once the mail activity returns,
 					// whatever the user did.
-					modalActivity.StartModalActivity(this.intent, Android.MobileServices.Constants.EmailIntentRequestCode, intent =>
+					modalActivity.StartModalActivity(this.intent, Constants.EmailIntentRequestCode, intent =>
 					{
 						resultCallback(new ComposeMailResult(Crosslight.Mobile.MailComposeStatus.Succeeded));
 					});

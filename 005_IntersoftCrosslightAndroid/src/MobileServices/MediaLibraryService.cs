@@ -58,7 +58,7 @@ namespace Intersoft.Crosslight.Android.MobileServices
 				if (this.intent == null)
 					Initialize();
 
-				modalActivity.StartModalActivity(Intent.CreateChooser(this.intent, string.Empty), Android.MobileServices.Constants.MediaPickerIntentRequestCode, mediaResult =>
+				modalActivity.StartModalActivity(Intent.CreateChooser(this.intent, string.Empty), Constants.MediaPickerIntentRequestCode, mediaResult =>
 				{
 					Context context = this.DispatchContext(this.Owner);
 

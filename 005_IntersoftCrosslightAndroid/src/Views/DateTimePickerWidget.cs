@@ -118,7 +118,7 @@ namespace Intersoft.Crosslight.Android.Views
         /// Applies padding, colors and typeface to the display text, then stores the picker mode
         /// and 24-hour flag that the dialog uses later.
         /// </summary>
-        protected override void ApplyEditorUIMetadata(Crosslight.UIEditorDefinition editorDefinition)
+        protected override void ApplyEditorUIMetadata(UIEditorDefinition editorDefinition)
         {
             base.ApplyEditorUIMetadata(editorDefinition);
             EditorAppearanceAttribute appearance = editorDefinition.AppearanceMetadata as EditorAppearanceAttribute;
@@ -160,26 +160,26 @@ namespace Intersoft.Crosslight.Android.Views
 
                 // Set the typeface and typeface style.
 
-                Crosslight.Typeface typeface = editorDefinition.GetActualTypeface();
-                Crosslight.TypefaceStyle typefaceStyle = editorDefinition.GetActualTypefaceStyle();
+                Typeface typeface = editorDefinition.GetActualTypeface();
+                TypefaceStyle typefaceStyle = editorDefinition.GetActualTypefaceStyle();
 
                 // The typeface is only set when face or style differs from the defaults, so the
                 // layout's own typeface is otherwise kept.
-                if (typeface != Crosslight.Typeface.Default || typefaceStyle != Crosslight.TypefaceStyle.Normal)
+                if (typeface != Typeface.Default || typefaceStyle != TypefaceStyle.Normal)
                 {
                     ANDGraphics.Typeface textTypeface = ANDGraphics.Typeface.Default;
                     switch (typeface)
                     {
-                        case Crosslight.Typeface.DefaultBold:
+                        case Typeface.DefaultBold:
                             textTypeface = ANDGraphics.Typeface.DefaultBold;
                             break;
-                        case Crosslight.Typeface.Monospace:
+                        case Typeface.Monospace:
                             textTypeface = ANDGraphics.Typeface.Monospace;
                             break;
-                        case Crosslight.Typeface.SansSerif:
+                        case Typeface.SansSerif:
                             textTypeface = ANDGraphics.Typeface.SansSerif;
                             break;
-                        case Crosslight.Typeface.Serif:
+                        case Typeface.Serif:
                             textTypeface = ANDGraphics.Typeface.Serif;
                             break;
                     }
@@ -189,13 +189,13 @@ namespace Intersoft.Crosslight.Android.Views
                     ANDGraphics.TypefaceStyle textTypefaceStyle = ANDGraphics.TypefaceStyle.Normal;
                     switch (typefaceStyle)
                     {
-                        case Crosslight.TypefaceStyle.Bold:
+                        case TypefaceStyle.Bold:
                             textTypefaceStyle = ANDGraphics.TypefaceStyle.Bold;
                             break;
-                        case Crosslight.TypefaceStyle.BoldItalic:
+                        case TypefaceStyle.BoldItalic:
                             textTypefaceStyle = ANDGraphics.TypefaceStyle.BoldItalic;
                             break;
-                        case Crosslight.TypefaceStyle.Italic:
+                        case TypefaceStyle.Italic:
                             textTypefaceStyle = ANDGraphics.TypefaceStyle.Italic;
                             break;
                     }

@@ -17,6 +17,7 @@ using Android.Widget;
 using Intersoft.Crosslight.Android.Utilities;
 using Intersoft.Crosslight.Forms;
 using Java.IO;
+using Activity = Android.App.Activity;
 using Orientation = Android.Content.Res.Orientation;
 using Environment = Android.OS.Environment;
 

@@ -14,6 +14,7 @@ using Android.Graphics;
 using Android.Runtime;
 
 using Intersoft.Crosslight.Android.Controls;
+using Orientation = Android.Widget.Orientation;
 
 namespace Intersoft.Crosslight.Android.v7.Controls
 {

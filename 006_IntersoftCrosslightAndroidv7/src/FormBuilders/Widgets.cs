@@ -6,7 +6,7 @@ using Android.Support.V7.Widget;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
-using Intersoft.Crosslight.Android.Constants;
+using static Intersoft.Crosslight.Android.Constants;
 using Intersoft.Crosslight.Android.Views;
 using IOC = Intersoft.Crosslight.Forms;
 using IRC = Intersoft.Crosslight;
