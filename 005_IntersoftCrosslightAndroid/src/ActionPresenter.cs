@@ -94,7 +94,7 @@ namespace Intersoft.Crosslight.Android
 							{
 								// The tapped row is turned back into its original index by text,
 								// so with repeated titles the first occurrence wins.
-								string item = adapter.GetItem(args.Which);
+								string item = adapter.GetItem(args.Which).ToString();
 								actionCallback(items.IndexOf(item));
 							}, null, null, (highlightButtonIndex > -1) ? items[highlightButtonIndex] : null, (sender, args) =>
 							{

@@ -1037,7 +1037,7 @@ namespace Intersoft.Crosslight.Android
 			return new byte[0];
 		}
 
-		public static byte[] GetLocalImageFile(string uriString)
+		public static byte[] GetLocalImageFile(this string uriString)
 		{
 			byte[] openInputStream = null;
 			try

@@ -11,5 +11,10 @@ namespace Intersoft.Crosslight.Android
     public interface ISupportLocationResult
     {
         void RequestLocationUpdates(string provider, long minTime, float minDistance, Action<LocationRequest, List<object>> locationCallback);
+
+        /// <summary>
+        /// The callback of the running request; implementers that keep none give null.
+        /// </summary>
+        Action<LocationRequest, List<object>> LocationCallback { get { return null; } set { } }
     }
 }

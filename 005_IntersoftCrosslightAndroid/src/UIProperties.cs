@@ -36,12 +36,12 @@ namespace Intersoft.Crosslight.Android
         /// <summary>
         /// Reads the disposed flag attached to any object, false unless set.
         /// </summary>
-        internal static bool GetIsDisposed(object obj)
+        internal static bool GetIsDisposed(this object obj)
         {
             return obj.GetPropertyValue<bool>(UIProperties.IsDisposedProperty);
         }
 
-        internal static void SetIsDisposed(object obj, bool value)
+        internal static void SetIsDisposed(this object obj, bool value)
         {
             obj.SetPropertyValue(UIProperties.IsDisposedProperty, value);
         }

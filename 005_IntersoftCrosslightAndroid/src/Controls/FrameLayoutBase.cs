@@ -241,7 +241,7 @@ namespace Intersoft.Crosslight.Android.Controls
                 ControlContext.GetParcelable(bundle);
                 // The base must receive its own nested state, not the wrapper bundle, or
                 // FrameLayout's restore would see a parcelable it did not create.
-                state = bundle.GetParcelable("instanceState");
+                state = (IParcelable)bundle.GetParcelable("instanceState");
             }
             base.OnRestoreInstanceState(state);
         }

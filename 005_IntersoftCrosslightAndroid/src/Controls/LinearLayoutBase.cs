@@ -173,7 +173,7 @@ namespace Intersoft.Crosslight.Android.Controls
                 ControlContext.GetParcelable(bundle);
                 // Unwraps the base view's own state from the "instanceState" entry, because the
                 // base only understands its own format and not the wrapper Bundle.
-                state = bundle.GetParcelable("instanceState");
+                state = (IParcelable)bundle.GetParcelable("instanceState");
             }
 
             base.OnRestoreInstanceState(state);

@@ -164,7 +164,7 @@ namespace Intersoft.Crosslight.Android.Controls
                 ControlContext.GetParcelable(bundle);
                 // The base view gets back only its own state, taken from the "instanceState"
                 // entry.
-                state = bundle.GetParcelable("instanceState");
+                state = (IParcelable)bundle.GetParcelable("instanceState");
             }
 
             base.OnRestoreInstanceState(state);

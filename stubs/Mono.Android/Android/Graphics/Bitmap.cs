@@ -5,7 +5,7 @@ using System.IO;
 namespace Android.Graphics
 {
     // A bitmap with its size and an ARGB pixel store; compressing writes the raw pixels (no codec here).
-    public partial class Bitmap : global::Java.Lang.Object
+    public partial class Bitmap : global::Java.Lang.Object, global::Android.OS.IParcelable
     {
         private readonly int[] pixels;
 
@@ -37,6 +37,8 @@ namespace Android.Graphics
         }
         public void EraseColor(int color) { for (int i = 0; i < pixels.Length; i++) pixels[i] = color; }
         public void Recycle() { IsRecycled = true; }
+        public virtual int DescribeContents() => 0;
+        public virtual void WriteToParcel(global::Android.OS.Parcel dest, global::Android.OS.ParcelableWriteFlags flags) => dest.WriteValue(this);
 
         public bool Compress(CompressFormat format, int quality, Stream stream)
         {
