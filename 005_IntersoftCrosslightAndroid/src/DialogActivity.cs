@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
-using Intersoft.Crosslight.ViewModel;
 using Android.App;
 using Android.OS;
 using Android.Content;

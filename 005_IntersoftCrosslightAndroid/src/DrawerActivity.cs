@@ -10,7 +10,6 @@ using Android.Support.V4.App;
 using Android.Support.V4.Widget;
 using Android.Views;
 using Android.Widget;
-using Intersoft.Crosslight.Linq;
 using Object = Java.Lang.Object;
 using IMenu = Android.Views.IMenu;
 using IMenuItem = Android.Views.IMenuItem;

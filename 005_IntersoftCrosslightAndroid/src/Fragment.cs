@@ -8,7 +8,6 @@ using Android.App;
 using Android.OS;
 using Android.Support.V4.App;
 using Android.Locations;
-using Intersoft.Crosslight.Android.UIs.Forms;
 
 namespace Intersoft.Crosslight.Android
 {

@@ -16,7 +16,6 @@ using Android.Locations;
 using Intersoft.Crosslight.ViewModels;
 using Android.Views.Animations;
 using Intersoft.Crosslight.Containers;
-using Intersoft.Crosslight.Presenters;
 using System.Collections;
 
 namespace Intersoft.Crosslight.Android

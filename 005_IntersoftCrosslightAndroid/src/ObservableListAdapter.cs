@@ -15,7 +15,6 @@ using Android.Widget;
 using Android.Views.Animations;
 using Android.Graphics;
 using Android.Support.V4.App;
-using Intersoft.Crosslight.Practices.ServiceLocation;
 
 #endregion
 

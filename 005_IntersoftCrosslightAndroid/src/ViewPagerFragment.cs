@@ -3,7 +3,6 @@ using Android.Support.V4.App;
 using Android.Runtime;
 using Android.OS;
 using Android.Views;
-using Intersoft.Portable;
 using System.Collections.Generic;
 using System.ComponentModel;
 #if ANDROIDFRAGMENT

@@ -17,7 +17,6 @@ using Intersoft.Crosslight.Android.Infrastructure;
 using Intersoft.Crosslight.Android.Views;
 using Intersoft.Crosslight.Android.v7.ComponentModels;
 using Color = Android.Graphics.Color;
-using Behavior = Intersoft.Crosslight.Behavior;
 using Android.Views.InputMethods;
 
 namespace Intersoft.Crosslight.Android.v7

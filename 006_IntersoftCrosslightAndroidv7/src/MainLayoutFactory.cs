@@ -10,7 +10,6 @@ using Intersoft.Crosslight.Android.v7.Controls;
 using Android.Runtime;
 using Android.Support.V4.Widget;
 using Android.Views;
-using Intersoft.Crosslight.Android.ComponentModels;
 using Intersoft.Crosslight.Android;
 using FloatingActionButton = Intersoft.Crosslight.Android.v7.Controls.FloatingActionButton;
 using Toolbar = Intersoft.Crosslight.Android.v7.Controls.Toolbar;

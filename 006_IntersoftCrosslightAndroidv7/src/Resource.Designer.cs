@@ -128,6 +128,7 @@ namespace Intersoft.Crosslight.Android.v7
 			public const int collapsing_toolbar_layout = 2131493277;
 			public const int content_frame_layout = 2131493006;
 			public const int coordinator_layout = 2131493275;
+			public const int decrease_button = 2131493318;
 			public const int detail_frame = 2131493132;
 			public const int drawer_layout = 2131493171;
 			public const int empty_message = 2131493178;
@@ -135,9 +136,11 @@ namespace Intersoft.Crosslight.Android.v7
 			public const int footer_container = 2131493092;
 			public const int fragment_container = 2131493454;
 			public const int header_container = 2131493087;
+			public const int increase_button = 2131493317;
 			public const int left_navdrawer = 2131493172;
 			public const int listViewProgressbar = 2131493252;
 			public const int master_frame = 2131493130;
+			public const int numeric_box = 2131493319;
 			public const int parallax_image = 2131493340;
 			public const int progress_dialog_image = 2131493397;
 			public const int progress_dialog_text = 2131493398;
@@ -181,6 +184,7 @@ namespace Intersoft.Crosslight.Android.v7
 			public const int form_section_container_layout = 2130968686;
 			public const int form_section_images_with_fields_layout = 2130968687;
 			public const int form_section_layout = 2130968688;
+			public const int form_segmented_widget = 2130968689;
 			public const int form_selection_widget = 2130968690;
 			public const int form_separator_layout = 2130968691;
 			public const int form_spinner_item_layout = 2130968692;
@@ -199,6 +203,7 @@ namespace Intersoft.Crosslight.Android.v7
 			public const int list_item_subtitle = 2130968728;
 			public const int listviewprogressbarlayout = 2130968733;
 			public const int master_detail_fragment = 2130968742;
+			public const int numeric_up_down_layout = 2130968765;
 			public const int numeric_up_down_widget = 2130968766;
 			public const int progress_dialog_custom_layout = 2130968804;
 			public const int progress_dialog_custom_layout_inversed = 2130968805;

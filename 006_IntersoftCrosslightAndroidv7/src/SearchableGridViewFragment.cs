@@ -11,7 +11,6 @@ namespace Intersoft.Crosslight.Android.v7
 
     using v7.ComponentModels;
     using v7.Controls;
-    using v7.Extensions;
 
     public class SearchableGridViewFragment<TViewModel> :
         GridViewFragment<TViewModel>,

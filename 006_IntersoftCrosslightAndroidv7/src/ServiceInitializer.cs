@@ -2,7 +2,6 @@ using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
 using Intersoft.Crosslight.Android.v7.Controls;
-using Intersoft.Crosslight.Android.v7.Actions;
 
 using Android.Graphics.Drawables;
 

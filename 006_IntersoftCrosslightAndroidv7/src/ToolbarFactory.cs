@@ -1,5 +1,4 @@
 using Intersoft.Crosslight.Android;
-using Intersoft.Crosslight.Android.v7.Actions;
 using Android.Support.Design.Widget;
 using Intersoft.Crosslight.Android.v7.Controls;
 using Android.Graphics;

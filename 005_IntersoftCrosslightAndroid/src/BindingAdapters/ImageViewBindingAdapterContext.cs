@@ -1,6 +1,5 @@
 using System.Windows;
 using Android.Widget;
-using Android.Extensions;
 using Android.Views;
 
 namespace Intersoft.Crosslight.Android.BindingAdapters

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Input;
 using Android.Text;
 using Android.Views;
-using Intersoft.Crosslight.Android.Xaml;
-using Intersoft.Crosslight.Xaml.Markup;
 
 namespace Intersoft.Crosslight.Android.BindingAdapters
 {

@@ -2,7 +2,6 @@ using System;
 using Android.Views;
 using Android.Widget;
 using Intersoft.Crosslight.Android.Views;
-using Intersoft.Crosslight.Android.Xaml;
 
 namespace Intersoft.Crosslight.Android.BindingAdapters
 {

@@ -1,7 +1,5 @@
 using System;
 using Android.Widget;
-using Intersoft.Crosslight.Android.Xaml;
-using Intersoft.Crosslight.Xaml.Markup;
 
 namespace Intersoft.Crosslight.Android.BindingAdapters
 {

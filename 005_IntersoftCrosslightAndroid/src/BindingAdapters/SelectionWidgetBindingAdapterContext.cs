@@ -1,6 +1,5 @@
 using Android.Widget;
 using Intersoft.Crosslight.Android.Views;
-using Intersoft.Crosslight.Android.Xaml;
 
 namespace Intersoft.Crosslight.Android.BindingAdapters
 {

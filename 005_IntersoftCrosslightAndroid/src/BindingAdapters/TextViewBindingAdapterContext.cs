@@ -2,9 +2,6 @@ using System.Collections.Generic;
 using Android.Graphics;
 using Android.Graphics.Drawables;
 using Android.Widget;
-using Intersoft.Crosslight.Android.Xaml;
-using Intersoft.Crosslight.Android.Xaml.Markup;
-using Intersoft.Crosslight.Xaml.Markup;
 
 using AUI = Android.Graphics;
 using AGD = Android.Graphics.Drawables;

@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Input;
 using Android.Widget;
 using Android.Content;
-using Android.Extensions;
 
 namespace Intersoft.Crosslight.Android.BindingAdapters
 {

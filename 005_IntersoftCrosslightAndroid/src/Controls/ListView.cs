@@ -4,7 +4,6 @@ using Android.Runtime;
 using Android.Util;
 using Intersoft.Crosslight.Data;
 using System.ComponentModel;
-using Intersoft.Crosslight.Platform;
 using Android.Content.Res;
 
 namespace Intersoft.Crosslight.Android.Controls

@@ -6,9 +6,6 @@ using Android.App;
 
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Forms;
-using Intersoft.Crosslight.Android.Presentation;
-using Intersoft.Crosslight.Android.Presentation.Controls;
-using Intersoft.Crosslight.Presentation;
 
 
 namespace Intersoft.Crosslight.Android.Infrastructure

@@ -6,8 +6,6 @@ using Android.Util;
 using Android.Content;
 
 using Intersoft.Crosslight;
-using Intersoft.Crosslight.Android.Presentation.Controls;
-using Intersoft.Crosslight.Android.Presentation;
 using Intersoft.Crosslight.Forms;
 
 

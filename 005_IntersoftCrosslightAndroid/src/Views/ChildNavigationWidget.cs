@@ -7,7 +7,6 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 using Intersoft.Crosslight.Forms;
-using Intersoft.Crosslight.Localization;
 
 namespace Intersoft.Crosslight.Android.Views
 {
