@@ -8,6 +8,7 @@ namespace Intersoft.Crosslight.Android
     {
         Single = 1,
         Multiple = 2,
-        None = 0
+        None = 0,
+        SingleChoice = Single, MultipleChoice = Multiple
     }
 }

@@ -10,6 +10,7 @@ namespace Intersoft.Crosslight.Android.v7
 		TopCenter,
 		BottomRight,
 		BottomLeft,
-		BottomCenter
+		BottomCenter,
+		Top = TopCenter, TopEnd = TopRight, TopStart = TopLeft, Bottom = BottomCenter, BottomEnd = BottomRight, BottomStart = BottomLeft
 	}
 }

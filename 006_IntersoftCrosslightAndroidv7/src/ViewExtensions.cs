@@ -111,15 +111,15 @@ namespace Intersoft.Crosslight.Android.v7
             }
         }
         /// <summary>
-        /// On API 21 and later the target grows from its centre while this view shrinks to its
-        /// centre; on older levels the swap is immediate.
+        /// On API 21 and later the target grows from its centre (or, without onCenter, from this
+        /// view's centre) while this view shrinks to its centre; on older levels the swap is immediate.
         /// </summary>
-        public static void RevealTo(this View view, View targetView, bool removeFromParent = false)
+        public static void RevealTo(this View view, View targetView, bool removeFromParent = false, bool onCenter = true)
         {
             if (view.Context.IsApiLevel21())
             {
-                int cx = targetView.Width / 2;
-                int cy = targetView.Height / 2;
+                int cx = onCenter ? targetView.Width / 2 : (int)(view.GetX() + view.Width / 2 - targetView.GetX());
+                int cy = onCenter ? targetView.Height / 2 : (int)(view.GetY() + view.Height / 2 - targetView.GetY());
                 // Using the larger side as the end radius covers the target's corners; a 400x300
                 // target gives a radius of 400.
                 int num = Math.Max(targetView.Height, targetView.Width);

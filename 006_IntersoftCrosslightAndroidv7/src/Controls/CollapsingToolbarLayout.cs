@@ -344,6 +344,11 @@ namespace Intersoft.Crosslight.Android.v7.Controls
 			}
 		}
 
+		internal void SetTitle(string title)
+		{
+			this.Title = title;
+		}
+
 		internal void SetTitle(IViewContext viewContext)
 		{
 			var title = string.Empty;
