@@ -44,5 +44,13 @@ namespace Intersoft.Crosslight.Android
                 Monitor.Exit(SyncAdapterLock);
             }
         }
+
+        /// <summary>
+        /// Creates the adapter the service exposes; a subclass may supply its own.
+        /// </summary>
+        protected virtual BackgroundSyncAdapter InitializeSyncAdapter()
+        {
+            return new BackgroundSyncAdapter(ApplicationContext, true);
+        }
     }
 }

@@ -201,6 +201,14 @@ namespace Intersoft.Crosslight.Android
 			this.OnNavigationStarted(targetActivity);
 		}
 
+		/// <summary>
+		/// The index of the first unused element (0 or null) of a modal chain array.
+		/// </summary>
+		private static int GetEmptyArraySlot<T>(T[] array)
+		{
+			return System.Array.IndexOf(array, default(T));
+		}
+
 		protected internal virtual void OnNavigationStarted(Activity targetActivity)
 		{
 			IApplicationService appService;

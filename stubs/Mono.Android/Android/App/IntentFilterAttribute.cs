@@ -9,5 +9,6 @@ namespace Android.App
         public IntentFilterAttribute(string[] actions) { Actions = actions; }
         public string[] Actions { get; }
         public string[] Categories { get; set; }
+        public int Priority { get; set; }
     }
 }
