@@ -132,9 +132,7 @@ namespace Intersoft.Crosslight.Android
             ServiceProvider.AddService<IBrowserService, MobileServices.BrowserService>();
             ServiceProvider.AddService<ICameraService, MobileServices.CameraService>();
             ServiceProvider.AddService<IContactService, MobileServices.ContactService>();
-            // This reachability implementation comes from a different namespace than the other
-            // mobile services; changing that namespace breaks this registration.
-            ServiceProvider.AddService<IReachabilityService, Inventory.Crosslight.Android.MobileServices.ConnectivityService>();
+            ServiceProvider.AddService<IReachabilityService, MobileServices.ConnectivityService>();
             ServiceProvider.AddService<ILocationService, MobileServices.LocationService>();
             ServiceProvider.AddService<IMailService, MobileServices.MailService>();
             ServiceProvider.AddService<IMapService, MobileServices.MapService>();
