@@ -9,6 +9,8 @@ using AccountManager = global::Android.Accounts.AccountManager;
 
 namespace Intersoft.Crosslight.Android.Services
 {
+	using Account = global::Android.Accounts.Account;
+
 	public class SyncService : ISyncService
 	{
 		private AccountManager accountManager;
