@@ -248,7 +248,7 @@ namespace Intersoft.Crosslight.Android
             // resizes the window, not on every layout pass.
             if (changed)
             {
-                bool isEditing = ObjectExtensions.GetPropertyValue<bool>(this, BindableProperties.IsEditingProperty);
+                bool isEditing = Crosslight.ObjectExtensions.GetPropertyValue<bool>(this, BindableProperties.IsEditingProperty);
 
                 if (isEditing)
                 {

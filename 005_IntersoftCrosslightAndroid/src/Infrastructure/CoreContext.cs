@@ -177,7 +177,7 @@ namespace Intersoft.Crosslight.Android.Infrastructure
                 View target = this.FindName<View>(propertySet.TargetName);
 
                 if (target != null)
-                    ObjectExtensions.SetPropertyValue(target, propertySet.Property, propertySet.Source);
+                    Crosslight.ObjectExtensions.SetPropertyValue(target, propertySet.Property, propertySet.Source);
             }
         }
 
@@ -217,7 +217,7 @@ namespace Intersoft.Crosslight.Android.Infrastructure
                 // Only targets whose adapter supports IsComponentInitialized are flagged, which
                 // signals that their bindings are in place.
                 if (adapter != null && adapter.IsPropertySupported(BindableProperties.IsComponentInitializedProperty, false))
-                    ObjectExtensions.SetPropertyValue(target, BindableProperties.IsComponentInitializedProperty, true);
+                    Crosslight.ObjectExtensions.SetPropertyValue(target, BindableProperties.IsComponentInitializedProperty, true);
             }
         }
 
