@@ -9,6 +9,6 @@ namespace Intersoft.Crosslight.Android
         Single = 1,
         Multiple = 2,
         None = 0,
-        SingleChoice = Single, MultipleChoice = Multiple
+        SingleChoice = Single, MultipleChoice = Multiple, Radio = Single
     }
 }

@@ -8,6 +8,6 @@ namespace Intersoft.Crosslight.Android
         FormSheet,
         FullScreen,
         Edge,
-        Dialog = FormSheet, Normal = FormSheet, Fullscreen = FullScreen
+        Dialog = FormSheet, Normal = FormSheet, Fullscreen = FullScreen, Sheet = FormSheet
     }
 }

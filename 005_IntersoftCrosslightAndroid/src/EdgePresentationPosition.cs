@@ -8,6 +8,7 @@ namespace Intersoft.Crosslight.Android
         Left,
         Top,
         Right,
-        Bottom
+        Bottom,
+        Anchored
     }
 }

@@ -11,6 +11,7 @@ namespace Intersoft.Crosslight.Android
         AllowEditing = 4,
         AllowReorder = 8,
         AllowMultipleSelection = 16,
-        None = 0, Delete = 2, MultipleSelection = AllowMultipleSelection
+        None = 0, Delete = 2, MultipleSelection = AllowMultipleSelection,
+        Gallery = 32, Add = 64, Single = Default, Regular = Default, Reorder = AllowReorder, Move = AllowReorder, Remove = Delete, Disabled = None
     }
 }

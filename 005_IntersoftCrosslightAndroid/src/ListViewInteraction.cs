@@ -9,6 +9,8 @@ namespace Intersoft.Crosslight.Android
         ChoiceInput,
         Navigation,
         None,
-        Choice = ChoiceInput, Selectable = ChoiceInput, Locked = Navigation, Hover = Standard
+        Choice = ChoiceInput, Selectable = ChoiceInput, Locked = Navigation, Hover = Standard,
+        Select = Standard, Selection = Standard, SelectionWithBinding = Standard, Single = Standard, EditHold = Standard, TrackChanges = Standard, SelectAndDrag = Standard,
+        Both = Navigation, Check = ChoiceInput, MultipleSelection = ChoiceInput
     }
 }

@@ -11,6 +11,6 @@ namespace Intersoft.Crosslight.Android
         SlideUp,
         SlideDown,
         Custom,
-        PushIn, PushOut
+        PushIn, PushOut, Slide, Grow, LiftToTop = SlideUp, LowerToBottom = SlideDown
     }
 }

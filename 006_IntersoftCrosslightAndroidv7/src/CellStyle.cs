@@ -9,6 +9,7 @@ namespace Intersoft.Crosslight.Android.v7
 		LeftDetail,
 		RightDetail,
 		SubTitle,
-		NavigationDrawer
+		NavigationDrawer,
+		Subtitle = SubTitle, StyleDefault = Default, Style2 = LeftDetail, Plain = Default, Grouped = Default, Card = Default
 	} 
 }

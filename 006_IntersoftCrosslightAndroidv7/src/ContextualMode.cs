@@ -6,6 +6,7 @@ namespace Intersoft.Crosslight.Android.v7
 	public enum ContextualMode
 	{
 		Popup,
-		Default
+		Default,
+		EditMode = Default
 	}
 }

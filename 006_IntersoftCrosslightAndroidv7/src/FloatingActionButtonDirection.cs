@@ -11,6 +11,7 @@ namespace Intersoft.Crosslight.Android.v7
 		Up = 1,
 		Down = 2,
 		Left = 4,
-		Right = 8
+		Right = 8,
+		HorizontalLeft = Left
 	}
 }

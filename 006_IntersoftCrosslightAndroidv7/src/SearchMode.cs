@@ -6,6 +6,7 @@ namespace Intersoft.Crosslight.Android.v7
 	public enum SearchMode
 	{
 		Navigate,
-		Inline
+		Inline,
+		Function = Navigate, SearchBar = Inline
 	}
 }

@@ -22,7 +22,8 @@ namespace Intersoft.Crosslight.Android.Controls
 		ComplexObject = 11,
 		Enumerable = 12,
 		Decimal = 13,
-		Default = 14, EnumStyleOrBool = 15, Bindable = 16, AffectsMeasure = 17, DependencyProperty = 18, Layout = 19, Indirected = 20
+		Default = 14, EnumStyleOrBool = 15, Bindable = 16, AffectsMeasure = 17, DependencyProperty = 18, Layout = 19, Indirected = 20, Context = 21,
+		Enumeration = Enum, Identifier = Reference, Object = ComplexObject
 	}
 
 	/// <summary>
