@@ -1,6 +1,7 @@
 namespace Intersoft.Crosslight
 {
 	using System;
+	using System.Reflection;
 	using Intersoft.Crosslight.Mobile;
 
 	/// <summary>
@@ -13,6 +14,13 @@ namespace Intersoft.Crosslight
 		/// </summary>
 		object Context { get; }
 
+		/// <summary>
+		/// The type of the application host, and its assembly.
+		/// </summary>
+		Type MainType { get; }
+
+		Assembly MainAssembly { get; }
+
 		DeviceInfo Device { get; }
 
 		PlatformInfo Platform { get; }
@@ -21,7 +29,6 @@ namespace Intersoft.Crosslight
 
 		Type RootViewModelType { get; set; }
 
-		Type[] ExportedTypes { get; }
 
 		void AddExportedType(Type type);
 	}
