@@ -1000,7 +1000,7 @@ namespace Intersoft.Crosslight.Android.v7
                     viewEditingLayout.SetPadding(0, marginTop, 0, marginBottom);
 
                     ICommand command = this.RecyclerView.GetPropertyValue(BindableProperties.EditActionCommandProperty) as ICommand;
-                    foreach (EditAction action in RecyclerView.EditActions)
+                    foreach (ComponentModels.EditAction action in RecyclerView.EditActions)
                     {
                         var innerLayout = new LinearLayout(parent.Context)
                         {

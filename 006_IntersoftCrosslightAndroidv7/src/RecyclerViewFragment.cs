@@ -12,6 +12,8 @@ using RecyclerViewAdapterBase = Android.Support.V7.Widget.RecyclerView.Adapter;
 
 namespace Intersoft.Crosslight.Android.v7
 {
+    using EditAction = Intersoft.Crosslight.Android.v7.ComponentModels.EditAction;
+
     public class RecyclerViewFragment<TViewModel> : Fragment<TViewModel>, IRecyclerViewFragment, IViewModelObject, ISupportItemBinding
         where TViewModel : class, IListViewModel
     {

@@ -20,6 +20,8 @@ using Android.Graphics;
 
 namespace Intersoft.Crosslight.Android.v7.Controls
 {
+    using EditAction = Intersoft.Crosslight.Android.v7.ComponentModels.EditAction;
+
     /// <summary>
     /// List control backed by the support RecyclerView that stores its bindable settings in a
     /// ControlContext property bag and acts as the refresh listener of an enclosing
