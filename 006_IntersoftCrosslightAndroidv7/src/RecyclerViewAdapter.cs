@@ -255,7 +255,7 @@ namespace Intersoft.Crosslight.Android.v7
             get
             {
                 if (this.groupedSource != null)
-                    return groupedSource;
+                    return this.groupedSource;
 
                 var groupedSource = this.ViewModel as IGroupedSource;
                 if (groupedSource != null && groupedSource.GroupItems != null)
@@ -1000,7 +1000,7 @@ namespace Intersoft.Crosslight.Android.v7
                     viewEditingLayout.SetPadding(0, marginTop, 0, marginBottom);
 
                     ICommand command = this.RecyclerView.GetPropertyValue(BindableProperties.EditActionCommandProperty) as ICommand;
-                    foreach (EditAction action in RecyclerView.EditActions)
+                    foreach (ComponentModels.EditAction action in RecyclerView.EditActions)
                     {
                         var innerLayout = new LinearLayout(parent.Context)
                         {
@@ -2124,7 +2124,7 @@ namespace Intersoft.Crosslight.Android.v7
         {
             if (viewHolder != null)
             {
-				if (viewHolder.State == RecyclerViewHolder.ContentState.EditView)
+				if (viewHolder.State == RecyclerViewHolder.ContentState.EditingView)
 					return;
 
 				if (viewHolder.SwipeTouchListener != null && viewHolder.SwipeTouchListener.IsSwiping)
