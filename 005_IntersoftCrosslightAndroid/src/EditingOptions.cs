@@ -10,6 +10,8 @@ namespace Intersoft.Crosslight.Android
         Default = 1,
         AllowEditing = 4,
         AllowReorder = 8,
-        AllowMultipleSelection = 16
+        AllowMultipleSelection = 16,
+        None = 0, Delete = 2, MultipleSelection = AllowMultipleSelection,
+        Gallery = 32, Add = 64, Single = Default, Regular = Default, Reorder = AllowReorder, Move = AllowReorder, Remove = Delete, Disabled = None
     }
 }

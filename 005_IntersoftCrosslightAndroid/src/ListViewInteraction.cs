@@ -8,6 +8,9 @@ namespace Intersoft.Crosslight.Android
         Standard,
         ChoiceInput,
         Navigation,
-        None
+        None,
+        Choice = ChoiceInput, Selectable = ChoiceInput, Locked = Navigation, Hover = Standard,
+        Select = Standard, Selection = Standard, SelectionWithBinding = Standard, Single = Standard, EditHold = Standard, TrackChanges = Standard, SelectAndDrag = Standard,
+        Both = Navigation, Check = ChoiceInput, MultipleSelection = ChoiceInput
     }
 }

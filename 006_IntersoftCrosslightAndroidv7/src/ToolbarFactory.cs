@@ -1,5 +1,4 @@
 using Intersoft.Crosslight.Android;
-using Intersoft.Crosslight.Android.v7.Actions;
 using Android.Support.Design.Widget;
 using Intersoft.Crosslight.Android.v7.Controls;
 using Android.Graphics;
@@ -24,7 +23,7 @@ namespace Intersoft.Crosslight.Android.v7
 
             // AppBarLayout params mean the toolbar is meant to sit inside an AppBarLayout. Size is
             // in dp and becomes pixels for this device's density.
-            toolbar.LayoutParameters = new AppBarLayout.LayoutParams(
+            toolbar.LayoutParameters = new Controls.AppBarLayout.LayoutParams(
                 ViewGroup.LayoutParams.MatchParent,
                 context.ConvertDpToPixel(toolbarSettings.Size.Value))
             {

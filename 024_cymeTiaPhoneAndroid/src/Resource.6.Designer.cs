@@ -168,6 +168,15 @@ namespace cymeTia.Phone.Android {
 			// aapt resource value: 0x7f0c02b5
 			public const int webView = 2131493557;
 			
+			// aapt resource value: 0x7f0c02b6
+			public const int AdjustmentButton = 2131493558;
+			
+			// aapt resource value: 0x7f0c02b7
+			public const int DoneButton = 2131493559;
+			
+			// aapt resource value: 0x7f0c02b8
+			public const int OpenShiftButton = 2131493560;
+			
 		}
 		
 		public partial class Layout {
@@ -491,6 +500,186 @@ namespace cymeTia.Phone.Android {
 			
 			// aapt resource value: 0x7f040199
 			public const int transaction_cell = 2130968985;
+			
+		}
+		
+		public partial class Drawable {
+			// aapt resource value: 0x7f02015a
+			public const int productDetailTypeBackground = 2130837850;
+			
+			// aapt resource value: 0x7f02015b
+			public const int productgridview = 2130837851;
+			
+			// aapt resource value: 0x7f02015c
+			public const int productlistview = 2130837852;
+			
+			// aapt resource value: 0x7f02015d
+			public const int tabs_active_bg = 2130837853;
+			
+			// aapt resource value: 0x7f02015e
+			public const int tabs_inactive_bg = 2130837854;
+			
+			// aapt resource value: 0x7f02015f
+			public const int vcheck = 2130837855;
+			
+		}
+		
+		public partial class Color {
+			// aapt resource value: 0x7f0d0000
+			public const int ThemeColor = 2131558400;
+			
+		}
+		
+		public partial class Dimension {
+			// aapt resource value: 0x7f0e0000
+			public const int payment_type_group_bottom_padding = 2131623936;
+			
+			// aapt resource value: 0x7f0e0001
+			public const int payment_type_group_option_spacing = 2131623937;
+			
+		}
+		
+		public partial class Styleable {
+			
+			public static int[] AVLoadingIndicatorView;
+			
+			public static int[] ActionBar;
+			
+			public static int[] ActionBarLayout;
+			
+			public static int[] ActionMenuItemView;
+			
+			public static int[] ActionMode;
+			
+			public static int[] ActivityChooserView;
+			
+			public static int[] AlertDialog;
+			
+			public static int[] AppBarLayout;
+			
+			public static int[] AppBarLayout_LayoutParams;
+			
+			public static int[] AppCompatImageView;
+			
+			public static int[] AppCompatTextView;
+			
+			public static int[] AppCompatTheme;
+			
+			public static int[] BottomSheetBehavior_Params;
+			
+			public static int[] BulletPageIndicator;
+			
+			public static int[] ButtonBarLayout;
+			
+			public static int[] Calendar;
+			
+			public static int[] CalendarItem;
+			
+			public static int[] CardView;
+			
+			public static int[] CollapsingAppBarLayout_LayoutParams;
+			
+			public static int[] CollapsingContent;
+			
+			public static int[] CollapsingToolbarLayout;
+			
+			public static int[] CompoundButton;
+			
+			public static int[] CoordinatorLayout;
+			
+			public static int[] CoordinatorLayout_LayoutParams;
+			
+			public static int[] DesignTheme;
+			
+			public static int[] DrawerArrowToggle;
+			
+			public static int[] FloatingActionButton;
+			
+			public static int[] ForegroundLinearLayout;
+			
+			public static int[] LinearLayoutCompat;
+			
+			public static int[] LinearLayoutCompat_Layout;
+			
+			public static int[] ListPopupWindow;
+			
+			public static int[] ListView;
+			
+			public static int[] LoadingImageView;
+			
+			public static int[] MapAttrs;
+			
+			public static int[] MenuGroup;
+			
+			public static int[] MenuItem;
+			
+			public static int[] MenuView;
+			
+			public static int[] NavigationView;
+			
+			public static int[] NumericEditText;
+			
+			public static int[] NumericStepper;
+			
+			public static int[] PageIndicator;
+			
+			public static int[] PopupWindow;
+			
+			public static int[] PopupWindowBackgroundState;
+			
+			public static int[] PullToRefreshHeader;
+			
+			public static int[] PullToRefreshView;
+			
+			public static int[] RecyclerView;
+			
+			public static int[] RoundedButton;
+			
+			public static int[] RoundedImageView;
+			
+			public static int[] ScrimInsetsFrameLayout;
+			
+			public static int[] ScrollingViewBehavior_Params;
+			
+			public static int[] SearchView;
+			
+			public static int[] SegmentedButton;
+			
+			public static int[] SegmentedGroup;
+			
+			public static int[] SignaturePad;
+			
+			public static int[] SignaturePadView;
+			
+			public static int[] SmoothProgressBar;
+			
+			public static int[] SnackbarLayout;
+			
+			public static int[] Spinner;
+			
+			public static int[] StripPageIndicator;
+			
+			public static int[] SwitchCompat;
+			
+			public static int[] TabItem;
+			
+			public static int[] TabLayout;
+			
+			public static int[] TextAppearance;
+			
+			public static int[] TextInputLayout;
+			
+			public static int[] Theme;
+			
+			public static int[] ToogleImageButton;
+			
+			public static int[] Toolbar;
+			
+			public static int[] View;
+			
+			public static int[] ViewBackgroundHelper;
+			
+			public static int[] ViewStubCompat;
 			
 		}
 	}

@@ -21,7 +21,9 @@ namespace Intersoft.Crosslight.Android.Controls
 		BindableProperty = 10,
 		ComplexObject = 11,
 		Enumerable = 12,
-		Decimal = 13
+		Decimal = 13,
+		Default = 14, EnumStyleOrBool = 15, Bindable = 16, AffectsMeasure = 17, DependencyProperty = 18, Layout = 19, Indirected = 20, Context = 21,
+		Enumeration = Enum, Identifier = Reference, Object = ComplexObject
 	}
 
 	/// <summary>

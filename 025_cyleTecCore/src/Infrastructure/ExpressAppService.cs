@@ -10,7 +10,8 @@ namespace cyleTec.Infrastructure
     /// The app's application service. It registers what the app-wide view models and the sign-in
     /// need (the app settings, the account and user services, the app state and the store
     /// settings) and starts the app at the sign-in screen. The service addresses come from
-    /// <see cref="ServiceSettings"/>.
+    /// <see cref="ServiceSettings"/>; the local database and its synchronization are set up before
+    /// the first data download (SynchronizationSetup).
     /// </summary>
     public class ExpressAppService : ApplicationServiceBase
     {
