@@ -764,7 +764,6 @@ namespace Intersoft.Crosslight.UI.Android.v7
 			public static int text_normal;
 			
 			public static int view_margin;
-
 		}
 	}
 }
