@@ -13,7 +13,7 @@ namespace Intersoft.AppFramework
                 // Created on first access and then reused by every later call.
                 if (_current == null)
                 {
-                    _current = new IocContainer();
+                    _current = IocContainer.Current;
                 }
 
                 return _current;

@@ -2,6 +2,7 @@ using Android.OS;
 using Android.App;
 using Android.Provider;
 using Intersoft.Crosslight;
+using Intersoft.Crosslight.Contacts;
 
 namespace Intersoft.Crosslight.Android
 {

@@ -39,9 +39,9 @@ namespace Intersoft.Crosslight
 			return FindViewContextType(navigationTarget, (Type[])null, false);
 		}
 
-		public static Type FindViewContextType(NavigationTarget navigationTarget, Type excludedType, bool ignoreDeviceKind)
+		public static Type FindViewContextType(NavigationTarget navigationTarget, object excludedType, bool ignoreDeviceKind)
 		{
-			return FindViewContextType(navigationTarget, excludedType != null ? new Type[] { excludedType } : null, ignoreDeviceKind);
+			return FindViewContextType(navigationTarget, excludedType != null ? new Type[] { (Type)excludedType } : null, ignoreDeviceKind);
 		}
 
 		/// <summary>

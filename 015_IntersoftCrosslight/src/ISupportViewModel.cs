@@ -6,5 +6,13 @@ namespace Intersoft.Crosslight
 	public interface ISupportViewModel
 	{
 		IViewModel ViewModel { get; }
+
+		/// <summary>
+		/// The view that shows the view model: the object itself when it is a view.
+		/// </summary>
+		IViewContext View
+		{
+			get { return this as IViewContext; }
+		}
 	}
 }

@@ -99,6 +99,41 @@ namespace Intersoft.Crosslight
         }
 
         /// <summary>
+        /// Gets the value at the path of <paramref name="binding"/> in <paramref name="obj"/>,
+        /// converted through the binding's converter.
+        /// </summary>
+        public static object GetPropertyPathValue(this object obj, BindingDescription binding)
+        {
+            return GetPropertyPathValue(obj, binding, typeof(object));
+        }
+
+        public static T GetPropertyPathValue<T>(this object obj, BindingDescription binding)
+        {
+            return CastValue<T>(GetPropertyPathValue(obj, binding, typeof(T)));
+        }
+
+        private static object GetPropertyPathValue(object obj, BindingDescription binding, Type targetType)
+        {
+            if (obj == null || binding == null)
+                return null;
+
+            object value = PropertyPath.Parse(binding.Path).GetValue(obj);
+            if (binding.Converter != null)
+                value = binding.Converter.Convert(value, targetType, binding.ConverterParameter, binding.ConverterCulture ?? CultureInfo.CurrentCulture);
+
+            return value;
+        }
+
+        /// <summary>
+        /// Runs <paramref name="action"/> on <paramref name="obj"/> when it is not null.
+        /// </summary>
+        public static void SafeRun<T>(this T obj, Action<T> action) where T : class
+        {
+            if (obj != null)
+                action(obj);
+        }
+
+        /// <summary>
         /// Sets the value at the end of a property path of <paramref name="obj"/>, converted to
         /// the type of the member that receives it.
         /// </summary>

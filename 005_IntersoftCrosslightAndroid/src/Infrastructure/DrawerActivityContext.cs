@@ -8,8 +8,6 @@ using Android.Views;
 using Android.App;
 
 using Intersoft.Crosslight;
-using Intersoft.Crosslight.Android.Presentation;
-using Intersoft.Crosslight.Android.Presentation.Controls;
 
 
 namespace Intersoft.Crosslight.Android.Infrastructure

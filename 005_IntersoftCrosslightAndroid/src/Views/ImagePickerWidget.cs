@@ -14,7 +14,6 @@ using Android.Support.V4.App;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
-using Intersoft.Crosslight.Android.Utilities;
 using Intersoft.Crosslight.Forms;
 using Java.IO;
 using Activity = Android.App.Activity;

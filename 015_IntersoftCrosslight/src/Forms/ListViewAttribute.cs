@@ -20,6 +20,6 @@ namespace Intersoft.Crosslight.Forms
 
         public string NavigateMemberPath { get; set; }
 
-        public LayoutStyle Style { get; set; }
+        public ListViewCellStyle Style { get; set; }
     }
 }

@@ -15,6 +15,8 @@ namespace Android.Content
         }
 
         public virtual global::Android.Database.ICursor Query(global::Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder) => null;
+        public global::Android.Net.Uri Insert(global::Android.Net.Uri url, ContentValues values) => null;
+        public int Delete(global::Android.Net.Uri url, string where, string[] selectionArgs) => 0;
 
         // Sync settings: the device has no sync manager; these change nothing.
         public static void AddPeriodicSync(global::Android.Accounts.Account account, string authority, global::Android.OS.Bundle extras, long pollFrequency) { }

@@ -8,6 +8,10 @@ namespace Android.Provider
         {
             public static global::Android.Net.Uri ContentUri { get; } = global::Android.Net.Uri.Parse("content://com.android.contacts/contacts");
         }
+        public partial class RawContacts : global::Java.Lang.Object
+        {
+            public static global::Android.Net.Uri ContentUri { get; } = global::Android.Net.Uri.Parse("content://com.android.contacts/raw_contacts");
+        }
         public partial class Data : global::Java.Lang.Object
         {
             public static global::Android.Net.Uri ContentUri { get; } = global::Android.Net.Uri.Parse("content://com.android.contacts/data");

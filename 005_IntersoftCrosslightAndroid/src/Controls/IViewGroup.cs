@@ -1,0 +1,10 @@
+namespace Intersoft.Crosslight.Android.Controls
+{
+    /// <summary>
+    /// Control whose templated children (non-public properties marked with
+    /// <see cref="TemplatedControlAttribute"/>) are bound to its own properties.
+    /// </summary>
+    public interface IViewGroup : IView
+    {
+    }
+}

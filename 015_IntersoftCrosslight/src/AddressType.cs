@@ -1,0 +1,12 @@
+namespace Intersoft.Crosslight
+{
+	/// <summary>
+	/// The kind of a contact's postal address.
+	/// </summary>
+	public enum AddressType
+	{
+		Home,
+		Work,
+		Custom
+	}
+}

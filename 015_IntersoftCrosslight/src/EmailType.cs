@@ -1,0 +1,12 @@
+namespace Intersoft.Crosslight
+{
+	/// <summary>
+	/// The kind of a contact's e-mail address.
+	/// </summary>
+	public enum EmailType
+	{
+		Home,
+		Work,
+		Custom
+	}
+}
