@@ -133,14 +133,20 @@ namespace Intersoft.Crosslight.Android.MobileServices
         /// <include file='Doc/MobileServices/LocalStorageService.xml' path='//member[@name="GetFolderPath(LocalFolderKind)"]/*' />
         public String GetFolderPath(LocalFolderKind folderKind)
         {
-            // Documents maps to the personal folder; the other kinds come from the Android context
-            // of the owner.
+            // Documents (and Default) map to the personal folder; the other kinds come from the
+            // Android context of the owner.
             String folderPath = global::System.Environment.GetFolderPath(global::System.Environment.SpecialFolder.Personal);
 
             switch (folderKind)
             {
+                case LocalFolderKind.Default:
                 case LocalFolderKind.Documents:
                     return folderPath;
+                case LocalFolderKind.AppResources:
+                    return DispatchContext(Owner).GetDir("resources", global::Android.Content.FileCreationMode.Private).AbsolutePath;
+                case LocalFolderKind.Local:
+                case LocalFolderKind.LocalState:
+                    return DispatchContext(Owner).GetDir("local", global::Android.Content.FileCreationMode.Private).AbsolutePath;
                 case LocalFolderKind.Data:
                     // GetDir creates the app-private folder if it is missing and returns its path.
                     return DispatchContext(Owner).GetDir("data", global::Android.Content.FileCreationMode.Private).AbsolutePath;

@@ -100,7 +100,9 @@ namespace Intersoft.Crosslight.RestClient
         }
 
         /// <summary>
-        /// Authenticates the request with the account, sends it and fills the response; an error is kept in the response.
+        /// Authenticates the request with the account, sends it and fills the response. An answer
+        /// with an error status is a response like any other (its StatusCode and Content tell the
+        /// error); only a failure to get an answer is kept in the response as its ErrorException.
         /// </summary>
         private async Task SendAsync(IRestRequest request, RestResponse response, CancellationToken cancellationToken)
         {
@@ -121,9 +123,6 @@ namespace Intersoft.Crosslight.RestClient
                     response.Content = await answer.Content.ReadAsStringAsync().ConfigureAwait(false);
                     response.ContentLength = answer.Content.Headers.ContentLength ?? Encoding.UTF8.GetByteCount(response.Content);
                     response.ContentType = answer.Content.Headers.ContentType != null ? answer.Content.Headers.ContentType.MediaType : null;
-
-                    if (!answer.IsSuccessStatusCode)
-                        response.ErrorException = new WebException(string.Format(CultureInfo.InvariantCulture, "The server answered {0} ({1}).", (int)answer.StatusCode, answer.ReasonPhrase));
                 }
             }
             catch (Exception e)

@@ -69,14 +69,27 @@ namespace Android.Views
         {
             if (string.IsNullOrEmpty(value) || (value[0] != '@' && value[0] != '?')) return 0;
             string v = value.Substring(1).TrimStart('+');
-            if (v.StartsWith("android:", StringComparison.Ordinal)) v = v.Substring(8);
+            bool platform = v.StartsWith("android:", StringComparison.Ordinal);
+            if (platform) v = v.Substring(8);
             int slash = v.IndexOf('/');
             if (slash < 0) return 0;
             string type = v.Substring(0, slash), name = v.Substring(slash + 1);
             string kind = type == "attr" ? "Attribute" : type == "anim" ? "Animation" : char.ToUpperInvariant(type[0]) + type.Substring(1);
+            // "@android:" names the platform's resources (Android.Resource), never the app's own.
+            if (platform) return PlatformId(kind, name);
             int id = ResourceTable.IdOf(kind, name);
             if (id == 0 && type == "id") id = ResourceTable.GeneratedId(name);
             return id;
+        }
+
+        // A platform resource by its Android.Resource constant (text2 -> Id.Text2, simple_list_item_1 ->
+        // Layout.SimpleListItem1); a platform id that the stand-in does not list gets an id of its own.
+        private static int PlatformId(string kind, string name)
+        {
+            string member = string.Concat(name.Split(new[] { '_', '.' }, StringSplitOptions.RemoveEmptyEntries).Select(p => char.ToUpperInvariant(p[0]) + p.Substring(1)));
+            var field = typeof(global::Android.Resource).GetNestedType(kind)?.GetField(member);
+            if (field != null) return (int)field.GetRawConstantValue();
+            return kind == "Id" ? ResourceTable.GeneratedId("android:" + name) : 0;
         }
     }
 }
