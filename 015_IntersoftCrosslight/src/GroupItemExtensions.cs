@@ -14,8 +14,9 @@ namespace Intersoft.Crosslight
 		public static readonly BindableProperty IndexPathProperty = BindableProperty.Register("IndexPath", typeof(IndexPath));
 
 		/// <summary>
-		/// Gives each item of the groups its index path: its row in its group, the group's section,
-		/// and its index counted through all groups in order.
+		/// Gives each item of the groups (each object; values such as numbers are skipped) its index
+		/// path: its row in its group, the group's section, and its index counted through all
+		/// groups in order.
 		/// </summary>
 		public static void UpdateIndexPath(this IList<IGroupItem> groups)
 		{
@@ -31,8 +32,9 @@ namespace Intersoft.Crosslight
 
 				for (int row = 0; row < items.Count; row++, ungroupedIndex++)
 				{
-					if (items[row] != null)
-						items[row].SetPropertyValue(IndexPathProperty, IndexPath.FromRowSection(row, section, ungroupedIndex));
+					object item = items[row];
+					if (item != null && !item.GetType().IsValueType)
+						item.SetPropertyValue(IndexPathProperty, IndexPath.FromRowSection(row, section, ungroupedIndex));
 				}
 			}
 		}
