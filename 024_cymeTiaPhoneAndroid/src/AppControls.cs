@@ -13,7 +13,6 @@ using Android.Graphics;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Forms;
 using Intersoft.Crosslight.Android;
-using Intersoft.Crosslight.Android.Scanning;
 using Intersoft.Crosslight.Android.v7.FormBuilders;
 using Intersoft.Crosslight.Android.Views;
 using Intersoft.Crosslight.Android.v7;
@@ -31,7 +30,6 @@ using Android.Graphics.Drawables;
 using Android.Graphics.Drawables.Shapes;
 using Android.Support.V7.App;
 using Android.Support.Design.Widget;
-using ZXing.Mobile;
 using Android.Support.V4.App;
 
 namespace cymeTia.Phone.Android
@@ -275,14 +273,14 @@ namespace cymeTia.Phone.Android
             var host = viewHost as global::Android.Support.V4.App.Fragment;
             if (host == null)
             {
-                return new ListViewWidget((Context)viewHost, property, new Intersoft.Crosslight.Android.v7.FormBuilders.WidgetSettings())
+                return new Intersoft.Crosslight.Android.v7.FormBuilders.ListViewWidget((Context)viewHost, property, new Intersoft.Crosslight.Android.v7.FormBuilders.WidgetSettings())
                 {
                     ShowSeparator = true
                 };
             }
             else
             {
-                return new ListViewWidget(host, property, new Intersoft.Crosslight.Android.v7.FormBuilders.WidgetSettings())
+                return new Intersoft.Crosslight.Android.v7.FormBuilders.ListViewWidget(host, property, new Intersoft.Crosslight.Android.v7.FormBuilders.WidgetSettings())
                 {
                     ShowSeparator = true
                 };
@@ -433,7 +431,7 @@ namespace cymeTia.Phone.Android
         }
     }
 
-	public class ProductDetailViewWidgetBuilder : ComponentViewBuilder
+	public class ProductDetailViewWidgetBuilder : Intersoft.Crosslight.Android.v7.FormBuilders.ComponentViewBuilder
 	{
 		public override string EditorIdentifier
 		{

@@ -17,7 +17,7 @@ namespace cymeTia.Phone.Android.Fragments
     /// About page; the device's Wi-Fi address is written into AppViewModel before the view is
     /// built.
     /// </summary>
-    public class AboutFragment : FormFragment<AboutViewModel>
+    public class AboutFragment : Intersoft.Crosslight.Android.v7.FormFragment<AboutViewModel>
     {
         #region Construction
 

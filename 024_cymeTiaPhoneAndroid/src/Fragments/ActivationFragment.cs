@@ -17,7 +17,7 @@ namespace cymeTia.Phone.Android.Fragments
     /// Activation form; tapping outside does not dismiss it, so the activation step cannot be
     /// skipped that way.
     /// </summary>
-    public class ActivationFragment : FormFragment<ActivationViewModel>
+    public class ActivationFragment : Intersoft.Crosslight.Android.v7.FormFragment<ActivationViewModel>
     {
         public ActivationFragment()
         {

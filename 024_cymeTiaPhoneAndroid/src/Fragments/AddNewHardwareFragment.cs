@@ -13,7 +13,7 @@ namespace cymeTia.Phone.Android.Fragments
     /// Shared base of the add hardware forms; TViewModel has to derive from
     /// AddNewHardwareViewModel.
     /// </summary>
-    public class AddNewHardwareFragment<TViewModel> : FormFragment<TViewModel> where TViewModel : AddNewHardwareViewModel
+    public class AddNewHardwareFragment<TViewModel> : Intersoft.Crosslight.Android.v7.FormFragment<TViewModel> where TViewModel : AddNewHardwareViewModel
     {
         #region Construction
 
@@ -32,7 +32,7 @@ namespace cymeTia.Phone.Android.Fragments
         /// </summary>
         protected override bool AutoSaveChangesOnDismiss { get { return false; } }
 
-        protected override bool ShowActionBarUpButton { get { return true; } }
+        protected internal override bool ShowActionBarUpButton { get { return true; } }
 
         #endregion
 

@@ -10,7 +10,6 @@ using Android.Views;
 using Android.Widget;
 using Android.Graphics;
 using AndroidTransitionMode = Intersoft.Crosslight.Android.TransitionMode;
-using AndroidDialogViewMode = Intersoft.Crosslight.Android.DialogViewMode;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Android.v7;
@@ -49,7 +48,7 @@ namespace cymeTia.Phone.Android.Fragments
             InitializePresenter();
         }
 
-        protected override bool ShowActionBarUpButton
+        protected internal override bool ShowActionBarUpButton
         {
             get
             {

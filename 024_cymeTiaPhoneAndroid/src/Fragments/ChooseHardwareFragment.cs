@@ -33,7 +33,7 @@ namespace cymeTia.Phone.Android.Fragments
         /// <summary>
         /// No up button, so this screen is left only by the normal back action.
         /// </summary>
-        protected override bool ShowActionBarUpButton { get { return false; } }
+        protected internal override bool ShowActionBarUpButton { get { return false; } }
 
         #endregion
 

@@ -9,7 +9,7 @@ namespace cymeTia.Phone.Android.Fragments
     /// <summary>
     /// Close shift form, shown through a presenter that can be dismissed by tapping outside it.
     /// </summary>
-    public class CloseShiftFragment : FormFragment<CloseShiftViewModel>
+    public class CloseShiftFragment : Intersoft.Crosslight.Android.v7.FormFragment<CloseShiftViewModel>
     {
         #region Construction
 

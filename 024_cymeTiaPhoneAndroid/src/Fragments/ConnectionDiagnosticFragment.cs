@@ -23,7 +23,7 @@ namespace cymeTia.Phone.Android.Fragments
     /// in the bar.
     /// </summary>
     [ImportBinding(typeof(ConnectionDiagnosticBindingProvider))]
-    public class ConnectionDiagnosticFragment : Fragment<ConnectionDiagnosticViewModel>
+    public class ConnectionDiagnosticFragment : Intersoft.Crosslight.Android.v7.Fragment<ConnectionDiagnosticViewModel>
     {
         #region Constructors
 
@@ -40,7 +40,7 @@ namespace cymeTia.Phone.Android.Fragments
 
         #region Properties
 
-        protected override bool ShowActionBarUpButton
+        protected internal override bool ShowActionBarUpButton
         {
             get
             {

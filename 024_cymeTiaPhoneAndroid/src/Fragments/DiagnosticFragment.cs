@@ -34,7 +34,7 @@ namespace cymeTia.Phone.Android.Fragments
             get { return Resource.Layout.DiagnosticListItem; }
         }
 
-        protected override bool ShowActionBarUpButton
+        protected internal override bool ShowActionBarUpButton
         {
             get
             {

@@ -20,7 +20,7 @@ namespace cymeTia.Phone.Android.Fragments
     /// lost.
     /// </summary>
     [ImportBinding(typeof(ISellerPayDialogBindingProvider))]
-    public class FilterLogFragment : FormFragment<iSeller.ViewModels.FilterLogViewModel>
+    public class FilterLogFragment : Intersoft.Crosslight.Android.v7.FormFragment<iSeller.ViewModels.FilterLogViewModel>
     {
         public FilterLogFragment()
         {
@@ -32,7 +32,7 @@ namespace cymeTia.Phone.Android.Fragments
             InitializePresenter();
         }
 
-        protected override bool ShowActionBarUpButton
+        protected internal override bool ShowActionBarUpButton
         {
             get
             {

@@ -29,7 +29,7 @@ namespace cymeTia.Phone.Android.Fragments
 
         protected override int ItemLayoutId { get { return Resource.Layout.FindHardwareItem; } }
 
-        protected override bool ShowActionBarUpButton { get { return true; } }
+        protected internal override bool ShowActionBarUpButton { get { return true; } }
 
         #endregion
 

@@ -60,9 +60,9 @@ namespace cymeTia.Phone.Android.Fragments
             // The guard stops Initialize from adding the actions twice when it runs again.
             if (EditActions.Count == 0)
             {
-                EditActions.Add(new EditAction("Delete", true));
+                EditActions.Add(new Intersoft.Crosslight.Android.v7.ComponentModels.EditAction("Delete", true));
                 // The connect action is drawn in opaque pure green.
-                EditActions.Add(new EditAction("Connect", global::Android.Graphics.Color.Argb(255, 0, 255, 0)));
+                EditActions.Add(new Intersoft.Crosslight.Android.v7.ComponentModels.EditAction("Connect", global::Android.Graphics.Color.Argb(255, 0, 255, 0)));
             }
 
             // The button text is looked up in the localized resources under the key ConnectAll.

@@ -22,7 +22,7 @@ namespace cymeTia.Phone.Android.Fragments
     /// accident.
     /// </summary>
     [ImportBinding(typeof(ISellerPayDialogBindingProvider))]
-    public class ISellerPayDialogFragment : Fragment<ISellerPayDialogViewModel>
+    public class ISellerPayDialogFragment : Intersoft.Crosslight.Android.v7.Fragment<ISellerPayDialogViewModel>
     {
         public ISellerPayDialogFragment()
         {

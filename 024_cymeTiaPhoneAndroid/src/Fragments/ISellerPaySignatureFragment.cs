@@ -10,7 +10,7 @@ using cymeTia.Phone.Android.Activities;
 
 namespace cymeTia.Phone.Android.Fragments
 {
-    public class ISellerPaySignatureFragment : FormFragment<ISellerPaySignatureViewModel>
+    public class ISellerPaySignatureFragment : Intersoft.Crosslight.Android.v7.FormFragment<ISellerPaySignatureViewModel>
     {	    
         public ISellerPaySignatureFragment()            
         {
@@ -35,7 +35,7 @@ namespace cymeTia.Phone.Android.Fragments
             }
         }
 
-        protected override bool DisableBackButton
+        protected internal override bool DisableBackButton
         {
             get
             {

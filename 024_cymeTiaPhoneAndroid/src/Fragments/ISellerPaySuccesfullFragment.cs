@@ -12,7 +12,7 @@ namespace cymeTia.Phone.Android.Fragments
     /// Shown after a payment succeeds; the back button stays enabled, but a tap outside does not
     /// dismiss it.
     /// </summary>
-    public class ISellerPaySuccesfullFragment : FormFragment<ISellerPaySuccesfullViewModel>
+    public class ISellerPaySuccesfullFragment : Intersoft.Crosslight.Android.v7.FormFragment<ISellerPaySuccesfullViewModel>
     {
         public ISellerPaySuccesfullFragment()
         {

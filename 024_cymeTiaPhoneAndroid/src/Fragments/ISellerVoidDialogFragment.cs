@@ -22,7 +22,7 @@ namespace cymeTia.Phone.Android.Fragments
     /// it.
     /// </summary>
     [ImportBinding(typeof(ISellerPayDialogBindingProvider))]
-    public class ISellerVoidDialogFragment : Fragment<ISellerVoidDialogViewModel>
+    public class ISellerVoidDialogFragment : Intersoft.Crosslight.Android.v7.Fragment<ISellerVoidDialogViewModel>
     {
         public ISellerVoidDialogFragment()
         {

@@ -35,7 +35,7 @@ namespace cymeTia.Phone.Android.Fragments
 
         #region Properties
 
-        protected override bool ShowActionBarUpButton
+        protected internal override bool ShowActionBarUpButton
         {
             get
             {

@@ -6,7 +6,7 @@ using cyleTec.ViewModels.DialogPresenter;
 
 namespace cymeTia.Phone.Android.Fragments
 {
-    public class ItemDiscountInputFragment : FormFragment<ItemDiscountInputViewModel>
+    public class ItemDiscountInputFragment : Intersoft.Crosslight.Android.v7.FormFragment<ItemDiscountInputViewModel>
     {
         public ItemDiscountInputFragment()
         {

@@ -12,7 +12,7 @@ namespace cymeTia.Phone.Android.Fragments
     /// LoyaltyInputBindingProvider binds the form fields to the view model.
     /// </summary>
     [ImportBinding(typeof(LoyaltyInputBindingProvider))]
-    public class LoyaltyPointInputFragment : FormFragment<LoyaltyPointInputViewModel>
+    public class LoyaltyPointInputFragment : Intersoft.Crosslight.Android.v7.FormFragment<LoyaltyPointInputViewModel>
     {
         public LoyaltyPointInputFragment()
         {

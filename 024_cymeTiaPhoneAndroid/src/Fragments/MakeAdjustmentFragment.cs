@@ -10,7 +10,7 @@ namespace cymeTia.Phone.Android.Fragments
     /// <summary>
     /// Adjustment form for the cash shift, set up like the open and close shift forms.
     /// </summary>
-    public class MakeAdjustmentFragment : FormFragment<MakeAdjustmentViewModel>
+    public class MakeAdjustmentFragment : Intersoft.Crosslight.Android.v7.FormFragment<MakeAdjustmentViewModel>
     {
         #region Construction
 

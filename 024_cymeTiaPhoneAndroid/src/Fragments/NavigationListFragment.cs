@@ -62,7 +62,7 @@ namespace cymeTia.Phone.Android.Fragments
         /// <summary>
         /// Returns false: the side menu is a root screen with no up button.
         /// </summary>
-        protected override bool ShowActionBarUpButton {
+        protected internal override bool ShowActionBarUpButton {
             get {
                 return false;
             }

@@ -6,7 +6,7 @@ using Android.Runtime;
 
 namespace cymeTia.Phone.Android.Fragments
 {
-    public class NoteInputFragment : FormFragment<NoteInputViewModel>
+    public class NoteInputFragment : Intersoft.Crosslight.Android.v7.FormFragment<NoteInputViewModel>
     {
         public NoteInputFragment()
         {

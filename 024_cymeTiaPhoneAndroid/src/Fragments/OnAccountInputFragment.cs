@@ -6,7 +6,7 @@ using Android.Runtime;
 
 namespace cymeTia.Phone.Android.Fragments
 {
-    public class OnAccountInputFragment : FormFragment<OnAccountInputViewModel>
+    public class OnAccountInputFragment : Intersoft.Crosslight.Android.v7.FormFragment<OnAccountInputViewModel>
     {
         public OnAccountInputFragment()
         {

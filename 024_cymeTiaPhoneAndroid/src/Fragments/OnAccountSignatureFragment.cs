@@ -16,7 +16,7 @@ namespace cymeTia.Phone.Android.Fragments
 	/// OnAccountSignatureBindingProvider.
 	/// </summary>
 	[ImportBinding(typeof(OnAccountSignatureBindingProvider))]
-	public class OnAccountSignatureFragment : Fragment<OnAccountSignatureViewModel>
+	public class OnAccountSignatureFragment : Intersoft.Crosslight.Android.v7.Fragment<OnAccountSignatureViewModel>
 	{
         public OnAccountSignatureFragment()
         {

@@ -10,7 +10,7 @@ using cymeTia.Phone.Android.Activities;
 
 namespace cymeTia.Phone.Android.Fragments
 {   
-    public class OnAccountSignaturePadFragment : FormFragment<OnAccountSignaturePadViewModel>
+    public class OnAccountSignaturePadFragment : Intersoft.Crosslight.Android.v7.FormFragment<OnAccountSignaturePadViewModel>
     {	    
         public OnAccountSignaturePadFragment()            
         {
@@ -35,7 +35,7 @@ namespace cymeTia.Phone.Android.Fragments
             }
         }  
         
-        protected override bool DisableBackButton
+        protected internal override bool DisableBackButton
         {
             get
             {

@@ -13,7 +13,7 @@ namespace cymeTia.Phone.Android.Fragments
     /// Form for opening a shift, with its own layout and bindings from OpenShiftBindingProvider.
     /// </summary>
     [ImportBinding(typeof(OpenShiftBindingProvider))]
-    public class OpenShiftFragment : FormFragment<OpenShiftViewModel>
+    public class OpenShiftFragment : Intersoft.Crosslight.Android.v7.FormFragment<OpenShiftViewModel>
     {
         #region Construction
 

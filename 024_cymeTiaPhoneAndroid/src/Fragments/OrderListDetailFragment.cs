@@ -75,7 +75,7 @@ namespace cymeTia.Phone.Android.Fragments
 
 		private OrderViewModel OrderViewModel
 		{
-			get { return Container.Current.Resolve<OrderViewModel>(); }
+			get { return Intersoft.AppFramework.Container.Current.Resolve<OrderViewModel>(); }
 		}
 
 		public TextView PromotionTextLabel { get; set; }

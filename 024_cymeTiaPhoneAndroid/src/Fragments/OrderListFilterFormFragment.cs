@@ -13,7 +13,7 @@ namespace cymeTia.Phone.Android.Fragments
     /// Check out the link below to learn more about defining the settings:
     /// http://www.intersoft.la/docs/xam/index.html?content=runtimeandroid_uiconcepts_formlayoutfragment.htm
     /// </summary>
-    public class OrderListFilterFormFragment : FormFragment<OrderListFilterFormViewModel>
+    public class OrderListFilterFormFragment : Intersoft.Crosslight.Android.v7.FormFragment<OrderListFilterFormViewModel>
     {
         #region Constructors
 

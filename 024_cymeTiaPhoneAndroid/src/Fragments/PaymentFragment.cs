@@ -54,7 +54,7 @@ namespace cymeTia.Phone.Android.Fragments
         {
             // Resolved on every access, so it always returns whatever the container currently
             // holds.
-            get { return Container.Current.Resolve<CommerceAppSettings>(); }
+            get { return Intersoft.AppFramework.Container.Current.Resolve<CommerceAppSettings>(); }
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace cymeTia.Phone.Android.Fragments
         /// </summary>
         private OrderViewModel OrderViewModel
         {
-            get { return Container.Current.Resolve<OrderViewModel>(); }
+            get { return Intersoft.AppFramework.Container.Current.Resolve<OrderViewModel>(); }
         }
         #endregion
 

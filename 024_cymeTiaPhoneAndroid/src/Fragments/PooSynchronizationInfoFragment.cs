@@ -50,7 +50,7 @@ namespace cymeTia.Phone.Android.Fragments
         /// <summary>
         /// Gets the value indicating whether to show the navigation icon if inside a Toolbar.
         /// </summary>
-        protected override bool ShowActionBarUpButton {
+        protected internal override bool ShowActionBarUpButton {
             get {
                 return true;
             }

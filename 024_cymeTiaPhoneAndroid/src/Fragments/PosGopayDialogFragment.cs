@@ -20,7 +20,7 @@ namespace cymeTia.Phone.Android.Fragments
     /// dismiss it.
     /// </summary>
     [ImportBinding(typeof(PosYapDialogBindingProvider))]
-    public class PosGopayDialogFragment : Fragment<PosGopayDialogViewModel>
+    public class PosGopayDialogFragment : Intersoft.Crosslight.Android.v7.Fragment<PosGopayDialogViewModel>
     {
         public PosGopayDialogFragment()
         {
@@ -47,7 +47,7 @@ namespace cymeTia.Phone.Android.Fragments
             set;
         }
 
-        protected override bool DisableBackButton
+        protected internal override bool DisableBackButton
         {
             get
             {

@@ -17,7 +17,7 @@ namespace cymeTia.Phone.Android.Fragments
     /// E-wallet dialog that only the view model can close; outside taps do not dismiss it.
     /// </summary>
     [ImportBinding(typeof(PosYapDialogBindingProvider))]
-    public class PosOvoDialogFragment : Fragment<PosOvoDialogViewModel>
+    public class PosOvoDialogFragment : Intersoft.Crosslight.Android.v7.Fragment<PosOvoDialogViewModel>
     {
         public PosOvoDialogFragment()
         {

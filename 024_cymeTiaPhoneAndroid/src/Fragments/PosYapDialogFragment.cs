@@ -22,7 +22,7 @@ namespace cymeTia.Phone.Android.Fragments
     /// print the shown QR image.
     /// </summary>
     [ImportBinding(typeof(PosYapDialogBindingProvider))]
-    public class PosYapDialogFragment : Fragment<PosYapDialogViewModel>
+    public class PosYapDialogFragment : Intersoft.Crosslight.Android.v7.Fragment<PosYapDialogViewModel>
     {
         public PosYapDialogFragment()
         {

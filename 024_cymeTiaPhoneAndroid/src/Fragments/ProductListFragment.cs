@@ -12,7 +12,6 @@ using System.Runtime.CompilerServices;
 using System.Linq;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.ViewModels;
-using Intersoft.Crosslight.Android.Common;
 using Intersoft.Crosslight.Android;
 using global::Android.OS;
 using global::Android.Widget;
@@ -40,14 +39,14 @@ public class ProductListFragment : SearchableRecyclerViewFragment<ProductListVie
     /// <summary>
     /// Gets the flag that determines whether the action bar's up button is visible or not.
     /// </summary>
-    protected override bool ShowActionBarUpButton
+    protected internal override bool ShowActionBarUpButton
     {
         get { return false; }
     }
 
     public AppViewModel AppViewModel
     {
-        get { return AppFramework.Container.Current.Resolve<AppViewModel>(); }
+        get { return Intersoft.AppFramework.Container.Current.Resolve<AppViewModel>(); }
     }
 
     public int ColumnSize
@@ -104,7 +103,7 @@ public class ProductListFragment : SearchableRecyclerViewFragment<ProductListVie
 
     OrderViewModel OrderViewModel
     {
-        get { return AppFramework.Container.Current.Resolve<OrderViewModel>(); }
+        get { return Intersoft.AppFramework.Container.Current.Resolve<OrderViewModel>(); }
     }
 
     Button StatusButton

@@ -9,7 +9,7 @@ using Android.Runtime;
 
 namespace cymeTia.Phone.Android.Fragments
 {
-    public class QuantityFragment : FormFragment<QuantityViewModel>
+    public class QuantityFragment : Intersoft.Crosslight.Android.v7.FormFragment<QuantityViewModel>
     {
         public QuantityFragment()
         {

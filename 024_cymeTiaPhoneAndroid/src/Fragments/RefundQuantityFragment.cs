@@ -16,7 +16,7 @@ namespace cymeTia.Phone.Android.Fragments
     /// Check out the link below to learn more about defining the settings:
     /// http://www.intersoft.la/docs/xam/index.html?content=runtimeandroid_uiconcepts_formlayoutfragment.htm
     /// </summary>
-    public class RefundQuantityFragment : FormFragment<RefundQuantityViewModel>
+    public class RefundQuantityFragment : Intersoft.Crosslight.Android.v7.FormFragment<RefundQuantityViewModel>
     {
         #region Constructors
 

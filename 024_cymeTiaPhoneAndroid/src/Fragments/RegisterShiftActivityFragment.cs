@@ -51,7 +51,7 @@ namespace cymeTia.Phone.Android.Fragments
 
             // Registers the view model in the shared container so other parts can resolve it; each
             // new view replaces the earlier one.
-            Container.Current.RegisterInstance(ViewModel);
+            Intersoft.AppFramework.Container.Current.RegisterInstance(ViewModel);
 
             ShowSeparator = true;
         }

@@ -76,7 +76,7 @@ namespace cymeTia.Phone.Android.Fragments
 
             // Registered after the view exists so anything that resolves it sees the view model of
             // the shown detail.
-            Container.Current.RegisterInstance(ViewModel);
+            Intersoft.AppFramework.Container.Current.RegisterInstance(ViewModel);
         }
 
         #endregion

@@ -42,7 +42,7 @@ namespace cymeTia.Phone.Android.Fragments
             InitializePresenter();
         }
 
-        protected override bool ShowActionBarUpButton
+        protected internal override bool ShowActionBarUpButton
         {
             get
             {
@@ -74,7 +74,7 @@ namespace cymeTia.Phone.Android.Fragments
         {
             get
             {
-                return Container.Current.Resolve<OrderViewModel>();
+                return Intersoft.AppFramework.Container.Current.Resolve<OrderViewModel>();
             }
         }
        

@@ -11,7 +11,7 @@ namespace cymeTia.Phone.Android.Fragments
     /// <summary>
     /// Form for splitting an item, shown with separators and dismissible by an outside tap.
     /// </summary>
-    public class SplitItemFragment : FormFragment<SplitItemViewModel>
+    public class SplitItemFragment : Intersoft.Crosslight.Android.v7.FormFragment<SplitItemViewModel>
     {
         public SplitItemFragment()
         {

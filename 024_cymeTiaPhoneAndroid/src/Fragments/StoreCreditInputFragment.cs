@@ -6,7 +6,7 @@ using Android.Runtime;
 
 namespace cymeTia.Phone.Android.Fragments
 {
-    public class StoreCreditInputFragment : FormFragment<StoreCreditInputViewModel>
+    public class StoreCreditInputFragment : Intersoft.Crosslight.Android.v7.FormFragment<StoreCreditInputViewModel>
     {
         public StoreCreditInputFragment()
         {

@@ -12,7 +12,7 @@ namespace cymeTia.Phone.Android.Fragments
     /// Check out the link below to learn more about defining the settings:
     /// http://www.intersoft.la/docs/xam/index.html?content=runtimeandroid_uiconcepts_formlayoutfragment.htm
     /// </summary>
-    public class SyncInfoTimeFragment : FormFragment<SyncInfoTimeViewModel>
+    public class SyncInfoTimeFragment : Intersoft.Crosslight.Android.v7.FormFragment<SyncInfoTimeViewModel>
     {
         #region Constructors
 
@@ -48,7 +48,7 @@ namespace cymeTia.Phone.Android.Fragments
         /// <summary>
         /// Gets the value indicating whether to show the navigation icon if inside a Toolbar.
         /// </summary>
-        protected override bool ShowActionBarUpButton {
+        protected internal override bool ShowActionBarUpButton {
             get {
                 return true;
             }

@@ -17,7 +17,7 @@ namespace cymeTia.Phone.Android.Fragments
         {
         }
 
-        protected override bool ShowActionBarUpButton
+        protected internal override bool ShowActionBarUpButton
         {
             get
             {

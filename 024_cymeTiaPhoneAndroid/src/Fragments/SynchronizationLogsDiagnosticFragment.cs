@@ -31,7 +31,7 @@ namespace cymeTia.Phone.Android.Fragments
         /// <summary>
         /// Repeats the base override with the same value; the up button is shown either way.
         /// </summary>
-        protected override bool ShowActionBarUpButton
+        protected internal override bool ShowActionBarUpButton
         {
             get
             {

@@ -12,7 +12,7 @@ namespace cymeTia.Phone.Android.Fragments
     /// The custom binding provider supplies the bindings for the TaxInputView content layout.
     /// </summary>
     [ImportBinding(typeof(CustomFormFragmentBindingProvider))]
-    public class TaxInputFragment : FormFragment<TaxInputViewModel>
+    public class TaxInputFragment : Intersoft.Crosslight.Android.v7.FormFragment<TaxInputViewModel>
     {
         public TaxInputFragment()
         {

@@ -10,7 +10,7 @@ namespace cymeTia.Phone.Android.Fragments
     /// <summary>
     /// Tools page; it reaches the shared AppViewModel through the container.
     /// </summary>
-    public class ToolsFragment : FormFragment<ToolsViewModel>
+    public class ToolsFragment : Intersoft.Crosslight.Android.v7.FormFragment<ToolsViewModel>
     {
         #region Construction
 

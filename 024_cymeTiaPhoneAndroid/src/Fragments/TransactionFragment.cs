@@ -15,7 +15,6 @@ using System.ComponentModel;
 using System.Text;
 using System.Drawing;
 using Android.Widget;
-using Intersoft.Crosslight.Android.Utilities;
 using Android.Content;
 using Android.OS;
 using System.Linq;
@@ -62,7 +61,7 @@ namespace cymeTia.Phone.Android.Fragments
         {
             get
             {
-                return Container.Current.Resolve<OrderViewModel>();
+                return Intersoft.AppFramework.Container.Current.Resolve<OrderViewModel>();
             }
         }
 
@@ -70,7 +69,7 @@ namespace cymeTia.Phone.Android.Fragments
         {
             get
             {
-                return Container.Current.Resolve<CommerceAppSettings>();
+                return Intersoft.AppFramework.Container.Current.Resolve<CommerceAppSettings>();
             }
 
         }

@@ -17,7 +17,6 @@ using Android.Content;
 using Android.Graphics;
 using Android.Net;
 using Android.OS;
-using Intersoft.Crosslight.Android.Utilities;
 using Android.Support.V4.Widget;
 using Android.Graphics.Drawables;
 using System.Security.Cryptography;

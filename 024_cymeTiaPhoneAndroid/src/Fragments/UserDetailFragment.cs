@@ -18,7 +18,7 @@ namespace cymeTia.Phone.Android.Fragments
     /// Form screen for the user detail view model; the presenter is set up in both constructors so
     /// either creation path gets the same dismiss behaviour.
     /// </summary>
-    public class UserDetailFragment : FormFragment<iSeller.ViewModels.UserDetailViewModel>
+    public class UserDetailFragment : Intersoft.Crosslight.Android.v7.FormFragment<iSeller.ViewModels.UserDetailViewModel>
     {
         public UserDetailFragment()
         {

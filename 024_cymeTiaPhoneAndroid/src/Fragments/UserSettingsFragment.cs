@@ -16,7 +16,7 @@ namespace cymeTia.Phone.Android.Fragments
     /// <summary>
     /// Settings form with a separator and a Save bar item.
     /// </summary>
-    public class UserSettingsFragment : FormFragment<iSeller.ViewModels.UserSettingsViewModel>
+    public class UserSettingsFragment : Intersoft.Crosslight.Android.v7.FormFragment<iSeller.ViewModels.UserSettingsViewModel>
     {
         public UserSettingsFragment()
         {

@@ -13,7 +13,7 @@ using cyleTec.ViewModels;
 
 namespace cymeTia.Phone.Android.Fragments
 {
-    public class VoidFragment : FormFragment<VoidViewModel>
+    public class VoidFragment : Intersoft.Crosslight.Android.v7.FormFragment<VoidViewModel>
     {
         #region Constructors
 

@@ -135,7 +135,7 @@ namespace norroRen.Phone.Android.Infrastructure
 		{
 			// The cast returns null if the registered dialog presenter is not a DialogPresenter;
 			// the following calls then throw into the caller's catch.
-			var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>() as DialogPresenter;
+			var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>() as Intersoft.Crosslight.Android.v7.DialogPresenter;
 
 			var nav = new NavigationParameter();
 			nav.Data = exception;
