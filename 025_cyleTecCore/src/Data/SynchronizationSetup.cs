@@ -25,7 +25,7 @@ namespace cyleTec.Data
                 // been applied.
                 ServiceProvider.AddService<ISQLiteService, SQLiteService>();
                 Container.Current.Register<ILocalDataRepository, LocalDataRepository>();
-                Container.Current.Register<ISynchronizationRepository, SynchronizationRestRepository>();
+                Container.Current.Register<ISynchronizationRepository>(null, c => new SynchronizationRestRepository(Container.Current.Resolve<AppSettings>().RestServiceUrl));
 
                 var synchronizationService = new SynchronizationService(new EntityContainer());
                 synchronizationService.SynchronizationTypes = LocalStore.EntityTypes;

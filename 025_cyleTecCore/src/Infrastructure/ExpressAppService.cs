@@ -1,7 +1,9 @@
 using Intersoft.AppFramework;
 using Intersoft.AppFramework.Identity;
 using Intersoft.Crosslight;
+using Intersoft.Crosslight.RestClient;
 using Intersoft.Crosslight.Services.Auth;
+using cyleTec.Data;
 using cyleTec.ViewModels;
 
 namespace cyleTec.Infrastructure
@@ -28,8 +30,13 @@ namespace cyleTec.Infrastructure
             Container.Current.RegisterInstance(new AppViewModel());
             Container.Current.RegisterInstance(new OrderViewModel());
 
-            // Created when first resolved, after the service addresses have been applied.
-            Container.Current.Register<IUserRepository, UserRepository>();
+            // Every REST repository gets its own client, which reads and writes the app's domain
+            // types by their type names.
+            Container.Current.Register<IRestClient>(null, c => new RestClient { TypeResolver = new CyleTecEntityTypeResolver() });
+
+            // Created when first resolved, after the service addresses have been applied; the
+            // sign-in sends the store id along.
+            Container.Current.Register<IUserRepository, StoreUserRepository>();
 
             ServiceProvider.AddService<IAuthenticationService, AuthenticationService>();
             ServiceProvider.AddService<IUserService, UserService>();

@@ -7,11 +7,17 @@ namespace cyleTec.Infrastructure
 {
     /// <summary>
     /// The address of the store's remote service, read through the user settings service (the
-    /// "ServiceSettings.settings" file of the app's local storage). The addresses in AppSettings
-    /// are derived from it: the REST, identity, authentication, push and image services live under it.
+    /// "ServiceSettings.settings" file of the app's local storage), or, when that file has none,
+    /// from the environment variable CYMETIA_SERVICE_URL. The addresses in AppSettings are derived
+    /// from it: the REST, identity, authentication, push and image services live under it.
     /// </summary>
     public class ServiceSettings
     {
+        /// <summary>
+        /// The environment variable that gives the service address when the settings file has none.
+        /// </summary>
+        public const string ServiceUrlVariable = "CYMETIA_SERVICE_URL";
+
         public ServiceSettings()
         {
         }
@@ -30,10 +36,14 @@ namespace cyleTec.Infrastructure
             var settingsService = ServiceProvider.GetService<IUserSettingsService>();
             var settings = settingsService != null ? await settingsService.Load<ServiceSettings>() : null;
 
-            if (settings == null || string.IsNullOrWhiteSpace(settings.ServiceUrl))
+            string baseUrl = settings != null ? settings.ServiceUrl : null;
+            if (string.IsNullOrWhiteSpace(baseUrl))
+                baseUrl = Environment.GetEnvironmentVariable(ServiceUrlVariable);
+
+            if (string.IsNullOrWhiteSpace(baseUrl))
                 return false;
 
-            string baseUrl = settings.ServiceUrl.Trim();
+            baseUrl = baseUrl.Trim();
             if (!baseUrl.EndsWith("/", StringComparison.Ordinal))
                 baseUrl += "/";
 
