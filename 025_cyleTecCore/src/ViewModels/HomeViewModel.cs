@@ -21,6 +21,8 @@ namespace cyleTec.ViewModels
         /// </summary>
         public const string StoreIdProperty = "StoreId";
 
+        private const string RefusedMessage = "The store id, user name or password is not correct.";
+
         private string _storeId;
         private string _userName;
         private string _password;
@@ -157,11 +159,14 @@ namespace cyleTec.ViewModels
                 signedIn = await accountService.SignInAsync(account);
 
                 if (!signedIn)
-                    failure = "The store id, user name or password is not correct.";
+                    failure = RefusedMessage;
             }
             catch (Exception ex)
             {
-                failure = ex.Message;
+                // The authenticator hands on the sign-in's fault wrapped in an AggregateException; a
+                // refusal by the identity service is an AuthenticationException.
+                Exception error = ex is AggregateException ? ex.GetBaseException() : ex;
+                failure = error is AuthenticationException ? RefusedMessage : error.Message;
             }
             finally
             {
