@@ -108,7 +108,7 @@ namespace cymeTia.Phone.Android
             get
             {
                 // Resolved from the container on every access, not cached.
-                return ((IDependencyResolver) Container.Current).Resolve<CommerceAppSettings>();
+                return ((IDependencyResolver) Intersoft.AppFramework.Container.Current).Resolve<CommerceAppSettings>();
             }
         }
 

@@ -36,7 +36,7 @@ namespace cymeTia.Phone.Android.Activities
 
         public CommerceAppSettings CommerceAppSettings
 		{
-			get { return Container.Current.Resolve<CommerceAppSettings>(); }
+			get { return Intersoft.AppFramework.Container.Current.Resolve<CommerceAppSettings>(); }
 		}
 
         protected override void OnCreate(Bundle bundle)
@@ -50,7 +50,7 @@ namespace cymeTia.Phone.Android.Activities
             var package_info = PackageManager.GetPackageInfo(PackageName, 0);
             if (package_info != null)
             {
-                var viewModel = Container.Current.Resolve<cyleTec.ViewModels.AppViewModel>();
+                var viewModel = Intersoft.AppFramework.Container.Current.Resolve<cyleTec.ViewModels.AppViewModel>();
                 viewModel.GooglePlayVersion = package_info.VersionName;
             }
         }

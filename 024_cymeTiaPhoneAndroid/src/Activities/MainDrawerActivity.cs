@@ -43,7 +43,7 @@ namespace cymeTia.Phone.Android.Activities
             Window.AddFlags(global::Android.Views.WindowManagerFlags.KeepScreenOn);
 
             // The app view model is initialized once the drawer activity exists.
-            Intersoft.AppFramework.Container.Current.Resolve<AppViewModel>().Initialize();
+            Container.Current.Resolve<AppViewModel>().Initialize();
         }
 
         /// <summary>

@@ -57,12 +57,12 @@ namespace cymeTia.Phone.Android.Fragments
         /// </summary>
         private CommerceAppSettings CommerceAppSetting
 		{
-			get { return Container.Current.Resolve<CommerceAppSettings> (); }
+			get { return Intersoft.AppFramework.Container.Current.Resolve<CommerceAppSettings> (); }
 		}
         
         private AppViewModel AppViewModel
 		{
-			get { return Container.Current.Resolve<AppViewModel> (); }
+			get { return Intersoft.AppFramework.Container.Current.Resolve<AppViewModel> (); }
 		}
 
         private EntityContainer EntityContainer { get; set; }

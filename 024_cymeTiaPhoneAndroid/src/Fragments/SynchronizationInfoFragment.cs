@@ -50,14 +50,14 @@ namespace cymeTia.Phone.Android.Fragments
 
         private CommerceAppSettings CommerceAppSetting
         {
-            get { return Container.Current.Resolve<CommerceAppSettings>(); }
+            get { return Intersoft.AppFramework.Container.Current.Resolve<CommerceAppSettings>(); }
         }
 
         private EntityContainer EntityContainer { get; set; }
 
         private AppViewModel AppViewModel
         {
-            get { return Container.Current.Resolve<AppViewModel>(); }
+            get { return Intersoft.AppFramework.Container.Current.Resolve<AppViewModel>(); }
         }
 
         protected override void Initialize()
