@@ -1,6 +1,7 @@
 using Intersoft.AppFramework;
 using Intersoft.AppFramework.Identity;
 using Intersoft.Crosslight;
+using Intersoft.Crosslight.Data.SQLite;
 using Intersoft.Crosslight.RestClient;
 using Intersoft.Crosslight.Services.Auth;
 using cyleTec.Data;
@@ -33,6 +34,10 @@ namespace cyleTec.Infrastructure
             // Every REST repository gets its own client, which reads and writes the app's domain
             // types by their type names.
             Container.Current.Register<IRestClient>(null, c => new RestClient { TypeResolver = new CyleTecEntityTypeResolver() });
+
+            // The local database (AppSettings.LocalDatabaseName) is opened through the framework's
+            // SQLite connection; the SQLite service asks the container for this factory.
+            Container.Current.Register<System.Func<string, ISQLiteAsyncConnection>>(null, c => path => new SQLiteAsyncConnection(path));
 
             // Created when first resolved, after the service addresses have been applied; the
             // sign-in sends the store id along.
