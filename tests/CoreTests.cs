@@ -1,0 +1,143 @@
+using System;
+using System.Collections.Generic;
+using Android.App;
+using Android.Content;
+using Android.Widget;
+using cyleTec;
+using cyleTec.Infrastructure;
+using cyleTec.ViewModels;
+using cymeTia.Phone.Android.Activities;
+using cymeTia.Phone.Android.Infrastructure;
+using Intersoft.Crosslight;
+using Intersoft.AppFramework;
+using Intersoft.AppFramework.Identity;
+using Xunit;
+
+namespace cymeTia.Tests
+{
+    // Issue 4: the framework core's binding, commands, navigation, services, events and licence check, on the app
+    // as its start leaves it (the sign-in screen, HomeActivity, bound to HomeViewModel by LoginBindingProvider).
+    public class CoreTests
+    {
+        // The sign-in screen opened as the app's start opens its root view: an intent naming the activity.
+        static IViewContext SignInScreen()
+        {
+            if (!(ActivityThread.TopActivity is HomeActivity))
+                Device.Run(() => Application.Context.StartActivity(new Intent(Application.Context, typeof(HomeActivity)).AddFlags(ActivityFlags.NewTask)));
+            var screen = ActivityThread.TopActivity as IViewContext;
+            Assert.IsType<HomeViewModel>(screen.ViewModel);
+            return screen;
+        }
+
+        [Fact]
+        public void SignInFieldReachesTheViewModelAndBack()
+        {
+            var screen = SignInScreen();
+            Device.Run(() =>
+            {
+                var vm = (HomeViewModel)screen.ViewModel;
+                var field = screen.FindName<EditText>("UsernameTextField");
+
+                vm.UserName = "alice";
+                Assert.Equal("alice", field.Text);
+
+                // as a user types: focus, text, focus leaves (the default trigger writes back on focus loss)
+                field.RequestFocus();
+                field.Text = "bob";
+                Assert.Equal("alice", vm.UserName);
+                screen.FindName<EditText>("PasswordTextField").RequestFocus();
+                Assert.Equal("bob", vm.UserName);
+            });
+        }
+
+        [Fact]
+        public void SignInCommandReportsCanExecuteAsTheFieldsFill()
+        {
+            Device.Run(() =>
+            {
+                var vm = new HomeViewModel();
+                int changes = 0;
+                vm.LoginCommand.CanExecuteChanged += (s, e) => changes++;
+
+                vm.StoreId = "S1";
+                vm.UserName = "   ";
+                vm.Password = "secret";
+                Assert.False(vm.LoginCommand.CanExecute(null));
+
+                vm.UserName = "alice";
+                Assert.True(vm.LoginCommand.CanExecute(null));
+                Assert.True(changes >= 4);
+            });
+        }
+
+        [Fact]
+        public void BindingModeDecidesWhetherTheViewWritesBack()
+        {
+            Device.Run(() =>
+            {
+                var vm = new HomeViewModel { UserName = "alice", StoreId = "S1" };
+                var byDefault = new EditText(Application.Context);
+                var oneWay = new EditText(Application.Context);
+                BindingManager.Register(null, new BindingContext(byDefault, BindableProperties.TextProperty, new BindingDescription("UserName", vm) { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged }));
+                BindingManager.Register(null, new BindingContext(oneWay, BindableProperties.TextProperty, new BindingDescription("StoreId", vm, BindingMode.OneWay) { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged }));
+
+                byDefault.Text = "carol";   // an EditText's adapter declares Text two-way
+                oneWay.Text = "S2";
+                Assert.Equal("carol", vm.UserName);
+                Assert.Equal("S1", vm.StoreId);
+            });
+        }
+
+        [Fact]
+        public void NavigationFindsTheViewRegisteredForAViewModel()
+        {
+            Device.Run(() =>
+            {
+                Assert.Equal(typeof(HomeActivity), ApplicationManager.FindViewContextType(new NavigationTarget(typeof(HomeViewModel))));
+                Assert.Null(ApplicationManager.FindViewContextType(new NavigationTarget(typeof(string))));
+            });
+        }
+
+        [Fact]
+        public void ProviderAndContainerResolveTheAppServiceRegistrations()
+        {
+            Device.Run(() =>
+            {
+                // the app's service registers its services as the app's initializer has it created
+                new ExpressAppService(ServiceProvider.GetService<IApplicationService>().GetContext());
+
+                var settings = ServiceProvider.GetService<IUserSettingsService>();
+                Assert.IsType<UserSettingsService>(settings);
+                Assert.Same(settings, ServiceProvider.GetService<IUserSettingsService>());
+                Assert.NotSame(settings, ServiceProvider.GetService<IUserSettingsService>(true));
+                Assert.Same(Container.Current.Resolve<AppViewModel>(), Container.Current.Resolve<AppViewModel>());
+                Assert.IsType<UserRepository>(Container.Current.Resolve<IUserRepository>());
+            });
+        }
+
+        [Fact]
+        public void EventAggregatorDeliversToSubscribersUntilTheyLeave()
+        {
+            var aggregator = new EventAggregator();
+            var received = new List<Exception>();
+            Action<Exception> handler = received.Add;
+            aggregator.Subscribe<FatalEvent, Exception>(handler);
+
+            var first = new InvalidOperationException("first");
+            aggregator.Publish<FatalEvent, Exception>(first);
+            aggregator.Unsubscribe<FatalEvent, Exception>(handler);
+            aggregator.Publish<FatalEvent, Exception>(new InvalidOperationException("second"));
+
+            Assert.Equal(new[] { first }, received);
+        }
+
+        [Fact]
+        public void LicenceCheckDoesNotPassAndRunsTheEvaluationCallback()
+        {
+            bool evaluation = false;
+            Assert.False(ApplicationLicensing.ValidateLicense(new NotificationBroadcastReceiver(), () => evaluation = true));
+            Assert.True(evaluation);
+            Assert.Throws<ArgumentNullException>(() => ApplicationLicensing.ValidateLicense(null, () => { }));
+        }
+    }
+}

@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using Android.App;
+using Android.OS;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Android;
+
+namespace cymeTia.Tests
+{
+    // The stand-in's device in this test process, started as the app's start starts it (the Application, then the
+    // framework's and app's initializers; the app's own start pieces join them once they are in the build) on a UI thread of its own. Run(...) does a step on that UI thread and then runs
+    // its queue until idle, as the host does after each command.
+    public static class Device
+    {
+        static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+        static readonly Lazy<bool> started = new Lazy<bool>(Start, LazyThreadSafetyMode.ExecutionAndPublication);
+
+        public static string DataDirectory { get; } = Path.Combine(Path.GetTempPath(), "cymeTia-tests-" + Guid.NewGuid().ToString("N"));
+
+        static bool Start()
+        {
+            var ready = new ManualResetEventSlim();
+            var thread = new Thread(() =>
+            {
+                Looper.PrepareMainLooper();
+                ready.Set();
+                foreach (var action in work.GetConsumingEnumerable()) action();
+            }) { IsBackground = true, Name = "device UI" };
+            thread.Start();
+            ready.Wait();
+
+            Directory.CreateDirectory(DataDirectory);
+            ActivityThread.DataDirectory = DataDirectory;
+            Assembly.Load("cymeTia.Phone.Android");
+            Step(() =>
+            {
+                ActivityThread.StartApplication(ActivityThread.FindApplicationType());
+                // the framework's and the app's initializers, as the app's start (LaunchActivity) runs them
+                IApplicationHost host = new cymeTia.Phone.Android.LaunchActivity();
+                var initializer = new PlatformInitializer();
+                initializer.RunFrameworkInitializer(host);
+                initializer.RunAppInitializer(host);
+                initializer.RunExternalInitializer(host);
+            });
+            return true;
+        }
+
+        static void Step(Action action)
+        {
+            Exception failure = null;
+            var done = new ManualResetEventSlim();
+            work.Add(() =>
+            {
+                try
+                {
+                    if (action != null) new Handler(Looper.MainLooper).Post(action);
+                    Looper.MainLooper.Drain(200);
+                }
+                catch (Exception e) { failure = e; }
+                finally { done.Set(); }
+            });
+            if (!done.Wait(TimeSpan.FromSeconds(60))) throw new TimeoutException("the UI thread did not become idle");
+            if (failure != null) throw new TargetInvocationException(failure);
+        }
+
+        /// <summary>Runs the action on the started device's UI thread, then its queue until idle.</summary>
+        public static void Run(Action action)
+        {
+            _ = started.Value;
+            Step(action);
+        }
+
+        public static T Run<T>(Func<T> function)
+        {
+            T result = default(T);
+            Run(() => { result = function(); });
+            return result;
+        }
+    }
+}
