@@ -69,9 +69,11 @@ namespace cymeTia.Tests
         /// <summary>Runs the action on the started device's UI thread, then its queue until idle.</summary>
         public static void Run(Action action)
         {
-            _ = started.Value;
+            EnsureStarted();
             Step(action);
         }
+
+        public static void EnsureStarted() => _ = started.Value;
 
         public static T Run<T>(Func<T> function)
         {

@@ -41,7 +41,11 @@ namespace Intersoft.Crosslight.Containers
 				lock (CurrentLock)
 				{
 					if (current == null)
+					{
 						current = new IocContainer();
+						// The SQLite store's connection to a database file, which SQLiteService asks the activator for.
+						current.Register<Func<string, Data.SQLite.ISQLiteAsyncConnection>>(null, c => path => new Data.SQLite.SQLiteAsyncConnection(path));
+					}
 
 					return current;
 				}

@@ -1,0 +1,67 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using cyleTec.Data;
+using cyleTec.DomainModels;
+using Intersoft.AppFramework;
+using Intersoft.AppFramework.Models;
+using Intersoft.AppFramework.ModelServices;
+using Intersoft.Crosslight.Data.ComponentModel;
+using Xunit;
+
+namespace cymeTia.Tests
+{
+    // Issues 5 and 7: the app's local data in a SQLite file through 004's local repositories, as the app joins them
+    // (SynchronizationSetup registers the SQLite service and the local data repository), queried with 008's descriptors.
+    public class LocalDataTests
+    {
+        // A database of its own in the device's (temporary) data folder, not synchronized: reads go to the file.
+        static async Task<string> NewDatabase()
+        {
+            Device.EnsureStarted();
+            var name = "test-" + Guid.NewGuid().ToString("N") + ".db3";
+            Container.Current.RegisterInstance(new AppSettings { LocalDatabaseName = name, EnableDataSynchronization = false });
+            SynchronizationSetup.EnsureRegistered();
+            await Container.Current.Resolve<ILocalDataRepository>().CreateTablesAsync(typeof(Customer));
+            return name;
+        }
+
+        static async Task Save(params Customer[] customers)
+        {
+            var repository = new EditableLocalEntityRepository<Customer>();
+            foreach (var customer in customers) repository.Insert(customer);
+            Assert.NotNull(await repository.SaveChangesAsync());
+        }
+
+        [Fact]
+        public async Task EntitiesAreWrittenToTheFileAndReadBack()
+        {
+            var name = await NewDatabase();
+            var id = Guid.NewGuid();
+            await Save(new Customer { Id = id, Name = "Ann", LoyaltyPoints = 12.5m });
+
+            Assert.Single(Directory.GetFiles(Device.DataDirectory, name, SearchOption.AllDirectories));
+            var read = await new LocalDataRepository().GetSingleAsync<Customer>(id);
+            Assert.Equal("Ann", read.Name);
+            Assert.Equal(12.5m, read.LoyaltyPoints);
+        }
+
+        [Fact]
+        public async Task EntitiesAreQueriedWithAFilterAndASort()
+        {
+            await NewDatabase();
+            await Save(new Customer { Id = Guid.NewGuid(), Name = "Cid", LoyaltyPoints = 30 },
+                       new Customer { Id = Guid.NewGuid(), Name = "Ann", LoyaltyPoints = 10 },
+                       new Customer { Id = Guid.NewGuid(), Name = "Bea", LoyaltyPoints = 20 },
+                       new Customer { Id = Guid.NewGuid(), Name = "Dan", LoyaltyPoints = 5 });
+
+            var query = new QueryDescriptor();
+            query.FilterDescriptors.Add(new FilterDescriptor("LoyaltyPoints", FilterOperator.IsGreaterThanOrEqualTo, 10m));
+            query.SortDescriptors.Add(new SortDescriptor("Name", ListSortDirection.Descending));
+            var result = await new EditableLocalEntityRepository<Customer>().GetAllAsync(new SelectParameter(query));
+
+            Assert.Equal(new[] { "Cid", "Bea", "Ann" }, result.Items.Select(c => c.Name));
+        }
+    }
+}
