@@ -1,0 +1,76 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using cyleTec.Infrastructure;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Containers;
+using Intersoft.Crosslight.Services.Connectivity;
+using Intersoft.Crosslight.Services.Connectivity.Android;
+using Intersoft.Crosslight.Services.Connectivity.Peripheral;
+using Intersoft.Crosslight.Services.Connectivity.Peripheral.NanoHttpd.Android;
+using Intersoft.Crosslight.Services.Payment;
+using Intersoft.Crosslight.Services.Payment.Android;
+using Xunit;
+
+namespace cymeTia.Tests
+{
+    // Issue 8: peripherals, card payment and the socket service on the stand-in device, which has no Bluetooth
+    // adapter and no Java side for the payment SDKs (their calls answer the type's default).
+    public class PeripheralPaymentTests
+    {
+        [Fact]
+        public void BluetoothSearchReportsNoDeviceWithoutAnError()
+        {
+            Task<System.Collections.Generic.IEnumerable<PeripheralDevice>> search = null;
+            Device.Run(() =>
+            {
+                // the connectivity part's registrations (its service initializer), which the scan's receiver looks up
+                new Intersoft.Crosslight.Services.Connectivity.Android.ServiceInitializer().InitializeServices(null);
+                search = ServiceProvider.GetService<IBluetoothService>().GetAvailableDevices("", 300);
+            });
+
+            Assert.True(search.Wait(TimeSpan.FromSeconds(10)));
+            Assert.Empty(search.Result);
+        }
+
+        [Fact]
+        public void CardPaymentReachesTheSdkAndComesBackWithItsAnswer()
+        {
+            var payment = new DaltaTiaPaymentService();
+            Task<DaltaTiaVerifyStaffPinResponse> pin = null;
+            // the staff PIN check that starts a card payment: a call into the SDK, whose instance is null here
+            Device.Run(() => pin = payment.VerifyStaffPin(new TransactionData()));
+
+            Assert.True(pin.Wait(TimeSpan.FromSeconds(10)));
+            Assert.IsType<NullReferenceException>(pin.Result.Exception);
+            Assert.Equal(VerifyPinStatus.Failed, pin.Result.Status);
+        }
+
+        [Fact]
+        public void CardPaymentIsRefusedWhileTheSdkIsNotInitialized()
+        {
+            ServiceProvider.AddService<IDaltaTiaPaymentService, DaltaTiaPaymentService>();
+            var result = new DaltaTiaCardReaderService().StartTransaction(new PeripheralDevice("ST100", "00:11:22:33:44:55", ""), TransactionType.Payment, new TransactionData { Amount = 10 }).Result;
+
+            Assert.False(result.Success);
+            Assert.Equal(TransactionStatus.InitializationFailed, result.Status);
+        }
+
+        [Fact]
+        public void SocketServiceIsRegisteredAsTheAppRegistersIt()
+        {
+            Device.Run(() =>
+            {
+                // 024 AppInitializer.InitializeApplication's registrations
+                ServiceProvider.AddService<ISocketService, NanoHttpdSocketService>();
+                Intersoft.Crosslight.Services.Connectivity.Peripheral.Android.PeripheralService.RegisterAdapter<IPeripheralAdapter, NanoHttpdSocketAdapter>("DefaultSocket");
+                var socket = ServiceProvider.GetService<ISocketService>() as NanoHttpdSocketService;
+                socket.TypeResolver = new CyleTecEntityTypeResolver();
+
+                Assert.Same(socket, ServiceProvider.GetService<ISocketService>());
+                Assert.IsType<CyleTecEntityTypeResolver>(socket.TypeResolver);
+                Assert.IsType<NanoHttpdSocketAdapter>(IocContainer.Current.Resolve<IPeripheralAdapter>("DefaultSocket"));
+            });
+        }
+    }
+}
