@@ -19,20 +19,10 @@ namespace cymeTia.Tests
     // as its start leaves it (the sign-in screen, HomeActivity, bound to HomeViewModel by LoginBindingProvider).
     public class CoreTests
     {
-        // The sign-in screen opened as the app's start opens its root view: an intent naming the activity.
-        static IViewContext SignInScreen()
-        {
-            if (!(ActivityThread.TopActivity is HomeActivity))
-                Device.Run(() => Application.Context.StartActivity(new Intent(Application.Context, typeof(HomeActivity)).AddFlags(ActivityFlags.NewTask)));
-            var screen = ActivityThread.TopActivity as IViewContext;
-            Assert.IsType<HomeViewModel>(screen.ViewModel);
-            return screen;
-        }
-
         [Fact]
         public void SignInFieldReachesTheViewModelAndBack()
         {
-            var screen = SignInScreen();
+            var screen = Device.SignInScreen();
             Device.Run(() =>
             {
                 var vm = (HomeViewModel)screen.ViewModel;

@@ -4,7 +4,9 @@ using System.IO;
 using System.Reflection;
 using System.Threading;
 using Android.App;
+using Android.Content;
 using Android.OS;
+using cymeTia.Phone.Android.Activities;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Android;
 
@@ -74,6 +76,17 @@ namespace cymeTia.Tests
         }
 
         public static void EnsureStarted() => _ = started.Value;
+
+        /// <summary>The sign-in screen, opened as the app's start opens its root view (an intent naming the activity) when it is not on top.</summary>
+        public static IViewContext SignInScreen()
+        {
+            Run(() =>
+            {
+                if (!(ActivityThread.TopActivity is HomeActivity))
+                    Application.Context.StartActivity(new Intent(Application.Context, typeof(HomeActivity)).AddFlags(ActivityFlags.NewTask));
+            });
+            return ActivityThread.TopActivity as IViewContext;
+        }
 
         public static T Run<T>(Func<T> function)
         {

@@ -1,0 +1,50 @@
+using System.Linq;
+using Android.App;
+using cyleTec.ViewModels;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Forms;
+using Xunit;
+
+namespace cymeTia.Tests
+{
+    // Issue 5: a form built from a view model's form metadata, and its save refused while a required field is empty.
+    public class FormsTests
+    {
+        [Fact]
+        public void FormIsBuiltFromTheViewModelsMetadataWithAnEditorForEachField()
+        {
+            Device.Run(() =>
+            {
+                var form = FormDefinition.CreateFrom(FormDefinition.GetMetadataType(typeof(VoidViewModel)));
+                var reason = form.GetProperties().Single();
+
+                Assert.Equal("Reason", reason.PropertyName);
+                Assert.Equal("Reason", reason.Caption);
+                Assert.Equal(EditorType.MultiLineString, reason.EditorType);
+                // the platform's form builder (registered by the framework's initializer) has an editor for it
+                var builders = (Intersoft.Crosslight.Android.FormBuilderService)ServiceProvider.GetService<IFormBuilderService>();
+                Assert.NotNull(builders.GetViewBuilder(form));
+                Assert.NotNull(builders.GetViewBuilder(reason));
+            });
+        }
+
+        [Fact]
+        public void SaveIsRefusedWhileTheRequiredReasonIsEmpty()
+        {
+            var vm = new VoidViewModel();
+            // the screen its messages show on (the void form's own view, VoidFragment, is not in the build yet)
+            vm.MessagePresenter.SetOwner(Device.SignInScreen());
+            AlertDialog shown = null;
+            Device.Run(() => vm.SaveCommand.Execute(null));
+            Device.Run(() =>
+            {
+                shown = ActivityThread.ShowingDialogs.OfType<AlertDialog>().LastOrDefault();
+                shown?.Dismiss();
+            });
+
+            Assert.NotNull(shown);
+            Assert.Equal("Enter the reason.", shown.MessageText);
+            Assert.Equal("Void", shown.TitleText);
+        }
+    }
+}
