@@ -17,11 +17,11 @@ namespace cymeTia.Tests
     public class LocalDataTests
     {
         // A database of its own in the device's (temporary) data folder, not synchronized: reads go to the file.
-        static async Task<string> NewDatabase()
+        static async Task<string> NewDatabase(bool synchronized = false)
         {
             Device.EnsureStarted();
             var name = "test-" + Guid.NewGuid().ToString("N") + ".db3";
-            Container.Current.RegisterInstance(new AppSettings { LocalDatabaseName = name, EnableDataSynchronization = false });
+            Container.Current.RegisterInstance(new AppSettings { LocalDatabaseName = name, EnableDataSynchronization = synchronized });
             SynchronizationSetup.EnsureRegistered();
             await Container.Current.Resolve<ILocalDataRepository>().CreateTablesAsync(typeof(Customer));
             return name;
@@ -62,6 +62,55 @@ namespace cymeTia.Tests
             var result = await new EditableLocalEntityRepository<Customer>().GetAllAsync(new SelectParameter(query));
 
             Assert.Equal(new[] { "Cid", "Bea", "Ann" }, result.Items.Select(c => c.Name));
+        }
+    
+        [Fact]
+        public async Task StringFiltersIgnoreCaseAndCompositeFiltersCanBeAlternatives()
+        {
+            await NewDatabase();
+            await Save(new Customer { Id = Guid.NewGuid(), Name = "Anna Smith", Email = "a@x.org" },
+                       new Customer { Id = Guid.NewGuid(), Name = "Bob Smithers", Email = "b@y.org" },
+                       new Customer { Id = Guid.NewGuid(), Name = "Cy Jones", Email = "c@x.org" });
+
+            var contains = new QueryDescriptor();
+            contains.FilterDescriptors.Add(new FilterDescriptor("Name", FilterOperator.Contains, "SMITH"));
+            contains.SortDescriptors.Add(new SortDescriptor("Name"));
+            var either = new QueryDescriptor();
+            var composite = new CompositeFilterDescriptor { LogicalOperator = FilterCompositionLogicalOperator.Or };
+            composite.FilterDescriptors.Add(new FilterDescriptor("Name", FilterOperator.StartsWith, "cy"));
+            composite.FilterDescriptors.Add(new FilterDescriptor("Email", FilterOperator.EndsWith, "@y.org"));
+            either.FilterDescriptors.Add(composite);
+            either.SortDescriptors.Add(new SortDescriptor("Email"));
+
+            var repository = new EditableLocalEntityRepository<Customer>();
+            Assert.Equal(new[] { "Anna Smith", "Bob Smithers" }, (await repository.GetAllAsync(new SelectParameter(contains))).Items.Select(c => c.Name));
+            Assert.Equal(new[] { "Bob Smithers", "Cy Jones" }, (await repository.GetAllAsync(new SelectParameter(either))).Items.Select(c => c.Name));
+        }
+
+        [Fact]
+        public async Task SynchronizationKeepsPendingChangesUntilFinalized()
+        {
+            await NewDatabase(synchronized: true);
+            var store = Container.Current.Resolve<ILocalDataRepository>();
+            var kept = new Customer { Id = Guid.NewGuid(), Name = "Kept" };
+            var dropped = new Customer { Id = Guid.NewGuid(), Name = "Dropped" };
+            await store.InsertAsync(kept);
+            await store.InsertAsync(dropped);
+            Assert.Equal(2, (await store.GetPendingChangesAsync(typeof(Customer))).Cast<Customer>().Count());
+
+            // a row added and deleted before any synchronization leaves nothing to send
+            await store.DeleteAsync(dropped);
+            var pending = (await store.GetPendingChangesAsync(typeof(Customer))).Cast<Customer>().ToList();
+            Assert.Equal(new[] { "Kept" }, pending.Select(c => c.Name));
+
+            // the server's answer ends the bookkeeping: nothing pending, the row stays
+            await store.FinalizeSynchronizationAsync(pending, pending);
+            Assert.Empty(await store.GetPendingChangesAsync(typeof(Customer)));
+
+            // deleting a synchronized row is a pending deletion, no longer read
+            await store.DeleteAsync(kept);
+            Assert.Single((await store.GetPendingChangesAsync(typeof(Customer))).Cast<Customer>());
+            Assert.Empty((await store.GetAllAsync<Customer>()).Items);
         }
     }
 }
