@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Android.App;
 using Android.Content;
 using Android.Widget;
 using cyleTec;
+using cyleTec.DomainModels;
+using cyleTec.Models;
 using cyleTec.Infrastructure;
 using cyleTec.ViewModels;
 using cymeTia.Phone.Android.Activities;
@@ -75,6 +78,60 @@ namespace cymeTia.Tests
                 oneWay.Text = "S2";
                 Assert.Equal("carol", vm.UserName);
                 Assert.Equal("S1", vm.StoreId);
+            });
+        }
+
+        [Fact]
+        public void BindingFollowsAReplacedObjectAlongItsPathAndANullOne()
+        {
+            Device.Run(() =>
+            {
+                var vm = new VoidViewModel();
+                vm.Item.Reason = "damaged";
+                var view = new TextView(Application.Context);
+                BindingManager.Register(null, new BindingContext(view, BindableProperties.TextProperty, new BindingDescription("Item.Reason", vm)));
+                Assert.Equal("damaged", view.Text);
+
+                vm.Item = new VoidInput { Reason = "duplicate" };
+                Assert.Equal("duplicate", view.Text);
+                vm.Item = null;
+                Assert.Equal("", view.Text);
+            });
+        }
+
+        [Fact]
+        public void BindingFormatsForTheViewAndParsesTheTypedTextBack()
+        {
+            Device.Run(() =>
+            {
+                var customer = new Customer { LoyaltyPoints = 1234.5m };
+                var shown = new TextView(Application.Context);
+                var typed = new EditText(Application.Context);
+                BindingManager.Register(null, new BindingContext(shown, BindableProperties.TextProperty, new BindingDescription("LoyaltyPoints", customer) { StringFormat = "N2", ConverterCulture = CultureInfo.InvariantCulture }));
+                BindingManager.Register(null, new BindingContext(typed, BindableProperties.TextProperty, new BindingDescription("LoyaltyPoints", customer) { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged }));
+                Assert.Equal("1,234.50", shown.Text);
+
+                typed.Text = "7.25";
+                Assert.Equal(7.25m, customer.LoyaltyPoints);
+                Assert.Equal("7.25", shown.Text);
+            });
+        }
+
+        [Fact]
+        public void AnUnregisteredBindingNoLongerCarriesChanges()
+        {
+            Device.Run(() =>
+            {
+                var vm = new HomeViewModel { UserName = "alice" };
+                var field = new EditText(Application.Context);
+                var binding = new BindingContext(field, BindableProperties.TextProperty, new BindingDescription("UserName", vm) { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
+                BindingManager.Register(null, binding);
+                BindingManager.Unregister(null, binding);
+
+                vm.UserName = "bob";
+                Assert.Equal("alice", field.Text);
+                field.Text = "carol";
+                Assert.Equal("bob", vm.UserName);
             });
         }
 
