@@ -10,7 +10,6 @@ using cyleTec.Models;
 using cyleTec.Infrastructure;
 using cyleTec.ViewModels;
 using cymeTia.Phone.Android.Activities;
-using cymeTia.Phone.Android.Infrastructure;
 using Intersoft.Crosslight;
 using Intersoft.AppFramework;
 using Intersoft.AppFramework.Identity;
@@ -182,7 +181,7 @@ namespace cymeTia.Tests
         public void LicenceCheckDoesNotPassAndRunsTheEvaluationCallback()
         {
             bool evaluation = false;
-            Assert.False(ApplicationLicensing.ValidateLicense(new NotificationBroadcastReceiver(), () => evaluation = true));
+            Assert.False(ApplicationLicensing.ValidateLicense(new cymeTia.Phone.Android.LaunchActivity(), () => evaluation = true));
             Assert.True(evaluation);
             Assert.Throws<ArgumentNullException>(() => ApplicationLicensing.ValidateLicense(null, () => { }));
         }

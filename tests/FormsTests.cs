@@ -31,9 +31,10 @@ namespace cymeTia.Tests
         [Fact]
         public void SaveIsRefusedWhileTheRequiredReasonIsEmpty()
         {
-            var vm = new VoidViewModel();
             // the screen its messages show on (the void form's own view, VoidFragment, is not in the build yet)
-            vm.MessagePresenter.SetOwner(Device.SignInScreen());
+            var screen = Device.SignInScreen();
+            var vm = new VoidViewModel();
+            vm.MessagePresenter.SetOwner(screen);
             AlertDialog shown = null;
             Device.Run(() => vm.SaveCommand.Execute(null));
             Device.Run(() =>
