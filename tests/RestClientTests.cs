@@ -5,6 +5,7 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
 using cyleTec.DomainModels;
+using cyleTec.Infrastructure;
 using Intersoft.Crosslight.RestClient;
 using Xunit;
 
@@ -65,6 +66,19 @@ namespace cymeTia.Tests
                 Assert.Equal("S1", server.Header);
                 Assert.Equal("Ann Lee", response.Data.Name);
                 Assert.Equal(12.5m, response.Data.LoyaltyPoints);
+            }
+        }
+
+        [Fact]
+        public async Task TypesNamedByTheServerAreReadAsTheAppsOwnThroughItsTypeResolver()
+        {
+            using (var server = new LoopbackServer(HttpStatusCode.OK, "[{\"$type\":\"Store.Server.Models.Customer, Store.Server\",\"Name\":\"Ann\"}]"))
+            {
+                var client = new RestClient(server.Url) { TypeResolver = new CyleTecEntityTypeResolver() };
+                var response = await client.ExecuteAsync<object[]>(new RestRequest("customers"));
+
+                Assert.Null(response.ErrorException);
+                Assert.Equal("Ann", Assert.IsType<Customer>(Assert.Single(response.Data)).Name);
             }
         }
 
