@@ -1,0 +1,189 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using Android.App;
+using Android.Content;
+using Android.Widget;
+using cyleTec;
+using cyleTec.DomainModels;
+using cyleTec.Models;
+using cyleTec.Infrastructure;
+using cyleTec.ViewModels;
+using cymeTia.Phone.Android.Activities;
+using Intersoft.Crosslight;
+using Intersoft.AppFramework;
+using Intersoft.AppFramework.Identity;
+using Xunit;
+
+namespace cymeTia.Tests
+{
+    // Issue 4: the framework core's binding, commands, navigation, services, events and licence check, on the app
+    // as its start leaves it (the sign-in screen, HomeActivity, bound to HomeViewModel by LoginBindingProvider).
+    public class CoreTests
+    {
+        [Fact]
+        public void SignInFieldReachesTheViewModelAndBack()
+        {
+            var screen = Device.SignInScreen();
+            Device.Run(() =>
+            {
+                var vm = (HomeViewModel)screen.ViewModel;
+                var field = screen.FindName<EditText>("UsernameTextField");
+
+                vm.UserName = "alice";
+                Assert.Equal("alice", field.Text);
+
+                // as a user types: focus, text, focus leaves (the default trigger writes back on focus loss)
+                field.RequestFocus();
+                field.Text = "bob";
+                Assert.Equal("alice", vm.UserName);
+                screen.FindName<EditText>("PasswordTextField").RequestFocus();
+                Assert.Equal("bob", vm.UserName);
+            });
+        }
+
+        [Fact]
+        public void SignInCommandReportsCanExecuteAsTheFieldsFill()
+        {
+            Device.Run(() =>
+            {
+                var vm = new HomeViewModel();
+                int changes = 0;
+                vm.LoginCommand.CanExecuteChanged += (s, e) => changes++;
+
+                vm.StoreId = "S1";
+                vm.UserName = "   ";
+                vm.Password = "secret";
+                Assert.False(vm.LoginCommand.CanExecute(null));
+
+                vm.UserName = "alice";
+                Assert.True(vm.LoginCommand.CanExecute(null));
+                Assert.True(changes >= 4);
+            });
+        }
+
+        [Fact]
+        public void BindingModeDecidesWhetherTheViewWritesBack()
+        {
+            Device.Run(() =>
+            {
+                var vm = new HomeViewModel { UserName = "alice", StoreId = "S1" };
+                var byDefault = new EditText(Application.Context);
+                var oneWay = new EditText(Application.Context);
+                BindingManager.Register(null, new BindingContext(byDefault, BindableProperties.TextProperty, new BindingDescription("UserName", vm) { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged }));
+                BindingManager.Register(null, new BindingContext(oneWay, BindableProperties.TextProperty, new BindingDescription("StoreId", vm, BindingMode.OneWay) { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged }));
+
+                byDefault.Text = "carol";   // an EditText's adapter declares Text two-way
+                oneWay.Text = "S2";
+                Assert.Equal("carol", vm.UserName);
+                Assert.Equal("S1", vm.StoreId);
+            });
+        }
+
+        [Fact]
+        public void BindingFollowsAReplacedObjectAlongItsPathAndANullOne()
+        {
+            Device.Run(() =>
+            {
+                var vm = new VoidViewModel();
+                vm.Item.Reason = "damaged";
+                var view = new TextView(Application.Context);
+                BindingManager.Register(null, new BindingContext(view, BindableProperties.TextProperty, new BindingDescription("Item.Reason", vm)));
+                Assert.Equal("damaged", view.Text);
+
+                vm.Item = new VoidInput { Reason = "duplicate" };
+                Assert.Equal("duplicate", view.Text);
+                vm.Item = null;
+                Assert.Equal("", view.Text);
+            });
+        }
+
+        [Fact]
+        public void BindingFormatsForTheViewAndParsesTheTypedTextBack()
+        {
+            Device.Run(() =>
+            {
+                var customer = new Customer { LoyaltyPoints = 1234.5m };
+                var shown = new TextView(Application.Context);
+                var typed = new EditText(Application.Context);
+                BindingManager.Register(null, new BindingContext(shown, BindableProperties.TextProperty, new BindingDescription("LoyaltyPoints", customer) { StringFormat = "N2", ConverterCulture = CultureInfo.InvariantCulture }));
+                BindingManager.Register(null, new BindingContext(typed, BindableProperties.TextProperty, new BindingDescription("LoyaltyPoints", customer) { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged }));
+                Assert.Equal("1,234.50", shown.Text);
+
+                typed.Text = "7.25";
+                Assert.Equal(7.25m, customer.LoyaltyPoints);
+                Assert.Equal("7.25", shown.Text);
+            });
+        }
+
+        [Fact]
+        public void AnUnregisteredBindingNoLongerCarriesChanges()
+        {
+            Device.Run(() =>
+            {
+                var vm = new HomeViewModel { UserName = "alice" };
+                var field = new EditText(Application.Context);
+                var binding = new BindingContext(field, BindableProperties.TextProperty, new BindingDescription("UserName", vm) { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
+                BindingManager.Register(null, binding);
+                BindingManager.Unregister(null, binding);
+
+                vm.UserName = "bob";
+                Assert.Equal("alice", field.Text);
+                field.Text = "carol";
+                Assert.Equal("bob", vm.UserName);
+            });
+        }
+
+        [Fact]
+        public void NavigationFindsTheViewRegisteredForAViewModel()
+        {
+            Device.Run(() =>
+            {
+                Assert.Equal(typeof(HomeActivity), ApplicationManager.FindViewContextType(new NavigationTarget(typeof(HomeViewModel))));
+                Assert.Null(ApplicationManager.FindViewContextType(new NavigationTarget(typeof(string))));
+            });
+        }
+
+        [Fact]
+        public void ProviderAndContainerResolveTheAppServiceRegistrations()
+        {
+            Device.Run(() =>
+            {
+                // the app's service registers its services as the app's initializer has it created
+                new ExpressAppService(ServiceProvider.GetService<IApplicationService>().GetContext());
+
+                var settings = ServiceProvider.GetService<IUserSettingsService>();
+                Assert.IsType<UserSettingsService>(settings);
+                Assert.Same(settings, ServiceProvider.GetService<IUserSettingsService>());
+                Assert.NotSame(settings, ServiceProvider.GetService<IUserSettingsService>(true));
+                Assert.Same(Container.Current.Resolve<AppViewModel>(), Container.Current.Resolve<AppViewModel>());
+                Assert.IsType<UserRepository>(Container.Current.Resolve<IUserRepository>());
+            });
+        }
+
+        [Fact]
+        public void EventAggregatorDeliversToSubscribersUntilTheyLeave()
+        {
+            var aggregator = new EventAggregator();
+            var received = new List<Exception>();
+            Action<Exception> handler = received.Add;
+            aggregator.Subscribe<FatalEvent, Exception>(handler);
+
+            var first = new InvalidOperationException("first");
+            aggregator.Publish<FatalEvent, Exception>(first);
+            aggregator.Unsubscribe<FatalEvent, Exception>(handler);
+            aggregator.Publish<FatalEvent, Exception>(new InvalidOperationException("second"));
+
+            Assert.Equal(new[] { first }, received);
+        }
+
+        [Fact]
+        public void LicenceCheckDoesNotPassAndRunsTheEvaluationCallback()
+        {
+            bool evaluation = false;
+            Assert.False(ApplicationLicensing.ValidateLicense(new cymeTia.Phone.Android.LaunchActivity(), () => evaluation = true));
+            Assert.True(evaluation);
+            Assert.Throws<ArgumentNullException>(() => ApplicationLicensing.ValidateLicense(null, () => { }));
+        }
+    }
+}
