@@ -197,7 +197,8 @@ namespace Intersoft.Crosslight
 		private static IEnumerable<PropertyInfo> GetReadableProperties(Type type)
 		{
 			return type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
-				.Where(o => o.CanRead && o.GetIndexParameters().Length == 0 && o.GetGetMethod() != null);
+				.Where(o => o.CanRead && o.GetIndexParameters().Length == 0 && o.GetGetMethod() != null
+					&& !o.IsDefined(typeof(System.Runtime.Serialization.IgnoreDataMemberAttribute), true));
 		}
 
 		/// <summary>

@@ -63,8 +63,8 @@ namespace Android.Views
         public void AddContentView(View view, ViewGroup.LayoutParams @params) { ((ViewGroup)DecorView).AddView(view, @params); }
         public View FindViewById(int id) { return decor == null ? null : decor.FindViewById(id); }
         public T FindViewById<T>(int id) where T : View { return FindViewById(id) as T; }
-        // Shown: the decor view and its tree are attached to the window.
-        public void Attach() { DecorView.DispatchAttachedToWindow(); Relayout(); }
+        // Shown: the decor view and its tree are attached to the window; the first layout pass is posted, as a device does.
+        public void Attach() { DecorView.DispatchAttachedToWindow(); ScheduleRelayout(); }
         // Measures and lays the tree out on the screen (or at the window's own size), then runs the global layout listeners.
         public void Relayout()
         {
