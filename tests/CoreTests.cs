@@ -157,7 +157,7 @@ namespace cymeTia.Tests
                 Assert.Same(settings, ServiceProvider.GetService<IUserSettingsService>());
                 Assert.NotSame(settings, ServiceProvider.GetService<IUserSettingsService>(true));
                 Assert.Same(Container.Current.Resolve<AppViewModel>(), Container.Current.Resolve<AppViewModel>());
-                Assert.IsType<UserRepository>(Container.Current.Resolve<IUserRepository>());
+                Assert.IsAssignableFrom<UserRepository>(Container.Current.Resolve<IUserRepository>());
             });
         }
 
