@@ -150,20 +150,25 @@ public static class Program
         throw new UsageException("no view " + name + " on the screen");
     }
 
+    // An alert dialog of the platform or of the support library (they have the same members), else null.
+    static object Alert(Dialog d) => d is AlertDialog || d is Android.Support.V7.App.AlertDialog ? d : null;
+
     // Buttons of an alert dialog: button1 (positive), button2 (negative), button3 (neutral), as android.R.id names them.
     static Action DialogButton(string name)
     {
-        if (!(ActivityThread.ShowingDialogs.LastOrDefault() is AlertDialog d)) return null;
+        if (!(Alert(ActivityThread.ShowingDialogs.LastOrDefault()) is object alert)) return null;
+        dynamic d = alert;
         var which = name == "button1" || name == "positive" ? DialogButtonType.Positive
             : name == "button2" || name == "negative" ? DialogButtonType.Negative
             : name == "button3" || name == "neutral" ? DialogButtonType.Neutral : (DialogButtonType?)null;
-        if (which == null || !d.Buttons.Any(b => b.Key == which)) return null;
+        if (which == null || !((IEnumerable<KeyValuePair<DialogButtonType, string>>)d.Buttons).Any(b => b.Key == which)) return null;
         return () => d.ClickButton(which.Value);
     }
 
     static Action Pick(string name, int n)
     {
-        if (name == "dialog" && ActivityThread.ShowingDialogs.LastOrDefault() is AlertDialog d && d.ListAdapter != null && n >= 0 && n < d.ListAdapter.Count) return () => d.ClickItem(n);
+        dynamic d = Alert(ActivityThread.ShowingDialogs.LastOrDefault());
+        if (name == "dialog" && d != null && d.ListAdapter != null && n >= 0 && n < (int)d.ListAdapter.Count) return () => d.ClickItem(n);
         var v = Find(name);
         if (v is Spinner s) return () => s.SetSelection(n);
         if (v is AdapterView list && n >= 0 && n < list.Count) return () => Say(list.PerformItemClick(n), "pick");
@@ -224,15 +229,17 @@ public static class Program
         foreach (var d in ActivityThread.ShowingDialogs)
         {
             Console.WriteLine("dialog: " + d.GetType().Name + (d.TitleText != null ? " \"" + d.TitleText + "\"" : ""));
-            if (d is AlertDialog ad)
+            dynamic ad = Alert(d);
+            if (ad != null)
             {
                 if (ad.MessageText != null) Console.WriteLine("  message: " + ad.MessageText);
                 if (ad.ListAdapter != null) for (int i = 0; i < ad.ListAdapter.Count; i++) Console.WriteLine("  item " + i + ": " + ad.ListAdapter.GetItem(i));
-                foreach (var b in ad.Buttons) Console.WriteLine("  [" + (b.Key == DialogButtonType.Positive ? "button1" : b.Key == DialogButtonType.Negative ? "button2" : "button3") + "] " + b.Value);
+                foreach (KeyValuePair<DialogButtonType, string> b in ad.Buttons) Console.WriteLine("  [" + (b.Key == DialogButtonType.Positive ? "button1" : b.Key == DialogButtonType.Negative ? "button2" : "button3") + "] " + b.Value);
             }
             PrintContent(d.Window);
         }
         foreach (var t in Toast.TakeShown()) Console.WriteLine("toast: " + t.Text);
+        foreach (var s in Android.Support.Design.Widget.Snackbar.TakeShown()) Console.WriteLine("snackbar: " + s.Text);
         foreach (var n in NotificationManager.Posted) Console.WriteLine("notification " + n.Key + ": " + n.Value.Extras.GetString("android.title") + " " + n.Value.Extras.GetString("android.text"));
         Console.WriteLine("================");
     }

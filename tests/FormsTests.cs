@@ -35,17 +35,18 @@ namespace cymeTia.Tests
             var screen = Device.SignInScreen();
             var vm = new VoidViewModel();
             vm.MessagePresenter.SetOwner(screen);
-            AlertDialog shown = null;
+            dynamic shown = null;
             Device.Run(() => vm.SaveCommand.Execute(null));
             Device.Run(() =>
             {
-                shown = ActivityThread.ShowingDialogs.OfType<AlertDialog>().LastOrDefault();
+                // the framework's v7 layer (its initializer runs at start) shows messages in the support library's alert dialog
+                shown = ActivityThread.ShowingDialogs.OfType<Android.Support.V7.App.AlertDialog>().LastOrDefault();
                 shown?.Dismiss();
             });
 
             Assert.NotNull(shown);
-            Assert.Equal("Enter the reason.", shown.MessageText);
-            Assert.Equal("Void", shown.TitleText);
+            Assert.Equal("Enter the reason.", (string)shown.MessageText);
+            Assert.Equal("Void", (string)shown.TitleText);
         }
     }
 }

@@ -52,11 +52,9 @@ namespace Intersoft.Crosslight.Android
 
 					if (initServices)
 					{
-						// Only the first exported service initializer per assembly runs; others
-						// are ignored.
-						var t = assembly.GetExportedTypes().FirstOrDefault(o => typeof(IServiceInitializer).IsAssignableFrom(o));
-
-						if (t != null)
+						// Each module's exported service initializer runs; an assembly built from
+						// several modules holds one initializer each.
+						foreach (var t in assembly.GetExportedTypes().Where(o => typeof(IServiceInitializer).IsAssignableFrom(o) && !o.IsAbstract && !o.IsInterface))
 						{
 							var init = Activator.CreateInstance(t) as IServiceInitializer;
 							
