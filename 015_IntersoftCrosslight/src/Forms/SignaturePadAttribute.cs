@@ -12,8 +12,8 @@ namespace Intersoft.Crosslight.Forms
 
         public float Width { get; set; }
 
-        public float TargetHeight { get; set; }
+        public int TargetHeight { get; set; }
 
-        public float TargetWidth { get; set; }
+        public int TargetWidth { get; set; }
     }
 }

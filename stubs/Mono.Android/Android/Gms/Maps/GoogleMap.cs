@@ -79,6 +79,19 @@ namespace Android.Gms.Maps
             Camera = update;
         }
 
+        // No animation is drawn: the camera is where it goes at once, and the callback hears the end.
+        public void AnimateCamera(CameraUpdate update, int durationMs, ICancelableCallback callback)
+        {
+            Camera = update;
+            if (callback != null)
+                callback.OnFinish();
+        }
+
+        public partial interface ICancelableCallback : global::Android.Runtime.IJavaObject, IDisposable
+        {
+            void OnFinish();
+        }
+
         public partial interface IInfoWindowAdapter : global::Android.Runtime.IJavaObject, IDisposable
         {
             global::Android.Views.View GetInfoContents(Marker marker);
