@@ -98,7 +98,7 @@ static class Examples
     }
 
     // 015: a small image written to the app's data folder, loaded through the resource loader into the resource
-    // cache (in memory), then read back from the cache.
+    // cache (in memory, then on disk), then read back from the cache.
     static void Image()
     {
         var storage = Service("Intersoft.Crosslight.Mobile.ILocalStorageService") ?? throw new MissingPartException("no local storage service is registered (it comes with the app's start)");
@@ -119,6 +119,16 @@ static class Examples
         var back = (byte[])Call(cache, "GetCachedResource", session, url, null);
         Console.WriteLine("cache item: " + Get(item, "Url") + ", " + (back == null ? "nothing read back" :
             back.Length + " bytes read back, " + (back.SequenceEqual(image) ? "same as written" : "different from what was written")));
+
+        // the same image into a session kept on disk only: the cache writes it to a file of the cache folder and
+        // reads that file back
+        var diskSession = Call(cache, "OpenCacheSession", "ExampleImagesOnDisk", null);
+        Call(cache, "AddToCache", diskSession, url, loaded, Enum.Parse(T("Intersoft.Crosslight.ResourceCacheMode"), "Disk"), null, null);
+        var diskItem = Call(cache, "GetCachedItem", diskSession, url);
+        var inMemory = Get(diskItem, "RawData") != null;
+        var fromDisk = (byte[])Call(cache, "GetCachedResource", diskSession, url, null);
+        Console.WriteLine("disk cache item: file " + Get(diskItem, "CacheId") + ", size " + Get(diskItem, "Size") + " bytes, " + (inMemory ? "in memory" : "not in memory") + "; " +
+            (fromDisk == null ? "nothing read back" : fromDisk.Length + " bytes read back from the file, " + (fromDisk.SequenceEqual(image) ? "same as written" : "different from what was written")));
     }
 
     // 020: a Facebook sign-in through the platform's account manager, which holds no account on this device.
@@ -163,7 +173,7 @@ static class Examples
     }
 
     // Calls the method of that name whose parameters take the arguments (Missing = the parameter's default); a
-    // task is waited for off the UI thread and its result returned.
+    // task is waited for and its result returned.
     static object Call(object target, string name, params object[] args)
     {
         var type = target.GetType();
@@ -174,7 +184,9 @@ static class Examples
         var full = ps.Select((p, i) => i < args.Length && args[i] != Missing ? args[i] : p.DefaultValue).ToArray();
         var result = method.Invoke(target, full);
         if (!(result is Task task)) return result;
-        Task.Run(() => task.Wait()).Wait();
+        // its continuations come back to the UI thread (this one), so the UI thread's queue runs while it is waited for
+        while (!task.IsCompleted) Android.OS.Looper.MainLooper.Drain(10);
+        if (task.IsFaulted || task.IsCanceled) task.Wait();
         return task.GetType().IsGenericType ? task.GetType().GetProperty("Result").GetValue(task) : null;
     }
 

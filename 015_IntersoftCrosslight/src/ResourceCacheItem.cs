@@ -11,6 +11,7 @@ namespace Intersoft.Crosslight
 		public ResourceCacheItem(string url)
 		{
 			this.Url = url;
+			this.CacheId = Guid.NewGuid().ToString("N");
 		}
 
 		public string Url { get; private set; }

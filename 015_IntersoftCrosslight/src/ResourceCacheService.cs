@@ -282,6 +282,7 @@ namespace Intersoft.Crosslight
                     // lastModifiedDate comparisons in GetCachedResource still apply.
                     item.LastModifiedDate = lastModifiedDate != null ? lastModifiedDate.GetValueOrDefault() : DateTime.Now;
                     item.ExpireDate = expiredDate;
+                    item.Size = data.Length;
 
                     if (ResourceCacheMode == ResourceCacheMode.Memory ||
                         ResourceCacheMode == ResourceCacheMode.MemoryAndDisk)
