@@ -8,7 +8,7 @@ namespace cymeTia.Tests
     // given commands on standard input; returns what it printed.
     public static class HostRun
     {
-        public static string Run(string commands, string dataDirectory = null)
+        public static string Run(string commands, string serviceUrl = null, string dataDirectory = null)
         {
             var hostDll = Path.Combine(AppContext.BaseDirectory, "host.dll");
             var info = new ProcessStartInfo("dotnet", "\"" + hostDll + "\"")
@@ -18,6 +18,7 @@ namespace cymeTia.Tests
                 RedirectStandardError = true,
                 UseShellExecute = false,
             };
+            if (serviceUrl != null) info.Environment["CYMETIA_SERVICE_URL"] = serviceUrl;
             info.Environment["HOST_DATA_DIR"] = dataDirectory ?? Path.Combine(Path.GetTempPath(), "cymeTia-test-" + Guid.NewGuid().ToString("N"));
             using (var process = Process.Start(info))
             {
