@@ -1,0 +1,43 @@
+using Xunit;
+
+namespace cymeTia.Tests
+{
+    // Issue 9: the parts that no screen uses (015, 019/020, 021/022, 023), each run by the host on input it makes.
+    public class ExamplesTests
+    {
+        [Fact]
+        public void ChartComputesItsAxisAndPointsFromTheSeries()
+        {
+            var output = HostRun.Run("example chart\nquit\n");
+
+            Assert.Contains("value axis: 0 to 50 step 10", output);
+            Assert.Contains("points: (90,162)  (150,90)  (210,138)  (270,30)  (330,102)", output);
+        }
+
+        [Fact]
+        public void CalendarShowsOnlyTheEventsOfItsMonth()
+        {
+            var output = HostRun.Run("example calendar\nquit\n");
+
+            Assert.Contains("3 of 5 events in the month shown", output);
+            Assert.DoesNotContain("day with event: 2026-04-28", output);
+        }
+
+        [Fact]
+        public void ImageIsCachedFromALocalFileAndReadBackFromDisk()
+        {
+            var output = HostRun.Run("example image\nquit\n");
+
+            Assert.Contains("cache item: local:Data//example.png, 29 bytes read back, same as written", output);
+            Assert.Contains("29 bytes read back from the file, same as written", output);
+        }
+
+        [Fact]
+        public void SocialSignInIsRefusedWithoutAnAccount()
+        {
+            var output = HostRun.Run("example social\nquit\n");
+
+            Assert.Contains("sign-in refused: AuthenticationException", output);
+        }
+    }
+}
