@@ -38,8 +38,8 @@ namespace cymeTia.Tests
             var title = "title-" + Guid.NewGuid().ToString("N");
             Device.Run(() =>
             {
-                // the push part's registrations (its service initializer)
-                new ServiceInitializer().InitializeServices(null);
+                // the app is in the background (the home button), so the push shows as a system notification
+                ActivityThread.TopActivity.MoveTaskToBack(true);
                 var push = new Intent("com.google.android.c2dm.intent.RECEIVE");
                 push.PutExtra(GoogleCloudMessagingIntentService.Title, title);
                 push.PutExtra(GoogleCloudMessagingIntentService.Message, "Order 17 is ready");

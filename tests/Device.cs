@@ -40,13 +40,9 @@ namespace cymeTia.Tests
             Step(() =>
             {
                 ActivityThread.StartApplication(ActivityThread.FindApplicationType());
-                // the framework's and the app's initializers, as the app's start (LaunchActivity) runs them
-                IApplicationHost host = new cymeTia.Phone.Android.LaunchActivity();
-                var initializer = new PlatformInitializer();
-                initializer.RunFrameworkInitializer(host);
-                initializer.RunAppInitializer(host);
-                initializer.RunExternalInitializer(host);
             });
+            // the app's own start, as the host runs it: LaunchActivity, its initializers, the sign-in screen
+            Step(() => ActivityThread.LaunchMain(ActivityThread.FindLauncherActivity()));
             return true;
         }
 

@@ -57,20 +57,35 @@ namespace cymeTia.Tests
         }
 
         [Fact]
-        public void SocketServiceIsRegisteredAsTheAppRegistersIt()
+        public void SocketServiceTheStartRegistersServesAClientOnLoopback()
         {
-            Device.Run(() =>
-            {
-                // 024 AppInitializer.InitializeApplication's registrations
-                ServiceProvider.AddService<ISocketService, NanoHttpdSocketService>();
-                Intersoft.Crosslight.Services.Connectivity.Peripheral.Android.PeripheralService.RegisterAdapter<IPeripheralAdapter, NanoHttpdSocketAdapter>("DefaultSocket");
-                var socket = ServiceProvider.GetService<ISocketService>() as NanoHttpdSocketService;
-                socket.TypeResolver = new CyleTecEntityTypeResolver();
+            var port = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            port.Start();
+            int free = ((System.Net.IPEndPoint)port.LocalEndpoint).Port;
+            port.Stop();
 
-                Assert.Same(socket, ServiceProvider.GetService<ISocketService>());
-                Assert.IsType<CyleTecEntityTypeResolver>(socket.TypeResolver);
-                Assert.IsType<NanoHttpdSocketAdapter>(IocContainer.Current.Resolve<IPeripheralAdapter>("DefaultSocket"));
-            });
+            SocketRequest received = null;
+            NanoHttpdSocketService socket = null;
+            Device.Run(() => socket = ServiceProvider.GetService<ISocketService>() as NanoHttpdSocketService);
+            Assert.IsType<CyleTecEntityTypeResolver>(socket.TypeResolver);
+            Assert.True(socket.StartAsync(free, request => { received = request; return "served"; }).Result.Success);
+            try
+            {
+                // a point-of-order device on this machine sends the server an entity
+                var client = new NanoHttpdSocketConnection(new PeripheralDevice("POO", "127.0.0.1", null, free));
+                var answer = client.ExecuteAsync(new SocketRequest { Tag = "ORDER", Data = new cyleTec.DomainModels.Customer { Name = "Rina" } }).Result;
+
+                Assert.Equal("OK", answer.Status);
+                Assert.Equal("served", answer.Data);
+                var data = (System.Collections.Generic.IDictionary<string, object>)received.Data;
+                Assert.Equal("Rina", data["Name"]);
+                // the type resolver named the entity's type in the payload
+                Assert.Contains("Customer", (string)data["$type"]);
+            }
+            finally
+            {
+                socket.StopAsync(free).Wait();
+            }
         }
     }
 }
