@@ -121,6 +121,15 @@ public static class Program
         }
     }
 
+    // A finger's tap on the view: down, then up, at its middle.
+    static bool Touch(View v)
+    {
+        float x = v.Width / 2f, y = v.Height / 2f;
+        bool down = v.DispatchTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Down, x, y, 0));
+        bool up = v.DispatchTouchEvent(MotionEvent.Obtain(0, 50, MotionEventActions.Up, x, y, 0));
+        return down || up;
+    }
+
     static void Say(bool handled, string what) { if (!handled) Console.WriteLine("(" + what + ": nothing handled it)"); }
 
     static int IdOf(string name)
@@ -172,7 +181,7 @@ public static class Program
         var v = Find(name);
         if (v is Spinner s) return () => s.SetSelection(n);
         if (v is AdapterView list && n >= 0 && n < list.Count) return () => Say(list.PerformItemClick(n), "pick");
-        if (!(v is AdapterView) && v is ViewGroup g && g.GetChildAt(n) is View item) return () => Say(item.PerformClick(), "pick");
+        if (!(v is AdapterView) && v is ViewGroup g && g.GetChildAt(n) is View item) return () => Say(item.PerformClick() || Touch(item), "pick");
         throw new UsageException(name + " has no item " + n);
     }
 
