@@ -48,15 +48,13 @@ namespace Intersoft.Crosslight.Android
 				{
 					var attrib = assembly.GetCustomAttribute(typeof(AutoInitializeServicesAttribute));
 
-					var initServices = attrib != null || assembly.FullName.StartsWith("Intersoft.Crosslight.Android.v7");
-
-					if (initServices)
+					// The parts are built into one assembly here, so each part's service initializer
+					// is taken by its namespace (the name of the part's assembly).
+					foreach (var t in assembly.GetExportedTypes().Where(o => typeof(IServiceInitializer).IsAssignableFrom(o) && !o.IsAbstract))
 					{
-						// Only the first exported service initializer per assembly runs; others
-						// are ignored.
-						var t = assembly.GetExportedTypes().FirstOrDefault(o => typeof(IServiceInitializer).IsAssignableFrom(o));
+						var initServices = attrib != null || assembly.FullName.StartsWith("Intersoft.Crosslight.Android.v7") || (t.Namespace ?? "").StartsWith("Intersoft.Crosslight.Android.v7");
 
-						if (t != null)
+						if (initServices)
 						{
 							var init = Activator.CreateInstance(t) as IServiceInitializer;
 							

@@ -32,7 +32,8 @@ namespace Android.Content.Res
         {
             if (!ResourceTable.TryGetName(id, out var kind, out var name)) throw new NotFoundException("Resource ID #0x" + id.ToString("x"));
             var v = ResourceTable.FindValue(kind, name);
-            return v != null && v.Trim().StartsWith("#") ? new global::Android.Graphics.Drawables.ColorDrawable(new global::Android.Graphics.Color(ResourceTable.ParseColor(v))) : null;
+            // an image of the app has no pixels here: a drawable that draws nothing stands for it
+            return v != null && v.Trim().StartsWith("#") ? new global::Android.Graphics.Drawables.ColorDrawable(new global::Android.Graphics.Color(ResourceTable.ParseColor(v))) : new global::Android.Graphics.Drawables.BitmapDrawable();
         }
         public virtual global::Android.Graphics.Drawables.Drawable GetDrawable(int id, Theme theme) => GetDrawable(id);
 
