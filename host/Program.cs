@@ -167,8 +167,16 @@ public static class Program
         var v = Find(name);
         if (v is Spinner s) return () => s.SetSelection(n);
         if (v is AdapterView list && n >= 0 && n < list.Count) return () => Say(list.PerformItemClick(n), "pick");
-        if (!(v is AdapterView) && v is ViewGroup g && g.GetChildAt(n) is View item) return () => Say(item.PerformClick(), "pick");
+        if (!(v is AdapterView) && v is ViewGroup g && g.GetChildAt(n) is View item) return () => Touch(item);
         throw new UsageException(name + " has no item " + n);
+    }
+
+    // A finger on a list item: down and up at one point, delivered to the item view as the device does.
+    static void Touch(View v)
+    {
+        long t = SystemClock.UptimeMillis();
+        v.DispatchTouchEvent(MotionEvent.Obtain(t, t, MotionEventActions.Down, 1, 1, 0));
+        v.DispatchTouchEvent(MotionEvent.Obtain(t, t + 50, MotionEventActions.Up, 1, 1, 0));
     }
 
     // An item of an action mode, of the options menu (as the activity builds it), or of a menu shown in the

@@ -45,6 +45,9 @@ namespace Intersoft.Crosslight
                 adapter.SetValue(obj, property, value);
             else
                 SetDefaultPropertyValue(obj, property, value);
+
+            // the view's new value goes back to the sources of its two-way bindings
+            BindingManager.UpdateSource(obj, property, value);
         }
 
         /// <summary>

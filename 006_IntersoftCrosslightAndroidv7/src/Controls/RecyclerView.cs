@@ -398,6 +398,9 @@ namespace Intersoft.Crosslight.Android.v7.Controls
                 var drawerActivity = fragment != null ? fragment.Activity as IDrawerActivity : null;
                 if (drawerActivity != null && (drawerActivity.LeftFragment == fragment || drawerActivity.RightFragment == fragment))
                     ChoiceMode = global::Android.Widget.ChoiceMode.Single;
+                // a list whose tap selects (Hover: selection) holds one selected item
+                else if (InteractionMode == ListViewInteraction.Hover)
+                    ChoiceMode = global::Android.Widget.ChoiceMode.Single;
             }
 
             if (RecyclerViewFragment != null)
