@@ -50,7 +50,7 @@ namespace cyleTec.ViewModels
 
         private void ExecuteOpenShift(object parameter)
         {
-            this.NavigationService.Navigate(new NavigationTarget(typeof(OpenShiftViewModel), new NavigationParameter(NavigationMode.Modal)), async result =>
+            this.NavigationService.Navigate(new NavigationTarget(typeof(OpenShiftViewModel)), async result =>
             {
                 if (await new ShiftService().GetOpenShiftAsync() != null)
                     this.NavigationService.Navigate(new NavigationTarget(typeof(DrawerViewModel)));
