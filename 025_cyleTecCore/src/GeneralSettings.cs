@@ -11,6 +11,8 @@ namespace cyleTec
     {
         public GeneralSettings()
         {
+            // the product list shows a grid until the user picks another view
+            this.ProductView = cyleTec.ProductView.Grid;
         }
 
         public static EntityProperty OutletIdPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<GeneralSettings, Guid>("OutletId", false, false, false));
