@@ -22,6 +22,30 @@ namespace cymeTia.Tests
             Assert.DoesNotContain("FATAL EXCEPTION", output);
         }
 
+        // Job 3: the data download fills the local database; the users of the store show to pick from.
+        [Fact]
+        public void TheDownloadedUsersShowOnTheChangeUserScreen()
+        {
+            var output = HostRun.Run(Fields + "type PasswordTextField 1234\ntap LoginButton\nquit\n", service.Url);
+            var after = output.Substring(output.IndexOf("> tap LoginButton"));
+
+            Assert.Contains("activity: ChangeUserActivity", after);
+            Assert.Contains("TextView #TextLabel \"Ani Wijaya\"", after);
+            Assert.Contains("TextView #TextLabel \"Budi Santoso\"", after);
+        }
+
+        // Job 4: the cashier picks themself and enters their PIN; with no shift open the register shows closed.
+        [Fact]
+        public void APickedUserSignsInWithTheirPin()
+        {
+            var output = HostRun.Run(Fields + "type PasswordTextField 1234\ntap LoginButton\npick recycler_view 0\n" +
+                "tap Button1\ntap Button2\ntap Button3\ntap Button4\nquit\n", service.Url);
+
+            Assert.Contains("TextView #TextLabel \"Enter the PIN of Ani Wijaya\"", output);
+            Assert.Contains("activity: RegisterClosedActivity", output.Substring(output.IndexOf("> tap Button4")));
+            Assert.DoesNotContain("FATAL EXCEPTION", output);
+        }
+
         [Fact]
         public void AWrongPinIsRefusedWithTheAppsMessage()
         {
