@@ -24,8 +24,6 @@ namespace cymeTia.Tests
             Task<System.Collections.Generic.IEnumerable<PeripheralDevice>> search = null;
             Device.Run(() =>
             {
-                // the connectivity part's registrations (its service initializer), which the scan's receiver looks up
-                new Intersoft.Crosslight.Services.Connectivity.Android.ServiceInitializer().InitializeServices(null);
                 search = ServiceProvider.GetService<IBluetoothService>().GetAvailableDevices("", 300);
             });
 
