@@ -1,6 +1,7 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
 // Values are read from the embedded values XML through ResourceTable (ids -> names by the Resource classes).
 using System;
+using System.Linq;
 using System.Globalization;
 
 namespace Android.Content.Res
@@ -32,6 +33,15 @@ namespace Android.Content.Res
         {
             if (!ResourceTable.TryGetName(id, out var kind, out var name)) throw new NotFoundException("Resource ID #0x" + id.ToString("x"));
             var v = ResourceTable.FindValue(kind, name);
+            // a <shape> drawable of the app is a gradient drawable, of its solid colour
+            var shape = kind == "drawable" ? global::Android.Views.ResourceTable.LoadXml("drawable", name)?.Root : null;
+            if (shape != null && shape.Name.LocalName == "shape")
+            {
+                var drawable = new global::Android.Graphics.Drawables.GradientDrawable();
+                var solid = shape.Elements().FirstOrDefault(e => e.Name.LocalName == "solid")?.Attributes().FirstOrDefault(a => a.Name.LocalName == "color")?.Value;
+                if (solid != null && solid.StartsWith("#")) drawable.SetColor(ResourceTable.ParseColor(solid));
+                return drawable;
+            }
             // an image of the app has no pixels here: a drawable that draws nothing stands for it
             return v != null && v.Trim().StartsWith("#") ? new global::Android.Graphics.Drawables.ColorDrawable(new global::Android.Graphics.Color(ResourceTable.ParseColor(v))) : new global::Android.Graphics.Drawables.BitmapDrawable();
         }
