@@ -144,8 +144,9 @@ public static class Program
         int id = IdOf(name);
         foreach (var w in Windows())
         {
-            var v = w.FindViewById(id);
-            if (v != null && v.IsShown) return v;
+            // the shown view of that id (a hidden one of the same id may come first in the tree)
+            var v = Tree(w.DecorView).FirstOrDefault(x => x.Id == id && x.IsShown);
+            if (v != null) return v;
         }
         throw new UsageException("no view " + name + " on the screen");
     }
@@ -153,17 +154,27 @@ public static class Program
     // Buttons of an alert dialog: button1 (positive), button2 (negative), button3 (neutral), as android.R.id names them.
     static Action DialogButton(string name)
     {
-        if (!(ActivityThread.ShowingDialogs.LastOrDefault() is AlertDialog d)) return null;
+        dynamic d = Alert(ActivityThread.ShowingDialogs.LastOrDefault());
+        if (d == null) return null;
         var which = name == "button1" || name == "positive" ? DialogButtonType.Positive
             : name == "button2" || name == "negative" ? DialogButtonType.Negative
             : name == "button3" || name == "neutral" ? DialogButtonType.Neutral : (DialogButtonType?)null;
-        if (which == null || !d.Buttons.Any(b => b.Key == which)) return null;
+        IEnumerable<KeyValuePair<DialogButtonType, string>> buttons = d.Buttons;
+        if (which == null || !buttons.Any(b => b.Key == which)) return null;
         return () => d.ClickButton(which.Value);
+    }
+
+    // An alert dialog of the platform or of the support library (the v7 layer builds the latter); they show alike.
+    static object Alert(Dialog dialog)
+    {
+        return dialog is AlertDialog || dialog is Android.Support.V7.App.AlertDialog ? dialog : null;
     }
 
     static Action Pick(string name, int n)
     {
-        if (name == "dialog" && ActivityThread.ShowingDialogs.LastOrDefault() is AlertDialog d && d.ListAdapter != null && n >= 0 && n < d.ListAdapter.Count) return () => d.ClickItem(n);
+        dynamic d = name == "dialog" ? Alert(ActivityThread.ShowingDialogs.LastOrDefault()) : null;
+        IListAdapter items = d?.ListAdapter;
+        if (items != null && n >= 0 && n < items.Count) return () => d.ClickItem(n);
         var v = Find(name);
         if (v is Spinner s) return () => s.SetSelection(n);
         if (v is AdapterView list && n >= 0 && n < list.Count) return () => Say(list.PerformItemClick(n), "pick");
@@ -232,11 +243,15 @@ public static class Program
         foreach (var d in ActivityThread.ShowingDialogs)
         {
             Console.WriteLine("dialog: " + d.GetType().Name + (d.TitleText != null ? " \"" + d.TitleText + "\"" : ""));
-            if (d is AlertDialog ad)
+            dynamic ad = Alert(d);
+            if (ad != null)
             {
-                if (ad.MessageText != null) Console.WriteLine("  message: " + ad.MessageText);
-                if (ad.ListAdapter != null) for (int i = 0; i < ad.ListAdapter.Count; i++) Console.WriteLine("  item " + i + ": " + ad.ListAdapter.GetItem(i));
-                foreach (var b in ad.Buttons) Console.WriteLine("  [" + (b.Key == DialogButtonType.Positive ? "button1" : b.Key == DialogButtonType.Negative ? "button2" : "button3") + "] " + b.Value);
+                string message = ad.MessageText;
+                IListAdapter items = ad.ListAdapter;
+                IEnumerable<KeyValuePair<DialogButtonType, string>> buttons = ad.Buttons;
+                if (message != null) Console.WriteLine("  message: " + message);
+                if (items != null) for (int i = 0; i < items.Count; i++) Console.WriteLine("  item " + i + ": " + items.GetItem(i));
+                foreach (var b in buttons) Console.WriteLine("  [" + (b.Key == DialogButtonType.Positive ? "button1" : b.Key == DialogButtonType.Negative ? "button2" : "button3") + "] " + b.Value);
             }
             PrintContent(d.Window);
         }

@@ -14,7 +14,7 @@ namespace Intersoft.Crosslight.Android
     /// Open dialogs, newest on top; entries already dismissed are removed lazily by
     /// CleanDialogStack.
     /// </summary>
-    private Stack<DialogData> dialogStack;
+    private static Stack<DialogData> dialogStack; // the app's open dialogs, which the dialog activity reads back through its own presenter
     private object owner;
 
     internal Stack<DialogData> DialogStack

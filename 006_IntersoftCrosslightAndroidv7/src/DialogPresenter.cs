@@ -15,7 +15,7 @@ namespace Intersoft.Crosslight.Android.v7
     {
         #region Private Properties
 
-        private Stack<DialogData> _dialogStack;
+        private static Stack<DialogData> _dialogStack; // the app's open dialogs, which the dialog activity reads back through its own presenter
         private object _owner;
         /// <summary>
         /// Timestamp of the last accepted Show call, not of a dismissal. It is used to throttle
@@ -32,11 +32,11 @@ namespace Intersoft.Crosslight.Android.v7
         {
             get
             {
-                if (this._dialogStack == null)
+                if (_dialogStack == null)
                 {
-                    this._dialogStack = new Stack<DialogData>();
+                    _dialogStack = new Stack<DialogData>();
                 }
-                return this._dialogStack;
+                return _dialogStack;
             }
         }
 

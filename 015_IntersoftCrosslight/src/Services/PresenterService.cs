@@ -4,14 +4,12 @@ namespace Intersoft.Crosslight.Services
 	using System.Collections.Generic;
 
 	/// <summary>
-	/// Keeps which presenter type stands for each presenter contract, and one presenter of it for
-	/// the app: what a presenter shows (e.g. the dialog stack a dialog activity reads back) stays
-	/// with it; each caller sets itself as the owner before it presents.
+	/// Keeps which presenter type stands for each presenter contract, and creates a new presenter
+	/// of it on each request (a presenter is set to one owner at a time).
 	/// </summary>
 	public class PresenterService : IPresenterService
 	{
 		private readonly Dictionary<Type, Type> presenters = new Dictionary<Type, Type>();
-		private readonly Dictionary<Type, object> instances = new Dictionary<Type, object>();
 
 		public void Register<TPresenter, TImplementation>() where TPresenter : IPresenter where TImplementation : TPresenter
 		{
@@ -22,17 +20,14 @@ namespace Intersoft.Crosslight.Services
 		public TPresenter GetPresenter<TPresenter>() where TPresenter : class, IPresenter
 		{
 			Type type;
-			object instance;
 
 			lock (presenters)
 			{
 				if (!presenters.TryGetValue(typeof(TPresenter), out type))
 					return null;
-				if (!instances.TryGetValue(type, out instance))
-					instances[type] = instance = Activator.CreateInstance(type);
 			}
 
-			return (TPresenter)instance;
+			return (TPresenter)Activator.CreateInstance(type);
 		}
 	}
 }

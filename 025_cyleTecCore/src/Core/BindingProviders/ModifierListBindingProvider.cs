@@ -13,6 +13,8 @@ namespace cyleTec.Core.BindingProviders
             AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
             AddBinding("TableView", BindableProperties.SelectedItemProperty, "SelectedItem", BindingMode.TwoWay);
             AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Name" }, true);
+            AddBinding("DoneButton", BindableProperties.CommandProperty, "DoneCommand");
+            AddBinding("CancelButton", BindableProperties.CommandProperty, "CancelCommand");
         }
     }
 }
