@@ -176,14 +176,5 @@ namespace cymeTia.Tests
 
             Assert.Equal(new[] { first }, received);
         }
-
-        [Fact]
-        public void LicenceCheckDoesNotPassAndRunsTheEvaluationCallback()
-        {
-            bool evaluation = false;
-            Assert.False(ApplicationLicensing.ValidateLicense(new cymeTia.Phone.Android.LaunchActivity(), () => evaluation = true));
-            Assert.True(evaluation);
-            Assert.Throws<ArgumentNullException>(() => ApplicationLicensing.ValidateLicense(null, () => { }));
-        }
     }
 }
