@@ -50,7 +50,9 @@ namespace cyleTec.ViewModels
 
         private void ExecuteOpenShift(object parameter)
         {
-            this.NavigationService.Navigate(new NavigationTarget(typeof(OpenShiftViewModel)), async result =>
+            var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+            presenter.SetOwner(this);
+            presenter.Show(new NavigationTarget(typeof(OpenShiftViewModel)), new DialogOptions(DialogButton.Save | DialogButton.Cancel), async result =>
             {
                 if (await new ShiftService().GetOpenShiftAsync() != null)
                     this.NavigationService.Navigate(new NavigationTarget(typeof(DrawerViewModel)));
