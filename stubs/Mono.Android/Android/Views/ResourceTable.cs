@@ -21,7 +21,6 @@ namespace Android.Views
             return AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic && !a.FullName.StartsWith("System", StringComparison.Ordinal) && !a.FullName.StartsWith("Microsoft", StringComparison.Ordinal));
         }
         private static readonly Dictionary<string, List<Type>> kindCache = new Dictionary<string, List<Type>>();
-        private static readonly Dictionary<string, Dictionary<int, string>> namesCache = new Dictionary<string, Dictionary<int, string>>();
         private static int cachedAssemblyCount;
 
         // The nested classes of kind ("Layout", "Id"...) in every class named Resource; cached until more assemblies load.
@@ -30,7 +29,7 @@ namespace Android.Views
             lock (gate)
             {
                 int count = AppDomain.CurrentDomain.GetAssemblies().Length;
-                if (count != cachedAssemblyCount) { kindCache.Clear(); namesCache.Clear(); cachedAssemblyCount = count; }
+                if (count != cachedAssemblyCount) { kindCache.Clear(); cachedAssemblyCount = count; }
                 List<Type> found;
                 if (kindCache.TryGetValue(kind, out found)) return found;
                 found = new List<Type>();
@@ -49,25 +48,7 @@ namespace Android.Views
         // The name of a resource id of the given kind ("Layout", "Id", "Menu"...), or null.
         public static string NameOf(string kind, int id)
         {
-            var kinds = ResourceKinds(kind);
-            lock (gate)
-            {
-                Dictionary<int, string> names;
-                if (!namesCache.TryGetValue(kind, out names))
-                {
-                    names = new Dictionary<int, string>();
-                    foreach (var t in kinds)
-                        foreach (var f in t.GetFields(BindingFlags.Public | BindingFlags.Static))
-                            if (f.FieldType == typeof(int))
-                            {
-                                int v = (int)f.GetValue(null);
-                                if (!names.ContainsKey(v)) names[v] = f.Name;
-                            }
-                    namesCache[kind] = names;
-                }
-                string name;
-                return names.TryGetValue(id, out name) ? name : null;
-            }
+            return global::Android.Content.Res.ResourceTable.NameOf(kind, id);
         }
 
         // The id of a named resource, app's Resource classes first, then the platform's Android.Resource; 0 if none.
@@ -134,20 +115,7 @@ namespace Android.Views
         // A value from the embedded values XML (<string name="x">, <color name="x">, <dimen name="x">...).
         public static string Value(string type, string name)
         {
-            foreach (var a in Assemblies())
-                foreach (var n in a.GetManifestResourceNames())
-                {
-                    string path = n.Replace('\\', '/');
-                    if (!(path.StartsWith("values/", StringComparison.OrdinalIgnoreCase) || path.IndexOf("/values/", StringComparison.OrdinalIgnoreCase) >= 0) || !path.EndsWith(".xml", StringComparison.OrdinalIgnoreCase)) continue;
-                    XDocument doc;
-                    using (var s = a.GetManifestResourceStream(n))
-                    {
-                        try { doc = XDocument.Load(s); } catch (System.Xml.XmlException) { continue; }
-                    }
-                    var e = doc.Root == null ? null : doc.Root.Elements(type).FirstOrDefault(x => (string)x.Attribute("name") == name);
-                    if (e != null) return e.Value;
-                }
-            return null;
+            return global::Android.Content.Res.ResourceTable.FindValue(type, name);
         }
     }
 }

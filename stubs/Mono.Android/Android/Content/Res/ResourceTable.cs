@@ -116,6 +116,10 @@ namespace Android.Content.Res
 
         public static string GetEntryName(int id) => TryGetName(id, out _, out var n) ? n : null;
 
+        // the name of an id of a designer kind ("Layout", "Menu"...), or null
+        public static string NameOf(string designerKind, int id) =>
+            kinds.TryGetValue(designerKind, out var kind) && TryGetName(id, out var k, out var n) && k == kind ? n : null;
+
         // the raw text of a value resource, references (@kind/name) followed
         public static string GetRawValue(int id)
         {
