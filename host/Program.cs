@@ -43,7 +43,10 @@ public static class Program
             line = line.Trim();
             if (line.Length == 0 || line.StartsWith("#")) continue;
             Console.WriteLine("> " + line);
-            var parts = line.Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
+            // an ID with spaces (a field's label) is written in quotes: type "Cash in drawer" 100
+            var parts = line.Contains('"')
+                ? new[] { line.Substring(0, line.IndexOf(' ')), line.Split('"')[1], line.Substring(line.LastIndexOf('"') + 1).Trim() }
+                : line.Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
             var cmd = parts[0].ToLowerInvariant();
             if (cmd == "quit") break;
             Action action;
@@ -99,6 +102,7 @@ public static class Program
             case "tap":
                 if (DialogButton(Arg(1)) is Action press) return press;
                 var tapped = Find(Arg(1));
+                if (!tapped.Enabled) throw new UsageException(p[1] + " is disabled");
                 return () => Say(tapped.PerformClick(), "tap");
             case "long":
                 var pressed = Find(Arg(1));
@@ -141,6 +145,7 @@ public static class Program
 
     static View Find(string name)
     {
+        if (Labelled(name) is View field) return field;
         int id = IdOf(name);
         foreach (var w in Windows())
         {
@@ -149,6 +154,19 @@ public static class Program
             if (v != null) return v;
         }
         throw new UsageException("no view " + name + " on the screen");
+    }
+
+    // A field without an id, found by its label as a user finds it: the first text field after the shown
+    // text that reads NAME (a form's editors have a title beside them).
+    static View Labelled(string name)
+    {
+        foreach (var w in Windows())
+        {
+            var shown = Tree(w.DecorView).Where(x => x.IsShown).ToList();
+            int label = shown.FindIndex(x => x is TextView t && !(x is EditText) && t.Text == name);
+            if (label >= 0 && shown.Skip(label + 1).FirstOrDefault(x => x is EditText) is View field) return field;
+        }
+        return null;
     }
 
     // Buttons of an alert dialog: button1 (positive), button2 (negative), button3 (neutral), as android.R.id names them.

@@ -1,5 +1,7 @@
 using System;
+using System.Threading.Tasks;
 using cyleTec.ApplicationServices;
+using cyleTec.DomainModels;
 using cyleTec.Models;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Forms;
@@ -12,9 +14,20 @@ namespace cyleTec.ViewModels
     [FormMetadata(typeof(ShiftCashInput))]
     public class OpenShiftViewModel : AppFormViewModelBase<ShiftCashInput>
     {
+        private readonly TaskCompletionSource<RegisterShift> _opened = new TaskCompletionSource<RegisterShift>();
+
         public OpenShiftViewModel()
         {
             this.Title = "Open Shift";
+        }
+
+        /// <summary>
+        /// The shift that this form opened, or null once it is saved without one. The form shows in
+        /// a dialog that closes itself, so its owner waits on this instead of a navigation result.
+        /// </summary>
+        public Task<RegisterShift> Opened
+        {
+            get { return _opened.Task; }
         }
 
         protected override bool OnSave(ShiftCashInput item)
@@ -22,6 +35,7 @@ namespace cyleTec.ViewModels
             if (item.Cash < 0)
             {
                 this.MessagePresenter.Show("The cash cannot be negative.", this.Title);
+                _opened.TrySetResult(null);
                 return false;
             }
 
@@ -33,12 +47,12 @@ namespace cyleTec.ViewModels
         {
             try
             {
-                await new ShiftService().OpenAsync(item.Cash, item.Note);
-                this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done));
+                _opened.TrySetResult(await new ShiftService().OpenAsync(item.Cash, item.Note));
             }
             catch (InvalidOperationException ex)
             {
                 this.MessagePresenter.Show(ex.Message, this.Title);
+                _opened.TrySetResult(null);
             }
         }
     }

@@ -54,7 +54,8 @@ namespace cyleTec.ViewModels
             presenter.SetOwner(this);
             presenter.Show(new NavigationTarget(typeof(OpenShiftViewModel)), new DialogOptions(DialogButton.Save | DialogButton.Cancel), async result =>
             {
-                if (await new ShiftService().GetOpenShiftAsync() != null)
+                var form = result.ViewModel as OpenShiftViewModel;
+                if (result.Button == DialogButton.Save && form != null && await form.Opened != null)
                     this.NavigationService.Navigate(new NavigationTarget(typeof(DrawerViewModel)));
             });
         }
