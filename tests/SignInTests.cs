@@ -46,6 +46,20 @@ namespace cymeTia.Tests
             Assert.DoesNotContain("FATAL EXCEPTION", output);
         }
 
+        // Job 20 then 6: the cashier opens a shift with the cash counted; the main screen lists the downloaded products.
+        [Fact]
+        public void OpeningAShiftShowsTheDownloadedProducts()
+        {
+            var output = HostRun.Run(Fields + "type PasswordTextField 1234\ntap LoginButton\npick recycler_view 0\n" +
+                "tap Button1\ntap Button2\ntap Button3\ntap Button4\ntap OpenShiftButton\n" +
+                "type \"Cash in drawer\" 100\ntap DialogPositiveButton\nquit\n", service.Url);
+            var after = output.Substring(output.IndexOf("> tap DialogPositiveButton"));
+
+            Assert.Contains("activity: MainDrawerActivity", after);
+            Assert.Contains("ProductListFragment", after);
+            Assert.Contains("\"Americano\"", after);
+        }
+
         [Fact]
         public void AWrongPinIsRefusedWithTheAppsMessage()
         {
