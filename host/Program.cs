@@ -213,6 +213,7 @@ public static class Program
     static Action Menu(string name)
     {
         var a = ActivityThread.TopActivity ?? throw new UsageException("no activity");
+        if (name != "home" && Application.Context.Resources.GetIdentifier(name, "id", null) == 0) return MenuByTitle(a, name);
         int id = name == "home" ? Android.Resource.Id.Home : IdOf(name);
         if (ActionMode.Current is ActionMode mode && mode.Menu.FindItem(id) is IMenuItem modeItem) return () => Say(mode.ClickItem(modeItem), "menu");
         if (name == "home")
@@ -231,6 +232,30 @@ public static class Program
             if (!(menu.FindItem(id) is SimpleMenuItem item)) { Console.WriteLine("(no menu item " + name + ")"); return; }
             if (!item.Invoke()) Say(a.OnMenuItemSelected(0, item), "menu");
         };
+    }
+
+    // An item without an id (a toolbar's bar item, an options menu item), found by its title as a user finds it,
+    // or by its place among the items a toolbar shows (#1 is the first; an item may show an icon but no title).
+    static Action MenuByTitle(Activity a, string title)
+    {
+        int place = title.StartsWith("#") && int.TryParse(title.Substring(1), out var n) ? n : 0;
+        foreach (var w in Windows())
+            foreach (var m in Tree(w.DecorView).Where(x => x.IsShown).Select(ShownMenu).Where(x => x != null))
+                if (m.Items.Where(i => i.IsVisible).Where((i, k) => place > 0 ? k == place - 1 : string.Equals(i.Title, title, StringComparison.OrdinalIgnoreCase)).FirstOrDefault() is SimpleMenuItem item)
+                    return () => m.PerformItemAction(item);
+        return () =>
+        {
+            var menu = new SimpleMenu(a);
+            if (a.OnCreatePanelMenu(0, menu)) a.OnPreparePanel(0, null, menu);
+            if (!(menu.Items.FirstOrDefault(i => i.IsVisible && string.Equals(i.Title, title, StringComparison.OrdinalIgnoreCase)) is SimpleMenuItem item)) { Console.WriteLine("(no menu item " + title + ")"); return; }
+            if (!item.Invoke()) Say(a.OnMenuItemSelected(0, item), "menu");
+        };
+    }
+
+    // The menu a view shows (a toolbar's items), or null.
+    static SimpleMenu ShownMenu(View v)
+    {
+        return v is Android.Support.V7.Widget.Toolbar || v is Android.Support.V7.Widget.ActionMenuView ? v.GetType().GetProperty("Menu")?.GetValue(v) as SimpleMenu : null;
     }
 
     static IEnumerable<View> Tree(View v)
@@ -323,6 +348,8 @@ public static class Program
         if (v is AdapterView av) line += " (" + av.Count + " items" + (av.SelectedItemPosition >= 0 ? ", selected " + av.SelectedItemPosition : "") + ")";
         if (!v.Enabled) line += " (disabled)";
         if (v.Selected) line += " (selected)";
+        if (ShownMenu(v) is SimpleMenu menu && menu.Items.Any(i => i.IsVisible))
+            line += " menu: " + string.Join(" | ", menu.Items.Where(i => i.IsVisible).Select(i => "\"" + i.Title + "\"" + (i.IsEnabled ? "" : " (disabled)")));
         Console.WriteLine(line);
         if (v is ViewGroup g)
             for (int i = 0; i < g.ChildCount; i++) PrintView(g.GetChildAt(i), depth + 1);

@@ -41,7 +41,8 @@ namespace cyleTec.ViewModels
             if (_productList != null)
                 _productList.SelectedCollection = collection;
 
-            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done, collection));
+            // The list shows in a dialog: only a result that stays modal closes it (just the dialog).
+            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done, collection) { StaysModal = true });
         }
     }
 }

@@ -21,9 +21,9 @@ namespace cyleTec.ViewModels
             this.NoteCommand = new DelegateCommand(o => Open(typeof(NoteInputViewModel), null));
             this.CustomerCommand = new DelegateCommand(o => Open(typeof(CustomerListViewModel), null));
             this.RemoveCustomerCommand = new DelegateCommand(o => this.OrderViewModel.SetCustomer(null));
-            this.SaveCartCommand = new DelegateCommand(async o => await this.OrderViewModel.SaveCartAsync());
-            this.RetrieveCartCommand = new DelegateCommand(o => Open(typeof(SavedCartViewModel), null));
-            this.DeleteCartCommand = new DelegateCommand(o => this.OrderViewModel.NewOrder());
+            this.SaveCartCommand = new DelegateCommand(o => ShowSavedCarts(SavedCartViewModel.SaveMode));
+            this.RetrieveCartCommand = new DelegateCommand(o => ShowSavedCarts(SavedCartViewModel.RetrieveMode));
+            this.DeleteCartCommand = new DelegateCommand(o => ShowSavedCarts(SavedCartViewModel.DeleteMode));
             this.CheckoutCommand = new DelegateCommand(ExecuteCheckout);
             this.DiscountCommand = new DelegateCommand(o => this.OrderViewModel.ExecuteDiscount(o));
             this.TaxCommand = new DelegateCommand(o => this.OrderViewModel.ExecuteTax(o));
@@ -68,14 +68,44 @@ namespace cyleTec.ViewModels
             }
         }
 
+        /// <summary>
+        /// The caption of the pay button: the total of the order.
+        /// </summary>
+        public string PayText
+        {
+            get { return "Pay " + new cyleTec.Converters.CurrencyFormatConverter().Convert(this.OrderViewModel.TotalPrice, false); }
+        }
+
         public override void Navigated(NavigatedParameter parameter)
         {
             base.Navigated(parameter);
 
             // The cart shows the order's own line collection, so it follows every change.
             this.Items = this.OrderViewModel.Items;
+            this.OrderViewModel.PropertyChanged -= OnOrderViewModelPropertyChanged;
+            this.OrderViewModel.PropertyChanged += OnOrderViewModelPropertyChanged;
             OnPropertyChanged("GenerateLayout");
             this.OrderViewModel.Refresh();
+
+            // The footer of a phone cart is filled on the order's refresh: refreshed again once
+            // the view that is being created now has built it.
+            var viewService = ServiceProvider.GetService<IViewService>();
+            if (viewService != null)
+                viewService.RunOnUIThread(() => this.OrderViewModel.Refresh());
+        }
+
+        private void OnOrderViewModelPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == "RefreshBinding")
+                OnPropertyChanged("PayText");
+        }
+
+        protected override void Dispose(bool isDisposing)
+        {
+            if (isDisposing)
+                this.OrderViewModel.PropertyChanged -= OnOrderViewModelPropertyChanged;
+
+            base.Dispose(isDisposing);
         }
 
         public override void Filter(string filterText, object filterScope)
@@ -114,6 +144,16 @@ namespace cyleTec.ViewModels
         private void Open(System.Type viewModelType, object data)
         {
             this.NavigationService.Navigate(new NavigationTarget(viewModelType, new NavigationParameter(data)));
+        }
+
+        /// <summary>
+        /// Opens the saved carts (a dialog) to save the cart, or to retrieve or delete a saved one.
+        /// </summary>
+        private void ShowSavedCarts(string mode)
+        {
+            var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+            presenter.SetOwner(this);
+            presenter.Show(new NavigationTarget(typeof(SavedCartViewModel), new NavigationParameter(mode)));
         }
 
         private void ExecuteRemove(object parameter)

@@ -508,10 +508,34 @@ namespace cyleTec.ViewModels
             await LoadAsync(savedOrder);
 
             this.Order.Status = Order.OpenStatus;
-            await LocalStore.DeleteAsync(savedOrder);
+            await DeleteStoredAsync(savedOrder, this.Order.Details, this.Order.Properties);
 
             UpdateEditMode();
             OnPropertyChanged("CloseRightDrawer");
+        }
+
+        /// <summary>
+        /// Deletes a saved cart, with its lines and charges, from the local database.
+        /// </summary>
+        public async System.Threading.Tasks.Task DeleteSavedCartAsync(Order savedOrder)
+        {
+            if (savedOrder == null || savedOrder.Status != Order.SavedStatus)
+                return;
+
+            var details = (await LocalStore.GetAllAsync<OrderDetail>()).Where(o => o.OrderId == savedOrder.Id);
+            var properties = (await LocalStore.GetAllAsync<OrderProperty>()).Where(o => o.OrderId == savedOrder.Id);
+            await DeleteStoredAsync(savedOrder, details, properties);
+        }
+
+        private static async System.Threading.Tasks.Task DeleteStoredAsync(Order order, System.Collections.Generic.IEnumerable<OrderDetail> details, System.Collections.Generic.IEnumerable<OrderProperty> properties)
+        {
+            foreach (var detail in details.ToList())
+                await LocalStore.DeleteAsync(detail);
+
+            foreach (var property in properties.ToList())
+                await LocalStore.DeleteAsync(property);
+
+            await LocalStore.DeleteAsync(order);
         }
 
         /// <summary>
@@ -529,6 +553,15 @@ namespace cyleTec.ViewModels
 
             storedOrder.Details = details.Where(o => o.OrderId == storedOrder.Id).ToList();
             storedOrder.Properties = properties.Where(o => o.OrderId == storedOrder.Id).ToList();
+
+            // A modifier line keeps only the option's id in the database: its option is read back.
+            var options = (await LocalStore.GetAllAsync<ModifierOption>()).ToDictionary(o => o.Id);
+            foreach (var detail in storedOrder.Details)
+            {
+                ModifierOption option;
+                if (detail.ModifierOptionId.HasValue && detail.Modifier == null && options.TryGetValue(detail.ModifierOptionId.Value, out option))
+                    detail.Modifier = option;
+            }
 
             foreach (var property in storedOrder.Properties)
             {

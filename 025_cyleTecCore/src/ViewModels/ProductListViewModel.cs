@@ -32,6 +32,7 @@ namespace cyleTec.ViewModels
             this.CategoryCommand = new DelegateCommand(ExecuteCategory);
             this.ListCommand = new DelegateCommand(ExecuteList);
             this.OpenCartCommand = new DelegateCommand(ExecuteOpenCart);
+            this.OrderViewModel.PropertyChanged += OnOrderViewModelPropertyChanged;
         }
 
         public DelegateCommand ClearCommand { get; private set; }
@@ -41,6 +42,19 @@ namespace cyleTec.ViewModels
         public DelegateCommand ListCommand { get; private set; }
 
         public DelegateCommand OpenCartCommand { get; private set; }
+
+        /// <summary>
+        /// The caption of the cart button: the number of items and the total of the order.
+        /// </summary>
+        public string CartText
+        {
+            get
+            {
+                var order = this.OrderViewModel.Order;
+                decimal count = order.Details.Where(o => o.ParentId == null).Sum(o => o.Quantity);
+                return string.Format("Cart ({0:0.##}) {1}", count, new cyleTec.Converters.CurrencyFormatConverter().Convert(order.TotalAmount, false));
+            }
+        }
 
         public CommerceAppSettings CommerceAppSettings
         {
@@ -203,7 +217,7 @@ namespace cyleTec.ViewModels
         /// </summary>
         public void ExecuteOpenCart(object parameter)
         {
-            this.NavigationService.Navigate(new NavigationTarget(typeof(ExpressCartViewModel)));
+            ShowDialog(typeof(ExpressCartViewModel), null);
         }
 
         public void Close()
@@ -246,7 +260,12 @@ namespace cyleTec.ViewModels
             var variants = _catalog.GetVariants(product);
             if (variants.Count > 1)
             {
-                this.NavigationService.Navigate(new NavigationTarget(typeof(ProductVariantViewModel), new NavigationParameter(variants)));
+                ShowDialog(typeof(ProductVariantViewModel), variants, result =>
+                {
+                    var variantList = result.ViewModel as ProductVariantViewModel;
+                    if (variantList != null && variantList.PickedProduct != null)
+                        AddVariantToOrder(variantList.PickedProduct);
+                });
                 return;
             }
 
@@ -266,11 +285,50 @@ namespace cyleTec.ViewModels
             this.OrderViewModel.AddProduct(product, 1);
         }
 
+        /// <summary>
+        /// Adds the variant picked in the variant sheet; its bundle or modifier choice opens as a
+        /// dialog, since the sheet was shown over the list.
+        /// </summary>
+        private void AddVariantToOrder(Product variant)
+        {
+            var bundleGroups = _catalog.GetBundleGroups(variant);
+            if (bundleGroups.Count > 0)
+            {
+                ShowDialog(typeof(ProductBundleViewModel), new BundleChoice(variant, bundleGroups));
+                return;
+            }
+
+            var modifierGroups = _catalog.GetModifierGroups(variant);
+            if (variant.HaveChoice && modifierGroups.Count > 0)
+            {
+                ShowDialog(typeof(ProductModifierViewModel), new ModifierChoice(variant, modifierGroups));
+                return;
+            }
+
+            this.OrderViewModel.AddProduct(variant, 1);
+        }
+
+        /// <summary>
+        /// Opens a view model whose view presents itself as a dialog, owned by this list.
+        /// </summary>
+        private void ShowDialog(Type viewModelType, object data, Action<DialogResult> callback = null)
+        {
+            var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+            presenter.SetOwner(this);
+            presenter.Show(new NavigationTarget(viewModelType, new NavigationParameter(data)), null, callback);
+        }
+
         private void SetActiveCollection(Collection collection)
         {
             _activeCollectionItem = collection;
             this.SourceItems = _catalog.GetProducts(collection);
             OnPropertyChanged("ActiveCollection");
+        }
+
+        private void OnOrderViewModelPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == "RefreshBinding")
+                OnPropertyChanged("CartText");
         }
 
         private void OnPeripheralMessageReceived(PeripheralMessageReceivedEventArgs e)
@@ -291,18 +349,21 @@ namespace cyleTec.ViewModels
 
         private void ExecuteCategory(object parameter)
         {
-            this.NavigationService.Navigate(new NavigationTarget(typeof(CollectionListViewModel), new NavigationParameter(this)));
+            ShowDialog(typeof(CollectionListViewModel), this);
         }
 
         private void ExecuteList(object parameter)
         {
-            this.NavigationService.Navigate(new NavigationTarget(typeof(ProductViewSelectionViewModel)));
+            ShowDialog(typeof(ProductViewSelectionViewModel), null, result => LoadProductViewSetting());
         }
 
         protected override void Dispose(bool isDisposing)
         {
             if (isDisposing)
+            {
                 this.BarcodeEnable = false;
+                this.OrderViewModel.PropertyChanged -= OnOrderViewModelPropertyChanged;
+            }
 
             base.Dispose(isDisposing);
         }

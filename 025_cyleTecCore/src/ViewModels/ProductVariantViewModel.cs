@@ -8,8 +8,8 @@ namespace cyleTec.ViewModels
 {
     /// <summary>
     /// The variants of a product (opened from the product list with the variants). Picking one
-    /// adds it to the current order and closes the list ("Close"). GroupItems holds the product
-    /// header the variants belong to.
+    /// keeps it in PickedProduct, for the product list to add, and closes the list ("Close").
+    /// GroupItems holds the product header the variants belong to.
     /// </summary>
     public class ProductVariantViewModel : AppListViewModelBase<Product>
     {
@@ -18,7 +18,18 @@ namespace cyleTec.ViewModels
         public ProductVariantViewModel()
         {
             this.Title = "Variant";
+            this.SelectCommand = new Intersoft.Crosslight.Input.DelegateCommand(o => OnSelectedItemChanged(o as Product));
         }
+
+        /// <summary>
+        /// A tap on a variant (the list navigates on a tap rather than selecting).
+        /// </summary>
+        public Intersoft.Crosslight.Input.DelegateCommand SelectCommand { get; private set; }
+
+        /// <summary>
+        /// The variant picked; the product list adds it (with its choices) once the sheet closes.
+        /// </summary>
+        public Product PickedProduct { get; private set; }
 
         public List<ProductHeader> GroupItems
         {
@@ -55,7 +66,7 @@ namespace cyleTec.ViewModels
             if (product == null)
                 return;
 
-            Container.Current.Resolve<OrderViewModel>().AddProduct(product, 1);
+            this.PickedProduct = product;
             OnPropertyChanged("Close");
         }
     }

@@ -14,8 +14,14 @@ namespace cyleTec.ViewModels
         public ProductViewSelectionViewModel()
         {
             this.Title = "Product View";
+            this.SelectCommand = new Intersoft.Crosslight.Input.DelegateCommand(o => OnSelectedItemChanged(o as ProductViewOption));
             this.SourceItems = Enum.GetValues(typeof(ProductView)).Cast<ProductView>().Select(o => new ProductViewOption(o)).ToList();
         }
+
+        /// <summary>
+        /// A tap on a view option (the list navigates on a tap rather than selecting).
+        /// </summary>
+        public Intersoft.Crosslight.Input.DelegateCommand SelectCommand { get; private set; }
 
         protected override async void OnSelectedItemChanged(ProductViewOption option)
         {

@@ -22,6 +22,7 @@ namespace cyleTec.Core.BindingProviders
             AddBinding("DeleteSavedCartButton", BindableProperties.CommandProperty, "DeleteCartCommand");
             AddBinding("PromotionButton", BindableProperties.CommandProperty, "PromotionCommand");
             AddBinding("MakePaymentButton", BindableProperties.CommandProperty, "CheckoutCommand");
+            AddBinding("MakePaymentButton", BindableProperties.TextProperty, "PayText");
             AddBinding("CancelButton", BindableProperties.CommandProperty, "ExitCommand");
         }
     }

@@ -4,7 +4,7 @@ namespace cyleTec.Core.BindingProviders
 {
     /// <summary>
     /// Binds the product list (ProductListFragment) to ProductListViewModel: the products and
-    /// the tap on one, and the bar items (list/grid, clear, category).
+    /// the tap on one, and the bar items (list/grid, clear, category), and the cart button (items and total; opens the cart).
     /// </summary>
     public class ProductListBindingProvider : BindingProvider
     {
@@ -15,6 +15,8 @@ namespace cyleTec.Core.BindingProviders
             AddBinding("ListButton", BindableProperties.CommandProperty, "ListCommand");
             AddBinding("ClearButton", BindableProperties.CommandProperty, "ClearCommand");
             AddBinding("CategoryButton", BindableProperties.CommandProperty, "CategoryCommand");
+            AddBinding("CartButton", BindableProperties.TextProperty, "CartText");
+            AddBinding("CartButton", BindableProperties.CommandProperty, "OpenCartCommand");
         }
     }
 }

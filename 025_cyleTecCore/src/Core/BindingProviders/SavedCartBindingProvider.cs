@@ -3,8 +3,8 @@ using Intersoft.Crosslight;
 namespace cyleTec.Core.BindingProviders
 {
     /// <summary>
-    /// Binds the saved carts (SavedCartFragment) to SavedCartViewModel: each row shows the
-    /// order's number and note; the save button parks the current order.
+    /// Binds the saved carts (SavedCartFragment) to SavedCartViewModel: each row shows when the
+    /// order was parked and its total; the save button (shown when saving) parks the current order.
     /// </summary>
     public class SavedCartBindingProvider : BindingProvider
     {
@@ -12,8 +12,9 @@ namespace cyleTec.Core.BindingProviders
         {
             AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
             AddBinding("TableView", BindableProperties.SelectedItemProperty, "SelectedItem", BindingMode.TwoWay);
-            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "OrderNumber", DetailMemberPath = "Note" }, true);
+            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "CreatedDate", DetailMemberPath = "TotalAmount" }, true);
             AddBinding("SaveButton", BindableProperties.CommandProperty, "SaveCommand");
+            AddBinding("SaveButton", BindableProperties.IsVisibleProperty, "IsSaveMode");
         }
     }
 }

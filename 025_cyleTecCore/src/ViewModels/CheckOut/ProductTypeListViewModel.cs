@@ -39,7 +39,8 @@ namespace cyleTec.ViewModels.CheckOut
             if (productList != null)
                 productList.Filter(productType.Name, "ProductType");
 
-            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done, productType));
+            // The list shows in a dialog: only a result that stays modal closes it (just the dialog).
+            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done, productType) { StaysModal = true });
         }
     }
 }

@@ -41,6 +41,12 @@ namespace Android.Views
             return item != null && item.Invoke();
         }
         public void Close() { }
+        // Performs an item as a tap on it does (the host taps a menu item by its title).
+        public virtual bool PerformItemAction(IMenuItem item)
+        {
+            var i = item as SimpleMenuItem;
+            return i != null && i.IsEnabled && i.Invoke();
+        }
 
         internal string ResourceString(int resId)
         {

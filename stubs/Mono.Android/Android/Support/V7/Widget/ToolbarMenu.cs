@@ -22,5 +22,11 @@ namespace Android.Support.V7.Widget
                 return false;
             return item.Invoke() || onItemPerformed(item);
         }
+
+        public override bool PerformItemAction(IMenuItem menuItem)
+        {
+            var item = menuItem as SimpleMenuItem;
+            return item != null && item.IsEnabled && (item.Invoke() || onItemPerformed(item));
+        }
     }
 }
