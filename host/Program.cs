@@ -115,7 +115,7 @@ public static class Program
                 if (!int.TryParse(Arg(2), out var n)) throw new UsageException("pick ID N: N is a number");
                 return Pick(Arg(1), n);
             case "menu":
-                return Menu(Arg(1));
+                return ShownMenuItem(Arg(1)) ?? Menu(Arg(1));
             case "back":
                 return ActivityThread.Back;
             case "example":
@@ -213,8 +213,9 @@ public static class Program
     static Action Menu(string name)
     {
         var a = ActivityThread.TopActivity ?? throw new UsageException("no activity");
-        if (name != "home" && Application.Context.Resources.GetIdentifier(name, "id", null) == 0) return MenuByTitle(a, name);
-        int id = name == "home" ? Android.Resource.Id.Home : IdOf(name);
+        // a menu item without an id (a bar item) is found by the title it shows
+        int id = name == "home" ? Android.Resource.Id.Home : int.TryParse(name, out var n) ? n : Application.Context.Resources.GetIdentifier(name, "id", null);
+        string title = id == 0 ? name : null;
         if (ActionMode.Current is ActionMode mode && mode.Menu.FindItem(id) is IMenuItem modeItem) return () => Say(mode.ClickItem(modeItem), "menu");
         if (name == "home")
         {
@@ -224,38 +225,22 @@ public static class Program
         }
         foreach (var w in Windows())
             foreach (var v in Tree(w.DecorView))
-                if (v.GetType().GetProperty("Menu")?.GetValue(v) is IMenu m && m.FindItem(id) != null) return () => Say(m.PerformIdentifierAction(id, 0), "menu");
+                if (v.GetType().GetProperty("Menu")?.GetValue(v) is IMenu m && Item(m, id, title) is SimpleMenuItem shown) return () => Say(shown.Menu.PerformItemAction(shown), "menu");
         return () =>
         {
             var menu = new SimpleMenu(a);
             if (a.OnCreatePanelMenu(0, menu)) a.OnPreparePanel(0, null, menu);
-            if (!(menu.FindItem(id) is SimpleMenuItem item)) { Console.WriteLine("(no menu item " + name + ")"); return; }
+            if (!(Item(menu, id, title) is SimpleMenuItem item)) { Console.WriteLine("(no menu item " + name + ")"); return; }
             if (!item.Invoke()) Say(a.OnMenuItemSelected(0, item), "menu");
         };
     }
 
-    // An item without an id (a toolbar's bar item, an options menu item), found by its title as a user finds it,
-    // or by its place among the items a toolbar shows (#1 is the first; an item may show an icon but no title).
-    static Action MenuByTitle(Activity a, string title)
+    static IMenuItem Item(IMenu m, int id, string title)
     {
-        int place = title.StartsWith("#") && int.TryParse(title.Substring(1), out var n) ? n : 0;
-        foreach (var w in Windows())
-            foreach (var m in Tree(w.DecorView).Where(x => x.IsShown).Select(ShownMenu).Where(x => x != null))
-                if (m.Items.Where(i => i.IsVisible).Where((i, k) => place > 0 ? k == place - 1 : string.Equals(i.Title, title, StringComparison.OrdinalIgnoreCase)).FirstOrDefault() is SimpleMenuItem item)
-                    return () => m.PerformItemAction(item);
-        return () =>
-        {
-            var menu = new SimpleMenu(a);
-            if (a.OnCreatePanelMenu(0, menu)) a.OnPreparePanel(0, null, menu);
-            if (!(menu.Items.FirstOrDefault(i => i.IsVisible && string.Equals(i.Title, title, StringComparison.OrdinalIgnoreCase)) is SimpleMenuItem item)) { Console.WriteLine("(no menu item " + title + ")"); return; }
-            if (!item.Invoke()) Say(a.OnMenuItemSelected(0, item), "menu");
-        };
-    }
-
-    // The menu a view shows (a toolbar's items), or null.
-    static SimpleMenu ShownMenu(View v)
-    {
-        return v is Android.Support.V7.Widget.Toolbar || v is Android.Support.V7.Widget.ActionMenuView ? v.GetType().GetProperty("Menu")?.GetValue(v) as SimpleMenu : null;
+        if (title == null) return m.FindItem(id);
+        for (int i = 0; i < m.Size(); i++)
+            if (m.GetItem(i) is SimpleMenuItem item && item.Title == title) return item;
+        return null;
     }
 
     static IEnumerable<View> Tree(View v)
@@ -265,6 +250,24 @@ public static class Program
         if (v is ViewGroup g)
             for (int i = 0; i < g.ChildCount; i++)
                 foreach (var c in Tree(g.GetChildAt(i))) yield return c;
+    }
+
+    // An item a toolbar on the screen shows, by its title (before an id of the same name) or by its place
+    // among the shown items ("#1" is the first; an item may show an icon but no title); null if none.
+    static Action ShownMenuItem(string name)
+    {
+        int place = name.StartsWith("#") && int.TryParse(name.Substring(1), out var n) ? n : 0;
+        foreach (var w in Windows())
+            foreach (var m in Tree(w.DecorView).Where(x => x.IsShown).Select(ShownMenu).Where(x => x != null))
+                if (m.Items.Where(i => i.IsVisible).Where((i, k) => place > 0 ? k == place - 1 : string.Equals(i.Title, name, StringComparison.OrdinalIgnoreCase)).FirstOrDefault() is SimpleMenuItem item)
+                    return () => m.PerformItemAction(item);
+        return null;
+    }
+
+    // The menu a view shows (a toolbar's items), or null.
+    static SimpleMenu ShownMenu(View v)
+    {
+        return v is Android.Support.V7.Widget.Toolbar || v is Android.Support.V7.Widget.ActionMenuView ? v.GetType().GetProperty("Menu")?.GetValue(v) as SimpleMenu : null;
     }
 
     // ---- the screen as text

@@ -16,7 +16,13 @@ namespace cyleTec.ViewModels
         public CollectionListViewModel()
         {
             this.Title = "Collections";
+            this.SelectCommand = new Intersoft.Crosslight.Input.DelegateCommand(o => OnSelectedItemChanged(o as Collection));
         }
+
+        /// <summary>
+        /// A tap on a collection (the list navigates on a tap rather than selecting).
+        /// </summary>
+        public Intersoft.Crosslight.Input.DelegateCommand SelectCommand { get; private set; }
 
         public override async void Navigated(NavigatedParameter parameter)
         {

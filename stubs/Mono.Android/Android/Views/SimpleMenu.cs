@@ -40,13 +40,9 @@ namespace Android.Views
             var item = FindItem(id) as SimpleMenuItem;
             return item != null && item.Invoke();
         }
+        // A tap on one item (items of the same id told apart), as the host's finger gives it.
+        public virtual bool PerformItemAction(SimpleMenuItem item) { return item.Invoke(); }
         public void Close() { }
-        // Performs an item as a tap on it does (the host taps a menu item by its title).
-        public virtual bool PerformItemAction(IMenuItem item)
-        {
-            var i = item as SimpleMenuItem;
-            return i != null && i.IsEnabled && i.Invoke();
-        }
 
         internal string ResourceString(int resId)
         {

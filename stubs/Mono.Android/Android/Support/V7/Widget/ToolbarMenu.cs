@@ -23,10 +23,9 @@ namespace Android.Support.V7.Widget
             return item.Invoke() || onItemPerformed(item);
         }
 
-        public override bool PerformItemAction(IMenuItem menuItem)
+        public override bool PerformItemAction(SimpleMenuItem item)
         {
-            var item = menuItem as SimpleMenuItem;
-            return item != null && item.IsEnabled && (item.Invoke() || onItemPerformed(item));
+            return item.IsEnabled && (item.Invoke() || onItemPerformed(item));
         }
     }
 }
