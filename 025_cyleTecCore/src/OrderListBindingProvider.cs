@@ -4,7 +4,7 @@ namespace cyleTec
 {
     /// <summary>
     /// Binds the order list (OrderListFragment) to OrderListViewModel: each row shows the order's
-    /// number and total; the filter button opens the filters.
+    /// number and total, a tap opens its detail; the filter button opens the filters.
     /// </summary>
     public class OrderListBindingProvider : BindingProvider
     {
@@ -13,6 +13,7 @@ namespace cyleTec
             AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
             AddBinding("TableView", BindableProperties.SelectedItemProperty, "SelectedItem", BindingMode.TwoWay);
             AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "OrderNumber", DetailMemberPath = "TotalAmount" }, true);
+            AddBinding("TableView", BindableProperties.DetailNavigationTargetProperty, new NavigationTarget(typeof(cyleTec.ViewModels.OrderListDetailViewModel)), true);
             AddBinding("FilterButton", BindableProperties.CommandProperty, "FilterCommand");
         }
     }

@@ -224,6 +224,7 @@ namespace Android.App
             if (global::Android.Views.ActionMode.Current is global::Android.Views.ActionMode mode) { mode.Finish(); return; }
             var d = ShowingDialogs.LastOrDefault();
             if (d != null) { d.OnBackPressed(); return; }
+            if (TopActivity?.Window != null && global::Android.Support.V4.Widget.DrawerLayout.CloseOpenDrawers(TopActivity.Window.DecorView)) return;
             TopActivity?.OnBackPressed();
         }
 

@@ -126,6 +126,22 @@ namespace Android.Support.V4.Widget
             return openDrawers.Contains(drawer);
         }
 
+        // The back key, as a device's drawer layout takes it: an open drawer closes and the key goes no further.
+        internal static bool CloseOpenDrawers(View view)
+        {
+            if (view is DrawerLayout layout && layout.openDrawers.Count > 0)
+            {
+                foreach (var drawer in new List<View>(layout.openDrawers))
+                    layout.CloseDrawer(drawer);
+                return true;
+            }
+            if (view is ViewGroup group)
+                for (int i = 0; i < group.ChildCount; i++)
+                    if (CloseOpenDrawers(group.GetChildAt(i)))
+                        return true;
+            return false;
+        }
+
         public override void RemoveView(View view)
         {
             openDrawers.Remove(view);
