@@ -1,8 +1,10 @@
 using System.Linq;
+using cyleTec.Data;
 using cyleTec.DomainModels.Commerce;
 using Intersoft.AppFramework;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Input;
+using Intersoft.Crosslight.Services.Connectivity.Peripheral;
 
 namespace cyleTec.ViewModels
 {
@@ -28,7 +30,10 @@ namespace cyleTec.ViewModels
             this.VoidCommand = new DelegateCommand(o => Open(typeof(VoidViewModel)));
             this.FulfillCommand = new DelegateCommand(o => Open(typeof(FulfillViewModel)));
             this.EditOrderCommand = new DelegateCommand(ExecuteEditOrder);
+            this.ReceiptCommand = new DelegateCommand(ExecuteReceipt);
         }
+
+        public DelegateCommand ReceiptCommand { get; private set; }
 
         public DelegateCommand NoteCommand { get; private set; }
 
@@ -110,6 +115,42 @@ namespace cyleTec.ViewModels
                 if (result != null && result.Action == NavigationResultAction.Done)
                     Refresh();
             });
+        }
+
+        /// <summary>
+        /// Prints the order's receipt again on the register's first printer: the number and date,
+        /// the lines and the totals.
+        /// </summary>
+        private async void ExecuteReceipt(object parameter)
+        {
+            var order = this.OrderViewModel.Order;
+            if (order == null)
+                return;
+
+            var printerService = ServiceProvider.GetService<IPrinterService>();
+            var printer = (await HardwareSettings.LoadAsync()).Devices.FirstOrDefault(o => o.Kind == "printer");
+
+            if (printerService == null || printer == null)
+            {
+                this.MessagePresenter.Show("No printer is set up. Add one in the hardware settings.", "Print Receipt");
+                return;
+            }
+
+            const int rowWidth = 32;
+            var device = printer.ToPeripheralDevice();
+
+            printerService.PrintText(device, "Order " + order.OrderNumber);
+            printerService.PrintText(device, order.CreatedDate.ToLocalTime().ToString("g"));
+            printerService.PrintLine(device);
+
+            foreach (var line in this.OrderViewModel.Items)
+                printerService.PrintText(device, string.Format("{0:0.##} x {1}", line.Quantity, line.Title), line.DisplayPrice.ToString("N2"), rowWidth);
+
+            printerService.PrintLine(device);
+            printerService.PrintText(device, "Subtotal", order.SubTotal.ToString("N2"), rowWidth);
+            printerService.PrintText(device, this.OrderViewModel.TaxText, order.TotalTaxAmount.ToString("N2"), rowWidth);
+            printerService.PrintText(device, "Total", order.TotalAmount.ToString("N2"), rowWidth);
+            printerService.FeedAndCutPaper(device);
         }
 
         /// <summary>

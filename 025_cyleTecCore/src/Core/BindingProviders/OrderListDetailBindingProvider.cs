@@ -4,13 +4,15 @@ namespace cyleTec.Core.BindingProviders
 {
     /// <summary>
     /// Binds the order detail (OrderListDetailFragment) to OrderListDetailViewModel: the lines and
-    /// the menu items (note, refund, fulfil, edit).
+    /// the menu items (note, receipt, refund, fulfil, edit).
     /// </summary>
     public class OrderListDetailBindingProvider : BindingProvider
     {
         public OrderListDetailBindingProvider()
         {
             AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
+            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "OrderDetail.Title", DetailMemberPath = "OrderDetail.DisplayPrice" }, true);
+            AddBinding("ReceiptButton", BindableProperties.CommandProperty, "ReceiptCommand");
             AddBinding("AddNoteButton", BindableProperties.CommandProperty, "NoteCommand");
             AddBinding("EditNoteButton", BindableProperties.CommandProperty, "NoteCommand");
             AddBinding("RefundButton", BindableProperties.CommandProperty, "RefundCommand");
