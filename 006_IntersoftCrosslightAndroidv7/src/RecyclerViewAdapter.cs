@@ -2080,7 +2080,7 @@ namespace Intersoft.Crosslight.Android.v7
 			{
 
                 var interactionMode = RecyclerView.InteractionMode;
-                if (this.ContextualMode || interactionMode == ListViewInteraction.Hover)
+                if (this.ContextualMode || interactionMode == ListViewInteraction.Hover || interactionMode == ListViewInteraction.ChoiceInput)
                 {
                     this.InvalidateSelection(viewHolder);
                 } 

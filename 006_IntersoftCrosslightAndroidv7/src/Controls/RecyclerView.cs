@@ -398,9 +398,9 @@ namespace Intersoft.Crosslight.Android.v7.Controls
                 var drawerActivity = fragment != null ? fragment.Activity as IDrawerActivity : null;
                 if (drawerActivity != null && (drawerActivity.LeftFragment == fragment || drawerActivity.RightFragment == fragment))
                     ChoiceMode = global::Android.Widget.ChoiceMode.Single;
-                // a list whose tap selects (Hover: selection) holds one selected item
+                // a list whose tap selects (Hover: selection) holds one selected item, or several when its choice input is multiple
                 else if (InteractionMode == ListViewInteraction.Hover)
-                    ChoiceMode = global::Android.Widget.ChoiceMode.Single;
+                    ChoiceMode = ChoiceInputMode == ChoiceInputMode.Multiple ? global::Android.Widget.ChoiceMode.Multiple : global::Android.Widget.ChoiceMode.Single;
             }
 
             if (RecyclerViewFragment != null)

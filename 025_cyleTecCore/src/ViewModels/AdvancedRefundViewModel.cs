@@ -34,8 +34,16 @@ namespace cyleTec.ViewModels
                 return;
 
             this.SelectedItem = null;
-            this.NavigationService.Navigate(new NavigationTarget(typeof(RefundQuantityViewModel), new NavigationParameter(line)), result =>
+
+            // The quantity form shows in a dialog over this one; its value is taken when it is saved.
+            var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+            presenter.SetOwner(this);
+            presenter.Show(new NavigationTarget(typeof(RefundQuantityViewModel), new NavigationParameter(line)), new DialogOptions(DialogButton.Save | DialogButton.Cancel), async result =>
             {
+                var form = result.ViewModel as RefundQuantityViewModel;
+                if (result.Button != DialogButton.Save || form == null || !await form.Saved)
+                    return;
+
                 // The rows show the chosen quantities again.
                 this.SourceItems = this.SourceItems.ToList();
                 OnPropertyChanged("RefundAmount");

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using cyleTec.ApplicationServices;
 using cyleTec.DomainModels.Commerce;
 using Intersoft.Crosslight;
@@ -29,6 +30,7 @@ namespace cyleTec.ViewModels
             this.SourceItems = order != null
                 ? order.Order.Details.Where(o => o.ParentId == null && o.FulfillmentStatus != "fulfilled").ToList()
                 : new List<OrderDetail>();
+            this.SelectedItems = new List<object>();
         }
 
         protected override string GetFilterText(OrderDetail item)
@@ -38,16 +40,26 @@ namespace cyleTec.ViewModels
 
         private async void ExecuteDone(object parameter)
         {
+            if (await FulfillChosenAsync())
+                this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done));
+        }
+
+        /// <summary>
+        /// Marks the chosen lines fulfilled (the list shows in a dialog whose Save calls this);
+        /// false when none is chosen.
+        /// </summary>
+        public async Task<bool> FulfillChosenAsync()
+        {
             var chosen = this.SelectedItems != null ? this.SelectedItems.OfType<OrderDetail>().ToList() : new List<OrderDetail>();
 
             if (chosen.Count == 0)
             {
                 this.MessagePresenter.Show("Choose the items to fulfill.", this.Title);
-                return;
+                return false;
             }
 
             await new OrderService().FulfillAsync(chosen);
-            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done));
+            return true;
         }
     }
 }

@@ -26,9 +26,9 @@ namespace cyleTec.ViewModels
             this.OrderViewModel.PropertyChanged += OnOrderViewModelPropertyChanged;
 
             this.NoteCommand = new DelegateCommand(o => Open(typeof(NoteInputViewModel)));
-            this.RefundCommand = new DelegateCommand(o => Open(typeof(RefundModeViewModel)));
-            this.VoidCommand = new DelegateCommand(o => Open(typeof(VoidViewModel)));
-            this.FulfillCommand = new DelegateCommand(o => Open(typeof(FulfillViewModel)));
+            this.RefundCommand = new DelegateCommand(o => ShowDialog(typeof(RefundModeViewModel), DialogButton.Cancel));
+            this.VoidCommand = new DelegateCommand(o => ShowDialog(typeof(VoidViewModel), DialogButton.Save | DialogButton.Cancel));
+            this.FulfillCommand = new DelegateCommand(o => ShowDialog(typeof(FulfillViewModel), DialogButton.Save | DialogButton.Cancel));
             this.EditOrderCommand = new DelegateCommand(ExecuteEditOrder);
             this.ReceiptCommand = new DelegateCommand(ExecuteReceipt);
         }
@@ -115,6 +115,46 @@ namespace cyleTec.ViewModels
                 if (result != null && result.Action == NavigationResultAction.Done)
                     Refresh();
             });
+        }
+
+        /// <summary>
+        /// Opens a change of the order (refund, void, fulfilment) as a dialog over the detail, as
+        /// its view is set to show; the detail shows the order again once the change is made.
+        /// </summary>
+        private void ShowDialog(System.Type viewModelType, DialogButton buttons)
+        {
+            if (this.OrderViewModel.Order == null)
+                return;
+
+            var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+            presenter.SetOwner(this);
+            presenter.Show(new NavigationTarget(viewModelType, new NavigationParameter(this.OrderViewModel)), new DialogOptions(buttons), OnDialogClosed);
+        }
+
+        private async void OnDialogClosed(DialogResult result)
+        {
+            // The refund mode picked opens its own screen.
+            var mode = result.ViewModel as RefundModeViewModel;
+            if (mode != null)
+            {
+                if (mode.Chosen != null)
+                    ShowDialog(mode.Chosen, DialogButton.Save | DialogButton.Cancel);
+                return;
+            }
+
+            if (result.Button != DialogButton.Save)
+                return;
+
+            bool changed = false;
+            if (result.ViewModel is RefundViewModel)
+                changed = await ((RefundViewModel)result.ViewModel).RefundChosenAsync();
+            else if (result.ViewModel is FulfillViewModel)
+                changed = await ((FulfillViewModel)result.ViewModel).FulfillChosenAsync();
+            else if (result.ViewModel is VoidViewModel)
+                changed = await ((VoidViewModel)result.ViewModel).Voided;
+
+            if (changed)
+                Refresh();
         }
 
         /// <summary>

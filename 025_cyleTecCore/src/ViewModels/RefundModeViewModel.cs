@@ -4,8 +4,9 @@ using Intersoft.Crosslight;
 namespace cyleTec.ViewModels
 {
     /// <summary>
-    /// How an order is refunded (opened with the order's OrderViewModel): whole lines, or chosen
-    /// quantities of lines.
+    /// How an order is refunded (opened with the order's OrderViewModel): whole lines, chosen
+    /// quantities of lines, or the whole order voided. The list shows in a dialog: picking a mode
+    /// closes it, and its owner opens the chosen screen (Chosen).
     /// </summary>
     public class RefundModeViewModel : AppListViewModelBase<FilterOption>
     {
@@ -17,7 +18,8 @@ namespace cyleTec.ViewModels
             this.SourceItems = new List<FilterOption>
             {
                 new FilterOption("Refund items", typeof(RefundViewModel)),
-                new FilterOption("Refund quantities", typeof(AdvancedRefundViewModel))
+                new FilterOption("Refund quantities", typeof(AdvancedRefundViewModel)),
+                new FilterOption("Void order", typeof(VoidViewModel))
             };
         }
 
@@ -38,11 +40,13 @@ namespace cyleTec.ViewModels
                 return;
 
             this.SelectedItem = null;
-            this.NavigationService.Navigate(new NavigationTarget((System.Type)option.Value, new NavigationParameter(_order)), result =>
-            {
-                if (result != null && result.Action == NavigationResultAction.Done)
-                    this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done));
-            });
+            this.Chosen = (System.Type)option.Value;
+            ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>().Dismiss();
         }
+
+        /// <summary>
+        /// The view model of the mode picked; null when none was.
+        /// </summary>
+        public System.Type Chosen { get; private set; }
     }
 }

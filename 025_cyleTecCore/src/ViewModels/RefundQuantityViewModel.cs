@@ -1,3 +1,4 @@
+using System.Threading.Tasks;
 using cyleTec.Models;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Forms;
@@ -11,6 +12,7 @@ namespace cyleTec.ViewModels
     public class RefundQuantityViewModel : AppFormViewModelBase<QuantityInput>
     {
         private RefundLine _line;
+        private readonly TaskCompletionSource<bool> _saved = new TaskCompletionSource<bool>();
 
         public RefundQuantityViewModel()
         {
@@ -25,19 +27,28 @@ namespace cyleTec.ViewModels
             this.Item = new QuantityInput { Quantity = _line != null ? _line.Quantity : 0 };
         }
 
+        /// <summary>
+        /// True once the quantity is taken, false once it is saved without. The form shows in a
+        /// dialog that closes itself, so its owner waits on this instead of a navigation result.
+        /// </summary>
+        public Task<bool> Saved
+        {
+            get { return _saved.Task; }
+        }
+
         protected override bool OnSave(QuantityInput item)
         {
-            if (_line == null)
-                return true;
-
-            if (item.Quantity < 0 || item.Quantity > _line.Line.Quantity)
+            if (_line == null || item.Quantity < 0 || item.Quantity > _line.Line.Quantity)
             {
-                this.MessagePresenter.Show(string.Format("Enter a quantity from 0 to {0:0.##}.", _line.Line.Quantity), this.Title);
+                if (_line != null)
+                    this.MessagePresenter.Show(string.Format("Enter a quantity from 0 to {0:0.##}.", _line.Line.Quantity), this.Title);
+                _saved.TrySetResult(false);
                 return false;
             }
 
             _line.Quantity = item.Quantity;
-            return true;
+            _saved.TrySetResult(true);
+            return false;
         }
     }
 }

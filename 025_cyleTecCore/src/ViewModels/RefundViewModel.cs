@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using cyleTec.ApplicationServices;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Input;
@@ -40,6 +41,7 @@ namespace cyleTec.ViewModels
             this.SourceItems = this.Order != null
                 ? this.Order.Order.Details.Where(o => o.ParentId == null && o.Quantity > 0).Select(o => new RefundLine(o)).ToList()
                 : new List<RefundLine>();
+            this.SelectedItems = new List<object>();
         }
 
         protected override string GetFilterText(RefundLine item)
@@ -49,16 +51,26 @@ namespace cyleTec.ViewModels
 
         private async void ExecuteRefund(object parameter)
         {
+            if (await RefundChosenAsync())
+                this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done));
+        }
+
+        /// <summary>
+        /// Refunds what is chosen (the list shows in a dialog whose Save calls this); false when
+        /// nothing is.
+        /// </summary>
+        public async Task<bool> RefundChosenAsync()
+        {
             var chosen = this.Chosen.Where(o => o.Quantity > 0).ToList();
 
             if (this.Order == null || chosen.Count == 0)
             {
                 this.MessagePresenter.Show("Choose what to refund.", this.Title);
-                return;
+                return false;
             }
 
             await new OrderService().RefundAsync(this.Order.Order, chosen.ToDictionary(o => o.Line, o => o.Quantity), null);
-            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done));
+            return true;
         }
     }
 }

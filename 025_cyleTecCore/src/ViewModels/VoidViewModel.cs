@@ -1,3 +1,4 @@
+using System.Threading.Tasks;
 using cyleTec.ApplicationServices;
 using cyleTec.Models;
 using Intersoft.Crosslight;
@@ -12,6 +13,7 @@ namespace cyleTec.ViewModels
     public class VoidViewModel : AppFormViewModelBase<VoidInput>
     {
         private OrderViewModel _order;
+        private readonly TaskCompletionSource<bool> _voided = new TaskCompletionSource<bool>();
 
         public VoidViewModel()
         {
@@ -24,20 +26,32 @@ namespace cyleTec.ViewModels
             _order = parameter != null ? parameter.Data as OrderViewModel : null;
         }
 
+        /// <summary>
+        /// True once this form voided the order, false once it is saved without. The form shows in
+        /// a dialog that closes itself, so its owner waits on this instead of a navigation result.
+        /// </summary>
+        public Task<bool> Voided
+        {
+            get { return _voided.Task; }
+        }
+
         protected override bool OnSave(VoidInput item)
         {
-            if (string.IsNullOrWhiteSpace(item.Reason))
+            if (string.IsNullOrWhiteSpace(item.Reason) || _order == null)
             {
                 this.MessagePresenter.Show("Enter the reason.", this.Title);
+                _voided.TrySetResult(false);
                 return false;
             }
 
-            if (_order != null)
-            {
-                var ignored = new OrderService().VoidAsync(_order.Order, item.Reason.Trim());
-            }
+            VoidAsync(item.Reason.Trim());
+            return false;
+        }
 
-            return true;
+        private async void VoidAsync(string reason)
+        {
+            await new OrderService().VoidAsync(_order.Order, reason);
+            _voided.TrySetResult(true);
         }
     }
 }
