@@ -1,8 +1,10 @@
 using System.Linq;
+using cyleTec.Data;
 using cyleTec.DomainModels.Commerce;
 using Intersoft.AppFramework;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Input;
+using Intersoft.Crosslight.Services.Connectivity.Peripheral;
 
 namespace cyleTec.ViewModels
 {
@@ -24,11 +26,14 @@ namespace cyleTec.ViewModels
             this.OrderViewModel.PropertyChanged += OnOrderViewModelPropertyChanged;
 
             this.NoteCommand = new DelegateCommand(o => Open(typeof(NoteInputViewModel)));
-            this.RefundCommand = new DelegateCommand(o => Open(typeof(RefundModeViewModel)));
-            this.VoidCommand = new DelegateCommand(o => Open(typeof(VoidViewModel)));
-            this.FulfillCommand = new DelegateCommand(o => Open(typeof(FulfillViewModel)));
+            this.RefundCommand = new DelegateCommand(o => ShowDialog(typeof(RefundModeViewModel), DialogButton.Cancel));
+            this.VoidCommand = new DelegateCommand(o => ShowDialog(typeof(VoidViewModel), DialogButton.Save | DialogButton.Cancel));
+            this.FulfillCommand = new DelegateCommand(o => ShowDialog(typeof(FulfillViewModel), DialogButton.Save | DialogButton.Cancel));
             this.EditOrderCommand = new DelegateCommand(ExecuteEditOrder);
+            this.ReceiptCommand = new DelegateCommand(ExecuteReceipt);
         }
+
+        public DelegateCommand ReceiptCommand { get; private set; }
 
         public DelegateCommand NoteCommand { get; private set; }
 
@@ -110,6 +115,82 @@ namespace cyleTec.ViewModels
                 if (result != null && result.Action == NavigationResultAction.Done)
                     Refresh();
             });
+        }
+
+        /// <summary>
+        /// Opens a change of the order (refund, void, fulfilment) as a dialog over the detail, as
+        /// its view is set to show; the detail shows the order again once the change is made.
+        /// </summary>
+        private void ShowDialog(System.Type viewModelType, DialogButton buttons)
+        {
+            if (this.OrderViewModel.Order == null)
+                return;
+
+            var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+            presenter.SetOwner(this);
+            presenter.Show(new NavigationTarget(viewModelType, new NavigationParameter(this.OrderViewModel)), new DialogOptions(buttons), OnDialogClosed);
+        }
+
+        private async void OnDialogClosed(DialogResult result)
+        {
+            // The refund mode picked opens its own screen.
+            var mode = result.ViewModel as RefundModeViewModel;
+            if (mode != null)
+            {
+                if (mode.Chosen != null)
+                    ShowDialog(mode.Chosen, DialogButton.Save | DialogButton.Cancel);
+                return;
+            }
+
+            if (result.Button != DialogButton.Save)
+                return;
+
+            bool changed = false;
+            if (result.ViewModel is RefundViewModel)
+                changed = await ((RefundViewModel)result.ViewModel).RefundChosenAsync();
+            else if (result.ViewModel is FulfillViewModel)
+                changed = await ((FulfillViewModel)result.ViewModel).FulfillChosenAsync();
+            else if (result.ViewModel is VoidViewModel)
+                changed = await ((VoidViewModel)result.ViewModel).Voided;
+
+            if (changed)
+                Refresh();
+        }
+
+        /// <summary>
+        /// Prints the order's receipt again on the register's first printer: the number and date,
+        /// the lines and the totals.
+        /// </summary>
+        private async void ExecuteReceipt(object parameter)
+        {
+            var order = this.OrderViewModel.Order;
+            if (order == null)
+                return;
+
+            var printerService = ServiceProvider.GetService<IPrinterService>();
+            var printer = (await HardwareSettings.LoadAsync()).Devices.FirstOrDefault(o => o.Kind == "printer");
+
+            if (printerService == null || printer == null)
+            {
+                this.MessagePresenter.Show("No printer is set up. Add one in the hardware settings.", "Print Receipt");
+                return;
+            }
+
+            const int rowWidth = 32;
+            var device = printer.ToPeripheralDevice();
+
+            printerService.PrintText(device, "Order " + order.OrderNumber);
+            printerService.PrintText(device, order.CreatedDate.ToLocalTime().ToString("g"));
+            printerService.PrintLine(device);
+
+            foreach (var line in this.OrderViewModel.Items)
+                printerService.PrintText(device, string.Format("{0:0.##} x {1}", line.Quantity, line.Title), line.DisplayPrice.ToString("N2"), rowWidth);
+
+            printerService.PrintLine(device);
+            printerService.PrintText(device, "Subtotal", order.SubTotal.ToString("N2"), rowWidth);
+            printerService.PrintText(device, this.OrderViewModel.TaxText, order.TotalTaxAmount.ToString("N2"), rowWidth);
+            printerService.PrintText(device, "Total", order.TotalAmount.ToString("N2"), rowWidth);
+            printerService.FeedAndCutPaper(device);
         }
 
         /// <summary>
