@@ -53,13 +53,19 @@ namespace cyleTec.ViewModels
 
             if (group.PaymentTypes.Count == 1)
             {
-                var paymentType = group.PaymentTypes[0];
-                var request = new PaymentRequest(transaction, group.Name, paymentType);
-                this.NavigationService.Navigate(new NavigationTarget(PaymentTypeListViewModel.GetInputViewModelType(paymentType), new NavigationParameter(request)));
+                PaymentTypeListViewModel.ShowInput(this, new PaymentRequest(transaction, group.Name, group.PaymentTypes[0]));
             }
             else
             {
-                this.NavigationService.Navigate(new NavigationTarget(typeof(PaymentTypeListViewModel), new NavigationParameter(new PaymentRequest(transaction, group.Name, null))));
+                // The list of the group's types is a dialog; the type picked there opens its input.
+                var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+                presenter.SetOwner(this);
+                presenter.Show(new NavigationTarget(typeof(PaymentTypeListViewModel), new NavigationParameter(new PaymentRequest(transaction, group.Name, null))), new DialogOptions(DialogButton.Cancel), result =>
+                {
+                    var list = result.ViewModel as PaymentTypeListViewModel;
+                    if (list != null && list.Chosen != null)
+                        PaymentTypeListViewModel.ShowInput(this, list.Chosen);
+                });
             }
         }
     }

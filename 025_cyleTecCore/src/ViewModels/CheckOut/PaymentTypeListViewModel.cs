@@ -49,12 +49,25 @@ namespace cyleTec.ViewModels.CheckOut
 
             this.SelectedItem = null;
 
-            var request = new PaymentRequest(this.Request.Transaction, paymentType.Group, paymentType);
-            this.NavigationService.Navigate(new NavigationTarget(GetInputViewModelType(paymentType), new NavigationParameter(request)), result =>
-            {
-                if (result != null && result.Action == NavigationResultAction.Done)
-                    OnPropertyChanged("Close");
-            });
+            // The list shows in a dialog: picking a type closes it, and its owner opens the input.
+            this.Chosen = new PaymentRequest(this.Request.Transaction, paymentType.Group, paymentType);
+            ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>().Dismiss();
+        }
+
+        /// <summary>
+        /// The payment type picked, with the transaction that takes it.
+        /// </summary>
+        public PaymentRequest Chosen { get; private set; }
+
+        /// <summary>
+        /// Opens the input of the request's payment type as a dialog of the owner; a form takes the
+        /// payment when it is saved.
+        /// </summary>
+        public static void ShowInput(IViewModel owner, PaymentRequest request)
+        {
+            var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+            presenter.SetOwner(owner);
+            presenter.Show(new NavigationTarget(GetInputViewModelType(request.PaymentType), new NavigationParameter(request)), new DialogOptions(DialogButton.Save | DialogButton.Cancel));
         }
 
         /// <summary>
