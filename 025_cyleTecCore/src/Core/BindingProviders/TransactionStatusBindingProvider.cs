@@ -4,7 +4,7 @@ namespace cyleTec.Core.BindingProviders
 {
     /// <summary>
     /// Binds the payment result (TransactionStatusFragment) to TransactionStatusViewModel: the
-    /// payments, and the new-sale button.
+    /// payments, the summary (total, paid, change) and the new-sale button.
     /// </summary>
     public class TransactionStatusBindingProvider : BindingProvider
     {
@@ -13,6 +13,9 @@ namespace cyleTec.Core.BindingProviders
             AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
             AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Name", DetailMemberPath = "Amount" }, true);
             AddBinding("DoneButton", BindableProperties.CommandProperty, "NewSaleCommand");
+            AddBinding("TotalLabel", BindableProperties.TextProperty, new BindingDescription("TotalAmount") { StringFormat = "{0:C}" });
+            AddBinding("TotalPaidLabel", BindableProperties.TextProperty, new BindingDescription("PaidAmount") { StringFormat = "{0:C}" });
+            AddBinding("ChangeLabel", BindableProperties.TextProperty, new BindingDescription("ChangeAmount") { StringFormat = "{0:C}" });
         }
     }
 }
