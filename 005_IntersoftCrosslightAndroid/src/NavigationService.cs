@@ -663,9 +663,15 @@ namespace Intersoft.Crosslight.Android
 									}
 								}
 							}
+							// The drawer's side menu opens its screens as the drawer's centre, as a tap on its list does:
+							// no back stack entry and no up button (the drawer toggle stays).
+							IDrawerViewModel drawerOfMenu = (fragmentActivity as ISupportViewModel)?.ViewModel as IDrawerViewModel;
+							bool fromDrawerMenu = fragmentActivity is IDrawerActivity && drawerOfMenu != null && drawerOfMenu.LeftViewModel == this.ViewModelInternal;
+							if (fromDrawerMenu)
+								navigationTarget.Parameter.AddPlatformFlag(Constants.DrawerNavigationFLag, true);
 							nonInitialNavOptions.FragmentContainerId = 0;
-							nonInitialNavOptions.DoNotAddToNavigationStack = doNotAddToNavigationStack;
-							nonInitialNavOptions.ClearBackStack = clearBackStackBeforeNavigation;
+							nonInitialNavOptions.DoNotAddToNavigationStack = doNotAddToNavigationStack || fromDrawerMenu;
+							nonInitialNavOptions.ClearBackStack = clearBackStackBeforeNavigation || fromDrawerMenu;
 							fragmentActivity.Navigate((INavigable)this.ViewModelInternal, navigationTarget, nonInitialNavOptions);
 							// The do-not-add flag is removed after use, so reusing this target
 							// adds it to the stack again.

@@ -2083,12 +2083,6 @@ namespace Intersoft.Crosslight.Android.v7
                 if (this.ContextualMode || interactionMode == ListViewInteraction.Hover)
                 {
                     this.InvalidateSelection(viewHolder);
-
-                    // A drawer's menu list opens the picked item's screen, as a side menu does.
-                    var drawerActivity = this.Fragment.Activity as IDrawerActivity;
-                    if (!this.ContextualMode && drawerActivity != null && this.Fragment.ParentFragment == null
-                        && (drawerActivity.LeftFragment == this.Fragment || drawerActivity.RightFragment == this.Fragment))
-                        Navigate(viewHolder);
                 } 
                 else if (this.ContextualMode || interactionMode == ListViewInteraction.Locked)
                 {

@@ -66,6 +66,8 @@ namespace cyleTec.ViewModels
         {
             if (item != null && item.Target == null && item.Command != null && item.Command.CanExecute(item))
                 item.Command.Execute(item);
+            else if (item != null && item.Target != null)
+                this.NavigationService.Navigate(item.Target);
         }
 
         /// <summary>
