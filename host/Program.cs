@@ -239,7 +239,15 @@ public static class Program
         yield return v;
         if (v is ViewGroup g)
             for (int i = 0; i < g.ChildCount; i++)
-                foreach (var c in Tree(g.GetChildAt(i))) yield return c;
+                if (!Covered(g, i))
+                    foreach (var c in Tree(g.GetChildAt(i))) yield return c;
+    }
+
+    // An open drawer lies over the drawer layout's content: a finger reaches the drawer, not the content below.
+    static bool Covered(ViewGroup g, int i)
+    {
+        return i == 0 && g is Android.Support.V4.Widget.DrawerLayout d
+            && Enumerable.Range(1, g.ChildCount - 1).Any(k => d.IsDrawerOpen(g.GetChildAt(k)));
     }
 
     // ---- the screen as text

@@ -114,9 +114,9 @@ namespace Intersoft.Crosslight.Android.v7.Controls {
             if (this.IsDrawerIndicatorVisible) {
                 base.OnDrawerClosed(drawerView);
             }
-            else {
-                // While the indicator is hidden, open and close events go to the hosting activity
-                // when it implements IDrawerActivity. Otherwise they are dropped.
+            {
+                // Open and close events go to the hosting activity when it implements
+                // IDrawerActivity, so its drawer state follows the drawer. Otherwise they are dropped.
                 IDrawerActivity listener = this.Activity as IDrawerActivity;
 
                 if (listener != null) {
@@ -139,7 +139,7 @@ namespace Intersoft.Crosslight.Android.v7.Controls {
             if (this.IsDrawerIndicatorVisible) {
                 base.OnDrawerOpened(drawerView);
             }
-            else {
+            {
                 IDrawerActivity listener = this.Activity as IDrawerActivity;
 
                 if (listener != null) {

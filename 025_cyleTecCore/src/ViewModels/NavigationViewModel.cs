@@ -26,6 +26,7 @@ namespace cyleTec.ViewModels
                 new NavigationItem("Settings", new NavigationTarget(typeof(SettingsListViewModel))),
                 new NavigationItem("Change User", new NavigationTarget(typeof(ChangeUserViewModel))),
                 new NavigationItem("Change PIN", new NavigationTarget(typeof(ChangeUserPinViewModel))),
+                new NavigationItem("Diagnostic", new NavigationTarget(typeof(DiagnosticViewModel))),
                 new NavigationItem("Sign Out") { Command = this.SignOutCommand }
             };
         }
@@ -66,6 +67,8 @@ namespace cyleTec.ViewModels
         {
             if (item != null && item.Target == null && item.Command != null && item.Command.CanExecute(item))
                 item.Command.Execute(item);
+            else if (item != null && item.Target != null)
+                this.NavigationService.Navigate(item.Target);
         }
 
         /// <summary>
