@@ -114,9 +114,11 @@ namespace Intersoft.Crosslight.Android.v7.Controls {
             if (this.IsDrawerIndicatorVisible) {
                 base.OnDrawerClosed(drawerView);
             }
+            // The activity keeps its drawer state in step with the drawer either way (it closes the
+            // drawer after a menu pick from that state).
             {
-                // Open and close events go to the hosting activity when it implements
-                // IDrawerActivity, so its drawer state follows the drawer. Otherwise they are dropped.
+                // While the indicator is hidden, open and close events go to the hosting activity
+                // when it implements IDrawerActivity. Otherwise they are dropped.
                 IDrawerActivity listener = this.Activity as IDrawerActivity;
 
                 if (listener != null) {
@@ -139,6 +141,8 @@ namespace Intersoft.Crosslight.Android.v7.Controls {
             if (this.IsDrawerIndicatorVisible) {
                 base.OnDrawerOpened(drawerView);
             }
+            // The activity keeps its drawer state in step with the drawer either way (it closes the
+            // drawer after a menu pick from that state).
             {
                 IDrawerActivity listener = this.Activity as IDrawerActivity;
 
