@@ -90,6 +90,8 @@ namespace cyleTec.ViewModels
             await this.OrderViewModel.LoadAsync(_order);
 
             this.Title = string.IsNullOrEmpty(_order.OrderNumber) ? "Order" : "Order " + _order.OrderNumber;
+            if (_order.Status != Order.CompletedStatus)
+                this.Title += " (" + _order.Status + ")";
             this.SourceItems = this.OrderViewModel.Items.Select(o => new OrderDetailItem(o, OrderDetailItem.ItemType)).ToList();
 
             this.IsDataLoaded = true;
