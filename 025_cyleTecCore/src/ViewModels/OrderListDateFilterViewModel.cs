@@ -6,7 +6,8 @@ namespace cyleTec.ViewModels
 {
     /// <summary>
     /// The date filter of the order list (opened with the OrderListViewModel): today, yesterday,
-    /// the last seven days, every date, or a range entered in the filter form.
+    /// the last seven days, every date, or a range entered in the filter form. The list shows in a
+    /// dialog: a pick closes it, and its owner opens the form when the range was picked (RangeChosen).
     /// </summary>
     public class OrderListDateFilterViewModel : AppListViewModelBase<FilterOption>
     {
@@ -47,20 +48,21 @@ namespace cyleTec.ViewModels
             int days = (int)option.Value;
             DateTime today = DateTime.Now.Date;
 
-            if (days == RangeOption)
-            {
-                this.NavigationService.Navigate(new NavigationTarget(typeof(OrderListFilterFormViewModel), new NavigationParameter(_orderList)));
-                return;
-            }
+            this.RangeChosen = days == RangeOption;
 
             if (days == AllOption)
                 _orderList.SetDateRange(null, null);
             else if (days == 1)
                 _orderList.SetDateRange(today.AddDays(-1), today.AddDays(-1));
-            else
+            else if (!this.RangeChosen)
                 _orderList.SetDateRange(today.AddDays(-days), today);
 
-            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done, option));
+            ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>().Dismiss();
         }
+
+        /// <summary>
+        /// The date range form was picked.
+        /// </summary>
+        public bool RangeChosen { get; private set; }
     }
 }

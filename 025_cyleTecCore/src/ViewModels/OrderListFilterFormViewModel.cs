@@ -43,7 +43,8 @@ namespace cyleTec.ViewModels
             if (_orderList != null)
                 _orderList.SetDateRange(item.FromDate, item.ToDate);
 
-            return true;
+            // The form shows in a dialog that closes itself.
+            return false;
         }
     }
 }

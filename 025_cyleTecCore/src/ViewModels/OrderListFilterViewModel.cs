@@ -5,7 +5,8 @@ namespace cyleTec.ViewModels
 {
     /// <summary>
     /// The status filter of the order list (opened with the OrderListViewModel); picking a status
-    /// shows the orders of that status. "Date" opens the date filter.
+    /// shows the orders of that status. "Date" opens the date filter. The list shows in a dialog:
+    /// a pick closes it, and its owner opens the date filter when that was picked (DateChosen).
     /// </summary>
     public class OrderListFilterViewModel : AppListViewModelBase<FilterOption>
     {
@@ -42,16 +43,17 @@ namespace cyleTec.ViewModels
             if (option == null)
                 return;
 
-            if (option.Value as string == DateOption)
-            {
-                this.NavigationService.Navigate(new NavigationTarget(typeof(OrderListDateFilterViewModel), new NavigationParameter(_orderList)));
-                return;
-            }
+            this.DateChosen = option.Value as string == DateOption;
 
-            if (_orderList != null)
+            if (!this.DateChosen && _orderList != null)
                 _orderList.StatusFilter = option.Value as string;
 
-            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done, option));
+            ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>().Dismiss();
         }
+
+        /// <summary>
+        /// The date filter was picked.
+        /// </summary>
+        public bool DateChosen { get; private set; }
     }
 }

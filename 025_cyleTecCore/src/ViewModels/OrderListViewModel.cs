@@ -23,7 +23,7 @@ namespace cyleTec.ViewModels
         public OrderListViewModel()
         {
             this.Title = "Orders";
-            this.FilterCommand = new DelegateCommand(o => this.NavigationService.Navigate(new NavigationTarget(typeof(OrderListFilterViewModel), new NavigationParameter(this))));
+            this.FilterCommand = new DelegateCommand(o => ShowFilter(typeof(OrderListFilterViewModel), DialogButton.Cancel));
         }
 
         public DelegateCommand FilterCommand { get; private set; }
@@ -91,6 +91,26 @@ namespace cyleTec.ViewModels
                 orders = orders.Where(o => o.CreatedDate.ToLocalTime().Date <= _toDate.Value);
 
             this.SourceItems = orders.ToList();
+        }
+
+        /// <summary>
+        /// Opens a filter of the list as a dialog, as its view is set to show: the status filter,
+        /// from it the date filter, and from that the date range form.
+        /// </summary>
+        private void ShowFilter(Type viewModelType, DialogButton buttons)
+        {
+            var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+            presenter.SetOwner(this);
+            presenter.Show(new NavigationTarget(viewModelType, new NavigationParameter(this)), new DialogOptions(buttons), result =>
+            {
+                var status = result.ViewModel as OrderListFilterViewModel;
+                var date = result.ViewModel as OrderListDateFilterViewModel;
+
+                if (status != null && status.DateChosen)
+                    ShowFilter(typeof(OrderListDateFilterViewModel), DialogButton.Cancel);
+                else if (date != null && date.RangeChosen)
+                    ShowFilter(typeof(OrderListFilterFormViewModel), DialogButton.Save | DialogButton.Cancel);
+            });
         }
 
         protected override string GetFilterText(Order item)
