@@ -25,7 +25,7 @@ namespace cyleTec.ViewModels
             this.OrderViewModel = new OrderViewModel();
             this.OrderViewModel.PropertyChanged += OnOrderViewModelPropertyChanged;
 
-            this.NoteCommand = new DelegateCommand(o => Open(typeof(NoteInputViewModel)));
+            this.NoteCommand = new DelegateCommand(o => ShowDialog(typeof(NoteInputViewModel), DialogButton.Save | DialogButton.Cancel));
             this.RefundCommand = new DelegateCommand(o => ShowDialog(typeof(RefundModeViewModel), DialogButton.Cancel));
             this.VoidCommand = new DelegateCommand(o => ShowDialog(typeof(VoidViewModel), DialogButton.Save | DialogButton.Cancel));
             this.FulfillCommand = new DelegateCommand(o => ShowDialog(typeof(FulfillViewModel), DialogButton.Save | DialogButton.Cancel));
@@ -110,17 +110,8 @@ namespace cyleTec.ViewModels
             return item.OrderDetail != null ? item.OrderDetail.Title : null;
         }
 
-        private void Open(System.Type viewModelType)
-        {
-            this.NavigationService.Navigate(new NavigationTarget(viewModelType, new NavigationParameter(this.OrderViewModel)), result =>
-            {
-                if (result != null && result.Action == NavigationResultAction.Done)
-                    Refresh();
-            });
-        }
-
         /// <summary>
-        /// Opens a change of the order (refund, void, fulfilment) as a dialog over the detail, as
+        /// Opens a change of the order (note, refund, void, fulfilment) as a dialog over the detail, as
         /// its view is set to show; the detail shows the order again once the change is made.
         /// </summary>
         private void ShowDialog(System.Type viewModelType, DialogButton buttons)
