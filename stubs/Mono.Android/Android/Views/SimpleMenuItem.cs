@@ -67,10 +67,10 @@ namespace Android.Views
         public global::Android.Content.Intent Intent { get; set; }
 
         // True when the item's own listener handled the tap; otherwise the owner (activity) handles it.
+        // As on a device, a checkable item keeps its state: the app sets it from its callback.
         public bool Invoke()
         {
             if (!IsEnabled) return true;
-            if (IsCheckable) IsChecked = !IsChecked;
             return clickListener != null && clickListener.OnMenuItemClick(this);
         }
         public override string ToString() { return Title ?? ""; }
