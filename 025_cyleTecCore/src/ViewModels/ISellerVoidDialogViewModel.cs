@@ -37,7 +37,9 @@ namespace cyleTec.ViewModels
                     await LocalStore.DeleteAsync(this.Session.Payment);
 
                 this.StatusText = "The card payment is voided.";
-                this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done));
+
+                // The screen is a dialog: it closes through its presenter.
+                ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>().Dismiss();
                 return;
             }
 

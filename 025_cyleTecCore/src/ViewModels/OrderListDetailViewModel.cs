@@ -148,6 +148,29 @@ namespace cyleTec.ViewModels
 
             if (changed)
                 Refresh();
+
+            if (changed && result.ViewModel is VoidViewModel)
+                await VoidCardPaymentsAsync();
+        }
+
+        /// <summary>
+        /// A voided order's payments taken on a card reader are voided on the reader too: each
+        /// opens the card void dialog with the register's card reader.
+        /// </summary>
+        private async System.Threading.Tasks.Task VoidCardPaymentsAsync()
+        {
+            var order = this.OrderViewModel.Order;
+            var cardTypes = (await LocalStore.GetAllAsync<PaymentType>()).Where(o => o.Kind == PaymentType.IntegratedCardKind).Select(o => o.Id).ToList();
+            var payments = (await LocalStore.GetAllAsync<Payment>()).Where(o => o.OrderId == order.Id && cardTypes.Contains(o.PaymentTypeId)).ToList();
+            var reader = (await HardwareSettings.LoadAsync()).Devices.FirstOrDefault(o => o.Kind == "card_reader");
+
+            var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+            foreach (var payment in payments)
+            {
+                var session = new CardPaymentSession(null, payment.Amount) { Payment = payment, Reader = reader };
+                presenter.SetOwner(this);
+                presenter.Show(new NavigationTarget(typeof(ISellerVoidDialogViewModel), new NavigationParameter(session)), new DialogOptions(DialogButton.Cancel));
+            }
         }
 
         /// <summary>
