@@ -9,12 +9,13 @@ using Intersoft.Crosslight.Input;
 namespace cyleTec.ViewModels
 {
     /// <summary>
-    /// The orders taken on this register, newest first, searchable by number, note and e-mail
-    /// and filtered by status and date (the filter button opens the filters). Picking an order
-    /// opens its detail.
+    /// The orders taken on this register, newest first and grouped by day, searchable by number,
+    /// note and e-mail and filtered by status and date (the filter button opens the filters).
+    /// Picking an order opens its detail.
     /// </summary>
-    public class OrderListViewModel : AppListViewModelBase<Order>
+    public class OrderListViewModel : AppListViewModelBase<Order>, IGroupedSource
     {
+        private List<OrderGroup> _groupItems;
         private List<Order> _allOrders = new List<Order>();
         private string _statusFilter;
         private DateTime? _fromDate;
@@ -90,7 +91,22 @@ namespace cyleTec.ViewModels
             if (_toDate.HasValue)
                 orders = orders.Where(o => o.CreatedDate.ToLocalTime().Date <= _toDate.Value);
 
-            this.SourceItems = orders.ToList();
+            var shown = orders.ToList();
+
+            _groupItems = shown.GroupBy(o => o.CreatedDate.ToLocalTime().Date)
+                .Select(o => new OrderGroup(o.Key.ToString("D"), o.ToList()))
+                .ToList();
+            OnPropertyChanged("GroupItems");
+
+            this.SourceItems = shown;
+        }
+
+        /// <summary>
+        /// The shown orders by the day they were taken, newest day first.
+        /// </summary>
+        public System.Collections.IEnumerable GroupItems
+        {
+            get { return _groupItems; }
         }
 
         /// <summary>
