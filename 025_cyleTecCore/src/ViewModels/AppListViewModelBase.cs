@@ -13,7 +13,7 @@ namespace cyleTec.ViewModels
     /// items, the selection, a text filter over <see cref="GetFilterText"/>, and the
     /// property-path lookup the views use.
     /// </summary>
-    public abstract class AppListViewModelBase<T> : ViewModelBase, IListViewModel where T : class
+    public abstract class AppListViewModelBase<T> : ViewModelBase, IListViewModel, IFilteredSource where T : class
     {
         private List<T> _sourceItems = new List<T>();
         private IList _items;
@@ -116,6 +116,12 @@ namespace cyleTec.ViewModels
 
             this.FilterItems = filtered;
             this.Items = filtered;
+        }
+
+        // The searchable lists filter the view model through this.
+        void IFilteredSource.Filter(string query, string scope)
+        {
+            Filter(query, scope);
         }
 
         public TValue GetPropertyPathValue<TValue>(string propertyPath)

@@ -20,6 +20,7 @@ namespace cyleTec.ViewModels
         private string _statusFilter;
         private DateTime? _fromDate;
         private DateTime? _toDate;
+        private string _searchText;
 
         public OrderListViewModel()
         {
@@ -99,6 +100,16 @@ namespace cyleTec.ViewModels
             OnPropertyChanged("GroupItems");
 
             this.SourceItems = shown;
+
+            // The search typed stays applied when the orders are read again.
+            if (!string.IsNullOrWhiteSpace(_searchText))
+                Filter(_searchText, null);
+        }
+
+        public override void Filter(string filterText, object filterScope)
+        {
+            _searchText = filterText;
+            base.Filter(filterText, filterScope);
         }
 
         /// <summary>

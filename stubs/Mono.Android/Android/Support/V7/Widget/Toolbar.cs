@@ -128,6 +128,16 @@ namespace Android.Support.V7.Widget
         // A performed menu item goes to the MenuItemClick listeners, or else to the activity of the action bar.
         private bool OnMenuItemPerformed(IMenuItem item)
         {
+            // An item with an action view (a search field) opens it in the toolbar, as a tap on its icon does.
+            if (item.ActionView != null)
+            {
+                item.ExpandActionView();
+                if (item.ActionView.Parent == null)
+                    AddView(item.ActionView);
+                if (item.ActionView is SearchView search)
+                    search.Iconified = false;
+                return true;
+            }
             var handler = MenuItemClick;
             if (handler == null)
                 return ActionBarHost != null && ActionBarHost.OnMenuItemSelected(0, item);
