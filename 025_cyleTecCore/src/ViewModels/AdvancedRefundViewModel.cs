@@ -41,8 +41,14 @@ namespace cyleTec.ViewModels
             presenter.Show(new NavigationTarget(typeof(RefundQuantityViewModel), new NavigationParameter(line)), new DialogOptions(DialogButton.Save | DialogButton.Cancel), async result =>
             {
                 var form = result.ViewModel as RefundQuantityViewModel;
-                if (result.Button != DialogButton.Save || form == null || !await form.Saved)
+                if (result.Button != DialogButton.Save || form == null)
                     return;
+
+                if (!await form.Saved)
+                {
+                    this.MessagePresenter.Show(string.Format("Enter a quantity from 0 to {0:0.##}.", line.Line.Quantity), "Refund Quantity");
+                    return;
+                }
 
                 // The rows show the chosen quantities again.
                 this.SourceItems = this.SourceItems.ToList();

@@ -42,21 +42,22 @@ namespace cyleTec.ViewModels
         {
             if (await FulfillChosenAsync())
                 this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done));
+            else
+                this.MessagePresenter.Show(NothingChosen, this.Title);
         }
+
+        public const string NothingChosen = "Choose the items to fulfill.";
 
         /// <summary>
         /// Marks the chosen lines fulfilled (the list shows in a dialog whose Save calls this);
-        /// false when none is chosen.
+        /// false when none is chosen (the caller tells the user).
         /// </summary>
         public async Task<bool> FulfillChosenAsync()
         {
             var chosen = this.SelectedItems != null ? this.SelectedItems.OfType<OrderDetail>().ToList() : new List<OrderDetail>();
 
             if (chosen.Count == 0)
-            {
-                this.MessagePresenter.Show("Choose the items to fulfill.", this.Title);
                 return false;
-            }
 
             await new OrderService().FulfillAsync(chosen);
             return true;

@@ -138,13 +138,14 @@ namespace cyleTec.ViewModels
             if (result.Button != DialogButton.Save)
                 return;
 
+            // The dialog is gone by now: what the user is told shows over the detail.
             bool changed = false;
-            if (result.ViewModel is RefundViewModel)
-                changed = await ((RefundViewModel)result.ViewModel).RefundChosenAsync();
-            else if (result.ViewModel is FulfillViewModel)
-                changed = await ((FulfillViewModel)result.ViewModel).FulfillChosenAsync();
-            else if (result.ViewModel is VoidViewModel)
-                changed = await ((VoidViewModel)result.ViewModel).Voided;
+            if (result.ViewModel is RefundViewModel && !(changed = await ((RefundViewModel)result.ViewModel).RefundChosenAsync()))
+                this.MessagePresenter.Show(RefundViewModel.NothingChosen, "Refund");
+            else if (result.ViewModel is FulfillViewModel && !(changed = await ((FulfillViewModel)result.ViewModel).FulfillChosenAsync()))
+                this.MessagePresenter.Show(FulfillViewModel.NothingChosen, "Fulfill");
+            else if (result.ViewModel is VoidViewModel && !(changed = await ((VoidViewModel)result.ViewModel).Voided))
+                this.MessagePresenter.Show("Enter the reason.", "Void");
 
             if (changed)
                 Refresh();

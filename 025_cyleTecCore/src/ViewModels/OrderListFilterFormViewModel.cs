@@ -12,6 +12,16 @@ namespace cyleTec.ViewModels
     public class OrderListFilterFormViewModel : AppFormViewModelBase<DateRangeInput>
     {
         private OrderListViewModel _orderList;
+        private readonly System.Threading.Tasks.TaskCompletionSource<bool> _applied = new System.Threading.Tasks.TaskCompletionSource<bool>();
+
+        /// <summary>
+        /// True once the range is applied, false once it is saved with the end before the start.
+        /// The form shows in a dialog that closes itself, so its owner waits on this and tells the user.
+        /// </summary>
+        public System.Threading.Tasks.Task<bool> Applied
+        {
+            get { return _applied.Task; }
+        }
 
         public OrderListFilterFormViewModel()
         {
@@ -36,12 +46,14 @@ namespace cyleTec.ViewModels
         {
             if (item.ToDate.Date < item.FromDate.Date)
             {
-                this.MessagePresenter.Show("The end date is before the start date.", this.Title);
+                _applied.TrySetResult(false);
                 return false;
             }
 
             if (_orderList != null)
                 _orderList.SetDateRange(item.FromDate, item.ToDate);
+
+            _applied.TrySetResult(true);
 
             // The form shows in a dialog that closes itself.
             return false;

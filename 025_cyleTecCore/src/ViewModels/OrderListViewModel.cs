@@ -128,15 +128,18 @@ namespace cyleTec.ViewModels
         {
             var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
             presenter.SetOwner(this);
-            presenter.Show(new NavigationTarget(viewModelType, new NavigationParameter(this)), new DialogOptions(buttons), result =>
+            presenter.Show(new NavigationTarget(viewModelType, new NavigationParameter(this)), new DialogOptions(buttons), async result =>
             {
                 var status = result.ViewModel as OrderListFilterViewModel;
                 var date = result.ViewModel as OrderListDateFilterViewModel;
+                var range = result.ViewModel as OrderListFilterFormViewModel;
 
                 if (status != null && status.DateChosen)
                     ShowFilter(typeof(OrderListDateFilterViewModel), DialogButton.Cancel);
                 else if (date != null && date.RangeChosen)
                     ShowFilter(typeof(OrderListFilterFormViewModel), DialogButton.Save | DialogButton.Cancel);
+                else if (range != null && result.Button == DialogButton.Save && !await range.Applied)
+                    this.MessagePresenter.Show("The end date is before the start date.", "Date Range");
             });
         }
 

@@ -38,10 +38,9 @@ namespace cyleTec.ViewModels
 
         protected override bool OnSave(QuantityInput item)
         {
+            // A quantity out of range is not taken; the owner tells the user (this dialog is gone).
             if (_line == null || item.Quantity < 0 || item.Quantity > _line.Line.Quantity)
             {
-                if (_line != null)
-                    this.MessagePresenter.Show(string.Format("Enter a quantity from 0 to {0:0.##}.", _line.Line.Quantity), this.Title);
                 _saved.TrySetResult(false);
                 return false;
             }

@@ -53,21 +53,22 @@ namespace cyleTec.ViewModels
         {
             if (await RefundChosenAsync())
                 this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done));
+            else
+                this.MessagePresenter.Show(NothingChosen, this.Title);
         }
+
+        public const string NothingChosen = "Choose what to refund.";
 
         /// <summary>
         /// Refunds what is chosen (the list shows in a dialog whose Save calls this); false when
-        /// nothing is.
+        /// nothing is (the caller tells the user).
         /// </summary>
         public async Task<bool> RefundChosenAsync()
         {
             var chosen = this.Chosen.Where(o => o.Quantity > 0).ToList();
 
             if (this.Order == null || chosen.Count == 0)
-            {
-                this.MessagePresenter.Show("Choose what to refund.", this.Title);
                 return false;
-            }
 
             await new OrderService().RefundAsync(this.Order.Order, chosen.ToDictionary(o => o.Line, o => o.Quantity), null);
             return true;
