@@ -37,9 +37,10 @@ namespace cyleTec.ViewModels
 
         protected override bool OnSave(VoidInput item)
         {
-            // Without a reason nothing is voided; the owner tells the user (this dialog is gone).
+            // Without a reason nothing is voided; in a dialog (gone by now) its owner tells the user too.
             if (string.IsNullOrWhiteSpace(item.Reason) || _order == null)
             {
+                this.MessagePresenter.Show("Enter the reason.", this.Title);
                 _voided.TrySetResult(false);
                 return false;
             }

@@ -30,6 +30,7 @@ namespace Android.Support.V7.Widget
         private readonly ItemAnimator itemAnimator = new ItemAnimator();
         private bool rebuilding;
         private bool rebuildAgain;
+        private bool layoutPosted;
 
         public RecyclerView(Context context) : base(context)
         {
@@ -71,7 +72,16 @@ namespace Android.Support.V7.Widget
             adapter = newAdapter;
             if (adapter != null)
                 adapter.Views.Add(this);
-            Rebuild();
+            // As on a device, the items are laid out on the next pass, once the caller has set up the list.
+            if (!layoutPosted)
+            {
+                layoutPosted = true;
+                new global::Android.OS.Handler(global::Android.OS.Looper.MainLooper).Post(() =>
+                {
+                    layoutPosted = false;
+                    Rebuild();
+                });
+            }
         }
 
         public LayoutManager GetLayoutManager()
