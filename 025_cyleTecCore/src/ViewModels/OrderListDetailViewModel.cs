@@ -17,6 +17,7 @@ namespace cyleTec.ViewModels
     public class OrderListDetailViewModel : AppListViewModelBase<OrderDetailItem>
     {
         private Order _order;
+        private OrderListViewModel _orderList;
         private bool _isDataLoaded;
 
         public OrderListDetailViewModel()
@@ -74,6 +75,7 @@ namespace cyleTec.ViewModels
             base.Navigated(parameter);
 
             _order = parameter != null ? parameter.Data as Order : null;
+            _orderList = parameter != null ? parameter.Sender as OrderListViewModel : null;
             Refresh();
         }
 
@@ -149,6 +151,10 @@ namespace cyleTec.ViewModels
 
             if (changed)
                 Refresh();
+
+            // The order list shows the change (a refund order, a status) when the user goes back.
+            if (changed && _orderList != null)
+                await _orderList.ReloadAsync();
 
             if (changed && result.ViewModel is VoidViewModel)
                 await VoidCardPaymentsAsync();
