@@ -24,6 +24,7 @@ namespace cyleTec.ViewModels
         private object _selectedCollection;
         private bool _barcodeEnable;
         private bool _isSearchResult;
+        private string _searchText;
 
         public ProductListViewModel()
         {
@@ -42,6 +43,29 @@ namespace cyleTec.ViewModels
         public DelegateCommand ListCommand { get; private set; }
 
         public DelegateCommand OpenCartCommand { get; private set; }
+
+        /// <summary>
+        /// The text typed (or scanned) into the search field: the products of every collection
+        /// whose name or SKU holds it are shown; an empty text shows the active collection again.
+        /// </summary>
+        public string SearchText
+        {
+            get { return _searchText; }
+            set
+            {
+                if (_searchText == value)
+                    return;
+
+                _searchText = value;
+                OnPropertyChanged("SearchText");
+
+                string text = value != null ? value.Trim() : null;
+                if (string.IsNullOrEmpty(text))
+                    this.Items = this.SourceItems as System.Collections.IList;
+                else
+                    this.Items = _catalog.GetProducts(null).Where(o => GetFilterText(o).IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0).ToList();
+            }
+        }
 
         /// <summary>
         /// The caption of the cart button: the number of items and the total of the order.
@@ -321,6 +345,8 @@ namespace cyleTec.ViewModels
         private void SetActiveCollection(Collection collection)
         {
             _activeCollectionItem = collection;
+            _searchText = null;
+            OnPropertyChanged("SearchText");
             this.SourceItems = _catalog.GetProducts(collection);
             OnPropertyChanged("ActiveCollection");
         }
