@@ -21,6 +21,7 @@ namespace cyleTec.ViewModels
             this.SourceItems = new List<NavigationItem>
             {
                 new NavigationItem("Sales", new NavigationTarget(typeof(ProductListViewModel))),
+                new NavigationItem("Tables") { Command = new DelegateCommand(ExecuteTables) },
                 new NavigationItem("Orders", new NavigationTarget(typeof(OrderListViewModel))),
                 new NavigationItem("Register", new NavigationTarget(typeof(RegisterShiftViewModel))),
                 new NavigationItem("Settings", new NavigationTarget(typeof(SettingsListViewModel))),
@@ -66,6 +67,16 @@ namespace cyleTec.ViewModels
         {
             if (item != null && item.Target == null && item.Command != null && item.Command.CanExecute(item))
                 item.Command.Execute(item);
+        }
+
+        /// <summary>
+        /// Opens the tables (a dialog): the one picked takes the current order.
+        /// </summary>
+        private void ExecuteTables(object parameter)
+        {
+            var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+            presenter.SetOwner(this);
+            presenter.Show(new NavigationTarget(typeof(CheckOut.TableListViewModel)));
         }
 
         /// <summary>

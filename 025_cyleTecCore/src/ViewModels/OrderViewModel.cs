@@ -459,11 +459,22 @@ namespace cyleTec.ViewModels
         /// </summary>
         public Customer Customer { get; private set; }
 
+        private Table _table;
+
+        /// <summary>
+        /// The table the order is for (picked in the table list), or null.
+        /// </summary>
+        public Table Table
+        {
+            get { return _table != null && this.Order.TableId == _table.Id ? _table : null; }
+        }
+
         /// <summary>
         /// Assigns the order to a table (null frees it).
         /// </summary>
         public void SetTable(Table table)
         {
+            _table = table;
             this.Order.TableId = table != null ? (Guid?)table.Id : null;
             OnPropertyChanged("ReservationToolbarMode");
             Refresh();

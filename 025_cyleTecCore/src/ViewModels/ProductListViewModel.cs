@@ -68,7 +68,7 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// The caption of the cart button: the number of items and the total of the order.
+        /// The caption of the cart button: the order's table, the number of items and the total.
         /// </summary>
         public string CartText
         {
@@ -76,7 +76,9 @@ namespace cyleTec.ViewModels
             {
                 var order = this.OrderViewModel.Order;
                 decimal count = order.Details.Where(o => o.ParentId == null).Sum(o => o.Quantity);
-                return string.Format("Cart ({0:0.##}) {1}", count, new cyleTec.Converters.CurrencyFormatConverter().Convert(order.TotalAmount, false));
+                string text = string.Format("Cart ({0:0.##}) {1}", count, new cyleTec.Converters.CurrencyFormatConverter().Convert(order.TotalAmount, false));
+                var table = this.OrderViewModel.Table;
+                return table != null ? table.Name + " - " + text : text;
             }
         }
 

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using cyleTec.Data;
 using cyleTec.DomainModels;
@@ -23,7 +24,8 @@ namespace cyleTec.ViewModels.CheckOut
 
             var outletId = Container.Current.Resolve<CommerceAppSettings>().OutletId;
             var tables = await LocalStore.GetAllAsync<Table>();
-            this.SourceItems = tables.Where(o => o.OutletId == outletId).OrderBy(o => o.Area).ThenBy(o => o.Name).ToList();
+            // A register with no outlet picked yet (a store of one outlet) shows the store's tables.
+            this.SourceItems = tables.Where(o => outletId == Guid.Empty || o.OutletId == outletId).OrderBy(o => o.Area).ThenBy(o => o.Name).ToList();
         }
 
         protected override string GetFilterText(Table item)
