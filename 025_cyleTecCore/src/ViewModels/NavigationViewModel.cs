@@ -32,6 +32,10 @@ namespace cyleTec.ViewModels
             };
         }
 
+        // The screen in the drawer's centre: the sale, until an item opens another. The list marks its
+        // item selected when it shows; that opens nothing again (it would replace the sale's view).
+        private System.Type _shownType = typeof(ProductListViewModel);
+
         public DelegateCommand SignOutCommand { get; private set; }
 
         public DelegateCommand SyncCommand { get; private set; }
@@ -68,8 +72,11 @@ namespace cyleTec.ViewModels
         {
             if (item != null && item.Target == null && item.Command != null && item.Command.CanExecute(item))
                 item.Command.Execute(item);
-            else if (item != null && item.Target != null)
+            else if (item != null && item.Target != null && item.Target.Type != _shownType)
+            {
+                _shownType = item.Target.Type;
                 this.NavigationService.Navigate(item.Target);
+            }
         }
 
         /// <summary>
