@@ -5,8 +5,8 @@ using Intersoft.Crosslight.ViewModels;
 namespace cyleTec.ViewModels
 {
     /// <summary>
-    /// The main shell after the PIN sign-in: the menu in the left drawer, the product list in
-    /// the centre and the cart in the right drawer.
+    /// The main shell after the PIN sign-in: the menu in the left drawer and the product list in
+    /// the centre (the product list opens the cart).
     /// </summary>
     public class DrawerViewModel : ViewModelBase, IDrawerViewModel
     {
@@ -17,7 +17,9 @@ namespace cyleTec.ViewModels
         {
             this.LeftViewModel = new NavigationViewModel();
             this.CenterViewModel = new ProductListViewModel();
-            this.RightViewModel = new ExpressCartViewModel();
+            // The phone has no cart drawer: the product list opens the cart as a dialog, which closes
+            // itself on the order's ClosePhoneCart (a cart in this activity's drawer would finish it).
+            this.RightViewModel = null;
         }
 
         public IViewModel LeftViewModel { get; private set; }
@@ -69,7 +71,8 @@ namespace cyleTec.ViewModels
             {
                 this.LeftViewModel.Dispose();
                 this.CenterViewModel.Dispose();
-                this.RightViewModel.Dispose();
+                if (this.RightViewModel != null)
+                    this.RightViewModel.Dispose();
             }
 
             base.Dispose(isDisposing);

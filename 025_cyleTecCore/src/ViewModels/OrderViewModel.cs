@@ -505,7 +505,7 @@ namespace cyleTec.ViewModels
             await LocalStore.InsertAsync(items.ToArray());
 
             NewOrder();
-            OnPropertyChanged("CloseRightDrawer");
+            CloseCart();
         }
 
         /// <summary>

@@ -119,7 +119,8 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// The collection picked in the collection list, applied when the menu is prepared.
+        /// The collection picked in the collection list: shown at once (the view applies it again
+        /// when its menu is prepared).
         /// </summary>
         public object SelectedCollection
         {
@@ -128,6 +129,7 @@ namespace cyleTec.ViewModels
             {
                 _selectedCollection = value;
                 OnPropertyChanged("SelectedCollection");
+                ProcessCollection(value);
             }
         }
 
