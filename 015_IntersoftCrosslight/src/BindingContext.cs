@@ -19,6 +19,7 @@ namespace Intersoft.Crosslight
         private readonly object sync = new object();
         private bool isUpdatingTarget;
         private bool isUpdatingSource;
+        private bool sourceChangedWhileUpdating;
 
         public BindingContext(object target, BindableProperty property, BindingDescription binding)
         {
@@ -176,8 +177,12 @@ namespace Intersoft.Crosslight
                 value = Binding.Converter.ConvertBack(value, sourceType, Binding.ConverterParameter, Binding.ConverterCulture ?? CultureInfo.CurrentCulture);
 
             lock (sync)
+            {
                 isUpdatingSource = true;
+                sourceChangedWhileUpdating = false;
+            }
 
+            bool answered;
             try
             {
                 path.SetValue(source, value);
@@ -185,7 +190,22 @@ namespace Intersoft.Crosslight
             finally
             {
                 lock (sync)
+                {
                     isUpdatingSource = false;
+                    answered = sourceChangedWhileUpdating;
+                }
+            }
+
+            // The source may answer the value with another one (a view model that clears the
+            // selection it has acted on): the target then shows what the source holds, once the
+            // target's own change is done.
+            if (answered && !Equals(path.GetValue(source), PropertyPath.ConvertTo(value, sourceType)))
+            {
+                IViewService viewService = ServiceProvider.GetService<IViewService>();
+                if (viewService != null)
+                    viewService.RunOnUIThread(UpdateTarget);
+                else
+                    UpdateTarget();
             }
         }
 
@@ -274,6 +294,8 @@ namespace Intersoft.Crosslight
                 Unsubscribe();
                 Subscribe();
                 updatingSource = isUpdatingSource;
+                if (updatingSource)
+                    sourceChangedWhileUpdating = true;
             }
 
             if (!updatingSource)

@@ -1,5 +1,6 @@
 using System.Collections;
 using cyleTec.DomainModels.Commerce;
+using cyleTec.ViewModels.DialogPresenter;
 using Intersoft.AppFramework;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Input;
@@ -17,9 +18,10 @@ namespace cyleTec.ViewModels
         {
             this.Title = "Cart";
             this.RemoveCommand = new DelegateCommand(ExecuteRemove);
-            this.PromotionCommand = new DelegateCommand(o => Open(typeof(PromotionListViewModel), null));
-            this.NoteCommand = new DelegateCommand(o => Open(typeof(NoteInputViewModel), null));
-            this.CustomerCommand = new DelegateCommand(o => Open(typeof(CustomerListViewModel), null));
+            this.PromotionCommand = new DelegateCommand(o => ShowDialog(typeof(PromotionListViewModel), null, DialogButton.Save | DialogButton.Cancel));
+            this.NoteCommand = new DelegateCommand(o => ShowDialog(typeof(NoteInputViewModel), this.OrderViewModel, DialogButton.Save | DialogButton.Cancel));
+            this.CustomerCommand = new DelegateCommand(o => ShowDialog(typeof(CustomerListViewModel), null, DialogButton.Cancel));
+            this.EditActionCommand = new DelegateCommand(ExecuteEditAction);
             this.RemoveCustomerCommand = new DelegateCommand(o => this.OrderViewModel.SetCustomer(null));
             this.SaveCartCommand = new DelegateCommand(o => ShowSavedCarts(SavedCartViewModel.SaveMode));
             this.RetrieveCartCommand = new DelegateCommand(o => ShowSavedCarts(SavedCartViewModel.RetrieveMode));
@@ -31,6 +33,8 @@ namespace cyleTec.ViewModels
         }
 
         public DelegateCommand RemoveCommand { get; private set; }
+
+        public DelegateCommand EditActionCommand { get; private set; }
 
         public DelegateCommand PromotionCommand { get; private set; }
 
@@ -114,7 +118,8 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// Tapping a product line that can be changed opens its quantity.
+        /// Tapping a product line that can be changed offers what can be changed on it: its
+        /// quantity (of a saved order being edited: EditQuantity), discount, price or note.
         /// </summary>
         protected override void OnSelectedItemChanged(OrderDetail line)
         {
@@ -123,8 +128,50 @@ namespace cyleTec.ViewModels
 
             this.SelectedItem = null;
 
-            if (line.EditModeEnable && line.ParentId == null)
-                this.NavigationService.Navigate(new NavigationTarget(typeof(QuantityViewModel), new NavigationParameter(line)));
+            if (!line.EditModeEnable || line.ParentId != null)
+                return;
+
+            var forms = new[]
+            {
+                this.OrderViewModel.IsInEditOrderMode ? typeof(EditQuantityViewModel) : typeof(QuantityViewModel),
+                typeof(ItemDiscountInputViewModel),
+                typeof(OveerridePriceViewModel),
+                typeof(NoteInputViewModel)
+            };
+            var titles = new[] { "Quantity", "Discount", "Override Price", "Note" };
+
+            this.ActionPresenter.Show(line.Title, titles, index =>
+            {
+                if (index >= 0 && index < forms.Length)
+                    ShowDialog(forms[index], line, DialogButton.Save | DialogButton.Cancel);
+            });
+        }
+
+        /// <summary>
+        /// A swipe action of a line: Split moves part of its quantity to a line of its own.
+        /// </summary>
+        private void ExecuteEditAction(object parameter)
+        {
+            var editing = parameter as EditingParameter;
+            var line = editing != null ? editing.Item as OrderDetail : null;
+            if (line == null || !line.EditModeEnable)
+                return;
+
+            if (editing.CustomAction == "Split" && line.ParentId == null)
+                ShowDialog(typeof(SplitItemViewModel), line, DialogButton.Save | DialogButton.Cancel);
+        }
+
+        /// <summary>
+        /// Opens a dialog of the cart (its fragment presents itself as one) over the screen.
+        /// </summary>
+        private void ShowDialog(System.Type viewModelType, object data, DialogButton buttons)
+        {
+            this.DialogPresenter.Show(new NavigationTarget(viewModelType, new NavigationParameter(data)), new DialogOptions(buttons), result =>
+            {
+                var promotions = result.ViewModel as PromotionListViewModel;
+                if (promotions != null && result.Button == DialogButton.Save)
+                    promotions.ApplyChosen();
+            });
         }
 
         /// <summary>

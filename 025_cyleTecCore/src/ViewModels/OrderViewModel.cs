@@ -765,18 +765,20 @@ namespace cyleTec.ViewModels
 
         /// <summary>
         /// The order view model is not shown itself, so its dialogs open from the screen that
-        /// hosts the sale.
+        /// hosts the sale, through that screen's dialog presenter (their fragments present
+        /// themselves as dialogs).
         /// </summary>
         private void NavigateFromHost(Type viewModelType, object data)
         {
-            var host = Container.Current.Resolve<AppViewModel>().HostViewModel as INavigable;
-            if (host == null || host.NavigationService == null)
+            var host = Container.Current.Resolve<AppViewModel>().HostViewModel as ViewModelBase;
+            if (host == null || host.DialogPresenter == null)
                 return;
 
             var parameter = new NavigationParameter();
             parameter.Data = data;
 
-            host.NavigationService.Navigate(new NavigationTarget(viewModelType, parameter));
+            var buttons = viewModelType == typeof(AppliedPromotionListViewModel) ? DialogButton.Cancel : DialogButton.Save | DialogButton.Cancel;
+            host.DialogPresenter.Show(new NavigationTarget(viewModelType, parameter), new DialogOptions(buttons));
         }
     }
 }

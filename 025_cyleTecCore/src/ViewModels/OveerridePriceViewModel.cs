@@ -5,8 +5,7 @@ using Intersoft.Crosslight.Forms;
 namespace cyleTec.ViewModels
 {
     /// <summary>
-    /// Overrides the unit price of a cart line (the original price stays shown); the view closes
-    /// on "Close".
+    /// Overrides the unit price of a cart line (the original price stays shown).
     /// </summary>
     [FormMetadata(typeof(PriceInput))]
     public class OveerridePriceViewModel : CartLineFormViewModelBase<PriceInput>
@@ -29,8 +28,9 @@ namespace cyleTec.ViewModels
                 return false;
             }
 
+            // Saved as its dialog closes (the dialog's Save), so it raises no "Close" of its own:
+            // that would finish the dialog again and save again.
             line.UnitPrice = item.Price;
-            OnPropertyChanged("Close");
             return true;
         }
     }

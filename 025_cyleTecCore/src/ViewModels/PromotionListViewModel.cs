@@ -10,7 +10,7 @@ namespace cyleTec.ViewModels
 {
     /// <summary>
     /// The store's active promotions, several of which can be chosen; the chosen ones are applied
-    /// to the current order when the list closes (or on Done).
+    /// to the current order on Done (the dialog's Save).
     /// </summary>
     public class PromotionListViewModel : AppListViewModelBase<Promotion>
     {
@@ -48,7 +48,7 @@ namespace cyleTec.ViewModels
 
         private bool _loaded;
 
-        private void ApplyChosen()
+        public void ApplyChosen()
         {
             if (!_loaded)
                 return;
@@ -62,17 +62,6 @@ namespace cyleTec.ViewModels
             ApplyChosen();
             _loaded = false;
             this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done));
-        }
-
-        protected override void Dispose(bool isDisposing)
-        {
-            if (isDisposing)
-            {
-                ApplyChosen();
-                _loaded = false;
-            }
-
-            base.Dispose(isDisposing);
         }
     }
 }

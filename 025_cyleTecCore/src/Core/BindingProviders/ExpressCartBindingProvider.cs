@@ -12,6 +12,7 @@ namespace cyleTec.Core.BindingProviders
         {
             AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
             AddBinding("TableView", BindableProperties.SelectedItemProperty, "SelectedItem", BindingMode.TwoWay);
+            AddBinding("TableView", BindableProperties.EditActionCommandProperty, "EditActionCommand");
             AddBinding("AddNoteButton", BindableProperties.CommandProperty, "NoteCommand");
             AddBinding("EditNoteButton", BindableProperties.CommandProperty, "NoteCommand");
             AddBinding("AddCustomerButton", BindableProperties.CommandProperty, "CustomerCommand");
