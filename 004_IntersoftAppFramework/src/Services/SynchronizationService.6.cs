@@ -174,7 +174,7 @@ public partial class SynchronizationService : ISynchronizationService, IService
                 || synchronizationChannel.SynchronizationMode == SynchronizationMode.FromClient)
             {
 
-                IEnumerable pendingChanges = await synchronizationChannel.GetPendingChangesAsync();
+                IEnumerable pendingChanges = await synchronizationChannel.GetPendingChangesAsync(null, true);
 
                 if (pendingChanges.Cast<object>().Any())
                 {

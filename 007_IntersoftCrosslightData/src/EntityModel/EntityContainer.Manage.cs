@@ -339,8 +339,10 @@ namespace Intersoft.Crosslight.Data.EntityModel
 					if (to != null)
 					{
 						// The state is forced to Unchanged first and then recomputed below from
-						// the deletion flag and the sync dates.
-						to.EntityAspect.EntityState = EntityState.Unchanged;
+						// the deletion flag and the sync dates; pending changes being prepared
+						// keep the state they were stored in (it says what is uploaded).
+						if (!PreparingPendingChanges)
+							to.EntityAspect.EntityState = EntityState.Unchanged;
 
 						if (entityReferences != null)
 						{
@@ -359,7 +361,7 @@ namespace Intersoft.Crosslight.Data.EntityModel
 
 					if (to != null)
 					{
-						// While pending changes are being prepared, the state stays Unchanged.
+						// While pending changes are being prepared, the stored state stays.
 						if (!PreparingPendingChanges)
 						{
 							if (isDeleted)
