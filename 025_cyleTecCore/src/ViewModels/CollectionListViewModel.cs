@@ -16,7 +16,13 @@ namespace cyleTec.ViewModels
         public CollectionListViewModel()
         {
             this.Title = "Collections";
+            this.SelectCommand = new Intersoft.Crosslight.Input.DelegateCommand(o => OnSelectedItemChanged(o as Collection));
         }
+
+        /// <summary>
+        /// A tap on a collection (the list navigates on a tap rather than selecting).
+        /// </summary>
+        public Intersoft.Crosslight.Input.DelegateCommand SelectCommand { get; private set; }
 
         public override async void Navigated(NavigatedParameter parameter)
         {
@@ -41,7 +47,8 @@ namespace cyleTec.ViewModels
             if (_productList != null)
                 _productList.SelectedCollection = collection;
 
-            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done, collection));
+            // The list shows in a dialog: only a result that stays modal closes it (just the dialog).
+            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done, collection) { StaysModal = true });
         }
     }
 }
