@@ -4,7 +4,7 @@ namespace cyleTec.Core.BindingProviders
 {
     /// <summary>
     /// Binds the payment screen (TransactionFragment) to TransactionViewModel: the payments taken
-    /// (name and amount) and the menu items of the order.
+    /// (name and amount), the total and what remains due, and the menu items of the order.
     /// </summary>
     public class TransactionBindingProvider : BindingProvider
     {
@@ -13,6 +13,8 @@ namespace cyleTec.Core.BindingProviders
             AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
             AddBinding("TableView", BindableProperties.SelectedItemProperty, "SelectedItem", BindingMode.TwoWay);
             AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Name", DetailMemberPath = "Amount" }, true);
+            AddBinding("TotalLabel", BindableProperties.TextProperty, new BindingDescription("TotalAmount") { StringFormat = "{0:C}" });
+            AddBinding("RemainingLabel", BindableProperties.TextProperty, new BindingDescription("RemainingAmount") { StringFormat = "{0:C}" });
             AddBinding("AddNoteButton", BindableProperties.CommandProperty, "NoteCommand");
             AddBinding("EditNoteButton", BindableProperties.CommandProperty, "NoteCommand");
             AddBinding("AddCustomerButton", BindableProperties.CommandProperty, "CustomerCommand");
