@@ -27,10 +27,10 @@ namespace cyleTec.ViewModels
             this.Payments = new ObservableCollection<Payment>();
             this.Items = this.Payments;
             this.DeleteCommand = new DelegateCommand(ExecuteDelete);
-            this.NoteCommand = new DelegateCommand(o => Open(typeof(NoteInputViewModel)));
-            this.CustomerCommand = new DelegateCommand(o => Open(typeof(CustomerListViewModel)));
+            this.NoteCommand = new DelegateCommand(o => ShowDialog(typeof(NoteInputViewModel), this.OrderViewModel, DialogButton.Save | DialogButton.Cancel));
+            this.CustomerCommand = new DelegateCommand(o => ShowDialog(typeof(CustomerListViewModel), null, DialogButton.Cancel));
             this.RemoveCustomerCommand = new DelegateCommand(o => this.OrderViewModel.SetCustomer(null));
-            this.PromotionCommand = new DelegateCommand(o => Open(typeof(PromotionListViewModel)));
+            this.PromotionCommand = new DelegateCommand(o => ShowDialog(typeof(PromotionListViewModel), null, DialogButton.Save | DialogButton.Cancel));
         }
 
         public DelegateCommand DeleteCommand { get; private set; }
@@ -187,9 +187,14 @@ namespace cyleTec.ViewModels
             RaiseAmounts();
         }
 
-        private void Open(Type viewModelType)
+        /// <summary>
+        /// Opens the note, customer or promotion screen of the order; each shows as a dialog.
+        /// </summary>
+        private void ShowDialog(Type viewModelType, object data, DialogButton buttons)
         {
-            this.NavigationService.Navigate(new NavigationTarget(viewModelType));
+            var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+            presenter.SetOwner(this);
+            presenter.Show(new NavigationTarget(viewModelType, new NavigationParameter(data)), new DialogOptions(buttons));
         }
 
         private void RaiseAmounts()
