@@ -41,9 +41,13 @@ namespace cyleTec.ViewModels
             if (!TakePayment(item.Amount, customer.Name))
                 return false;
 
-            // The customer signs for the amount put on account.
+            // The customer signs for the amount put on account, in a dialog over the payment.
             if (this.LastPayment != null && this.Transaction != null)
-                this.Transaction.NavigationService.Navigate(new NavigationTarget(typeof(OnAccountSignatureViewModel), new NavigationParameter(this.LastPayment)));
+            {
+                var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+                presenter.SetOwner(this.Transaction);
+                presenter.Show(new NavigationTarget(typeof(OnAccountSignatureViewModel), new NavigationParameter(this.LastPayment)), new DialogOptions(DialogButton.None));
+            }
 
             return true;
         }

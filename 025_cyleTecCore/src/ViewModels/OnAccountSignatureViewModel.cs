@@ -45,10 +45,10 @@ namespace cyleTec.ViewModels
 
         private void ExecuteSign(object parameter)
         {
-            this.NavigationService.Navigate(new NavigationTarget(typeof(OnAccountSignaturePadViewModel), new NavigationParameter(_payment)), result =>
-            {
-                OnPropertyChanged("IsSigned");
-            });
+            // The pad is a dialog over this one; its signature is kept with the payment on save.
+            var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+            presenter.SetOwner(this);
+            presenter.Show(new NavigationTarget(typeof(OnAccountSignaturePadViewModel), new NavigationParameter(_payment)), new DialogOptions(DialogButton.Save | DialogButton.Cancel));
         }
 
         private void ExecuteDone(object parameter)
@@ -59,7 +59,8 @@ namespace cyleTec.ViewModels
                 return;
             }
 
-            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done));
+            // This screen is a dialog: it closes through its presenter.
+            ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>().Dismiss();
         }
     }
 }
