@@ -103,7 +103,7 @@ public static class Program
                 if (DialogButton(Arg(1)) is Action press) return press;
                 var tapped = Find(Arg(1));
                 if (!tapped.Enabled) throw new UsageException(p[1] + " is disabled");
-                return () => Say(tapped.PerformClick(), "tap");
+                return () => Say(tapped.PerformClick() || Press(tapped), "tap");
             case "long":
                 var pressed = Find(Arg(1));
                 return () => Say(pressed.PerformLongClick(), "long press");
@@ -146,6 +146,7 @@ public static class Program
     static View Find(string name)
     {
         if (Labelled(name) is View field) return field;
+        if (Named(name) is View named) return named;
         int id = IdOf(name);
         foreach (var w in Windows())
         {
@@ -155,6 +156,21 @@ public static class Program
         }
         throw new UsageException("no view " + name + " on the screen");
     }
+
+    // A view that the code creates without an id but names (a floating action button, by the name of the
+    // button it is made from), found by that name.
+    static View Named(string name)
+    {
+        foreach (var w in Windows())
+            foreach (var v in Tree(w.DecorView))
+                if (v.Id <= 0 && v.IsShown && (NameOf(v) ?? NameOf(Member(v, "ComponentModel"))) == name)
+                    return v;
+        return null;
+    }
+
+    static object Member(object o, string name) => o?.GetType().GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.GetValue(o);
+
+    static string NameOf(object o) => Member(o, "Name") as string;
 
     // A field without an id, found by its label as a user finds it: the first text field after the shown
     // text that reads NAME (a form's editors have a title beside them).
@@ -198,6 +214,14 @@ public static class Program
         if (v is AdapterView list && n >= 0 && n < list.Count) return () => Say(list.PerformItemClick(n), "pick");
         if (!(v is AdapterView) && v is ViewGroup g && g.GetChildAt(n) is View item) return () => Touch(item);
         throw new UsageException(name + " has no item " + n);
+    }
+
+    // A finger on a view that takes touches rather than clicks (a floating action button): down and up at its corner.
+    static bool Press(View v)
+    {
+        long t = SystemClock.UptimeMillis();
+        bool down = v.DispatchTouchEvent(MotionEvent.Obtain(t, t, MotionEventActions.Down, 0, 0, 0));
+        return v.DispatchTouchEvent(MotionEvent.Obtain(t, t + 50, MotionEventActions.Up, 0, 0, 0)) && down;
     }
 
     // A finger on a list item: down and up at one point, delivered to the item view as the device does.

@@ -9,18 +9,22 @@ namespace cyleTec.Models
     {
         [Display(Caption = "Version")]
         [Editor(EditorType.LabelText)]
+        [Binding(Path = "Version")]
         public string Version { get; set; }
 
         [Display(Caption = "IP address")]
         [Editor(EditorType.LabelText)]
+        [Binding(Path = "IpAddress")]
         public string IpAddress { get; set; }
 
         [Display(Caption = "Store")]
         [Editor(EditorType.LabelText)]
+        [Binding(Path = "StoreId")]
         public string StoreId { get; set; }
 
         [Display(Caption = "User")]
         [Editor(EditorType.LabelText)]
+        [Binding(Path = "UserName")]
         public string UserName { get; set; }
     }
 }

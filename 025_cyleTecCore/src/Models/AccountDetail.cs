@@ -9,14 +9,17 @@ namespace cyleTec.Models
     {
         [Display(Caption = "Store")]
         [Editor(EditorType.LabelText)]
+        [Binding(Path = "StoreId")]
         public string StoreId { get; set; }
 
         [Display(Caption = "User name")]
         [Editor(EditorType.LabelText)]
+        [Binding(Path = "UserName")]
         public string UserName { get; set; }
 
         [Display(Caption = "E-mail")]
         [Editor(EditorType.ChildNavigation)]
+        [Binding(Path = "Email")]
         public string Email { get; set; }
     }
 }

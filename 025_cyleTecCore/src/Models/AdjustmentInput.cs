@@ -9,14 +9,17 @@ namespace cyleTec.Models
     {
         [Display(Caption = "Take cash out")]
         [Editor(EditorType.Switch)]
+        [Binding(Path = "IsCashOut")]
         public bool IsCashOut { get; set; }
 
         [Display(Caption = "Amount")]
         [Editor(EditorType.Number)]
+        [Binding(Path = "Amount")]
         public decimal Amount { get; set; }
 
         [Display(Caption = "Note")]
         [Editor(EditorType.MultiLineString)]
+        [Binding(Path = "Note")]
         public string Note { get; set; }
     }
 }

@@ -9,10 +9,12 @@ namespace cyleTec.Models
     {
         [Display(Caption = "Name")]
         [Editor(EditorType.String)]
+        [Binding(Path = "Name")]
         public string Name { get; set; }
 
         [Display(Caption = "Picture")]
         [Editor(EditorType.String)]
+        [Binding(Path = "ImageUrl")]
         public string ImageUrl { get; set; }
     }
 }

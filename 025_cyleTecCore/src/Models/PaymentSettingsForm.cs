@@ -9,10 +9,12 @@ namespace cyleTec.Models
     {
         [Display(Caption = "Tax (%)")]
         [Editor(EditorType.Number)]
+        [Binding(Path = "TaxPercent")]
         public decimal TaxPercent { get; set; }
 
         [Display(Caption = "Prices include tax")]
         [Editor(EditorType.Switch)]
+        [Binding(Path = "TaxInclusive")]
         public bool TaxInclusive { get; set; }
     }
 }

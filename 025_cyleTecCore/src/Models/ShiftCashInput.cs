@@ -9,10 +9,12 @@ namespace cyleTec.Models
     {
         [Display(Caption = "Cash in drawer")]
         [Editor(EditorType.Number)]
+        [Binding(Path = "Cash")]
         public decimal Cash { get; set; }
 
         [Display(Caption = "Note")]
         [Editor(EditorType.MultiLineString)]
+        [Binding(Path = "Note")]
         public string Note { get; set; }
     }
 }

@@ -1,8 +1,10 @@
+using System.Threading.Tasks;
 using cyleTec.ApplicationServices;
 using cyleTec.DomainModels;
 using cyleTec.Models;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Forms;
+using Intersoft.Crosslight.ViewModels;
 
 namespace cyleTec.ViewModels
 {
@@ -13,10 +15,36 @@ namespace cyleTec.ViewModels
     public class CloseShiftViewModel : AppFormViewModelBase<ShiftCashInput>
     {
         private RegisterShift _shift;
+        private readonly TaskCompletionSource<RegisterShift> _closed = new TaskCompletionSource<RegisterShift>();
 
         public CloseShiftViewModel()
         {
             this.Title = "Close Shift";
+        }
+
+        /// <summary>
+        /// The shift that this form closed, or null once it is saved without closing one. The form
+        /// shows in a dialog that closes itself, so its owner waits on this.
+        /// </summary>
+        public Task<RegisterShift> Closed
+        {
+            get { return _closed.Task; }
+        }
+
+        /// <summary>
+        /// Shows the form for the shift in a dialog owned by the given view model; once the shift is
+        /// closed the register is closed, and its screen follows.
+        /// </summary>
+        public static void ShowDialog(ViewModelBase owner, RegisterShift shift)
+        {
+            var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+            presenter.SetOwner(owner);
+            presenter.Show(new NavigationTarget(typeof(CloseShiftViewModel), new NavigationParameter(shift)), new DialogOptions(DialogButton.Save | DialogButton.Cancel), async result =>
+            {
+                var form = result.ViewModel as CloseShiftViewModel;
+                if (result.Button == DialogButton.Save && form != null && await form.Closed != null)
+                    owner.NavigationService.Navigate(new NavigationTarget(typeof(RegisterClosedViewModel)));
+            });
         }
 
         public override async void Navigated(NavigatedParameter parameter)
@@ -30,11 +58,15 @@ namespace cyleTec.ViewModels
         protected override bool OnSave(ShiftCashInput item)
         {
             if (_shift == null)
-                return true;
+            {
+                _closed.TrySetResult(null);
+                return false;
+            }
 
             if (item.Cash < 0)
             {
                 this.MessagePresenter.Show("The cash cannot be negative.", this.Title);
+                _closed.TrySetResult(null);
                 return false;
             }
 
@@ -45,7 +77,7 @@ namespace cyleTec.ViewModels
         private async void CloseAsync(ShiftCashInput item)
         {
             await new ShiftService().CloseAsync(_shift, item.Cash, item.Note);
-            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done));
+            _closed.TrySetResult(_shift);
         }
     }
 }

@@ -18,9 +18,16 @@ namespace cyleTec.ViewModels
         {
             base.Navigated(parameter);
 
-            var service = new ShiftService();
-            var shift = (parameter != null ? parameter.Data as RegisterShift : null) ?? ShiftService.ViewedShift ?? await service.GetOpenShiftAsync();
-            this.SourceItems = await service.GetActivitiesAsync(shift);
+            var shift = (parameter != null ? parameter.Data as RegisterShift : null) ?? ShiftService.ViewedShift ?? await new ShiftService().GetOpenShiftAsync();
+            await ReloadAsync(shift);
+        }
+
+        /// <summary>
+        /// Lists the cash movements of the shift again (after one is added).
+        /// </summary>
+        public async System.Threading.Tasks.Task ReloadAsync(RegisterShift shift)
+        {
+            this.SourceItems = await new ShiftService().GetActivitiesAsync(shift);
         }
 
         protected override string GetFilterText(ShiftActivity item)

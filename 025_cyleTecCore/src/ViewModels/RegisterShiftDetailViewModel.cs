@@ -2,8 +2,10 @@ using System.Collections.Generic;
 using System.Linq;
 using cyleTec.ApplicationServices;
 using cyleTec.DomainModels;
+using Intersoft.AppFramework;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Input;
+using Intersoft.Crosslight.ViewModels;
 
 namespace cyleTec.ViewModels
 {
@@ -19,8 +21,8 @@ namespace cyleTec.ViewModels
         public RegisterShiftDetailViewModel()
         {
             this.Title = "Shift";
-            this.AdjustmentCommand = new DelegateCommand(o => Open(typeof(DialogPresenter.MakeAdjustmentViewModel)));
-            this.CloseShiftCommand = new DelegateCommand(o => Open(typeof(CloseShiftViewModel)));
+            this.AdjustmentCommand = new DelegateCommand(ExecuteAdjustment);
+            this.CloseShiftCommand = new DelegateCommand(ExecuteCloseShift);
         }
 
         public DelegateCommand AdjustmentCommand { get; private set; }
@@ -76,12 +78,32 @@ namespace cyleTec.ViewModels
             return item.Caption;
         }
 
-        private void Open(System.Type viewModelType)
+        private void ExecuteAdjustment(object parameter)
         {
             if (_shift == null || !_shift.IsOpen)
                 return;
 
-            this.NavigationService.Navigate(new NavigationTarget(viewModelType, new NavigationParameter(_shift)), async result => await ReloadAsync());
+            var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+            presenter.SetOwner(this);
+            presenter.Show(new NavigationTarget(typeof(DialogPresenter.MakeAdjustmentViewModel), new NavigationParameter(_shift)), new DialogOptions(DialogButton.Save | DialogButton.Cancel), async result =>
+            {
+                var form = result.ViewModel as DialogPresenter.MakeAdjustmentViewModel;
+                if (result.Button == DialogButton.Save && form != null && await form.Adjusted)
+                {
+                    await ReloadAsync();
+
+                    // the shift's movements are listed beside the summary (their fragment registers its view model)
+                    RegisterShiftActivityViewModel activities;
+                    if (Container.Current.TryResolve(out activities))
+                        await activities.ReloadAsync(_shift);
+                }
+            });
+        }
+
+        private void ExecuteCloseShift(object parameter)
+        {
+            if (_shift != null && _shift.IsOpen)
+                CloseShiftViewModel.ShowDialog(this, _shift);
         }
     }
 }

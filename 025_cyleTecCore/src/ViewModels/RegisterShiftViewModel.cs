@@ -3,6 +3,7 @@ using cyleTec.ApplicationServices;
 using cyleTec.DomainModels;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Input;
+using Intersoft.Crosslight.ViewModels;
 
 namespace cyleTec.ViewModels
 {
@@ -47,11 +48,20 @@ namespace cyleTec.ViewModels
         private void ExecuteAdd(object parameter)
         {
             var open = this.SourceItems.FirstOrDefault(o => o.IsOpen);
-            var target = open != null
-                ? new NavigationTarget(typeof(CloseShiftViewModel), new NavigationParameter(open))
-                : new NavigationTarget(typeof(OpenShiftViewModel));
+            if (open != null)
+            {
+                CloseShiftViewModel.ShowDialog(this, open);
+                return;
+            }
 
-            this.NavigationService.Navigate(target, async result => await ReloadAsync());
+            var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+            presenter.SetOwner(this);
+            presenter.Show(new NavigationTarget(typeof(OpenShiftViewModel)), new DialogOptions(DialogButton.Save | DialogButton.Cancel), async result =>
+            {
+                var form = result.ViewModel as OpenShiftViewModel;
+                if (result.Button == DialogButton.Save && form != null && await form.Opened != null)
+                    await ReloadAsync();
+            });
         }
     }
 }

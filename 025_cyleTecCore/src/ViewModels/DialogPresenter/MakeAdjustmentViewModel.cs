@@ -1,3 +1,4 @@
+using System.Threading.Tasks;
 using cyleTec.ApplicationServices;
 using cyleTec.DomainModels;
 using cyleTec.Models;
@@ -14,10 +15,20 @@ namespace cyleTec.ViewModels.DialogPresenter
     public class MakeAdjustmentViewModel : AppFormViewModelBase<AdjustmentInput>
     {
         private RegisterShift _shift;
+        private readonly TaskCompletionSource<bool> _adjusted = new TaskCompletionSource<bool>();
 
         public MakeAdjustmentViewModel()
         {
             this.Title = "Cash Adjustment";
+        }
+
+        /// <summary>
+        /// Whether this form recorded the adjustment, once it is saved. The form shows in a dialog
+        /// that closes itself, so its owner waits on this.
+        /// </summary>
+        public Task<bool> Adjusted
+        {
+            get { return _adjusted.Task; }
         }
 
         public override async void Navigated(NavigatedParameter parameter)
@@ -31,17 +42,25 @@ namespace cyleTec.ViewModels.DialogPresenter
             if (_shift == null || !_shift.IsOpen)
             {
                 this.MessagePresenter.Show("No shift is open.", this.Title);
+                _adjusted.TrySetResult(false);
                 return false;
             }
 
             if (item.Amount <= 0)
             {
                 this.MessagePresenter.Show("Enter an amount.", this.Title);
+                _adjusted.TrySetResult(false);
                 return false;
             }
 
-            var ignored = new ShiftService().AddActivityAsync(_shift, item.IsCashOut ? ShiftActivity.CashOutKind : ShiftActivity.CashInKind, item.Amount, item.Note);
-            return true;
+            AdjustAsync(item);
+            return false;
+        }
+
+        private async void AdjustAsync(AdjustmentInput item)
+        {
+            await new ShiftService().AddActivityAsync(_shift, item.IsCashOut ? ShiftActivity.CashOutKind : ShiftActivity.CashInKind, item.Amount, item.Note);
+            _adjusted.TrySetResult(true);
         }
     }
 }

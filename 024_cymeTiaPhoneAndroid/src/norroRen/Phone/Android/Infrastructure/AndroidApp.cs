@@ -72,6 +72,7 @@ namespace norroRen.Phone.Android.Infrastructure
 			try
 			{
 				var exc = e.Exception;
+				System.Console.WriteLine("DBG FATAL " + exc);
 				if (exc != null)
 				{
 					Dictionary<string, object> data = new Dictionary<string, object>()

@@ -71,7 +71,10 @@ namespace Android.Support.V7.Widget
             adapter = newAdapter;
             if (adapter != null)
                 adapter.Views.Add(this);
-            Rebuild();
+            // As on a device, the items of a new adapter are laid out on the next pass of the UI thread, not
+            // within the call (the code sets the adapter up after handing it over).
+            var set = adapter;
+            new global::Android.OS.Handler(global::Android.OS.Looper.MainLooper).Post(() => { if (adapter == set) Rebuild(); });
         }
 
         public LayoutManager GetLayoutManager()
