@@ -4,7 +4,7 @@ namespace cyleTec
 {
     /// <summary>
     /// Binds the shift list (RegisterShiftFragment) to RegisterShiftViewModel: each row shows the
-    /// shift and its expected cash; the add button opens or closes a shift.
+    /// shift and its expected cash; the add button opens or closes a shift; the menu opens the cash drawer.
     /// </summary>
     public class RegisterShiftBindingProvider : BindingProvider
     {
@@ -15,6 +15,7 @@ namespace cyleTec
             AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Name", DetailMemberPath = "ExpectedCash" }, true);
             AddBinding("TableView", BindableProperties.DetailNavigationTargetProperty, new NavigationTarget(typeof(cyleTec.ViewModels.RegisterShiftDetailViewModel)), true);
             AddBinding("AddButton", BindableProperties.CommandProperty, "AddCommand");
+            AddBinding("OpenCashDrawerButton", BindableProperties.CommandProperty, "OpenCashDrawerCommand");
         }
     }
 }

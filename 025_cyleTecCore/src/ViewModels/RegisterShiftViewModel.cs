@@ -1,8 +1,10 @@
 using System.Linq;
 using cyleTec.ApplicationServices;
+using cyleTec.Data;
 using cyleTec.DomainModels;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Input;
+using Intersoft.Crosslight.Services.Connectivity.Peripheral;
 using Intersoft.Crosslight.ViewModels;
 
 namespace cyleTec.ViewModels
@@ -17,9 +19,12 @@ namespace cyleTec.ViewModels
         {
             this.Title = "Register";
             this.AddCommand = new DelegateCommand(ExecuteAdd);
+            this.OpenCashDrawerCommand = new DelegateCommand(ExecuteOpenCashDrawer);
         }
 
         public DelegateCommand AddCommand { get; private set; }
+
+        public DelegateCommand OpenCashDrawerCommand { get; private set; }
 
         public override async void Navigated(NavigatedParameter parameter)
         {
@@ -62,6 +67,23 @@ namespace cyleTec.ViewModels
                 if (result.Button == DialogButton.Save && form != null && await form.Opened != null)
                     await ReloadAsync();
             });
+        }
+
+        /// <summary>
+        /// Opens the cash drawer that hangs on the register's first printer.
+        /// </summary>
+        private async void ExecuteOpenCashDrawer(object parameter)
+        {
+            var printerService = ServiceProvider.GetService<IPrinterService>();
+            var printer = (await HardwareSettings.LoadAsync()).Devices.FirstOrDefault(o => o.Kind == "printer");
+
+            if (printerService == null || printer == null)
+            {
+                this.MessagePresenter.Show("No printer is set up. Add one in the hardware settings.", "Open Cash Drawer");
+                return;
+            }
+
+            printerService.OpenCashDrawer(printer.ToPeripheralDevice());
         }
     }
 }
