@@ -186,6 +186,9 @@ namespace cyleTec.ViewModels
             }
 
             Open(typeof(TransactionViewModel), null);
+
+            // The phone cart closes behind the payment; coming back from the payment reopens it.
+            this.OrderViewModel.CloseCart();
         }
 
         private void Open(System.Type viewModelType, object data)
