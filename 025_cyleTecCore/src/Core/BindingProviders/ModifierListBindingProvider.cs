@@ -4,7 +4,7 @@ namespace cyleTec.Core.BindingProviders
 {
     /// <summary>
     /// Binds the modifier panel (ModifierListFragment) to ModifierListViewModel: the options of
-    /// the current group, each showing its name.
+    /// the current group, each showing its name and price.
     /// </summary>
     public class ModifierListBindingProvider : BindingProvider
     {
@@ -12,7 +12,7 @@ namespace cyleTec.Core.BindingProviders
         {
             AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
             AddBinding("TableView", BindableProperties.SelectedItemProperty, "SelectedItem", BindingMode.TwoWay);
-            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Name" }, true);
+            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Name", DetailMemberPath = "Price" }, true);
             AddBinding("DoneButton", BindableProperties.CommandProperty, "DoneCommand");
             AddBinding("CancelButton", BindableProperties.CommandProperty, "CancelCommand");
         }
