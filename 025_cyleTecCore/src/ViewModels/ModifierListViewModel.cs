@@ -21,7 +21,13 @@ namespace cyleTec.ViewModels
         {
             this.DoneCommand = new DelegateCommand(ExecuteDone);
             this.CancelCommand = new DelegateCommand(ExecuteCancel);
+            this.ClearCommand = new DelegateCommand(ExecuteClear);
         }
+
+        /// <summary>
+        /// Drops the options chosen so far and starts again at the first group.
+        /// </summary>
+        public DelegateCommand ClearCommand { get; private set; }
 
         public DelegateCommand DoneCommand { get; private set; }
 
@@ -125,6 +131,14 @@ namespace cyleTec.ViewModels
 
             _chosen.Clear();
             OnFinished();
+        }
+
+        private void ExecuteClear(object parameter)
+        {
+            _chosen.Clear();
+            this.SelectedItem = null;
+            LoadModifier(0);
+            OnPropertyChanged("UpdateTab");
         }
 
         private void ExecuteCancel(object parameter)

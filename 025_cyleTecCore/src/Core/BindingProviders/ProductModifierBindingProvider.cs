@@ -4,7 +4,7 @@ namespace cyleTec.Core.BindingProviders
 {
     /// <summary>
     /// Binds the modifier dialog (ProductModifierFragment) to ProductModifierViewModel: the
-    /// options of the current group and the dialog's done and cancel commands.
+    /// options of the current group and the dialog's done, cancel and clear commands.
     /// </summary>
     public class ProductModifierBindingProvider : BindingProvider
     {
@@ -15,6 +15,7 @@ namespace cyleTec.Core.BindingProviders
             AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Name", DetailMemberPath = "Price" }, true);
             AddBinding("DoneButton", BindableProperties.CommandProperty, "DoneCommand");
             AddBinding("CancelButton", BindableProperties.CommandProperty, "CancelCommand");
+            AddBinding("ClearButton", BindableProperties.CommandProperty, "ClearCommand");
         }
     }
 }
