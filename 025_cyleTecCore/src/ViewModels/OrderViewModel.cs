@@ -209,6 +209,9 @@ namespace cyleTec.ViewModels
             if (product == null || quantity <= 0)
                 return null;
 
+            if (this.Order.Details.Count == 0)
+                ApplyAutomaticCharges();
+
             modifiers = modifiers ?? new ModifierOption[0];
 
             var line = modifiers.Length == 0
@@ -271,6 +274,9 @@ namespace cyleTec.ViewModels
         {
             if (product == null)
                 return null;
+
+            if (this.Order.Details.Count == 0)
+                ApplyAutomaticCharges();
 
             var line = new OrderDetail();
             line.Id = Guid.NewGuid();
@@ -442,6 +448,22 @@ namespace cyleTec.ViewModels
 
             OnPropertyChanged("ReloadData");
             Refresh();
+        }
+
+        /// <summary>
+        /// Applies the store's automatic additional charges to the order whose first line is
+        /// being added (each shows as a footer row whose dialog can remove it).
+        /// </summary>
+        private async void ApplyAutomaticCharges()
+        {
+            var order = this.Order;
+            var charges = await LocalStore.GetAllAsync<AdditionalCharge>();
+
+            foreach (var charge in charges.Where(o => o.IsAutomatic))
+            {
+                if (this.Order == order)
+                    SetAdditionalCharge(charge, true);
+            }
         }
 
         /// <summary>
