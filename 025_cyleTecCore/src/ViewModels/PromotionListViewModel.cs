@@ -18,9 +18,15 @@ namespace cyleTec.ViewModels
         {
             this.Title = "Promotion";
             this.DoneCommand = new DelegateCommand(ExecuteDone);
+            this.SelectCommand = new DelegateCommand(ExecuteSelect);
         }
 
         public DelegateCommand DoneCommand { get; private set; }
+
+        /// <summary>
+        /// A tapped promotion is chosen, or no longer chosen when it was.
+        /// </summary>
+        public DelegateCommand SelectCommand { get; private set; }
 
         private OrderViewModel OrderViewModel
         {
@@ -55,6 +61,18 @@ namespace cyleTec.ViewModels
 
             var chosen = this.SelectedItems != null ? this.SelectedItems.OfType<Promotion>().ToList() : new System.Collections.Generic.List<Promotion>();
             this.OrderViewModel.SetPromotions(chosen);
+        }
+
+        private void ExecuteSelect(object parameter)
+        {
+            var promotion = parameter as Promotion;
+            if (promotion == null || this.SelectedItems == null)
+                return;
+
+            if (this.SelectedItems.Contains(promotion))
+                this.SelectedItems.Remove(promotion);
+            else
+                this.SelectedItems.Add(promotion);
         }
 
         private void ExecuteDone(object parameter)
