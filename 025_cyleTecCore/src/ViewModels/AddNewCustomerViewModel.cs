@@ -1,4 +1,6 @@
+using System.Threading.Tasks;
 using cyleTec.ApplicationServices;
+using cyleTec.DomainModels;
 using cyleTec.Models;
 using Intersoft.AppFramework;
 using Intersoft.Crosslight.Forms;
@@ -12,9 +14,20 @@ namespace cyleTec.ViewModels
     [FormMetadata(typeof(CustomerInput))]
     public class AddNewCustomerViewModel : AppFormViewModelBase<CustomerInput>
     {
+        private readonly TaskCompletionSource<Customer> _created = new TaskCompletionSource<Customer>();
+
         public AddNewCustomerViewModel()
         {
             this.Title = "New Customer";
+        }
+
+        /// <summary>
+        /// The customer that this form created, or null once it is saved without one. The form
+        /// shows in a dialog that closes itself, so its owner waits on this.
+        /// </summary>
+        public Task<Customer> Created
+        {
+            get { return _created.Task; }
         }
 
         protected override bool OnSave(CustomerInput item)
@@ -22,20 +35,27 @@ namespace cyleTec.ViewModels
             if (string.IsNullOrWhiteSpace(item.Name))
             {
                 this.MessagePresenter.Show("Enter the customer's name.", this.Title);
+                _created.TrySetResult(null);
                 return false;
             }
 
-            CreateCustomer(item.Name, item.Email, item.Phone, item.Address);
+            Create(item);
             return true;
+        }
+
+        private async void Create(CustomerInput item)
+        {
+            _created.TrySetResult(await CreateCustomer(item.Name, item.Email, item.Phone, item.Address));
         }
 
         /// <summary>
         /// Creates the customer and attaches it to the current order.
         /// </summary>
-        internal static async void CreateCustomer(string name, string email, string phone, string address)
+        internal static async Task<Customer> CreateCustomer(string name, string email, string phone, string address)
         {
             var customer = await new CustomerService().CreateAsync(name, email, phone, address);
             Container.Current.Resolve<OrderViewModel>().SetCustomer(customer);
+            return customer;
         }
     }
 }

@@ -47,12 +47,17 @@ namespace cyleTec.ViewModels
             OnPropertyChanged("Close");
         }
 
+        /// <summary>
+        /// Opens the new-customer form (a dialog); the customer it creates is attached to the order,
+        /// so the list closes.
+        /// </summary>
         private void ExecuteAdd(object parameter)
         {
-            this.NavigationService.Navigate(new NavigationTarget(typeof(AddNewCustomerViewModel)), async result =>
+            this.DialogPresenter.Show(new NavigationTarget(typeof(AddNewCustomerViewModel)), new DialogOptions(DialogButton.Save | DialogButton.Cancel), async result =>
             {
-                if (result != null && result.Action == NavigationResultAction.Done)
-                    await LoadAsync();
+                var form = result.ViewModel as AddNewCustomerViewModel;
+                if (result.Button == DialogButton.Save && form != null && await form.Created != null)
+                    OnPropertyChanged("Close");
             });
         }
     }

@@ -23,7 +23,7 @@ namespace cyleTec.ViewModels
                 return false;
             }
 
-            AddNewCustomerViewModel.CreateCustomer(item.Name, null, item.Phone, null);
+            var ignored = AddNewCustomerViewModel.CreateCustomer(item.Name, null, item.Phone, null);
             return true;
         }
     }
