@@ -50,7 +50,8 @@ namespace cyleTec.ViewModels
             applied.Add(promotion);
             this.OrderViewModel.SetPromotions(applied);
 
-            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done, promotion));
+            // The list shows in a dialog: only a result that stays modal closes it (just the dialog).
+            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done, promotion) { StaysModal = true });
         }
     }
 }

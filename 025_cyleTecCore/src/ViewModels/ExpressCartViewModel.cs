@@ -171,6 +171,10 @@ namespace cyleTec.ViewModels
                 var promotions = result.ViewModel as PromotionListViewModel;
                 if (promotions != null && result.Button == DialogButton.Save)
                     promotions.ApplyChosen();
+
+                // A customer picked for the order is offered the store's customer discounts.
+                if (result.ViewModel is CustomerListViewModel && result.Button != DialogButton.Cancel && this.OrderViewModel.Order.CustomerId.HasValue)
+                    ShowDialog(typeof(CustomerDiscountListViewModel), null, DialogButton.Cancel);
             });
         }
 
