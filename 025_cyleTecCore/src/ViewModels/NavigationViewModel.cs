@@ -21,6 +21,7 @@ namespace cyleTec.ViewModels
             this.SourceItems = new List<NavigationItem>
             {
                 new NavigationItem("Sales", new NavigationTarget(typeof(ProductListViewModel))),
+                new NavigationItem("Tables") { Command = new DelegateCommand(ExecuteTables) },
                 new NavigationItem("Orders", new NavigationTarget(typeof(OrderListViewModel))),
                 new NavigationItem("Register", new NavigationTarget(typeof(RegisterShiftViewModel))),
                 new NavigationItem("Settings", new NavigationTarget(typeof(SettingsListViewModel))),
@@ -30,6 +31,10 @@ namespace cyleTec.ViewModels
                 new NavigationItem("Sign Out") { Command = this.SignOutCommand }
             };
         }
+
+        // The screen in the drawer's centre: the sale, until an item opens another. The list marks its
+        // item selected when it shows; that opens nothing again (it would replace the sale's view).
+        private System.Type _shownType = typeof(ProductListViewModel);
 
         public DelegateCommand SignOutCommand { get; private set; }
 
@@ -67,8 +72,21 @@ namespace cyleTec.ViewModels
         {
             if (item != null && item.Target == null && item.Command != null && item.Command.CanExecute(item))
                 item.Command.Execute(item);
-            else if (item != null && item.Target != null)
+            else if (item != null && item.Target != null && item.Target.Type != _shownType)
+            {
+                _shownType = item.Target.Type;
                 this.NavigationService.Navigate(item.Target);
+            }
+        }
+
+        /// <summary>
+        /// Opens the tables (a dialog): the one picked takes the current order.
+        /// </summary>
+        private void ExecuteTables(object parameter)
+        {
+            var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+            presenter.SetOwner(this);
+            presenter.Show(new NavigationTarget(typeof(CheckOut.TableListViewModel)));
         }
 
         /// <summary>
