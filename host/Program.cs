@@ -147,6 +147,7 @@ public static class Program
     {
         if (Labelled(name) is View field) return field;
         if (Named(name) is View named) return named;
+        if (!int.TryParse(name, out _) && Application.Context.Resources.GetIdentifier(name, "id", null) == 0 && Written(name) is View written) return written;
         int id = IdOf(name);
         foreach (var w in Windows())
         {
@@ -171,6 +172,25 @@ public static class Program
     static object Member(object o, string name) => o?.GetType().GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.GetValue(o);
 
     static string NameOf(object o) => Member(o, "Name") as string;
+
+    // A view without an id, found by the text it shows as a user finds it: what a finger on that text reaches
+    // (the text itself or a view holding it when it takes taps, else a view laid over it in a frame that does).
+    static View Written(string name)
+    {
+        foreach (var w in Windows())
+        {
+            var text = Tree(w.DecorView).FirstOrDefault(x => x.IsShown && x is TextView t && !(x is EditText) && t.Text == name);
+            for (var v = text; v != null; v = v.Parent as View)
+            {
+                if (v.HasOnClickListeners) return v;
+                if (v.Parent is FrameLayout frame)
+                    for (int i = frame.IndexOfChild(v) + 1; i < frame.ChildCount; i++)
+                        if (Tree(frame.GetChildAt(i)).FirstOrDefault(x => x.IsShown && x.HasOnClickListeners) is View over) return over;
+            }
+            if (text != null) return text;
+        }
+        return null;
+    }
 
     // A field without an id, found by its label as a user finds it: the first text field after the shown
     // text that reads NAME (a form's editors have a title beside them).
