@@ -21,6 +21,7 @@ namespace cyleTec.ViewModels
             this.PromotionCommand = new DelegateCommand(o => ShowDialog(typeof(PromotionListViewModel), null, DialogButton.Save | DialogButton.Cancel));
             this.NoteCommand = new DelegateCommand(o => ShowDialog(typeof(NoteInputViewModel), this.OrderViewModel, DialogButton.Save | DialogButton.Cancel));
             this.CustomerCommand = new DelegateCommand(o => ShowDialog(typeof(CustomerListViewModel), null, DialogButton.Cancel));
+            this.AddCustomerCommand = new DelegateCommand(o => ShowDialog(typeof(ExpressAddCustomerViewModel), null, DialogButton.Save | DialogButton.Cancel));
             this.EditActionCommand = new DelegateCommand(ExecuteEditAction);
             this.RemoveCustomerCommand = new DelegateCommand(o => this.OrderViewModel.SetCustomer(null));
             this.SaveCartCommand = new DelegateCommand(o => ShowSavedCarts(SavedCartViewModel.SaveMode));
@@ -41,6 +42,11 @@ namespace cyleTec.ViewModels
         public DelegateCommand NoteCommand { get; private set; }
 
         public DelegateCommand CustomerCommand { get; private set; }
+
+        /// <summary>
+        /// Adds a new customer to the order with the quick customer form (name and phone).
+        /// </summary>
+        public DelegateCommand AddCustomerCommand { get; private set; }
 
         public DelegateCommand RemoveCustomerCommand { get; private set; }
 

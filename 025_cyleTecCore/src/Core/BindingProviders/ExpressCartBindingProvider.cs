@@ -15,7 +15,7 @@ namespace cyleTec.Core.BindingProviders
             AddBinding("TableView", BindableProperties.EditActionCommandProperty, "EditActionCommand");
             AddBinding("AddNoteButton", BindableProperties.CommandProperty, "NoteCommand");
             AddBinding("EditNoteButton", BindableProperties.CommandProperty, "NoteCommand");
-            AddBinding("AddCustomerButton", BindableProperties.CommandProperty, "CustomerCommand");
+            AddBinding("AddCustomerButton", BindableProperties.CommandProperty, "AddCustomerCommand");
             AddBinding("ChangeCustomerButton", BindableProperties.CommandProperty, "CustomerCommand");
             AddBinding("RemoveCustomerButton", BindableProperties.CommandProperty, "RemoveCustomerCommand");
             AddBinding("SaveCartButton", BindableProperties.CommandProperty, "SaveCartCommand");
