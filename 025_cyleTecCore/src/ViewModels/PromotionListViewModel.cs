@@ -79,7 +79,8 @@ namespace cyleTec.ViewModels
         {
             ApplyChosen();
             _loaded = false;
-            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done));
+            // The list shows in a dialog: only a result that stays modal closes it (just the dialog).
+            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done) { StaysModal = true });
         }
     }
 }
