@@ -473,6 +473,11 @@ namespace cyleTec.ViewModels
         {
             this.Order.CustomerId = customer != null ? (Guid?)customer.Id : null;
             this.Customer = customer;
+
+            // The customers' promotions go with the customer.
+            if (customer == null)
+                this.Order.AppliedPromotions = this.Order.AppliedPromotions.Where(o => !o.ForCustomersOnly).ToList();
+
             Refresh();
         }
 
