@@ -92,6 +92,8 @@ namespace cymeTia.Phone.Android.Fragments
             // Replaces the layout manager set by Initialize, so ColumnSize there is only a
             // starting value.
             SetColumnSize(columnSize);
+            // A tile opens its payment again when it is tapped again (the view model clears the selection).
+            RecyclerView.EnableReselect = true;
             // The transaction view models are handed to the view model only now, because ViewModel
             // exists once the view is created, not in the constructor.
             ViewModel.TransactionViewModel = TransactionViewModel;

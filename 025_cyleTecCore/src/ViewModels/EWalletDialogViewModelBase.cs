@@ -14,7 +14,8 @@ namespace cyleTec.ViewModels
     /// An e-wallet payment dialog (opened with a PaymentRequest, or an EWalletRequest with the
     /// customer's phone): it asks the store service for a charge of what is due, shows what the
     /// customer scans ("ProsesBarcodeData"), and checks the charge every few seconds. A paid charge
-    /// is taken as the payment; then, or on cancel, the dialog closes ("Close").
+    /// is taken as the payment; then, or on cancel, the dialog closes ("Close"). A failed charge
+    /// shows its reason in the status.
     /// </summary>
     public abstract class EWalletDialogViewModelBase : ViewModelBase
     {
@@ -115,9 +116,8 @@ namespace cyleTec.ViewModels
                 if (_closed)
                     return;
 
+                // The dialog stays with the reason shown until the cashier cancels it.
                 this.StatusText = ex.Message;
-                this.MessagePresenter.Show(ex.Message, this.Title);
-                Finish();
             }
         }
 

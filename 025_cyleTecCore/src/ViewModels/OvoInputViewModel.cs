@@ -38,9 +38,11 @@ namespace cyleTec.ViewModels
                 return false;
             }
 
-            var host = _request != null ? _request.Transaction : null;
-            var navigation = host != null ? host.NavigationService : this.NavigationService;
-            navigation.Navigate(new NavigationTarget(typeof(PosOvoDialogViewModel), new NavigationParameter(new EWalletRequest(_request, item.Phone.Trim()))));
+            // The OVO payment is a dialog over the payment screen (this form's dialog is closing).
+            var host = _request != null ? (IViewModel)_request.Transaction : this;
+            var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+            presenter.SetOwner(host);
+            presenter.Show(new NavigationTarget(typeof(PosOvoDialogViewModel), new NavigationParameter(new EWalletRequest(_request, item.Phone.Trim()))), new DialogOptions(DialogButton.None));
             return true;
         }
     }

@@ -61,13 +61,18 @@ namespace cyleTec.ViewModels.CheckOut
 
         /// <summary>
         /// Opens the input of the request's payment type as a dialog of the owner; a form takes the
-        /// payment when it is saved.
+        /// payment when it is saved, an e-wallet dialog when the charge is paid.
         /// </summary>
         public static void ShowInput(IViewModel owner, PaymentRequest request)
         {
+            var inputType = GetInputViewModelType(request.PaymentType);
+
+            // An e-wallet dialog has no buttons: it closes itself once the charge is paid or fails.
+            var buttons = typeof(EWalletDialogViewModelBase).IsAssignableFrom(inputType) ? DialogButton.None : DialogButton.Save | DialogButton.Cancel;
+
             var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
             presenter.SetOwner(owner);
-            presenter.Show(new NavigationTarget(GetInputViewModelType(request.PaymentType), new NavigationParameter(request)), new DialogOptions(DialogButton.Save | DialogButton.Cancel));
+            presenter.Show(new NavigationTarget(inputType, new NavigationParameter(request)), new DialogOptions(buttons));
         }
 
         /// <summary>
