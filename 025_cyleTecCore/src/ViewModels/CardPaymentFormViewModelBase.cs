@@ -32,11 +32,12 @@ namespace cyleTec.ViewModels
         protected abstract string GetMessage();
 
         /// <summary>
-        /// Goes on to another screen of the payment with the same session.
+        /// Goes on to another screen of the payment with the same session (this form's dialog is
+        /// closing): the reader's dialog, which has no buttons.
         /// </summary>
         protected void GoTo(System.Type viewModelType)
         {
-            this.NavigationService.Navigate(new NavigationTarget(viewModelType, new NavigationParameter(this.Session)));
+            var ignored = this.Session.ShowAsync(viewModelType, DialogButton.None);
         }
     }
 }

@@ -1,6 +1,9 @@
+using System;
+using System.Threading.Tasks;
 using cyleTec.DomainModels;
 using cyleTec.DomainModels.Commerce;
 using cyleTec.ViewModels.CheckOut;
+using Intersoft.Crosslight;
 using Intersoft.Crosslight.Services.Connectivity.Peripheral;
 
 namespace cyleTec.ViewModels
@@ -26,6 +29,32 @@ namespace cyleTec.ViewModels
         public TransactionResult Result { get; set; }
 
         public Payment Payment { get; set; }
+
+        private DateTime _shown;
+
+        /// <summary>
+        /// Opens a screen of the payment (each is a dialog) over the payment screen. The dialog
+        /// presenter takes no second dialog within 0.7 s of the last, so a screen that follows
+        /// another one at once (a reader that answers at once) waits for that time.
+        /// </summary>
+        public async Task ShowAsync(Type viewModelType, DialogButton buttons)
+        {
+            await WaitToShowAsync();
+            _shown = DateTime.Now;
+
+            var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+            presenter.SetOwner(this.Request != null ? this.Request.Transaction : null);
+            presenter.Show(new NavigationTarget(viewModelType, new NavigationParameter(this)), new DialogOptions(buttons));
+        }
+
+        /// <summary>
+        /// Completes once the next screen of the payment can be shown.
+        /// </summary>
+        public Task WaitToShowAsync()
+        {
+            double wait = 750 - (DateTime.Now - _shown).TotalMilliseconds;
+            return wait > 0 ? Task.Delay((int)wait) : Task.CompletedTask;
+        }
 
         /// <summary>
         /// The reader's reference of the transaction.

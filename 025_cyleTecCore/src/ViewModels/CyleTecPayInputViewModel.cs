@@ -42,9 +42,7 @@ namespace cyleTec.ViewModels
                 return false;
             }
 
-            var session = new CardPaymentSession(_request, item.Amount);
-            var navigation = _request != null && _request.Transaction != null ? _request.Transaction.NavigationService : this.NavigationService;
-            navigation.Navigate(new NavigationTarget(typeof(ISellerPayListViewModel), new NavigationParameter(session)));
+            var ignored = new CardPaymentSession(_request, item.Amount).ShowAsync(typeof(ISellerPayListViewModel), DialogButton.Cancel);
             return true;
         }
     }

@@ -124,18 +124,27 @@ namespace cyleTec.ViewModels
             }
         }
 
-        protected void GoTo(Type viewModelType)
+        /// <summary>
+        /// Closes this dialog and opens the screen of the outcome (a form: Save goes on).
+        /// </summary>
+        protected async void GoTo(Type viewModelType)
         {
-            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done));
-
-            var host = this.Session.Request != null ? this.Session.Request.Transaction : null;
-            var navigation = host != null ? host.NavigationService : this.NavigationService;
-            navigation.Navigate(new NavigationTarget(viewModelType, new NavigationParameter(this.Session)));
+            await this.Session.WaitToShowAsync();
+            Dismiss();
+            await this.Session.ShowAsync(viewModelType, DialogButton.Save | DialogButton.Cancel);
         }
 
         private void ExecuteCancel(object parameter)
         {
-            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Cancel));
+            Dismiss();
+        }
+
+        /// <summary>
+        /// This screen is a dialog: it closes through its presenter.
+        /// </summary>
+        private void Dismiss()
+        {
+            ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>().Dismiss();
         }
     }
 }

@@ -38,7 +38,7 @@ namespace cyleTec.ViewModels
                 return;
 
             _session.Reader = reader;
-            this.NavigationService.Navigate(new NavigationTarget(typeof(CyleTecPayInstructionViewModel), new NavigationParameter(_session)));
+            var ignored = _session.ShowAsync(typeof(CyleTecPayInstructionViewModel), DialogButton.Save | DialogButton.Cancel);
             OnPropertyChanged("Close");
         }
     }

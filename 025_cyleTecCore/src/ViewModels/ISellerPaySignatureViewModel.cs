@@ -39,7 +39,7 @@ namespace cyleTec.ViewModels
                 var ignored = LocalStore.SaveAsync(_session.Payment);
             }
 
-            this.NavigationService.Navigate(new NavigationTarget(typeof(ISellerPaySuccesfullViewModel), new NavigationParameter(_session)));
+            var shown = _session.ShowAsync(typeof(ISellerPaySuccesfullViewModel), DialogButton.Save);
             return true;
         }
     }
