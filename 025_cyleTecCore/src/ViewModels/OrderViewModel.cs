@@ -459,11 +459,22 @@ namespace cyleTec.ViewModels
         /// </summary>
         public Customer Customer { get; private set; }
 
+        private Table _table;
+
+        /// <summary>
+        /// The table the order is for (picked in the table list), or null.
+        /// </summary>
+        public Table Table
+        {
+            get { return _table != null && this.Order.TableId == _table.Id ? _table : null; }
+        }
+
         /// <summary>
         /// Assigns the order to a table (null frees it).
         /// </summary>
         public void SetTable(Table table)
         {
+            _table = table;
             this.Order.TableId = table != null ? (Guid?)table.Id : null;
             OnPropertyChanged("ReservationToolbarMode");
             Refresh();
@@ -765,18 +776,20 @@ namespace cyleTec.ViewModels
 
         /// <summary>
         /// The order view model is not shown itself, so its dialogs open from the screen that
-        /// hosts the sale.
+        /// hosts the sale, through that screen's dialog presenter (their fragments present
+        /// themselves as dialogs).
         /// </summary>
         private void NavigateFromHost(Type viewModelType, object data)
         {
-            var host = Container.Current.Resolve<AppViewModel>().HostViewModel as INavigable;
-            if (host == null || host.NavigationService == null)
+            var host = Container.Current.Resolve<AppViewModel>().HostViewModel as ViewModelBase;
+            if (host == null || host.DialogPresenter == null)
                 return;
 
             var parameter = new NavigationParameter();
             parameter.Data = data;
 
-            host.NavigationService.Navigate(new NavigationTarget(viewModelType, parameter));
+            var buttons = viewModelType == typeof(AppliedPromotionListViewModel) ? DialogButton.Cancel : DialogButton.Save | DialogButton.Cancel;
+            host.DialogPresenter.Show(new NavigationTarget(viewModelType, parameter), new DialogOptions(buttons));
         }
     }
 }

@@ -24,6 +24,7 @@ namespace cyleTec.ViewModels
         private object _selectedCollection;
         private bool _barcodeEnable;
         private bool _isSearchResult;
+        private string _searchText;
 
         public ProductListViewModel()
         {
@@ -44,7 +45,30 @@ namespace cyleTec.ViewModels
         public DelegateCommand OpenCartCommand { get; private set; }
 
         /// <summary>
-        /// The caption of the cart button: the number of items and the total of the order.
+        /// The text typed (or scanned) into the search field: the products of every collection
+        /// whose name or SKU holds it are shown; an empty text shows the active collection again.
+        /// </summary>
+        public string SearchText
+        {
+            get { return _searchText; }
+            set
+            {
+                if (_searchText == value)
+                    return;
+
+                _searchText = value;
+                OnPropertyChanged("SearchText");
+
+                string text = value != null ? value.Trim() : null;
+                if (string.IsNullOrEmpty(text))
+                    this.Items = this.SourceItems as System.Collections.IList;
+                else
+                    this.Items = _catalog.GetProducts(null).Where(o => GetFilterText(o).IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0).ToList();
+            }
+        }
+
+        /// <summary>
+        /// The caption of the cart button: the order's table, the number of items and the total.
         /// </summary>
         public string CartText
         {
@@ -52,7 +76,9 @@ namespace cyleTec.ViewModels
             {
                 var order = this.OrderViewModel.Order;
                 decimal count = order.Details.Where(o => o.ParentId == null).Sum(o => o.Quantity);
-                return string.Format("Cart ({0:0.##}) {1}", count, new cyleTec.Converters.CurrencyFormatConverter().Convert(order.TotalAmount, false));
+                string text = string.Format("Cart ({0:0.##}) {1}", count, new cyleTec.Converters.CurrencyFormatConverter().Convert(order.TotalAmount, false));
+                var table = this.OrderViewModel.Table;
+                return table != null ? table.Name + " - " + text : text;
             }
         }
 
@@ -321,6 +347,8 @@ namespace cyleTec.ViewModels
         private void SetActiveCollection(Collection collection)
         {
             _activeCollectionItem = collection;
+            _searchText = null;
+            OnPropertyChanged("SearchText");
             this.SourceItems = _catalog.GetProducts(collection);
             OnPropertyChanged("ActiveCollection");
         }
