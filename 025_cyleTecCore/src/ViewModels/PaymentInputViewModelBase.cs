@@ -27,6 +27,21 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
+        /// Messages of the form show over the payment screen: the form is a dialog that is
+        /// already closing when it saves.
+        /// </summary>
+        public new IMessagePresenter MessagePresenter
+        {
+            get
+            {
+                var presenter = base.MessagePresenter;
+                if (this.Transaction != null)
+                    presenter.SetOwner(this.Transaction);
+                return presenter;
+            }
+        }
+
+        /// <summary>
         /// What is still due on the order.
         /// </summary>
         protected decimal RemainingAmount
