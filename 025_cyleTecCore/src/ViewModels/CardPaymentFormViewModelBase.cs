@@ -1,6 +1,7 @@
 using cyleTec.Converters;
 using cyleTec.Models;
 using Intersoft.Crosslight;
+using Intersoft.Crosslight.Forms;
 
 namespace cyleTec.ViewModels
 {
@@ -8,6 +9,7 @@ namespace cyleTec.ViewModels
     /// A screen of a card payment (opened with the CardPaymentSession) that shows the amount, the
     /// reader and a message.
     /// </summary>
+    [FormMetadata(typeof(CardPaymentInfo))]
     public abstract class CardPaymentFormViewModelBase : AppFormViewModelBase<CardPaymentInfo>
     {
         protected CardPaymentFormViewModelBase()

@@ -16,7 +16,13 @@ namespace cyleTec.ViewModels
         public ISellerPayListViewModel()
         {
             this.Title = "Card Reader";
+            this.SelectCommand = new Intersoft.Crosslight.Input.DelegateCommand(o => OnSelectedItemChanged(o as HardwareDevice));
         }
+
+        /// <summary>
+        /// A tap on a reader (the list navigates on a tap rather than selecting).
+        /// </summary>
+        public Intersoft.Crosslight.Input.DelegateCommand SelectCommand { get; private set; }
 
         public override async void Navigated(NavigatedParameter parameter)
         {
