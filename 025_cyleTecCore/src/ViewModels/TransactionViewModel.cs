@@ -159,6 +159,11 @@ namespace cyleTec.ViewModels
                     line.FulfillmentStatus = "fulfilled";
             }
 
+            // The order is the cashier's who took its payment (an order started before the sign-in has none).
+            var employee = Container.Current.Resolve<AppViewModel>().CurrentEmployee;
+            if (order.EmployeeId == null && employee != null)
+                order.EmployeeId = employee.Id;
+
             if (string.IsNullOrEmpty(order.OrderNumber))
                 order.OrderNumber = order.CreatedDate.ToLocalTime().ToString("yyMMddHHmmss");
 
