@@ -172,15 +172,15 @@ public static class Program
 
     static string NameOf(object o) => Member(o, "Name") as string;
 
-    // A field without an id, found by its label as a user finds it: the first text field after the shown
-    // text that reads NAME (a form's editors have a title beside them).
+    // A field without an id, found by its label as a user finds it: the first text field (or switch, check box)
+    // after the shown text that reads NAME (a form's editors have a title beside them).
     static View Labelled(string name)
     {
         foreach (var w in Windows())
         {
             var shown = Tree(w.DecorView).Where(x => x.IsShown).ToList();
             int label = shown.FindIndex(x => x is TextView t && !(x is EditText) && t.Text == name);
-            if (label >= 0 && shown.Skip(label + 1).FirstOrDefault(x => x is EditText) is View field) return field;
+            if (label >= 0 && shown.Skip(label + 1).FirstOrDefault(x => x is EditText || x is CompoundButton) is View field) return field;
         }
         return null;
     }

@@ -172,6 +172,17 @@ namespace Intersoft.Crosslight.Android.v7 {
 		}
 
 		/// <summary>
+		/// The form shows the item that its view model edits: when the view model replaces the item
+		/// (loaded after the form was built), the editors are bound to the new one.
+		/// </summary>
+		protected override void OnViewModelPropertyChanged(System.ComponentModel.PropertyChangedEventArgs e) {
+			base.OnViewModelPropertyChanged (e);
+
+			if (e.PropertyName == "Item" && FormLayout != null)
+				ServiceProvider.GetService<IViewService> ().RunOnUIThread (() => this.GetCoreContext<FormContext> ().FinalizeFormBinding ());
+		}
+
+		/// <summary>
 		/// Determines whether changes should be saved when dismissing the current form.
 		/// </summary>
 		protected virtual bool AutoSaveChangesOnDismiss {
