@@ -179,6 +179,8 @@ public static class Program
         foreach (var w in Windows())
         {
             var shown = Tree(w.DecorView).Where(x => x.IsShown).ToList();
+            // a button that reads NAME (several buttons of a form share one id)
+            if (shown.FirstOrDefault(x => x is Button b && !(x is CompoundButton) && b.Text == name) is View button) return button;
             int label = shown.FindIndex(x => x is TextView t && !(x is EditText) && t.Text == name);
             if (label >= 0 && shown.Skip(label + 1).FirstOrDefault(x => x is EditText || x is CompoundButton) is View field) return field;
         }

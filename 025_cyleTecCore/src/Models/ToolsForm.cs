@@ -9,17 +9,17 @@ namespace cyleTec.Models
     {
         [Display(Caption = "Synchronize now")]
         [Editor(EditorType.Button)]
-        [Binding(Path = "SyncCommand", SourceType = BindingSourceType.ViewModel)]
+        [Binding(Path = "SyncCommand", SourceType = BindingSourceType.View)]
         public object Synchronize { get; set; }
 
         [Display(Caption = "Download all data again")]
         [Editor(EditorType.Button)]
-        [Binding(Path = "ReloadCommand", SourceType = BindingSourceType.ViewModel)]
+        [Binding(Path = "ReloadCommand", SourceType = BindingSourceType.View)]
         public object Reload { get; set; }
 
         [Display(Caption = "Change outlet")]
         [Editor(EditorType.Button)]
-        [Binding(Path = "OutletCommand", SourceType = BindingSourceType.ViewModel)]
+        [Binding(Path = "OutletCommand", SourceType = BindingSourceType.View)]
         public object Outlet { get; set; }
     }
 }
