@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Intersoft.Crosslight;
+using Intersoft.Crosslight.Input;
 
 namespace cyleTec.ViewModels
 {
@@ -11,13 +12,14 @@ namespace cyleTec.ViewModels
         public SettingsListViewModel()
         {
             this.Title = "Settings";
+            this.AccountCommand = new DelegateCommand(ExecuteAccount);
             this.SourceItems = new List<NavigationItem>
             {
                 new NavigationItem("General", new NavigationTarget(typeof(GeneralSettingViewModel))),
                 new NavigationItem("Payment", new NavigationTarget(typeof(PaymentSettingViewModel))),
                 new NavigationItem("Users", new NavigationTarget(typeof(UserSettingViewModel))),
                 new NavigationItem("My Settings", new NavigationTarget(typeof(UserSettingsViewModel))),
-                new NavigationItem("Account", new NavigationTarget(typeof(UserDetailViewModel))),
+                new NavigationItem("Account") { Command = this.AccountCommand },
                 new NavigationItem("Hardware", new NavigationTarget(typeof(Core.ViewModels.HardwareListViewModel))),
                 new NavigationItem("Tools", new NavigationTarget(typeof(ToolsViewModel))),
                 new NavigationItem("About", new NavigationTarget(typeof(AboutViewModel)))
@@ -27,6 +29,24 @@ namespace cyleTec.ViewModels
         protected override string GetFilterText(NavigationItem item)
         {
             return item.Title;
+        }
+
+        public DelegateCommand AccountCommand { get; private set; }
+
+        protected override void OnSelectedItemChanged(NavigationItem item)
+        {
+            if (item != null && item.Target == null && item.Command != null && item.Command.CanExecute(item))
+                item.Command.Execute(item);
+        }
+
+        /// <summary>
+        /// Shows the signed-in account (its form is a dialog).
+        /// </summary>
+        private void ExecuteAccount(object parameter)
+        {
+            var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+            presenter.SetOwner(this);
+            presenter.Show(new NavigationTarget(typeof(UserDetailViewModel)), new DialogOptions(DialogButton.Cancel));
         }
     }
 }
