@@ -15,7 +15,7 @@ namespace cyleTec.ViewModels
 
         public DrawerViewModel()
         {
-            this.LeftViewModel = new NavigationViewModel();
+            this.LeftViewModel = new NavigationViewModel { Drawer = this };
             this.CenterViewModel = new ProductListViewModel();
             this.RightViewModel = new ExpressCartViewModel();
         }

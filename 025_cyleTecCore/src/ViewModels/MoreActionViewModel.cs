@@ -1,10 +1,14 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using Intersoft.Crosslight;
+using Intersoft.Crosslight.ViewModels;
 
 namespace cyleTec.ViewModels
 {
     /// <summary>
-    /// The grid of further actions of the sale screen; picking one opens its screen.
+    /// The grid of further actions of the sale screen; picking one closes the grid (a dialog) and
+    /// its opener opens the picked screen.
     /// </summary>
     public class MoreActionViewModel : AppListViewModelBase<NavigationItem>
     {
@@ -29,13 +33,42 @@ namespace cyleTec.ViewModels
             return item.Title;
         }
 
+        /// <summary>
+        /// The screens that open in place; the others are dialogs.
+        /// </summary>
+        private static readonly Type[] Screens = { typeof(OutletListViewModel), typeof(ChangeUserViewModel) };
+
+        /// <summary>
+        /// The screen picked, once the grid is closed (null when none was).
+        /// </summary>
+        public NavigationTarget Picked { get; private set; }
+
+        public static bool OpensAsDialog(NavigationTarget target)
+        {
+            return target != null && !Screens.Contains(target.Type);
+        }
+
+        /// <summary>
+        /// The buttons of the picked screen's dialog: a form is saved or cancelled.
+        /// </summary>
+        public static DialogOptions DialogOptionsFor(NavigationTarget target)
+        {
+            for (var type = target.Type; type != null; type = type.BaseType)
+                if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(AppFormViewModelBase<>))
+                    return new DialogOptions(DialogButton.Save | DialogButton.Cancel);
+
+            return null;
+        }
+
         protected override void OnSelectedItemChanged(NavigationItem item)
         {
             if (item == null || item.Target == null)
                 return;
 
-            this.SelectedItem = null;
-            this.NavigationService.Navigate(item.Target);
+            this.Picked = item.Target;
+
+            // The grid shows in a dialog: only a result that stays modal closes it (just the dialog).
+            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done, item.Target) { StaysModal = true });
         }
     }
 }

@@ -3,6 +3,7 @@ using Intersoft.AppFramework;
 using Intersoft.AppFramework.Identity;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Input;
+using Intersoft.Crosslight.ViewModels;
 
 namespace cyleTec.ViewModels
 {
@@ -17,6 +18,7 @@ namespace cyleTec.ViewModels
             this.Title = "Menu";
             this.SignOutCommand = new DelegateCommand(ExecuteSignOut);
             this.SyncCommand = new DelegateCommand(ExecuteSync);
+            this.MoreCommand = new DelegateCommand(ExecuteMore);
 
             this.SourceItems = new List<NavigationItem>
             {
@@ -27,13 +29,21 @@ namespace cyleTec.ViewModels
                 new NavigationItem("Change User", new NavigationTarget(typeof(ChangeUserViewModel))),
                 new NavigationItem("Change PIN", new NavigationTarget(typeof(ChangeUserPinViewModel))),
                 new NavigationItem("Diagnostic", new NavigationTarget(typeof(DiagnosticViewModel))),
-                new NavigationItem("Sign Out") { Command = this.SignOutCommand }
+                new NavigationItem("Sign Out") { Command = this.SignOutCommand },
+                new NavigationItem("More") { Command = this.MoreCommand }
             };
         }
 
         public DelegateCommand SignOutCommand { get; private set; }
 
         public DelegateCommand SyncCommand { get; private set; }
+
+        public DelegateCommand MoreCommand { get; private set; }
+
+        /// <summary>
+        /// The shell whose left drawer holds this menu.
+        /// </summary>
+        public DrawerViewModel Drawer { get; set; }
 
         private AppViewModel AppViewModel
         {
@@ -66,7 +76,13 @@ namespace cyleTec.ViewModels
         protected override void OnSelectedItemChanged(NavigationItem item)
         {
             if (item != null && item.Target == null && item.Command != null && item.Command.CanExecute(item))
+            {
+                // an action, not a screen: the menu closes and the item can be picked again
+                if (this.Drawer != null)
+                    this.Drawer.Close();
+                ServiceProvider.GetService<IViewService>().RunOnUIThread(() => this.SelectedItem = null);
                 item.Command.Execute(item);
+            }
             else if (item != null && item.Target != null)
                 this.NavigationService.Navigate(item.Target);
         }
@@ -89,6 +105,32 @@ namespace cyleTec.ViewModels
                 this.AppViewModel.Logger.Error(ex.ToString());
                 this.MessagePresenter.Show(ex.Message, "Synchronize");
             }
+        }
+
+        /// <summary>
+        /// Shows the grid of further actions (a dialog); the screen picked there opens next, as a
+        /// dialog or in the drawer's centre.
+        /// </summary>
+        private void ExecuteMore(object parameter)
+        {
+            var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+            presenter.SetOwner(this);
+            presenter.Show(new NavigationTarget(typeof(MoreActionViewModel)), null, result =>
+            {
+                var more = result.ViewModel as MoreActionViewModel;
+                var picked = more != null ? more.Picked : null;
+                if (picked == null)
+                    return;
+
+                if (MoreActionViewModel.OpensAsDialog(picked))
+                {
+                    var next = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+                    next.SetOwner(this);
+                    next.Show(picked, MoreActionViewModel.DialogOptionsFor(picked));
+                }
+                else
+                    this.NavigationService.Navigate(picked);
+            });
         }
 
         /// <summary>
