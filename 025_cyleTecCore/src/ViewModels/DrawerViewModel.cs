@@ -15,7 +15,7 @@ namespace cyleTec.ViewModels
 
         public DrawerViewModel()
         {
-            this.LeftViewModel = new NavigationViewModel();
+            this.LeftViewModel = new NavigationViewModel { Drawer = this };
             this.CenterViewModel = new ProductListViewModel();
             // The phone has no cart drawer: the product list opens the cart as a dialog, which closes
             // itself on the order's ClosePhoneCart (a cart in this activity's drawer would finish it).
