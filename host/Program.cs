@@ -213,7 +213,9 @@ public static class Program
     static Action Menu(string name)
     {
         var a = ActivityThread.TopActivity ?? throw new UsageException("no activity");
-        int id = name == "home" ? Android.Resource.Id.Home : IdOf(name);
+        // a menu item without an id (a bar item) is found by the title it shows
+        int id = name == "home" ? Android.Resource.Id.Home : int.TryParse(name, out var n) ? n : Application.Context.Resources.GetIdentifier(name, "id", null);
+        string title = id == 0 ? name : null;
         if (ActionMode.Current is ActionMode mode && mode.Menu.FindItem(id) is IMenuItem modeItem) return () => Say(mode.ClickItem(modeItem), "menu");
         if (name == "home")
         {
@@ -223,14 +225,22 @@ public static class Program
         }
         foreach (var w in Windows())
             foreach (var v in Tree(w.DecorView))
-                if (v.GetType().GetProperty("Menu")?.GetValue(v) is IMenu m && m.FindItem(id) != null) return () => Say(m.PerformIdentifierAction(id, 0), "menu");
+                if (v.GetType().GetProperty("Menu")?.GetValue(v) is IMenu m && Item(m, id, title) is SimpleMenuItem shown) return () => Say(shown.Menu.PerformItemAction(shown), "menu");
         return () =>
         {
             var menu = new SimpleMenu(a);
             if (a.OnCreatePanelMenu(0, menu)) a.OnPreparePanel(0, null, menu);
-            if (!(menu.FindItem(id) is SimpleMenuItem item)) { Console.WriteLine("(no menu item " + name + ")"); return; }
+            if (!(Item(menu, id, title) is SimpleMenuItem item)) { Console.WriteLine("(no menu item " + name + ")"); return; }
             if (!item.Invoke()) Say(a.OnMenuItemSelected(0, item), "menu");
         };
+    }
+
+    static IMenuItem Item(IMenu m, int id, string title)
+    {
+        if (title == null) return m.FindItem(id);
+        for (int i = 0; i < m.Size(); i++)
+            if (m.GetItem(i) is SimpleMenuItem item && item.Title == title) return item;
+        return null;
     }
 
     static IEnumerable<View> Tree(View v)

@@ -24,6 +24,10 @@ namespace Intersoft.Crosslight.Forms
             BindingAttribute binding = this.Attributes.FirstOrDefault(o => o.GetType() == typeof(BindingAttribute)) as BindingAttribute;
             this.PropertyPath = binding != null && !string.IsNullOrEmpty(binding.Path) ? binding.Path : member.Name;
 
+            // A property that names no binding binds its editor to the item's member of its name.
+            if (binding == null)
+                this.Attributes.Add(new BindingAttribute(member.Name));
+
             DisplayAttribute display = this.GetAttribute<DisplayAttribute>();
             this.Caption = display != null && display.Caption != null ? display.Caption : member.Name;
             this.CaptionKey = display != null ? display.CaptionKey : null;

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Intersoft.Crosslight;
+using Intersoft.Crosslight.Input;
 
 namespace cyleTec.Core.ViewModels
 {
@@ -11,6 +12,7 @@ namespace cyleTec.Core.ViewModels
         public ChooseHardwareViewModel()
         {
             this.Title = "Add Hardware";
+            this.SelectCommand = new DelegateCommand(o => OnSelectedItemChanged(o as HardwareKindItem));
             this.SourceItems = new List<HardwareKindItem>
             {
                 new HardwareKindItem("Printer", "printer", typeof(FindPrinterViewModel)),
@@ -22,6 +24,11 @@ namespace cyleTec.Core.ViewModels
                 new HardwareKindItem("Star mPOP", "star_mpop", typeof(FindStarMPopViewModel))
             };
         }
+
+        /// <summary>
+        /// A tap on a kind (the list navigates on tap and keeps no selection).
+        /// </summary>
+        public DelegateCommand SelectCommand { get; private set; }
 
         protected override string GetFilterText(HardwareKindItem item)
         {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using cyleTec.DomainModels;
 using Intersoft.Crosslight;
+using Intersoft.Crosslight.Input;
 using Intersoft.Crosslight.Services.Connectivity;
 
 namespace cyleTec.Core.ViewModels
@@ -27,7 +28,13 @@ namespace cyleTec.Core.ViewModels
             _bluetooth = bluetooth;
             _port = port;
             _addViewModelType = addViewModelType;
+            this.SelectCommand = new DelegateCommand(o => OnSelectedItemChanged(o as HardwareDevice));
         }
+
+        /// <summary>
+        /// A tap on a found device (the list navigates on tap and keeps no selection).
+        /// </summary>
+        public DelegateCommand SelectCommand { get; private set; }
 
         public bool IsSearching
         {
@@ -74,12 +81,31 @@ namespace cyleTec.Core.ViewModels
                     }
                 }
             }
+            catch (System.OperationCanceledException)
+            {
+                // the search was stopped (the screen closed)
+            }
             finally
             {
                 this.IsSearching = false;
             }
 
             this.SourceItems = devices.ToList();
+        }
+
+        /// <summary>
+        /// A network search still running stops when the screen goes away.
+        /// </summary>
+        protected override void Dispose(bool isDisposing)
+        {
+            if (isDisposing && this.IsSearching && _port > 0)
+            {
+                var ethernet = ServiceProvider.GetService<IEthernetService>();
+                if (ethernet != null)
+                    ethernet.StopDiscovery();
+            }
+
+            base.Dispose(isDisposing);
         }
 
         protected override string GetFilterText(HardwareDevice item)

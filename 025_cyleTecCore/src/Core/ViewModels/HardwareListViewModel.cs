@@ -19,7 +19,7 @@ namespace cyleTec.Core.ViewModels
             this.ConnectAllCommand = new DelegateCommand(ExecuteConnectAll);
             this.ConnectCommand = new DelegateCommand(ExecuteConnect);
             this.DeleteCommand = new DelegateCommand(ExecuteDelete);
-            this.AddCommand = new DelegateCommand(o => this.NavigationService.Navigate(new NavigationTarget(typeof(ChooseHardwareViewModel)), async r => await ReloadAsync()));
+            this.AddCommand = new DelegateCommand(o => this.NavigationService.Navigate(new NavigationTarget(typeof(ChooseHardwareViewModel), NavigationMode.Modal), r => OnAdded()));
         }
 
         public DelegateCommand ConnectAllCommand { get; private set; }
@@ -34,6 +34,17 @@ namespace cyleTec.Core.ViewModels
         {
             base.Navigated(parameter);
             await ReloadAsync();
+        }
+
+        /// <summary>
+        /// The add-hardware screen has closed (its result comes on a background thread): the list
+        /// is read again on the UI thread.
+        /// </summary>
+        private void OnAdded()
+        {
+            var viewService = ServiceProvider.GetService<IViewService>();
+            if (viewService != null)
+                viewService.RunOnUIThread(async () => await ReloadAsync());
         }
 
         private async System.Threading.Tasks.Task ReloadAsync()

@@ -40,6 +40,8 @@ namespace Android.Views
             var item = FindItem(id) as SimpleMenuItem;
             return item != null && item.Invoke();
         }
+        // A tap on one item (items of the same id told apart), as the host's finger gives it.
+        public virtual bool PerformItemAction(SimpleMenuItem item) { return item.Invoke(); }
         public void Close() { }
 
         internal string ResourceString(int resId)

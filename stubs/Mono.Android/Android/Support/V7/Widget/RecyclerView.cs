@@ -30,6 +30,7 @@ namespace Android.Support.V7.Widget
         private readonly ItemAnimator itemAnimator = new ItemAnimator();
         private bool rebuilding;
         private bool rebuildAgain;
+        private bool rebuildPosted;
 
         public RecyclerView(Context context) : base(context)
         {
@@ -71,7 +72,15 @@ namespace Android.Support.V7.Widget
             adapter = newAdapter;
             if (adapter != null)
                 adapter.Views.Add(this);
-            Rebuild();
+            // As on a device, a new adapter's items are laid out on the UI thread's next turn, not inside SetAdapter.
+            if (rebuildPosted)
+                return;
+            rebuildPosted = true;
+            new global::Android.OS.Handler(global::Android.OS.Looper.MainLooper).Post(() =>
+            {
+                rebuildPosted = false;
+                Rebuild();
+            });
         }
 
         public LayoutManager GetLayoutManager()

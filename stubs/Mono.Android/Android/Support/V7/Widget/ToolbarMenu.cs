@@ -22,5 +22,10 @@ namespace Android.Support.V7.Widget
                 return false;
             return item.Invoke() || onItemPerformed(item);
         }
+
+        public override bool PerformItemAction(SimpleMenuItem item)
+        {
+            return item.IsEnabled && (item.Invoke() || onItemPerformed(item));
+        }
     }
 }
