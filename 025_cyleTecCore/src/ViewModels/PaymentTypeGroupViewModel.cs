@@ -60,7 +60,11 @@ namespace cyleTec.ViewModels
                 // The list of the group's types is a dialog; the type picked there opens its input.
                 var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
                 presenter.SetOwner(this);
-                presenter.Show(new NavigationTarget(typeof(PaymentTypeListViewModel), new NavigationParameter(new PaymentRequest(transaction, group.Name, null))), new DialogOptions(DialogButton.Cancel), result =>
+                // A group of debit cards only, or of other payment types only, shows their own list.
+                var listType = group.PaymentTypes.All(o => o.Kind == PaymentType.DebitCardKind) ? typeof(DebitCardListViewModel)
+                    : group.PaymentTypes.All(o => o.Kind == PaymentType.CustomKind) ? typeof(CustomPaymentTypeListViewModel)
+                    : typeof(PaymentTypeListViewModel);
+                presenter.Show(new NavigationTarget(listType, new NavigationParameter(new PaymentRequest(transaction, group.Name, null))), new DialogOptions(DialogButton.Cancel), result =>
                 {
                     var list = result.ViewModel as PaymentTypeListViewModel;
                     if (list != null && list.Chosen != null)
