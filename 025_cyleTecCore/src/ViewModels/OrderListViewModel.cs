@@ -9,21 +9,23 @@ using Intersoft.Crosslight.Input;
 namespace cyleTec.ViewModels
 {
     /// <summary>
-    /// The orders taken on this register, newest first, searchable by number, note and e-mail
-    /// and filtered by status and date (the filter button opens the filters). Picking an order
-    /// opens its detail.
+    /// The orders taken on this register, newest first and grouped by day, searchable by number,
+    /// note and e-mail and filtered by status and date (the filter button opens the filters).
+    /// Picking an order opens its detail.
     /// </summary>
-    public class OrderListViewModel : AppListViewModelBase<Order>
+    public class OrderListViewModel : AppListViewModelBase<Order>, IGroupedSource
     {
+        private List<OrderGroup> _groupItems;
         private List<Order> _allOrders = new List<Order>();
         private string _statusFilter;
         private DateTime? _fromDate;
         private DateTime? _toDate;
+        private string _searchText;
 
         public OrderListViewModel()
         {
             this.Title = "Orders";
-            this.FilterCommand = new DelegateCommand(o => this.NavigationService.Navigate(new NavigationTarget(typeof(OrderListFilterViewModel), new NavigationParameter(this))));
+            this.FilterCommand = new DelegateCommand(o => ShowFilter(typeof(OrderListFilterViewModel), DialogButton.Cancel));
         }
 
         public DelegateCommand FilterCommand { get; private set; }
@@ -90,7 +92,52 @@ namespace cyleTec.ViewModels
             if (_toDate.HasValue)
                 orders = orders.Where(o => o.CreatedDate.ToLocalTime().Date <= _toDate.Value);
 
-            this.SourceItems = orders.ToList();
+            var shown = orders.ToList();
+
+            _groupItems = shown.GroupBy(o => o.CreatedDate.ToLocalTime().Date)
+                .Select(o => new OrderGroup(o.Key.ToString("D"), o.ToList()))
+                .ToList();
+            OnPropertyChanged("GroupItems");
+
+            this.SourceItems = shown;
+
+            // The search typed stays applied when the orders are read again.
+            if (!string.IsNullOrWhiteSpace(_searchText))
+                Filter(_searchText, null);
+        }
+
+        public override void Filter(string filterText, object filterScope)
+        {
+            _searchText = filterText;
+            base.Filter(filterText, filterScope);
+        }
+
+        /// <summary>
+        /// The shown orders by the day they were taken, newest day first.
+        /// </summary>
+        public System.Collections.IEnumerable GroupItems
+        {
+            get { return _groupItems; }
+        }
+
+        /// <summary>
+        /// Opens a filter of the list as a dialog, as its view is set to show: the status filter,
+        /// from it the date filter, and from that the date range form.
+        /// </summary>
+        private void ShowFilter(Type viewModelType, DialogButton buttons)
+        {
+            var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+            presenter.SetOwner(this);
+            presenter.Show(new NavigationTarget(viewModelType, new NavigationParameter(this)), new DialogOptions(buttons), result =>
+            {
+                var status = result.ViewModel as OrderListFilterViewModel;
+                var date = result.ViewModel as OrderListDateFilterViewModel;
+
+                if (status != null && status.DateChosen)
+                    ShowFilter(typeof(OrderListDateFilterViewModel), DialogButton.Cancel);
+                else if (date != null && date.RangeChosen)
+                    ShowFilter(typeof(OrderListFilterFormViewModel), DialogButton.Save | DialogButton.Cancel);
+            });
         }
 
         protected override string GetFilterText(Order item)
