@@ -13,6 +13,9 @@ namespace Intersoft.Crosslight
 		public DialogOptions(DialogButton buttons)
 		{
 			this.Buttons = buttons;
+			// the captions of the Save and Cancel buttons unless the caller names others
+			this.PositiveButtonText = "Save";
+			this.NegativeButtonText = "Cancel";
 			this.PositiveButtonStyle = new DialogButtonStyle();
 			this.NegativeButtonStyle = new DialogButtonStyle();
 			this.NeutralButtonStyle = new DialogButtonStyle();
