@@ -202,7 +202,11 @@ namespace cyleTec.ViewModels
                 return;
 
             Container.Current.Resolve<OrderViewModel>().EditOrder(this.OrderViewModel.Order);
-            this.NavigationService.Navigate(new NavigationTarget(typeof(ExpressCartViewModel)));
+
+            // The cart is the phone cart, a dialog (it closes itself on the order's ClosePhoneCart).
+            var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+            presenter.SetOwner(this);
+            presenter.Show(new NavigationTarget(typeof(ExpressCartViewModel)));
         }
 
         protected override void Dispose(bool isDisposing)
