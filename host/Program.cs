@@ -147,6 +147,7 @@ public static class Program
     {
         if (Labelled(name) is View field) return field;
         if (Named(name) is View named) return named;
+        if (!int.TryParse(name, out _) && Application.Context.Resources.GetIdentifier(name, "id", null) == 0 && Written(name) is View written) return written;
         int id = IdOf(name);
         foreach (var w in Windows())
         {
@@ -172,15 +173,36 @@ public static class Program
 
     static string NameOf(object o) => Member(o, "Name") as string;
 
-    // A field without an id, found by its label as a user finds it: the first text field after the shown
-    // text that reads NAME (a form's editors have a title beside them).
+    // A view without an id, found by the text it shows as a user finds it: what a finger on that text reaches
+    // (the text itself or a view holding it when it takes taps, else a view laid over it in a frame that does).
+    static View Written(string name)
+    {
+        foreach (var w in Windows())
+        {
+            var text = Tree(w.DecorView).FirstOrDefault(x => x.IsShown && x is TextView t && !(x is EditText) && t.Text == name);
+            for (var v = text; v != null; v = v.Parent as View)
+            {
+                if (v.HasOnClickListeners) return v;
+                if (v.Parent is FrameLayout frame)
+                    for (int i = frame.IndexOfChild(v) + 1; i < frame.ChildCount; i++)
+                        if (Tree(frame.GetChildAt(i)).FirstOrDefault(x => x.IsShown && x.HasOnClickListeners) is View over) return over;
+            }
+            if (text != null) return text;
+        }
+        return null;
+    }
+
+    // A field without an id, found by its label as a user finds it: the first text field (or switch, check box)
+    // after the shown text that reads NAME (a form's editors have a title beside them).
     static View Labelled(string name)
     {
         foreach (var w in Windows())
         {
             var shown = Tree(w.DecorView).Where(x => x.IsShown).ToList();
+            // a button that reads NAME (several buttons of a form share one id)
+            if (shown.FirstOrDefault(x => x is Button b && !(x is CompoundButton) && b.Text == name) is View button) return button;
             int label = shown.FindIndex(x => x is TextView t && !(x is EditText) && t.Text == name);
-            if (label >= 0 && shown.Skip(label + 1).FirstOrDefault(x => x is EditText) is View field) return field;
+            if (label >= 0 && shown.Skip(label + 1).FirstOrDefault(x => x is EditText || x is CompoundButton) is View field) return field;
         }
         return null;
     }

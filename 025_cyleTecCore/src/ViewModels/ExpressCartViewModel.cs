@@ -21,6 +21,7 @@ namespace cyleTec.ViewModels
             this.PromotionCommand = new DelegateCommand(o => ShowDialog(typeof(PromotionListViewModel), null, DialogButton.Save | DialogButton.Cancel));
             this.NoteCommand = new DelegateCommand(o => ShowDialog(typeof(NoteInputViewModel), this.OrderViewModel, DialogButton.Save | DialogButton.Cancel));
             this.CustomerCommand = new DelegateCommand(o => ShowDialog(typeof(CustomerListViewModel), null, DialogButton.Cancel));
+            this.AddCustomerCommand = new DelegateCommand(o => ShowDialog(typeof(ExpressAddCustomerViewModel), null, DialogButton.Save | DialogButton.Cancel));
             this.EditActionCommand = new DelegateCommand(ExecuteEditAction);
             this.RemoveCustomerCommand = new DelegateCommand(o => this.OrderViewModel.SetCustomer(null));
             this.SaveCartCommand = new DelegateCommand(o => ShowSavedCarts(SavedCartViewModel.SaveMode));
@@ -41,6 +42,11 @@ namespace cyleTec.ViewModels
         public DelegateCommand NoteCommand { get; private set; }
 
         public DelegateCommand CustomerCommand { get; private set; }
+
+        /// <summary>
+        /// Adds a new customer to the order with the quick customer form (name and phone).
+        /// </summary>
+        public DelegateCommand AddCustomerCommand { get; private set; }
 
         public DelegateCommand RemoveCustomerCommand { get; private set; }
 
@@ -171,6 +177,10 @@ namespace cyleTec.ViewModels
                 var promotions = result.ViewModel as PromotionListViewModel;
                 if (promotions != null && result.Button == DialogButton.Save)
                     promotions.ApplyChosen();
+
+                // A customer picked for the order is offered the store's customer discounts.
+                if (result.ViewModel is CustomerListViewModel && result.Button != DialogButton.Cancel && this.OrderViewModel.Order.CustomerId.HasValue)
+                    ShowDialog(typeof(CustomerDiscountListViewModel), null, DialogButton.Cancel);
             });
         }
 

@@ -25,7 +25,7 @@ namespace cyleTec.ViewModels
             this.OrderViewModel = new OrderViewModel();
             this.OrderViewModel.PropertyChanged += OnOrderViewModelPropertyChanged;
 
-            this.NoteCommand = new DelegateCommand(o => Open(typeof(NoteInputViewModel)));
+            this.NoteCommand = new DelegateCommand(o => ShowDialog(typeof(NoteInputViewModel), DialogButton.Save | DialogButton.Cancel));
             this.RefundCommand = new DelegateCommand(o => ShowDialog(typeof(RefundModeViewModel), DialogButton.Cancel));
             this.VoidCommand = new DelegateCommand(o => ShowDialog(typeof(VoidViewModel), DialogButton.Save | DialogButton.Cancel));
             this.FulfillCommand = new DelegateCommand(o => ShowDialog(typeof(FulfillViewModel), DialogButton.Save | DialogButton.Cancel));
@@ -90,6 +90,8 @@ namespace cyleTec.ViewModels
             await this.OrderViewModel.LoadAsync(_order);
 
             this.Title = string.IsNullOrEmpty(_order.OrderNumber) ? "Order" : "Order " + _order.OrderNumber;
+            if (_order.Status != Order.CompletedStatus)
+                this.Title += " (" + _order.Status + ")";
             this.SourceItems = this.OrderViewModel.Items.Select(o => new OrderDetailItem(o, OrderDetailItem.ItemType)).ToList();
 
             this.IsDataLoaded = true;
@@ -108,17 +110,8 @@ namespace cyleTec.ViewModels
             return item.OrderDetail != null ? item.OrderDetail.Title : null;
         }
 
-        private void Open(System.Type viewModelType)
-        {
-            this.NavigationService.Navigate(new NavigationTarget(viewModelType, new NavigationParameter(this.OrderViewModel)), result =>
-            {
-                if (result != null && result.Action == NavigationResultAction.Done)
-                    Refresh();
-            });
-        }
-
         /// <summary>
-        /// Opens a change of the order (refund, void, fulfilment) as a dialog over the detail, as
+        /// Opens a change of the order (note, refund, void, fulfilment) as a dialog over the detail, as
         /// its view is set to show; the detail shows the order again once the change is made.
         /// </summary>
         private void ShowDialog(System.Type viewModelType, DialogButton buttons)
@@ -155,6 +148,29 @@ namespace cyleTec.ViewModels
 
             if (changed)
                 Refresh();
+
+            if (changed && result.ViewModel is VoidViewModel)
+                await VoidCardPaymentsAsync();
+        }
+
+        /// <summary>
+        /// A voided order's payments taken on a card reader are voided on the reader too: each
+        /// opens the card void dialog with the register's card reader.
+        /// </summary>
+        private async System.Threading.Tasks.Task VoidCardPaymentsAsync()
+        {
+            var order = this.OrderViewModel.Order;
+            var cardTypes = (await LocalStore.GetAllAsync<PaymentType>()).Where(o => o.Kind == PaymentType.IntegratedCardKind).Select(o => o.Id).ToList();
+            var payments = (await LocalStore.GetAllAsync<Payment>()).Where(o => o.OrderId == order.Id && cardTypes.Contains(o.PaymentTypeId)).ToList();
+            var reader = (await HardwareSettings.LoadAsync()).Devices.FirstOrDefault(o => o.Kind == "card_reader");
+
+            var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+            foreach (var payment in payments)
+            {
+                var session = new CardPaymentSession(null, payment.Amount) { Payment = payment, Reader = reader };
+                presenter.SetOwner(this);
+                presenter.Show(new NavigationTarget(typeof(ISellerVoidDialogViewModel), new NavigationParameter(session)), new DialogOptions(DialogButton.Cancel));
+            }
         }
 
         /// <summary>
