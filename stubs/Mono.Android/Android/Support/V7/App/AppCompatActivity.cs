@@ -70,6 +70,8 @@ namespace Android.Support.V7.App
             menu.Clear();
             if (OnCreatePanelMenu(0, menu))
                 OnPreparePanel(0, null, menu);
+            // what the menu's own building asked for is already in it (a device redraws it once a frame at most)
+            menuInvalid = false;
         }
     }
 }

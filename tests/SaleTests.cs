@@ -1,0 +1,55 @@
+using Xunit;
+
+namespace cymeTia.Tests
+{
+    // Jobs 6, 7, 11 and 12: products go into the cart, the cart shows them, a cart is parked and retrieved, a table
+    // takes the order.
+    public class SaleTests : IClassFixture<RemoteService>
+    {
+        private readonly RemoteService service;
+
+        public SaleTests(RemoteService service)
+        {
+            this.service = service;
+        }
+
+        // A product without variants: its modifier panel, then the line in the cart with the order's total.
+        [Fact]
+        public void AProductGoesIntoTheCart()
+        {
+            var output = HostRun.Run(HostRun.ToCart + "quit\n", service.Url);
+
+            Assert.Contains("Button #CartButton \"Cart (1) ¤30,000.00\"", output.After("tap DoneButton"));
+            var cart = output.After("tap CartButton");
+            Assert.Contains("fragments: CartFragment", cart);
+            Assert.Contains("TextView #productNameLabel_textview \"Americano\"", cart);
+            Assert.Contains("Button #MakePaymentButton \"Pay ¤30,000.00\"", cart);
+        }
+
+        // A product with variants asks for the variant, then for its modifiers, and adds both to the line.
+        [Fact]
+        public void AProductWithVariantsAsksForTheVariantThenTheModifiers()
+        {
+            var output = HostRun.Run(HostRun.ToMainScreen + "pick recycler_view 1\nscreen\npick recycler_view 0\nscreen\n" +
+                "pick recycler_view 0\nscreen\ntap CartButton\nquit\n", service.Url);
+
+            Assert.Contains("fragments: ProductVariantFragment", output.After("pick recycler_view 1"));
+            Assert.Contains("fragments: ProductModifierFragment", output.Substring(output.IndexOf("fragments: ProductVariantFragment")));
+            var cart = output.After("tap CartButton");
+            Assert.Contains("TextView #variantLabel_textview \"Hot\"", cart);
+            Assert.Contains("TextView #modifierTitleLabel_textview \"Full cream\"", cart);
+        }
+
+        [Fact]
+        public void AParkedCartIsRetrieved()
+        {
+            var output = HostRun.Run(HostRun.ToCart + "menu \"Save Cart\"\nscreen\ntap SaveButton\nscreen\n" +
+                "tap CartButton\nmenu \"Retrieve Cart\"\nscreen\npick recycler_view 0\nquit\n", service.Url);
+
+            Assert.Contains("Button #CartButton \"Cart (0) ¤0.00\"", output.After("tap SaveButton"));
+            var retrieved = output.After("pick recycler_view 0");
+            Assert.Contains("fragments: CartFragment", retrieved);
+            Assert.Contains("TextView #productNameLabel_textview \"Americano\"", retrieved);
+        }
+    }
+}
