@@ -39,6 +39,9 @@ namespace cyleTec.ViewModels
         // item selected when it shows; that opens nothing again (it would replace the sale's view).
         private System.Type _shownType = typeof(ProductListViewModel);
 
+        // Set while the menu clears the selection of an action it ran (the centre stays as it is).
+        private bool _clearingAction;
+
         public DelegateCommand SignOutCommand { get; private set; }
 
         public DelegateCommand SyncCommand { get; private set; }
@@ -80,12 +83,21 @@ namespace cyleTec.ViewModels
 
         protected override void OnSelectedItemChanged(NavigationItem item)
         {
+            // The drawer clears the menu's selection when it goes back to its centre (the sale).
+            if (item == null && !_clearingAction)
+                _shownType = typeof(ProductListViewModel);
+
             if (item != null && item.Target == null && item.Command != null && item.Command.CanExecute(item))
             {
                 // an action, not a screen: the menu closes and the item can be picked again
                 if (this.Drawer != null)
                     this.Drawer.Close();
-                ServiceProvider.GetService<IViewService>().RunOnUIThread(() => this.SelectedItem = null);
+                ServiceProvider.GetService<IViewService>().RunOnUIThread(() =>
+                {
+                    _clearingAction = true;
+                    this.SelectedItem = null;
+                    _clearingAction = false;
+                });
                 item.Command.Execute(item);
             }
             else if (item != null && item.Target != null && item.Target.Type != _shownType)
@@ -93,6 +105,8 @@ namespace cyleTec.ViewModels
                 _shownType = item.Target.Type;
                 this.NavigationService.Navigate(item.Target);
             }
+            else if (item != null && item.Target != null && this.Drawer != null)
+                this.Drawer.Close(); // the screen shown already: the menu just closes
         }
 
         /// <summary>
