@@ -154,6 +154,10 @@ namespace cyleTec.ViewModels
                 if (picked == null)
                     return;
 
+                // a collection picked there shows in the sale
+                if (picked.Type == typeof(CollectionListViewModel) && this.Drawer != null)
+                    picked = new NavigationTarget(picked.Type, new NavigationParameter(this.Drawer.CenterViewModel));
+
                 if (MoreActionViewModel.OpensAsDialog(picked))
                 {
                     var next = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
