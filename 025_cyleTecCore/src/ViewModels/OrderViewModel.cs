@@ -209,6 +209,9 @@ namespace cyleTec.ViewModels
             if (product == null || quantity <= 0)
                 return null;
 
+            if (this.Order.Details.Count == 0)
+                ApplyAutomaticCharges();
+
             modifiers = modifiers ?? new ModifierOption[0];
 
             var line = modifiers.Length == 0
@@ -271,6 +274,9 @@ namespace cyleTec.ViewModels
         {
             if (product == null)
                 return null;
+
+            if (this.Order.Details.Count == 0)
+                ApplyAutomaticCharges();
 
             var line = new OrderDetail();
             line.Id = Guid.NewGuid();
@@ -445,12 +451,33 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
+        /// Applies the store's automatic additional charges to the order whose first line is
+        /// being added (each shows as a footer row whose dialog can remove it).
+        /// </summary>
+        private async void ApplyAutomaticCharges()
+        {
+            var order = this.Order;
+            var charges = await LocalStore.GetAllAsync<AdditionalCharge>();
+
+            foreach (var charge in charges.Where(o => o.IsAutomatic))
+            {
+                if (this.Order == order)
+                    SetAdditionalCharge(charge, true);
+            }
+        }
+
+        /// <summary>
         /// Attaches a customer to the order (null removes it).
         /// </summary>
         public void SetCustomer(Customer customer)
         {
             this.Order.CustomerId = customer != null ? (Guid?)customer.Id : null;
             this.Customer = customer;
+
+            // The customers' promotions go with the customer.
+            if (customer == null)
+                this.Order.AppliedPromotions = this.Order.AppliedPromotions.Where(o => !o.ForCustomersOnly).ToList();
+
             Refresh();
         }
 
@@ -505,7 +532,7 @@ namespace cyleTec.ViewModels
             await LocalStore.InsertAsync(items.ToArray());
 
             NewOrder();
-            OnPropertyChanged("CloseRightDrawer");
+            CloseCart();
         }
 
         /// <summary>
