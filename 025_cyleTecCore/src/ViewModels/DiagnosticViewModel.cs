@@ -7,31 +7,43 @@ namespace cyleTec.ViewModels
     /// The diagnostics of the register: pending and failed uploads, synchronization, logs,
     /// connections and the diagnostic settings.
     /// </summary>
-    public class DiagnosticViewModel : AppListViewModelBase<NavigationItem>
+    public class DiagnosticViewModel : AppListViewModelBase<DiagnosticItem>
     {
         public DiagnosticViewModel()
         {
             this.Title = "Diagnostic";
-            this.SourceItems = new List<NavigationItem>
+            this.SourceItems = new List<DiagnosticItem>
             {
-                new NavigationItem("Pending Changes", new NavigationTarget(typeof(PendingChangesViewModel))),
-                new NavigationItem("Point of Order Pending Changes", new NavigationTarget(typeof(PooPendingChangesViewModel))),
-                new NavigationItem("Invalid Pending Changes", new NavigationTarget(typeof(InvalidPendingChangesViewModel))),
-                new NavigationItem("Voided Orders", new NavigationTarget(typeof(VoidPendingChangesViewModel))),
-                new NavigationItem("Save Errors", new NavigationTarget(typeof(SQLSaveErrorDataViewModel))),
-                new NavigationItem("Synchronization", new NavigationTarget(typeof(SynchronizationInfoDiagnosticViewModel))),
-                new NavigationItem("Point of Order Synchronization", new NavigationTarget(typeof(PooSynchronizationInfoDiagnosticViewModel))),
-                new NavigationItem("Synchronization Logs", new NavigationTarget(typeof(SynchronizationLogsDiagnosticViewModel))),
-                new NavigationItem("Logs", new NavigationTarget(typeof(LogsDiagnosticViewModel))),
-                new NavigationItem("Peripherals", new NavigationTarget(typeof(PeripheralListViewModel))),
-                new NavigationItem("Connection", new NavigationTarget(typeof(ConnectionDiagnosticViewModel))),
-                new NavigationItem("Settings", new NavigationTarget(typeof(DiagnosticGeneralSettingViewModel)))
+                new DiagnosticItem("Pending Changes", new NavigationTarget(typeof(PendingChangesViewModel))),
+                new DiagnosticItem("Point of Order Pending Changes", new NavigationTarget(typeof(PooPendingChangesViewModel))),
+                new DiagnosticItem("Invalid Pending Changes", new NavigationTarget(typeof(InvalidPendingChangesViewModel))),
+                new DiagnosticItem("Voided Orders", new NavigationTarget(typeof(VoidPendingChangesViewModel))),
+                new DiagnosticItem("Save Errors", new NavigationTarget(typeof(SQLSaveErrorDataViewModel))),
+                new DiagnosticItem("Synchronization", new NavigationTarget(typeof(SynchronizationInfoDiagnosticViewModel))),
+                new DiagnosticItem("Point of Order Synchronization", new NavigationTarget(typeof(PooSynchronizationInfoDiagnosticViewModel))),
+                new DiagnosticItem("Synchronization Logs", new NavigationTarget(typeof(SynchronizationLogsDiagnosticViewModel))),
+                new DiagnosticItem("Logs", new NavigationTarget(typeof(LogsDiagnosticViewModel))),
+                new DiagnosticItem("Peripherals", new NavigationTarget(typeof(PeripheralListViewModel))),
+                new DiagnosticItem("Connection", new NavigationTarget(typeof(ConnectionDiagnosticViewModel))),
+                new DiagnosticItem("Settings", new NavigationTarget(typeof(DiagnosticGeneralSettingViewModel)))
             };
         }
 
-        protected override string GetFilterText(NavigationItem item)
+        protected override string GetFilterText(DiagnosticItem item)
         {
             return item.Title;
+        }
+
+        /// <summary>
+        /// A tap selects an entry (the list is a selection list): it opens the entry's screen.
+        /// </summary>
+        protected override void OnSelectedItemChanged(DiagnosticItem item)
+        {
+            if (item == null || item.Target == null)
+                return;
+
+            this.SelectedItem = null;
+            this.NavigationService.Navigate(item.Target);
         }
     }
 }
