@@ -11,6 +11,7 @@ namespace cyleTec
         public InvalidOrderDetailBindingProvider()
         {
             AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
+            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Name" }, true);
             AddBinding("ClearButton", BindableProperties.CommandProperty, "ClearCommand");
         }
     }

@@ -28,7 +28,7 @@ namespace cyleTec.ViewModels
             if (group != null)
                 this.Title = group.Name;
 
-            this.SourceItems = group != null ? group.Items.ToList() : new List<object>();
+            this.SourceItems = group != null ? group.Items.Select(o => (object)new PendingChangeRow(o)).ToList() : new List<object>();
         }
 
         private async void ExecuteClear(object parameter)
@@ -37,7 +37,7 @@ namespace cyleTec.ViewModels
             if (syncService == null || this.SourceItems.Count == 0)
                 return;
 
-            await syncService.RemovePendingChangesAsync(this.SourceItems.ToList());
+            await syncService.RemovePendingChangesAsync(this.SourceItems.OfType<PendingChangeRow>().Select(o => o.Record).ToList());
             this.SourceItems = new List<object>();
             this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done));
         }
