@@ -52,8 +52,11 @@ namespace cyleTec.ViewModels
 
                 if (userInfo != null)
                 {
-                    items.Add(new SyncChannelItem("All data", userInfo.LastSyncDate, null));
-                    items.AddRange(userInfo.Channels.Where(Includes).Select(o => new SyncChannelItem(o.ChannelName, o.LastClientSyncedDate, o)));
+                    // the account's own date stays unset when only its channels record theirs: the latest channel's then
+                    var channels = userInfo.Channels.Where(Includes).ToList();
+                    DateTime? last = userInfo.LastSyncDate > DateTime.MinValue ? userInfo.LastSyncDate : channels.Select(o => o.LastClientSyncedDate).Where(o => o > DateTime.MinValue).DefaultIfEmpty(null).Max();
+                    items.Add(new SyncChannelItem("All data", last, null));
+                    items.AddRange(channels.Select(o => new SyncChannelItem(string.IsNullOrEmpty(o.ChannelName) ? "Default channel" : o.ChannelName, o.LastClientSyncedDate, o)));
                 }
             }
 
