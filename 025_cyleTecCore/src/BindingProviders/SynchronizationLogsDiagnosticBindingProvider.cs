@@ -12,6 +12,7 @@ namespace cyleTec.BindingProviders
         {
             AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
             AddBinding("TableView", BindableProperties.SelectedItemProperty, "SelectedItem", BindingMode.TwoWay);
+            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Message", DetailMemberPath = "Detail" }, true);
             AddBinding("ClearButton", BindableProperties.CommandProperty, "ClearCommand");
             AddBinding("FilterButton", BindableProperties.CommandProperty, "FilterCommand");
         }

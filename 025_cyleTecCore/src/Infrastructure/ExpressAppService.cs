@@ -31,6 +31,9 @@ namespace cyleTec.Infrastructure
             Container.Current.RegisterInstance(new AppViewModel());
             Container.Current.RegisterInstance(new OrderViewModel());
 
+            // The diagnostics' log viewers read the application's log.
+            Container.Current.RegisterInstance<ILogRepository>(Intersoft.Crosslight.Logging.Android.LogRepository.Current);
+
             // Every REST repository gets its own client, which reads and writes the app's domain
             // types by their type names.
             Container.Current.Register<IRestClient>(null, c => new RestClient { TypeResolver = new CyleTecEntityTypeResolver() });

@@ -1,7 +1,8 @@
 namespace Intersoft.Crosslight.Logging.Android
 {
 	/// <summary>
-	/// Registers the logging service of the framework when no other is registered.
+	/// Registers the logging service of the framework when no other is registered, with loggers
+	/// that keep their entries in the application's log.
 	/// </summary>
 	public class ServiceInitializer : IServiceInitializer
 	{
@@ -9,6 +10,9 @@ namespace Intersoft.Crosslight.Logging.Android
 		{
 			if (ServiceProvider.GetService<ILogService>() == null)
 				ServiceProvider.AddService<ILogService, LogService>();
+
+			// the loggers write to the application's log, which the log viewers read
+			ServiceProvider.GetService<ILogService>().Register<RepositoryLogger>();
 		}
 	}
 }
