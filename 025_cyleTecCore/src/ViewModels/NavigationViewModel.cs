@@ -162,7 +162,13 @@ namespace cyleTec.ViewModels
                 {
                     var next = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
                     next.SetOwner(this);
-                    next.Show(picked, MoreActionViewModel.DialogOptionsFor(picked));
+                    var sale = this.Drawer != null ? this.Drawer.CenterViewModel as ProductListViewModel : null;
+                    // the sale shows its products in the view mode picked there
+                    next.Show(picked, MoreActionViewModel.DialogOptionsFor(picked), done =>
+                    {
+                        if (picked.Type == typeof(ProductViewSelectionViewModel) && sale != null)
+                            sale.LoadProductViewSetting();
+                    });
                 }
                 else
                     this.NavigationService.Navigate(picked);
