@@ -72,7 +72,6 @@ namespace norroRen.Phone.Android.Infrastructure
 			try
 			{
 				var exc = e.Exception;
-				System.Console.WriteLine("DBG FATAL " + exc);
 				if (exc != null)
 				{
 					Dictionary<string, object> data = new Dictionary<string, object>()
