@@ -1,6 +1,7 @@
 using cyleTec.Converters;
 using cyleTec.Models;
 using Intersoft.Crosslight;
+using Intersoft.Crosslight.Forms;
 
 namespace cyleTec.ViewModels
 {
@@ -8,6 +9,7 @@ namespace cyleTec.ViewModels
     /// A screen of a card payment (opened with the CardPaymentSession) that shows the amount, the
     /// reader and a message.
     /// </summary>
+    [FormMetadata(typeof(CardPaymentInfo))]
     public abstract class CardPaymentFormViewModelBase : AppFormViewModelBase<CardPaymentInfo>
     {
         protected CardPaymentFormViewModelBase()
@@ -32,11 +34,12 @@ namespace cyleTec.ViewModels
         protected abstract string GetMessage();
 
         /// <summary>
-        /// Goes on to another screen of the payment with the same session.
+        /// Goes on to another screen of the payment with the same session (this form's dialog is
+        /// closing): the reader's dialog, which has no buttons.
         /// </summary>
         protected void GoTo(System.Type viewModelType)
         {
-            this.NavigationService.Navigate(new NavigationTarget(viewModelType, new NavigationParameter(this.Session)));
+            var ignored = this.Session.ShowAsync(viewModelType, DialogButton.None);
         }
     }
 }

@@ -1,5 +1,6 @@
 using System.Collections;
 using cyleTec.DomainModels.Commerce;
+using cyleTec.ViewModels.DialogPresenter;
 using Intersoft.AppFramework;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Input;
@@ -17,9 +18,11 @@ namespace cyleTec.ViewModels
         {
             this.Title = "Cart";
             this.RemoveCommand = new DelegateCommand(ExecuteRemove);
-            this.PromotionCommand = new DelegateCommand(o => Open(typeof(PromotionListViewModel), null));
-            this.NoteCommand = new DelegateCommand(o => Open(typeof(NoteInputViewModel), null));
-            this.CustomerCommand = new DelegateCommand(o => Open(typeof(CustomerListViewModel), null));
+            this.PromotionCommand = new DelegateCommand(o => ShowDialog(typeof(PromotionListViewModel), null, DialogButton.Save | DialogButton.Cancel));
+            this.NoteCommand = new DelegateCommand(o => ShowDialog(typeof(NoteInputViewModel), this.OrderViewModel, DialogButton.Save | DialogButton.Cancel));
+            this.CustomerCommand = new DelegateCommand(o => ShowDialog(typeof(CustomerListViewModel), null, DialogButton.Cancel));
+            this.AddCustomerCommand = new DelegateCommand(o => ShowDialog(typeof(ExpressAddCustomerViewModel), null, DialogButton.Save | DialogButton.Cancel));
+            this.EditActionCommand = new DelegateCommand(ExecuteEditAction);
             this.RemoveCustomerCommand = new DelegateCommand(o => this.OrderViewModel.SetCustomer(null));
             this.SaveCartCommand = new DelegateCommand(o => ShowSavedCarts(SavedCartViewModel.SaveMode));
             this.RetrieveCartCommand = new DelegateCommand(o => ShowSavedCarts(SavedCartViewModel.RetrieveMode));
@@ -32,11 +35,18 @@ namespace cyleTec.ViewModels
 
         public DelegateCommand RemoveCommand { get; private set; }
 
+        public DelegateCommand EditActionCommand { get; private set; }
+
         public DelegateCommand PromotionCommand { get; private set; }
 
         public DelegateCommand NoteCommand { get; private set; }
 
         public DelegateCommand CustomerCommand { get; private set; }
+
+        /// <summary>
+        /// Adds a new customer to the order with the quick customer form (name and phone).
+        /// </summary>
+        public DelegateCommand AddCustomerCommand { get; private set; }
 
         public DelegateCommand RemoveCustomerCommand { get; private set; }
 
@@ -114,7 +124,8 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// Tapping a product line that can be changed opens its quantity.
+        /// Tapping a product line that can be changed offers what can be changed on it: its
+        /// quantity (of a saved order being edited: EditQuantity), discount, price or note.
         /// </summary>
         protected override void OnSelectedItemChanged(OrderDetail line)
         {
@@ -123,8 +134,54 @@ namespace cyleTec.ViewModels
 
             this.SelectedItem = null;
 
-            if (line.EditModeEnable && line.ParentId == null)
-                this.NavigationService.Navigate(new NavigationTarget(typeof(QuantityViewModel), new NavigationParameter(line)));
+            if (!line.EditModeEnable || line.ParentId != null)
+                return;
+
+            var forms = new[]
+            {
+                this.OrderViewModel.IsInEditOrderMode ? typeof(EditQuantityViewModel) : typeof(QuantityViewModel),
+                typeof(ItemDiscountInputViewModel),
+                typeof(OveerridePriceViewModel),
+                typeof(NoteInputViewModel)
+            };
+            var titles = new[] { "Quantity", "Discount", "Override Price", "Note" };
+
+            this.ActionPresenter.Show(line.Title, titles, index =>
+            {
+                if (index >= 0 && index < forms.Length)
+                    ShowDialog(forms[index], line, DialogButton.Save | DialogButton.Cancel);
+            });
+        }
+
+        /// <summary>
+        /// A swipe action of a line: Split moves part of its quantity to a line of its own.
+        /// </summary>
+        private void ExecuteEditAction(object parameter)
+        {
+            var editing = parameter as EditingParameter;
+            var line = editing != null ? editing.Item as OrderDetail : null;
+            if (line == null || !line.EditModeEnable)
+                return;
+
+            if (editing.CustomAction == "Split" && line.ParentId == null)
+                ShowDialog(typeof(SplitItemViewModel), line, DialogButton.Save | DialogButton.Cancel);
+        }
+
+        /// <summary>
+        /// Opens a dialog of the cart (its fragment presents itself as one) over the screen.
+        /// </summary>
+        private void ShowDialog(System.Type viewModelType, object data, DialogButton buttons)
+        {
+            this.DialogPresenter.Show(new NavigationTarget(viewModelType, new NavigationParameter(data)), new DialogOptions(buttons), result =>
+            {
+                var promotions = result.ViewModel as PromotionListViewModel;
+                if (promotions != null && result.Button == DialogButton.Save)
+                    promotions.ApplyChosen();
+
+                // A customer picked for the order is offered the store's customer discounts.
+                if (result.ViewModel is CustomerListViewModel && result.Button != DialogButton.Cancel && this.OrderViewModel.Order.CustomerId.HasValue)
+                    ShowDialog(typeof(CustomerDiscountListViewModel), null, DialogButton.Cancel);
+            });
         }
 
         /// <summary>
@@ -139,6 +196,9 @@ namespace cyleTec.ViewModels
             }
 
             Open(typeof(TransactionViewModel), null);
+
+            // The phone cart closes behind the payment; coming back from the payment reopens it.
+            this.OrderViewModel.CloseCart();
         }
 
         private void Open(System.Type viewModelType, object data)

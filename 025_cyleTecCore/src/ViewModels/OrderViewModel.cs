@@ -209,6 +209,9 @@ namespace cyleTec.ViewModels
             if (product == null || quantity <= 0)
                 return null;
 
+            if (this.Order.Details.Count == 0)
+                ApplyAutomaticCharges();
+
             modifiers = modifiers ?? new ModifierOption[0];
 
             var line = modifiers.Length == 0
@@ -271,6 +274,9 @@ namespace cyleTec.ViewModels
         {
             if (product == null)
                 return null;
+
+            if (this.Order.Details.Count == 0)
+                ApplyAutomaticCharges();
 
             var line = new OrderDetail();
             line.Id = Guid.NewGuid();
@@ -445,12 +451,33 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
+        /// Applies the store's automatic additional charges to the order whose first line is
+        /// being added (each shows as a footer row whose dialog can remove it).
+        /// </summary>
+        private async void ApplyAutomaticCharges()
+        {
+            var order = this.Order;
+            var charges = await LocalStore.GetAllAsync<AdditionalCharge>();
+
+            foreach (var charge in charges.Where(o => o.IsAutomatic))
+            {
+                if (this.Order == order)
+                    SetAdditionalCharge(charge, true);
+            }
+        }
+
+        /// <summary>
         /// Attaches a customer to the order (null removes it).
         /// </summary>
         public void SetCustomer(Customer customer)
         {
             this.Order.CustomerId = customer != null ? (Guid?)customer.Id : null;
             this.Customer = customer;
+
+            // The customers' promotions go with the customer.
+            if (customer == null)
+                this.Order.AppliedPromotions = this.Order.AppliedPromotions.Where(o => !o.ForCustomersOnly).ToList();
+
             Refresh();
         }
 
@@ -459,11 +486,22 @@ namespace cyleTec.ViewModels
         /// </summary>
         public Customer Customer { get; private set; }
 
+        private Table _table;
+
+        /// <summary>
+        /// The table the order is for (picked in the table list), or null.
+        /// </summary>
+        public Table Table
+        {
+            get { return _table != null && this.Order.TableId == _table.Id ? _table : null; }
+        }
+
         /// <summary>
         /// Assigns the order to a table (null frees it).
         /// </summary>
         public void SetTable(Table table)
         {
+            _table = table;
             this.Order.TableId = table != null ? (Guid?)table.Id : null;
             OnPropertyChanged("ReservationToolbarMode");
             Refresh();
@@ -494,7 +532,7 @@ namespace cyleTec.ViewModels
             await LocalStore.InsertAsync(items.ToArray());
 
             NewOrder();
-            OnPropertyChanged("CloseRightDrawer");
+            CloseCart();
         }
 
         /// <summary>
@@ -765,18 +803,20 @@ namespace cyleTec.ViewModels
 
         /// <summary>
         /// The order view model is not shown itself, so its dialogs open from the screen that
-        /// hosts the sale.
+        /// hosts the sale, through that screen's dialog presenter (their fragments present
+        /// themselves as dialogs).
         /// </summary>
         private void NavigateFromHost(Type viewModelType, object data)
         {
-            var host = Container.Current.Resolve<AppViewModel>().HostViewModel as INavigable;
-            if (host == null || host.NavigationService == null)
+            var host = Container.Current.Resolve<AppViewModel>().HostViewModel as ViewModelBase;
+            if (host == null || host.DialogPresenter == null)
                 return;
 
             var parameter = new NavigationParameter();
             parameter.Data = data;
 
-            host.NavigationService.Navigate(new NavigationTarget(viewModelType, parameter));
+            var buttons = viewModelType == typeof(AppliedPromotionListViewModel) ? DialogButton.Cancel : DialogButton.Save | DialogButton.Cancel;
+            host.DialogPresenter.Show(new NavigationTarget(viewModelType, parameter), new DialogOptions(buttons));
         }
     }
 }

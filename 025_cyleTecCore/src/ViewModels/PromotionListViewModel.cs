@@ -10,7 +10,7 @@ namespace cyleTec.ViewModels
 {
     /// <summary>
     /// The store's active promotions, several of which can be chosen; the chosen ones are applied
-    /// to the current order when the list closes (or on Done).
+    /// to the current order on Done (the dialog's Save).
     /// </summary>
     public class PromotionListViewModel : AppListViewModelBase<Promotion>
     {
@@ -18,9 +18,15 @@ namespace cyleTec.ViewModels
         {
             this.Title = "Promotion";
             this.DoneCommand = new DelegateCommand(ExecuteDone);
+            this.SelectCommand = new DelegateCommand(ExecuteSelect);
         }
 
         public DelegateCommand DoneCommand { get; private set; }
+
+        /// <summary>
+        /// A tapped promotion is chosen, or no longer chosen when it was.
+        /// </summary>
+        public DelegateCommand SelectCommand { get; private set; }
 
         private OrderViewModel OrderViewModel
         {
@@ -48,7 +54,7 @@ namespace cyleTec.ViewModels
 
         private bool _loaded;
 
-        private void ApplyChosen()
+        public void ApplyChosen()
         {
             if (!_loaded)
                 return;
@@ -57,22 +63,24 @@ namespace cyleTec.ViewModels
             this.OrderViewModel.SetPromotions(chosen);
         }
 
+        private void ExecuteSelect(object parameter)
+        {
+            var promotion = parameter as Promotion;
+            if (promotion == null || this.SelectedItems == null)
+                return;
+
+            if (this.SelectedItems.Contains(promotion))
+                this.SelectedItems.Remove(promotion);
+            else
+                this.SelectedItems.Add(promotion);
+        }
+
         private void ExecuteDone(object parameter)
         {
             ApplyChosen();
             _loaded = false;
-            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done));
-        }
-
-        protected override void Dispose(bool isDisposing)
-        {
-            if (isDisposing)
-            {
-                ApplyChosen();
-                _loaded = false;
-            }
-
-            base.Dispose(isDisposing);
+            // The list shows in a dialog: only a result that stays modal closes it (just the dialog).
+            this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done) { StaysModal = true });
         }
     }
 }

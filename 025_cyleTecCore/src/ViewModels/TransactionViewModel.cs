@@ -27,10 +27,10 @@ namespace cyleTec.ViewModels
             this.Payments = new ObservableCollection<Payment>();
             this.Items = this.Payments;
             this.DeleteCommand = new DelegateCommand(ExecuteDelete);
-            this.NoteCommand = new DelegateCommand(o => Open(typeof(NoteInputViewModel)));
-            this.CustomerCommand = new DelegateCommand(o => Open(typeof(CustomerListViewModel)));
+            this.NoteCommand = new DelegateCommand(o => ShowDialog(typeof(NoteInputViewModel), this.OrderViewModel, DialogButton.Save | DialogButton.Cancel));
+            this.CustomerCommand = new DelegateCommand(o => ShowDialog(typeof(CustomerListViewModel), null, DialogButton.Cancel));
             this.RemoveCustomerCommand = new DelegateCommand(o => this.OrderViewModel.SetCustomer(null));
-            this.PromotionCommand = new DelegateCommand(o => Open(typeof(PromotionListViewModel)));
+            this.PromotionCommand = new DelegateCommand(o => ShowDialog(typeof(PromotionListViewModel), null, DialogButton.Save | DialogButton.Cancel));
         }
 
         public DelegateCommand DeleteCommand { get; private set; }
@@ -159,6 +159,11 @@ namespace cyleTec.ViewModels
                     line.FulfillmentStatus = "fulfilled";
             }
 
+            // The order is the cashier's who took its payment (an order started before the sign-in has none).
+            var employee = Container.Current.Resolve<AppViewModel>().CurrentEmployee;
+            if (order.EmployeeId == null && employee != null)
+                order.EmployeeId = employee.Id;
+
             if (string.IsNullOrEmpty(order.OrderNumber))
                 order.OrderNumber = order.CreatedDate.ToLocalTime().ToString("yyMMddHHmmss");
 
@@ -187,9 +192,14 @@ namespace cyleTec.ViewModels
             RaiseAmounts();
         }
 
-        private void Open(Type viewModelType)
+        /// <summary>
+        /// Opens the note, customer or promotion screen of the order; each shows as a dialog.
+        /// </summary>
+        private void ShowDialog(Type viewModelType, object data, DialogButton buttons)
         {
-            this.NavigationService.Navigate(new NavigationTarget(viewModelType));
+            var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+            presenter.SetOwner(this);
+            presenter.Show(new NavigationTarget(viewModelType, new NavigationParameter(data)), new DialogOptions(buttons));
         }
 
         private void RaiseAmounts()

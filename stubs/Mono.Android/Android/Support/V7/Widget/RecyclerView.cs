@@ -30,7 +30,6 @@ namespace Android.Support.V7.Widget
         private readonly ItemAnimator itemAnimator = new ItemAnimator();
         private bool rebuilding;
         private bool rebuildAgain;
-        private bool layoutPosted;
 
         public RecyclerView(Context context) : base(context)
         {
@@ -72,16 +71,10 @@ namespace Android.Support.V7.Widget
             adapter = newAdapter;
             if (adapter != null)
                 adapter.Views.Add(this);
-            // As on a device, the items are laid out on the next pass, once the caller has set up the list.
-            if (!layoutPosted)
-            {
-                layoutPosted = true;
-                new global::Android.OS.Handler(global::Android.OS.Looper.MainLooper).Post(() =>
-                {
-                    layoutPosted = false;
-                    Rebuild();
-                });
-            }
+            // As on a device, the items of a new adapter are laid out on the next pass of the UI thread, not
+            // within the call (the code sets the adapter up after handing it over).
+            var set = adapter;
+            new global::Android.OS.Handler(global::Android.OS.Looper.MainLooper).Post(() => { if (adapter == set) Rebuild(); });
         }
 
         public LayoutManager GetLayoutManager()
