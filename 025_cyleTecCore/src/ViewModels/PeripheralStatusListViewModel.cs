@@ -1,6 +1,7 @@
 using System.Linq;
 using cyleTec.Data;
 using Intersoft.Crosslight;
+using Intersoft.Crosslight.Input;
 
 namespace cyleTec.ViewModels
 {
@@ -13,7 +14,13 @@ namespace cyleTec.ViewModels
         public PeripheralStatusListViewModel()
         {
             this.Title = "Peripherals";
+            this.SelectCommand = new DelegateCommand(o => OnSelectedItemChanged(o as PeripheralStatusItem));
         }
+
+        /// <summary>
+        /// A tap on a peripheral (the list navigates on tap and keeps no selection).
+        /// </summary>
+        public DelegateCommand SelectCommand { get; private set; }
 
         public override async void Navigated(NavigatedParameter parameter)
         {

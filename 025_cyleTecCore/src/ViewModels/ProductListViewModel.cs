@@ -33,6 +33,7 @@ namespace cyleTec.ViewModels
             this.CategoryCommand = new DelegateCommand(ExecuteCategory);
             this.ListCommand = new DelegateCommand(ExecuteList);
             this.OpenCartCommand = new DelegateCommand(ExecuteOpenCart);
+            this.PeripheralStatusCommand = new DelegateCommand(o => ShowDialog(typeof(PeripheralStatusListViewModel), null));
             this.OrderViewModel.PropertyChanged += OnOrderViewModelPropertyChanged;
         }
 
@@ -43,6 +44,11 @@ namespace cyleTec.ViewModels
         public DelegateCommand ListCommand { get; private set; }
 
         public DelegateCommand OpenCartCommand { get; private set; }
+
+        /// <summary>
+        /// The toolbar's peripheral status button: the register's peripherals and whether each is connected.
+        /// </summary>
+        public DelegateCommand PeripheralStatusCommand { get; private set; }
 
         /// <summary>
         /// The text typed (or scanned) into the search field: the products of every collection

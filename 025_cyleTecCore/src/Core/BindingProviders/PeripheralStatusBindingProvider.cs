@@ -12,6 +12,7 @@ namespace cyleTec.Core.BindingProviders
         {
             AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
             AddBinding("TableView", BindableProperties.SelectedItemProperty, "SelectedItem", BindingMode.TwoWay);
+            AddBinding("TableView", BindableProperties.SelectedCommandProperty, "SelectCommand");
             AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Name", DetailMemberPath = "Status" }, true);
         }
     }

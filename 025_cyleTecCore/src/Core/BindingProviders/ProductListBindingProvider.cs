@@ -19,6 +19,7 @@ namespace cyleTec.Core.BindingProviders
             AddBinding("editText", BindableProperties.TextProperty, new BindingDescription("SearchText", null, BindingMode.TwoWay) { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
             AddBinding("CartButton", BindableProperties.TextProperty, "CartText");
             AddBinding("CartButton", BindableProperties.CommandProperty, "OpenCartCommand");
+            AddBinding("StatusButton", BindableProperties.CommandProperty, "PeripheralStatusCommand");
         }
     }
 }
