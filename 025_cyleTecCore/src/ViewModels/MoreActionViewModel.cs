@@ -21,7 +21,7 @@ namespace cyleTec.ViewModels
                 new NavigationItem("Saved Carts", new NavigationTarget(typeof(SavedCartViewModel))),
                 new NavigationItem("Tables", new NavigationTarget(typeof(CheckOut.TableListViewModel))),
                 new NavigationItem("Cash Adjustment", new NavigationTarget(typeof(DialogPresenter.MakeAdjustmentViewModel))),
-                new NavigationItem("Outlet", new NavigationTarget(typeof(OutletListViewModel))),
+                new NavigationItem("Outlet", new NavigationTarget(typeof(OutletListViewModel), NavigationMode.Modal)),
                 new NavigationItem("Collections", new NavigationTarget(typeof(CollectionListViewModel))),
                 new NavigationItem("Product View", new NavigationTarget(typeof(ProductViewSelectionViewModel))),
                 new NavigationItem("Change User", new NavigationTarget(typeof(ChangeUserViewModel)))

@@ -19,7 +19,7 @@ namespace cyleTec.ViewModels
             this.Title = "Tools";
             this.SyncCommand = new DelegateCommand(o => Synchronize(SynchronizeAction.SyncDataUserInitiated));
             this.ReloadCommand = new DelegateCommand(o => Synchronize(SynchronizeAction.SyncData));
-            this.OutletCommand = new DelegateCommand(o => this.NavigationService.Navigate(new NavigationTarget(typeof(OutletListViewModel))));
+            this.OutletCommand = new DelegateCommand(o => this.NavigationService.Navigate(new NavigationTarget(typeof(OutletListViewModel), NavigationMode.Modal)));
         }
 
         public DelegateCommand SyncCommand { get; private set; }
