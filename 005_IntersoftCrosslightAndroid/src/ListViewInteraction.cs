@@ -11,6 +11,6 @@ namespace Intersoft.Crosslight.Android
         None,
         Choice = ChoiceInput, Selectable = ChoiceInput, Locked = Navigation, Hover = Standard,
         Select = Standard, Selection = Standard, SelectionWithBinding = Standard, Single = Standard, EditHold = Standard, TrackChanges = Standard, SelectAndDrag = Standard,
-        Both = Navigation, Check = Standard, MultipleSelection = ChoiceInput
+        Both = Navigation, Check = Standard, MultipleSelection = Standard
     }
 }
