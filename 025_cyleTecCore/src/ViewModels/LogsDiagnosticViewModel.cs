@@ -16,7 +16,7 @@ namespace cyleTec.ViewModels
         {
             this.Title = "Logs";
             this.ClearCommand = new DelegateCommand(ExecuteClear);
-            this.FilterCommand = new DelegateCommand(o => this.NavigationService.Navigate(new NavigationTarget(typeof(FilterLogViewModel), new NavigationParameter(this))));
+            this.FilterCommand = new DelegateCommand(ExecuteFilter);
         }
 
         public DelegateCommand ClearCommand { get; private set; }
@@ -75,6 +75,16 @@ namespace cyleTec.ViewModels
         protected virtual System.Type DetailViewModelType
         {
             get { return typeof(LogDetailViewModel); }
+        }
+
+        /// <summary>
+        /// The filter is a form in a dialog (its view presents itself so); saving it filters this list.
+        /// </summary>
+        private void ExecuteFilter(object parameter)
+        {
+            var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
+            presenter.SetOwner(this);
+            presenter.Show(new NavigationTarget(typeof(FilterLogViewModel), new NavigationParameter(this)), new DialogOptions(DialogButton.Save | DialogButton.Cancel), null);
         }
 
         private async void ExecuteClear(object parameter)
