@@ -13,6 +13,7 @@ namespace cyleTec.Core.BindingProviders
             AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
             AddBinding("TableView", BindableProperties.SelectedItemProperty, "SelectedItem", BindingMode.TwoWay);
             AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Name", DetailMemberPath = "Description" }, true);
+            AddBinding("TableView", BindableProperties.EditActionCommandProperty, "EditActionCommand");
             AddBinding("ConnectButton", BindableProperties.CommandProperty, "ConnectAllCommand");
             AddBinding("AddButton", BindableProperties.CommandProperty, "AddCommand");
         }

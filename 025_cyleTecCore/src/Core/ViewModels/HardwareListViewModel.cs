@@ -19,6 +19,7 @@ namespace cyleTec.Core.ViewModels
             this.ConnectAllCommand = new DelegateCommand(ExecuteConnectAll);
             this.ConnectCommand = new DelegateCommand(ExecuteConnect);
             this.DeleteCommand = new DelegateCommand(ExecuteDelete);
+            this.EditActionCommand = new DelegateCommand(ExecuteEditAction);
             this.AddCommand = new DelegateCommand(o => this.NavigationService.Navigate(new NavigationTarget(typeof(ChooseHardwareViewModel), NavigationMode.Modal), r => OnAdded()));
         }
 
@@ -29,6 +30,11 @@ namespace cyleTec.Core.ViewModels
         public DelegateCommand DeleteCommand { get; private set; }
 
         public DelegateCommand AddCommand { get; private set; }
+
+        /// <summary>
+        /// A row's swipe actions: Delete and Connect.
+        /// </summary>
+        public DelegateCommand EditActionCommand { get; private set; }
 
         public override async void Navigated(NavigatedParameter parameter)
         {
@@ -56,6 +62,19 @@ namespace cyleTec.Core.ViewModels
         protected override string GetFilterText(HardwareDevice item)
         {
             return item.Name + " " + item.Description;
+        }
+
+        private void ExecuteEditAction(object parameter)
+        {
+            var editing = parameter as EditingParameter;
+            var device = editing != null ? editing.Item as HardwareDevice : null;
+            if (device == null)
+                return;
+
+            if (editing.CustomAction == "Delete")
+                ExecuteDelete(device);
+            else if (editing.CustomAction == "Connect")
+                ExecuteConnect(device);
         }
 
         private async void ExecuteConnectAll(object parameter)
