@@ -1,5 +1,4 @@
 using System.Linq;
-using Android.App;
 using cyleTec.ViewModels;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Forms;
@@ -7,7 +6,7 @@ using Xunit;
 
 namespace cymeTia.Tests
 {
-    // Issue 5: a form built from a view model's form metadata, and its save refused while a required field is empty.
+    // Issue 5: a form built from a view model's form metadata (its save refused without the reason: OrderTests).
     public class FormsTests
     {
         [Fact]
@@ -26,27 +25,6 @@ namespace cymeTia.Tests
                 Assert.NotNull(builders.GetViewBuilder(form));
                 Assert.NotNull(builders.GetViewBuilder(reason));
             });
-        }
-
-        [Fact]
-        public void SaveIsRefusedWhileTheRequiredReasonIsEmpty()
-        {
-            // the screen its messages show on (the void form's own view, VoidFragment, is not in the build yet)
-            var screen = Device.SignInScreen();
-            var vm = new VoidViewModel();
-            vm.MessagePresenter.SetOwner(screen);
-            dynamic shown = null;
-            Device.Run(() => vm.SaveCommand.Execute(null));
-            Device.Run(() =>
-            {
-                // the framework's v7 layer (its initializer runs at start) shows messages in the support library's alert dialog
-                shown = ActivityThread.ShowingDialogs.OfType<Android.Support.V7.App.AlertDialog>().LastOrDefault();
-                shown?.Dismiss();
-            });
-
-            Assert.NotNull(shown);
-            Assert.Equal("Enter the reason.", (string)shown.MessageText);
-            Assert.Equal("Void", (string)shown.TitleText);
         }
     }
 }
