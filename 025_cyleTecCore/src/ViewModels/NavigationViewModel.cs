@@ -28,8 +28,8 @@ namespace cyleTec.ViewModels
                 new NavigationItem("Register", new NavigationTarget(typeof(RegisterShiftViewModel))),
                 new NavigationItem("Settings", new NavigationTarget(typeof(SettingsListViewModel))),
                 new NavigationItem("Change User", new NavigationTarget(typeof(ChangeUserViewModel))),
-                new NavigationItem("Change PIN", new NavigationTarget(typeof(ChangeUserPinViewModel))),
-                new NavigationItem("Diagnostic", new NavigationTarget(typeof(DiagnosticViewModel))),
+                new NavigationItem("Change PIN") { Command = new DelegateCommand(o => this.NavigationService.Navigate(new NavigationTarget(typeof(ChangeUserPinViewModel)))) },
+                new NavigationItem("Diagnostic") { Command = new DelegateCommand(o => this.NavigationService.Navigate(new NavigationTarget(typeof(DiagnosticViewModel), NavigationMode.Modal))) },
                 new NavigationItem("Sign Out") { Command = this.SignOutCommand },
                 new NavigationItem("More") { Command = this.MoreCommand }
             };
