@@ -30,7 +30,13 @@ namespace cyleTec.DomainModels
 
         public string Description
         {
-            get { return this.IsBluetooth ? "Bluetooth " + this.Address : this.Address + ":" + this.Port; }
+            get
+            {
+                // a device still to be entered (the search's first row) has no address to show
+                if (string.IsNullOrEmpty(this.Address))
+                    return null;
+                return this.IsBluetooth ? "Bluetooth " + this.Address : this.Address + ":" + this.Port;
+            }
         }
 
         /// <summary>
