@@ -400,6 +400,7 @@ public static class Program
         {
             if (!string.IsNullOrEmpty(t.Text)) line += " \"" + t.Text.Replace("\n", "\\n") + "\"";
             else if (!string.IsNullOrEmpty(t.Hint)) line += " (hint \"" + t.Hint + "\")";
+            if (!string.IsNullOrEmpty(t.Text) && t.PaintFlags.HasFlag(Android.Graphics.PaintFlags.StrikeThruText)) line += " (struck through)";
         }
         if (v is CompoundButton cb) line += cb.Checked ? " [x]" : " [ ]";
         if (v is AdapterView av) line += " (" + av.Count + " items" + (av.SelectedItemPosition >= 0 ? ", selected " + av.SelectedItemPosition : "") + ")";

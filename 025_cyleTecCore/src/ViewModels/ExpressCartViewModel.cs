@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Linq;
 using cyleTec.DomainModels.Commerce;
 using cyleTec.ViewModels.DialogPresenter;
 using Intersoft.AppFramework;
@@ -22,7 +23,7 @@ namespace cyleTec.ViewModels
             this.NoteCommand = new DelegateCommand(o => ShowDialog(typeof(NoteInputViewModel), this.OrderViewModel, DialogButton.Save | DialogButton.Cancel));
             this.CustomerCommand = new DelegateCommand(o => ShowDialog(typeof(CustomerListViewModel), null, DialogButton.Cancel));
             this.AddCustomerCommand = new DelegateCommand(o => ShowDialog(typeof(ExpressAddCustomerViewModel), null, DialogButton.Save | DialogButton.Cancel));
-            this.EditActionCommand = new DelegateCommand(ExecuteEditAction);
+            this.EditActionCommand = new DelegateCommand(ExecuteEditAction, CanExecuteEditAction);
             this.RemoveCustomerCommand = new DelegateCommand(o => this.OrderViewModel.SetCustomer(null));
             this.SaveCartCommand = new DelegateCommand(o => ShowSavedCarts(SavedCartViewModel.SaveMode));
             this.RetrieveCartCommand = new DelegateCommand(o => ShowSavedCarts(SavedCartViewModel.RetrieveMode));
@@ -154,17 +155,90 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// A swipe action of a line: Split moves part of its quantity to a line of its own.
+        /// The swipe actions of a line, by the names the cart gives them.
         /// </summary>
-        private void ExecuteEditAction(object parameter)
+        private static readonly string[] EditActionNames = { "Done", "Later", "Fire", "Refire", "Split", "Undo", "Void" };
+
+        /// <summary>
+        /// The swipe action asked for (its name; the cart shows it in the app's language).
+        /// </summary>
+        private string EditActionOf(EditingParameter editing)
+        {
+            var resources = this.Resources;
+            return EditActionNames.FirstOrDefault(o => editing.CustomAction == (resources != null ? resources.GetString(o) : o)) ?? editing.CustomAction;
+        }
+
+        /// <summary>
+        /// Which swipe actions a product line that can be changed offers, by its fulfilment state:
+        /// Later while it is not sent yet; Fire while it is not sent or held; Refire once it was
+        /// sent or fulfilled; Done until it is fulfilled; Split and Void until it is voided; Undo
+        /// while it has a state to go back to.
+        /// </summary>
+        private bool CanExecuteEditAction(object parameter)
         {
             var editing = parameter as EditingParameter;
             var line = editing != null ? editing.Item as OrderDetail : null;
-            if (line == null || !line.EditModeEnable)
+            if (line == null || !line.EditModeEnable || line.ParentId != null)
+                return false;
+
+            string status = line.FulfillmentStatus;
+            switch (EditActionOf(editing))
+            {
+                case "Done":
+                    return status != OrderDetail.FulfilledStatus && status != OrderDetail.CancelStatus;
+                case "Later":
+                    return string.IsNullOrEmpty(status);
+                case "Fire":
+                    return string.IsNullOrEmpty(status) || status == OrderDetail.LaterStatus;
+                case "Refire":
+                    return status == OrderDetail.FiredStatus || status == OrderDetail.FulfilledStatus;
+                case "Split":
+                case "Void":
+                    return status != OrderDetail.CancelStatus;
+                case "Undo":
+                    return line.HasPreviousFulfillment;
+                default:
+                    return false;
+            }
+        }
+
+        /// <summary>
+        /// A swipe action of a line: Done marks it fulfilled, Later holds it, Fire sends it to the
+        /// kitchen and Refire sends it again, Undo puts back its state before; Split moves part of
+        /// its quantity to a line of its own; Void asks the reason (the void form) and voids it.
+        /// </summary>
+        private void ExecuteEditAction(object parameter)
+        {
+            if (!CanExecuteEditAction(parameter))
                 return;
 
-            if (editing.CustomAction == "Split" && line.ParentId == null)
-                ShowDialog(typeof(SplitItemViewModel), line, DialogButton.Save | DialogButton.Cancel);
+            var editing = (EditingParameter)parameter;
+            var line = (OrderDetail)editing.Item;
+
+            switch (EditActionOf(editing))
+            {
+                case "Done":
+                    this.OrderViewModel.SetFulfillmentStatus(line, OrderDetail.FulfilledStatus);
+                    break;
+                case "Later":
+                    this.OrderViewModel.SetFulfillmentStatus(line, OrderDetail.LaterStatus);
+                    break;
+                case "Fire":
+                case "Refire":
+                    this.OrderViewModel.SetFulfillmentStatus(line, OrderDetail.FiredStatus);
+                    break;
+                case "Undo":
+                    this.OrderViewModel.UndoFulfillmentStatus(line);
+                    break;
+                case "Split":
+                    ShowDialog(typeof(SplitItemViewModel), line, DialogButton.Save | DialogButton.Cancel);
+                    break;
+                case "Void":
+                    ShowDialog(typeof(VoidViewModel), line, DialogButton.Save | DialogButton.Cancel);
+                    break;
+            }
+
+            editing.ShouldEndEditing = true;
         }
 
         /// <summary>

@@ -215,7 +215,7 @@ namespace cyleTec.ViewModels
             modifiers = modifiers ?? new ModifierOption[0];
 
             var line = modifiers.Length == 0
-                ? this.Order.Details.FirstOrDefault(o => o.ParentId == null && o.ProductId == product.Id && !this.Order.Details.Any(m => m.ParentId == o.Id))
+                ? this.Order.Details.FirstOrDefault(o => o.ParentId == null && o.ProductId == product.Id && string.IsNullOrEmpty(o.FulfillmentStatus) && !this.Order.Details.Any(m => m.ParentId == o.Id))
                 : null;
 
             if (line != null)
@@ -376,6 +376,51 @@ namespace cyleTec.ViewModels
             return newLine;
         }
 
+        /// <summary>
+        /// Gives a product line and its modifier lines a fulfilment status (a swipe action of the
+        /// cart: later, fired, fulfilled); Undo puts back the one before.
+        /// </summary>
+        public void SetFulfillmentStatus(OrderDetail line, string status)
+        {
+            if (line == null)
+                return;
+
+            foreach (var item in this.Order.Details.Where(o => o == line || o.ParentId == line.Id).ToList())
+                item.ChangeFulfillment(status, item.Note);
+
+            LineChanged(line);
+        }
+
+        /// <summary>
+        /// Voids a product line with its modifier lines, as an order is voided: with the reason
+        /// added to its note; it stays on the order, struck through, out of the totals.
+        /// </summary>
+        public void VoidLine(OrderDetail line, string reason)
+        {
+            if (line == null)
+                return;
+
+            foreach (var item in this.Order.Details.Where(o => o == line || o.ParentId == line.Id).ToList())
+                item.ChangeFulfillment(OrderDetail.CancelStatus, item != line ? item.Note : string.IsNullOrEmpty(item.Note) ? reason : item.Note + "\n" + reason);
+
+            LineChanged(line);
+        }
+
+        /// <summary>
+        /// Puts back the fulfilment status (and note) a product line and its modifier lines had
+        /// before their last swipe action.
+        /// </summary>
+        public void UndoFulfillmentStatus(OrderDetail line)
+        {
+            if (line == null)
+                return;
+
+            foreach (var item in this.Order.Details.Where(o => o == line || o.ParentId == line.Id).ToList())
+                item.UndoFulfillment();
+
+            LineChanged(line);
+        }
+
         private static OrderDetail CopyLine(OrderDetail line, Guid id, Guid? parentId, decimal quantity)
         {
             var copy = new OrderDetail();
@@ -395,6 +440,7 @@ namespace cyleTec.ViewModels
             copy.OriginalPrice = line.OriginalPrice;
             copy.IsTakeAway = line.IsTakeAway;
             copy.Note = line.Note;
+            copy.FulfillmentStatus = line.FulfillmentStatus;
             copy.EditModeEnable = line.EditModeEnable;
             copy.IsOutOfStock = line.IsOutOfStock;
             return copy;

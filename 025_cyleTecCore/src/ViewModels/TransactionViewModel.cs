@@ -155,7 +155,7 @@ namespace cyleTec.ViewModels
 
             if (this.OrderViewModel.FulfillOrderAutomatically)
             {
-                foreach (var line in order.Details)
+                foreach (var line in order.Details.Where(o => o.FulfillmentStatus != OrderDetail.CancelStatus))
                     line.FulfillmentStatus = "fulfilled";
             }
 

@@ -7,12 +7,14 @@ using Intersoft.Crosslight.Forms;
 namespace cyleTec.ViewModels
 {
     /// <summary>
-    /// Voids an order with a reason (opened with the order's OrderViewModel).
+    /// Voids an order with a reason (opened with the order's OrderViewModel), or a line of the
+    /// current sale (opened with the line).
     /// </summary>
     [FormMetadata(typeof(VoidInput))]
     public class VoidViewModel : AppFormViewModelBase<VoidInput>
     {
         private OrderViewModel _order;
+        private DomainModels.Commerce.OrderDetail _line;
         private readonly TaskCompletionSource<bool> _voided = new TaskCompletionSource<bool>();
 
         public VoidViewModel()
@@ -24,6 +26,7 @@ namespace cyleTec.ViewModels
         {
             base.Navigated(parameter);
             _order = parameter != null ? parameter.Data as OrderViewModel : null;
+            _line = parameter != null ? parameter.Data as DomainModels.Commerce.OrderDetail : null;
         }
 
         /// <summary>
@@ -37,6 +40,13 @@ namespace cyleTec.ViewModels
 
         protected override bool OnSave(VoidInput item)
         {
+            if (_line != null && !string.IsNullOrWhiteSpace(item.Reason))
+            {
+                Intersoft.AppFramework.Container.Current.Resolve<OrderViewModel>().VoidLine(_line, item.Reason.Trim());
+                _voided.TrySetResult(true);
+                return true;
+            }
+
             // Without a reason nothing is voided; in a dialog (gone by now) its owner tells the user too.
             if (string.IsNullOrWhiteSpace(item.Reason) || _order == null)
             {

@@ -219,8 +219,10 @@ namespace cyleTec.DomainModels.Commerce
         {
             ApplyPromotions();
 
-            decimal subTotal = this.Details.Sum(o => o.Quantity * o.UnitPrice - o.DiscountAmount);
-            decimal promotion = this.Details.Sum(o => o.PromotionAmount);
+            // A voided line (and its modifiers) stays on the order, out of its totals.
+            var lines = this.Details.Where(o => o.FulfillmentStatus != OrderDetail.CancelStatus).ToList();
+            decimal subTotal = lines.Sum(o => o.Quantity * o.UnitPrice - o.DiscountAmount);
+            decimal promotion = lines.Sum(o => o.PromotionAmount);
 
             decimal discount = this.DiscountIsPercentage ? Math.Round(subTotal * this.DiscountValue / 100m, 2) : this.DiscountValue;
             discount = Math.Max(0, Math.Min(discount, subTotal));
@@ -251,7 +253,13 @@ namespace cyleTec.DomainModels.Commerce
         /// </summary>
         private void ApplyPromotions()
         {
-            var lines = this.Details.ToList();
+            foreach (var voided in this.Details.Where(o => o.FulfillmentStatus == OrderDetail.CancelStatus))
+            {
+                voided.PromotionAmount = 0;
+                voided.PromotionDetail = null;
+            }
+
+            var lines = this.Details.Where(o => o.FulfillmentStatus != OrderDetail.CancelStatus).ToList();
             decimal gross = lines.Sum(o => o.Quantity * o.UnitPrice - o.DiscountAmount);
 
             foreach (var line in lines)

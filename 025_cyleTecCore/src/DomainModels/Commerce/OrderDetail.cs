@@ -148,6 +148,16 @@ namespace cyleTec.DomainModels.Commerce
             set { SetValue(FulfillmentImagePropertyMetadata, value); }
         }
 
+        /// <summary>
+        /// The fulfilment states a line takes from the cart's swipe actions: held for later, sent
+        /// to the kitchen (Fire, again on Refire), fulfilled (Done), voided (struck through in
+        /// the cart, out of the order's totals). A line without one is not sent yet.
+        /// </summary>
+        public const string LaterStatus = "later";
+        public const string FiredStatus = "fired";
+        public const string FulfilledStatus = "fulfilled";
+        public const string CancelStatus = "cancel";
+
         private ModifierOption _modifier;
         private string _modifierTitle;
         private bool _isOutOfStock;
@@ -187,6 +197,40 @@ namespace cyleTec.DomainModels.Commerce
         {
             get { return _editModeEnable; }
             set { _editModeEnable = value; }
+        }
+
+        private string _previousFulfillmentStatus;
+        private string _previousNote;
+
+        /// <summary>
+        /// The line has a fulfilment status (and note) from before its last change, which Undo
+        /// puts back.
+        /// </summary>
+        public bool HasPreviousFulfillment { get; private set; }
+
+        /// <summary>
+        /// Gives the line a fulfilment status and note, keeping the ones it had for Undo.
+        /// </summary>
+        public void ChangeFulfillment(string status, string note)
+        {
+            _previousFulfillmentStatus = this.FulfillmentStatus;
+            _previousNote = this.Note;
+            this.HasPreviousFulfillment = true;
+            this.FulfillmentStatus = status;
+            this.Note = note;
+        }
+
+        /// <summary>
+        /// Puts back the fulfilment status and note the line had before its last change.
+        /// </summary>
+        public void UndoFulfillment()
+        {
+            if (!this.HasPreviousFulfillment)
+                return;
+
+            this.FulfillmentStatus = _previousFulfillmentStatus;
+            this.Note = _previousNote;
+            this.HasPreviousFulfillment = false;
         }
 
         public OrderDetailProperties OrderDetailPropertiesModel
