@@ -8,7 +8,8 @@ namespace cyleTec.ViewModels
 {
     /// <summary>
     /// The result of a completed payment: the order's total, what was paid and the change, with
-    /// the payments as the list. "New Sale" starts the next order and goes back to the products.
+    /// the payments as the list, and its items by fulfilment state above them. "New Sale" starts
+    /// the next order and goes back to the products.
     /// </summary>
     public class TransactionStatusViewModel : AppListViewModelBase<Payment>
     {
@@ -30,6 +31,30 @@ namespace cyleTec.ViewModels
 
         public decimal ChangeAmount { get; private set; }
 
+        /// <summary>
+        /// The order's items grouped by their fulfilment state, for example "Sent to kitchen: 1,
+        /// Fulfilled: 2".
+        /// </summary>
+        public string FulfillmentStatusText { get; private set; }
+
+        private static readonly string[][] FulfillmentGroups =
+        {
+            new[] { null, "Not sent" },
+            new[] { OrderDetail.LaterStatus, "Later" },
+            new[] { OrderDetail.FiredStatus, "Sent to kitchen" },
+            new[] { OrderDetail.FulfilledStatus, "Fulfilled" },
+            new[] { OrderDetail.CancelStatus, "Voided" }
+        };
+
+        private static string GetFulfillmentText(Order order)
+        {
+            var lines = order.Details.Where(o => o.ParentId == null).ToList();
+            return string.Join(", ", FulfillmentGroups
+                .Select(g => new { Caption = g[1], Quantity = lines.Where(o => (string.IsNullOrEmpty(o.FulfillmentStatus) ? null : o.FulfillmentStatus) == g[0]).Sum(o => o.Quantity) })
+                .Where(g => g.Quantity > 0)
+                .Select(g => g.Caption + ": " + g.Quantity.ToString("0.##")));
+        }
+
         public override void Navigated(NavigatedParameter parameter)
         {
             base.Navigated(parameter);
@@ -39,6 +64,7 @@ namespace cyleTec.ViewModels
             var order = Container.Current.Resolve<OrderViewModel>().Order;
             this.OrderNumber = order.OrderNumber;
             this.TotalAmount = order.TotalAmount;
+            this.FulfillmentStatusText = GetFulfillmentText(order);
 
             if (_transaction != null)
             {
@@ -48,6 +74,7 @@ namespace cyleTec.ViewModels
             }
 
             OnPropertyChanged("OrderNumber");
+            OnPropertyChanged("FulfillmentStatusText");
             OnPropertyChanged("TotalAmount");
             OnPropertyChanged("PaidAmount");
             OnPropertyChanged("ChangeAmount");

@@ -4,7 +4,8 @@ namespace cyleTec.Core.BindingProviders
 {
     /// <summary>
     /// Binds the payment result (TransactionStatusFragment) to TransactionStatusViewModel: the
-    /// payments, the summary (total, paid, change) and the new-sale button.
+    /// payments, the fulfilment of the items (the header), the summary (total, paid, change) and the
+    /// new-sale button.
     /// </summary>
     public class TransactionStatusBindingProvider : BindingProvider
     {
@@ -15,6 +16,7 @@ namespace cyleTec.Core.BindingProviders
             AddBinding("DoneButton", BindableProperties.CommandProperty, "NewSaleCommand");
             AddBinding("TotalLabel", BindableProperties.TextProperty, new BindingDescription("TotalAmount") { StringFormat = "{0:C}" });
             AddBinding("TotalPaidLabel", BindableProperties.TextProperty, new BindingDescription("PaidAmount") { StringFormat = "{0:C}" });
+            AddBinding("FulfillmentStatusLabel", BindableProperties.TextProperty, "FulfillmentStatusText");
             AddBinding("ChangeLabel", BindableProperties.TextProperty, new BindingDescription("ChangeAmount") { StringFormat = "{0:C}" });
         }
     }
