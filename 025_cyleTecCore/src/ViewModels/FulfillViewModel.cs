@@ -10,7 +10,7 @@ namespace cyleTec.ViewModels
 {
     /// <summary>
     /// Marks lines of an order fulfilled (opened with the order's OrderViewModel): the lines not
-    /// yet fulfilled are listed; Done marks the chosen ones.
+    /// yet fulfilled (nor voided) are listed; Done marks the chosen ones.
     /// </summary>
     public class FulfillViewModel : AppListViewModelBase<OrderDetail>
     {
@@ -28,7 +28,7 @@ namespace cyleTec.ViewModels
 
             var order = parameter != null ? parameter.Data as OrderViewModel : null;
             this.SourceItems = order != null
-                ? order.Order.Details.Where(o => o.ParentId == null && o.FulfillmentStatus != "fulfilled").ToList()
+                ? order.Order.Details.Where(o => o.ParentId == null && o.FulfillmentStatus != "fulfilled" && o.FulfillmentStatus != OrderDetail.CancelStatus).ToList()
                 : new List<OrderDetail>();
             this.SelectedItems = new List<object>();
         }
