@@ -60,6 +60,19 @@ namespace cymeTia.Tests
             Assert.Contains("\"Americano\"", after);
         }
 
+        // Job 4: another cashier takes over from the side menu's Change User; the main screen comes back with them.
+        [Fact]
+        public void ChangingTheUserReturnsToTheMainScreenWithTheNewCashier()
+        {
+            var output = HostRun.Run(HostRun.ToMainScreen + "menu home\npick recycler_view 5\nscreen\npick recycler_view 1\nscreen\n" +
+                "tap Button5\ntap Button6\ntap Button7\ntap Button8\nmenu home\npick recycler_view 4\nscreen\npick recycler_view 7\nquit\n", service.Url);
+
+            Assert.Contains("activity: MainDrawerActivity", output.After("tap Button8"));
+            var about = output.After("pick recycler_view 7");
+            Assert.Contains("fragments: NavigationListFragment, AboutFragment", about);
+            Assert.Contains("TextView \"Budi Santoso\"", about);
+        }
+
         [Fact]
         public void AWrongPinIsRefusedWithTheAppsMessage()
         {

@@ -71,19 +71,12 @@ namespace cyleTec.ViewModels
                 return;
             }
 
-            var appViewModel = Container.Current.Resolve<AppViewModel>();
-            bool firstSignIn = appViewModel.CurrentEmployee == null;
+            Container.Current.Resolve<AppViewModel>().CurrentEmployee = accepted;
 
-            appViewModel.CurrentEmployee = accepted;
-
-            if (firstSignIn)
-            {
-                // Without an open shift the register shows as closed until one is opened.
-                bool open = await new ApplicationServices.ShiftService().GetOpenShiftAsync() != null;
-                this.NavigationService.Navigate(new NavigationTarget(open ? typeof(DrawerViewModel) : typeof(RegisterClosedViewModel)));
-            }
-            else
-                this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done));
+            // Without an open shift the register shows as closed until one is opened; a change of user goes back
+            // to the main screen (a root view: the user grid and this screen close on the way).
+            bool open = await new ApplicationServices.ShiftService().GetOpenShiftAsync() != null;
+            this.NavigationService.Navigate(new NavigationTarget(open ? typeof(DrawerViewModel) : typeof(RegisterClosedViewModel)));
         }
     }
 }
