@@ -51,5 +51,15 @@ namespace cymeTia.Tests
             Assert.Contains("fragments: CartFragment", retrieved);
             Assert.Contains("TextView #productNameLabel_textview \"Americano\"", retrieved);
         }
+
+        // The side menu's Tables: a picked table takes the current order (the cart button names it).
+        [Fact]
+        public void APickedTableTakesTheOrder()
+        {
+            var output = HostRun.Run(HostRun.ToMainScreen + "menu home\npick recycler_view 1\nscreen\npick recycler_view 0\nquit\n", service.Url);
+
+            Assert.Contains("fragments: TableListFragment", output.After("pick recycler_view 1"));
+            Assert.Contains("Button #CartButton \"T1 - Cart (0) ¤0.00\"", output.After("pick recycler_view 0"));
+        }
     }
 }

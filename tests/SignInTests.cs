@@ -82,4 +82,28 @@ namespace cymeTia.Tests
             Assert.DoesNotContain("ImportActivity", output);
         }
     }
+
+    // Its own remote service: a changed PIN must not reach the other sign-in tests' store.
+    public class ChangePinTests : IClassFixture<RemoteService>
+    {
+        private readonly RemoteService service;
+
+        public ChangePinTests(RemoteService service)
+        {
+            this.service = service;
+        }
+
+        // Job 4: the cashier changes their PIN (current, new, new again); the old one no longer signs in.
+        [Fact]
+        public void AChangedPinReplacesTheOldOne()
+        {
+            const string OldPin = "tap Button1\ntap Button2\ntap Button3\ntap Button4\n", NewPin = "tap Button4\ntap Button3\ntap Button2\ntap Button1\n";
+            var output = HostRun.Run(HostRun.ToMainScreen + "menu home\npick recycler_view 6\nscreen\n" + OldPin + NewPin + NewPin +
+                "screen\nmenu home\npick recycler_view 5\nscreen\npick recycler_view 0\nscreen\n" + OldPin + "screen\nquit\n", service.Url);
+
+            Assert.Contains("fragments: ChangeUserPinFragment", output);
+            var signIn = output.After("pick recycler_view 0");
+            Assert.Contains("message: The PIN is not correct.", signIn);
+        }
+    }
 }
