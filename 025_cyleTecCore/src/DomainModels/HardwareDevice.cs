@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Intersoft.Crosslight.Services.Connectivity;
 
 namespace cyleTec.DomainModels
@@ -33,14 +34,27 @@ namespace cyleTec.DomainModels
             get { return this.IsBluetooth ? "Bluetooth " + this.Address : this.Address + ":" + this.Port; }
         }
 
+        private static readonly Dictionary<string, PeripheralDevice> Peripherals = new Dictionary<string, PeripheralDevice>();
+
         /// <summary>
-        /// The connectivity services' description of the device.
+        /// The connectivity services' description of the device: the same one each time, so what a
+        /// connect keeps on it (a card reader's native reader) is there when the device is used.
         /// </summary>
         public PeripheralDevice ToPeripheralDevice()
         {
-            return this.IsBluetooth
-                ? new PeripheralDevice(this.Name, this.Address)
-                : new PeripheralDevice(this.Name, this.Address, null, this.Port);
+            string key = this.Kind + "|" + this.Name + "|" + this.Description;
+            lock (Peripherals)
+            {
+                PeripheralDevice device;
+                if (!Peripherals.TryGetValue(key, out device))
+                {
+                    device = this.IsBluetooth
+                        ? new PeripheralDevice(this.Name, this.Address, (string)null)
+                        : new PeripheralDevice(this.Name, this.Address, null, this.Port);
+                    Peripherals[key] = device;
+                }
+                return device;
+            }
         }
 
         public override string ToString()

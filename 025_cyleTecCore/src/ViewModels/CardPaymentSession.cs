@@ -78,7 +78,16 @@ namespace cyleTec.ViewModels
                 if (!string.IsNullOrEmpty(this.Result.ErrorMessage))
                     return this.Result.ErrorMessage;
 
-                return this.Result.Exception != null ? this.Result.Exception.Message : "The card payment was declined.";
+                if (this.Result.Exception != null)
+                    return this.Result.Exception.Message;
+
+                // the reader's service refused before the card was read
+                if (this.Result.Status == TransactionStatus.InitializationFailed)
+                    return "The card reader's payment service is not initialized.";
+                if (this.Result.Status == TransactionStatus.FailedVerifyFgsPin || this.Result.Status == TransactionStatus.VerifyError)
+                    return "The staff PIN for card payments was not verified.";
+
+                return "The card payment was declined.";
             }
         }
     }

@@ -74,9 +74,28 @@ namespace cyleTec.ViewModels
             return data;
         }
 
+        /// <summary>
+        /// The card reader service of the reader's model: the peripheral services pick a reader's
+        /// adapter by the model its name starts with, so a CP100 (CP100S) reader pays through the
+        /// Jalrania service, an ST100 or MP200 reader through the DaltaTia service, any other reader
+        /// through the generic one.
+        /// </summary>
+        private static ICardReaderService GetReaderService(cyleTec.DomainModels.HardwareDevice reader)
+        {
+            string name = reader != null && reader.Name != null ? reader.Name : string.Empty;
+
+            if (name.StartsWith("CP100"))
+                return ServiceProvider.GetService<Intersoft.Crosslight.Services.Payment.IJalraniaCardReaderService>();
+
+            if (name.StartsWith("ST100") || name.StartsWith("MP200"))
+                return ServiceProvider.GetService<Intersoft.Crosslight.Services.Payment.IDaltaTiaCardReaderService>();
+
+            return ServiceProvider.GetService<ICardReaderService>();
+        }
+
         private async void RunAsync()
         {
-            var service = ServiceProvider.GetService<ICardReaderService>();
+            var service = GetReaderService(this.Session != null ? this.Session.Reader : null);
 
             if (this.Session == null || this.Session.Reader == null || service == null)
             {

@@ -1,5 +1,6 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
-// The device has no Bluetooth: DefaultAdapter is null, as on a device without the hardware.
+// The device's Bluetooth is off (no radio here): DefaultAdapter is there but not enabled, so it
+// pairs with nothing, finds nothing and connects to nothing.
 using System.Collections.Generic;
 
 namespace Android.Bluetooth
@@ -23,7 +24,9 @@ namespace Android.Bluetooth
 
         BluetoothAdapter() { }
 
-        public static BluetoothAdapter DefaultAdapter => null;
+        static readonly BluetoothAdapter Default = new BluetoothAdapter();
+
+        public static BluetoothAdapter DefaultAdapter => Default;
 
         public virtual bool IsEnabled => false;
         public virtual ICollection<BluetoothDevice> BondedDevices => new List<BluetoothDevice>();
