@@ -87,6 +87,10 @@ namespace cyleTec.ViewModels
                 if (this.Result.Status == TransactionStatus.FailedVerifyFgsPin || this.Result.Status == TransactionStatus.VerifyError)
                     return "The staff PIN for card payments was not verified.";
 
+                // a reader's service does not call a reader that is not connected
+                if (this.Reader != null && !this.Reader.ToPeripheralDevice().IsConnected)
+                    return "The card reader is not connected.";
+
                 return "The card payment was declined.";
             }
         }
