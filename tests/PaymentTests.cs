@@ -2,7 +2,9 @@ using Xunit;
 
 namespace cymeTia.Tests
 {
-    // Job 13 with the remote service's sync: a cash sale is paid, its status shows, and Sync uploads the order.
+    // Job 13 with the remote service's sync: a cash sale is paid, its status shows, and Sync uploads the order; jobs 14
+    // and 15: a card reader added in the settings, and an e-wallet, each ending on the app's own refusal (no reader
+    // and no e-wallet provider answer here).
     public class PaymentTests : IClassFixture<RemoteService>
     {
         private readonly RemoteService service;
@@ -24,6 +26,33 @@ namespace cymeTia.Tests
             var uploaded = service.Get("api/Order?$orderby=CreatedDate%20desc&$top=1");
             Assert.Contains("\"Status\":\"completed\"", uploaded);
             Assert.Contains("\"TotalAmount\":30000.0", uploaded);
+        }
+
+        [Fact]
+        public void AnEWalletPaymentAsksForThePhoneAndTellsWhyItCannotBeTaken()
+        {
+            var output = HostRun.Run(HostRun.ToCart + "tap MakePaymentButton\nscreen\npick recycler_view 3\nscreen\npick recycler_view 1\nscreen\n" +
+                "type \"OVO phone number\" 0812555\ntap DialogPositiveButton\nquit\n", service.Url);
+
+            Assert.Contains("fragments: OvoInputFragment", output.After("pick recycler_view 1"));
+            var dialog = output.After("tap DialogPositiveButton");
+            Assert.Contains("fragments: PosOvoDialogFragment", dialog);
+            Assert.Contains("E-wallet payments (OVO) are not available", dialog);
+        }
+
+        // The reader's model is told by its name (MP200): its own payment service answers, not a generic one.
+        [Fact]
+        public void ACardPaymentGoesToTheAddedReadersServiceAndShowsItsAnswer()
+        {
+            var output = HostRun.Run(HostRun.ToMainScreen + "screen\nmenu home\npick recycler_view 4\nscreen\npick recycler_view 5\n" +
+                "tap AddButton\nscreen\npick recycler_view 2\nscreen\npick recycler_view 0\nscreen\ntype \"Name\" MP200 0042\n" +
+                "type \"Address\" 00:11:22:33:44:55\nmenu Save\nscreen\nmenu home\nmenu home\npick recycler_view 0\nscreen\n" +
+                "pick recycler_view 0\ntap DoneButton\ntap CartButton\ntap MakePaymentButton\nscreen\npick recycler_view 1\nscreen\n" +
+                "pick recycler_view 2\nscreen\ntap DialogPositiveButton\nscreen\npick recycler_view 0\nscreen\n" +
+                "tap DialogPositiveButton\nscreen\nscreen\nquit\n", service.Url);
+
+            Assert.Contains("\"MP200 0042\"", output.After("menu Save"));
+            Assert.Contains("The card reader's payment service is not initialized.", output.After("tap DialogPositiveButton"));
         }
     }
 }
