@@ -356,6 +356,7 @@ public static class Program
             PrintContent(d.Window);
         }
         foreach (var t in Toast.TakeShown()) Console.WriteLine("toast: " + t.Text);
+        foreach (var i in ActivityThread.TakeStartedElsewhere()) Console.WriteLine("intent: " + i);
         foreach (var s in Android.Support.Design.Widget.Snackbar.TakeShown()) Console.WriteLine("snackbar: " + s.Text);
         foreach (var n in NotificationManager.Posted) Console.WriteLine("notification " + n.Key + ": " + n.Value.Extras.GetString("android.title") + " " + n.Value.Extras.GetString("android.text"));
         Console.WriteLine("================");

@@ -13,6 +13,7 @@ namespace cyleTec
             AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
             AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Name" }, true);
             AddBinding("ClearButton", BindableProperties.CommandProperty, "ClearCommand");
+            AddBinding("MailButton", BindableProperties.CommandProperty, "MailCommand");
         }
     }
 }

@@ -11,6 +11,7 @@ namespace cyleTec
         public SQLSaveErrorDataBindingProvider()
         {
             AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
+            AddBinding("MailButton", BindableProperties.CommandProperty, "MailCommand");
         }
     }
 }

@@ -14,6 +14,7 @@ namespace cyleTec.BindingProviders
             AddBinding("TableView", BindableProperties.SelectedItemProperty, "SelectedItem", BindingMode.TwoWay);
             AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Message", DetailMemberPath = "Detail" }, true);
             AddBinding("ClearButton", BindableProperties.CommandProperty, "ClearCommand");
+            AddBinding("MailButton", BindableProperties.CommandProperty, "MailCommand");
             AddBinding("FilterButton", BindableProperties.CommandProperty, "FilterCommand");
         }
     }

@@ -2,8 +2,11 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using System.Reflection;
+using Intersoft.AppFramework;
 using Intersoft.Crosslight;
+using Intersoft.Crosslight.Mobile;
 using Intersoft.Crosslight.ViewModels;
 
 namespace cyleTec.ViewModels
@@ -150,6 +153,21 @@ namespace cyleTec.ViewModels
 
         protected virtual void OnSelectedItemChanged(T item)
         {
+        }
+
+        /// <summary>
+        /// Opens the device's mail app with a mail of the shown items: the list's title as subject,
+        /// each item as a line of the body (the mail service reads the body as HTML); no recipient.
+        /// </summary>
+        protected async void ExecuteMail(object parameter)
+        {
+            var mailService = ServiceProvider.GetService<IMailService>();
+            if (mailService == null)
+                return;
+
+            mailService.SetOwner(this);
+            var lines = this.Items.Cast<object>().Where(o => o != null).Select(o => WebUtility.HtmlEncode(o.ToString()));
+            await mailService.ComposeMailAsync(new MailMessage { Subject = this.Title, Body = string.Join("<br/>", lines) });
         }
     }
 }

@@ -17,9 +17,12 @@ namespace cyleTec.ViewModels
             this.Title = "Logs";
             this.ClearCommand = new DelegateCommand(ExecuteClear);
             this.FilterCommand = new DelegateCommand(ExecuteFilter);
+            this.MailCommand = new DelegateCommand(ExecuteMail);
         }
 
         public DelegateCommand ClearCommand { get; private set; }
+
+        public DelegateCommand MailCommand { get; private set; }
 
         public DelegateCommand FilterCommand { get; private set; }
 

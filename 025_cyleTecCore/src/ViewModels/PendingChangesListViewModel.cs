@@ -16,9 +16,12 @@ namespace cyleTec.ViewModels
         {
             this.Title = "Pending Changes";
             this.ClearCommand = new DelegateCommand(ExecuteClear);
+            this.MailCommand = new DelegateCommand(ExecuteMail);
         }
 
         public DelegateCommand ClearCommand { get; private set; }
+
+        public DelegateCommand MailCommand { get; private set; }
 
         public override void Navigated(NavigatedParameter parameter)
         {

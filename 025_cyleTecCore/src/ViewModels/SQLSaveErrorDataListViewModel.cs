@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Intersoft.Crosslight;
+using Intersoft.Crosslight.Input;
 
 namespace cyleTec.ViewModels
 {
@@ -12,7 +13,10 @@ namespace cyleTec.ViewModels
         public SQLSaveErrorDataListViewModel()
         {
             this.Title = "Save Error";
+            this.MailCommand = new DelegateCommand(ExecuteMail);
         }
+
+        public DelegateCommand MailCommand { get; private set; }
 
         public override void Navigated(NavigatedParameter parameter)
         {

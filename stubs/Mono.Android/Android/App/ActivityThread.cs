@@ -43,6 +43,13 @@ namespace Android.App
         internal static void DialogShown(Dialog d) { lock (gate) { dialogs.Remove(d); dialogs.Add(d); } }
         internal static void DialogDismissed(Dialog d) { lock (gate) dialogs.Remove(d); }
 
+        /// <summary>Intents for another app's activity (a mail app...), started since the last call, for the host to print:
+        /// the action, the type and the extras, one a line.</summary>
+        public static IReadOnlyList<string> TakeStartedElsewhere() { lock (gate) { var r = elsewhere.ToList(); elsewhere.Clear(); return r; } }
+        static readonly List<string> elsewhere = new List<string>();
+        static string Describe(Intent i) => i.Action + (i.Type != null ? " type=" + i.Type : "") + string.Concat((i.Extras?.Map ?? new Dictionary<string, object>())
+            .Select(kv => "\n  " + kv.Key + ": " + (kv.Value is Array a ? string.Join(", ", a.Cast<object>()) : kv.Value)));
+
         static global::Android.OS.Handler Ui => ui ?? (ui = new global::Android.OS.Handler(global::Android.OS.Looper.MainLooper));
         internal static void Post(Action a) => Ui.Post(a);
 
@@ -114,6 +121,8 @@ namespace Android.App
                 return;
             }
             var type = Resolve(intent);
+            // An implicit intent that no activity of this app takes goes to another app: recorded, not run here.
+            if (type == null && intent?.Component == null && intent?.Action != null) { lock (gate) elsewhere.Add(Describe(intent)); return; }
             if (type == null || !typeof(Activity).IsAssignableFrom(type))
                 throw new InvalidOperationException("No Activity found to handle " + intent);
             var caller = from as Activity;
