@@ -12,7 +12,7 @@ namespace cyleTec
         {
             AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
             AddBinding("TableView", BindableProperties.SelectedItemProperty, "SelectedItem", BindingMode.TwoWay);
-            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "OrderNumber", DetailMemberPath = "TotalAmount" }, true);
+            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "OrderNumber", ItemBindings = { new BindingContext("DetailTextLabel", BindableProperties.TextProperty, new BindingDescription("TotalAmount") { StringFormat = "{0:C}" }) } }, true);
             AddBinding("TableView", BindableProperties.DetailNavigationTargetProperty, new NavigationTarget(typeof(cyleTec.ViewModels.OrderListDetailViewModel)), true);
             AddBinding("FilterButton", BindableProperties.CommandProperty, "FilterCommand");
         }

@@ -11,7 +11,7 @@ namespace cyleTec.Core.BindingProviders
         public OrderListDetailBindingProvider()
         {
             AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
-            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "OrderDetail.Title", DetailMemberPath = "OrderDetail.DisplayPrice" }, true);
+            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "OrderDetail.Title", ItemBindings = { new BindingContext("DetailTextLabel", BindableProperties.TextProperty, new BindingDescription("OrderDetail.DisplayPrice") { StringFormat = "{0:C}" }) } }, true);
             AddBinding("ReceiptButton", BindableProperties.CommandProperty, "ReceiptCommand");
             AddBinding("AddNoteButton", BindableProperties.CommandProperty, "NoteCommand");
             AddBinding("EditNoteButton", BindableProperties.CommandProperty, "NoteCommand");

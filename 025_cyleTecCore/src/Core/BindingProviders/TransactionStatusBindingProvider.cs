@@ -12,7 +12,7 @@ namespace cyleTec.Core.BindingProviders
         public TransactionStatusBindingProvider()
         {
             AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
-            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Name", DetailMemberPath = "Amount" }, true);
+            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Name", ItemBindings = { new BindingContext("DetailTextLabel", BindableProperties.TextProperty, new BindingDescription("Amount") { StringFormat = "{0:C}" }) } }, true);
             AddBinding("DoneButton", BindableProperties.CommandProperty, "NewSaleCommand");
             AddBinding("TotalLabel", BindableProperties.TextProperty, new BindingDescription("TotalAmount") { StringFormat = "{0:C}" });
             AddBinding("TotalPaidLabel", BindableProperties.TextProperty, new BindingDescription("PaidAmount") { StringFormat = "{0:C}" });
