@@ -2,8 +2,8 @@ using Xunit;
 
 namespace cymeTia.Tests
 {
-    // Jobs 22-24: a printer added by hand in Settings > Hardware, the sync status and the connection check of the
-    // side menu's Diagnostic.
+    // Jobs 22-24: a printer added by hand in Settings > Hardware, the sync status, the connection check and the logs'
+    // mail of the side menu's Diagnostic.
     public class HardwareDiagnosticsTests : IClassFixture<RemoteService>
     {
         private readonly RemoteService service;
@@ -45,6 +45,17 @@ namespace cymeTia.Tests
             var output = HostRun.Run(HostRun.ToMainScreen + "menu home\npick recycler_view 7\nscreen\npick recycler_view 10\nscreen\nmenu Start\nquit\n", service.Url);
 
             Assert.Contains("Store service: OK (200)", output.After("menu Start"));
+        }
+
+        // The mail app is another app: what the register hands it is the intent the host sees leave.
+        [Fact]
+        public void TheLogsAreHandedToTheMailApp()
+        {
+            var output = HostRun.Run(HostRun.ToMainScreen + "menu home\npick recycler_view 7\nscreen\npick recycler_view 8\nscreen\nmenu Mail\nquit\n", service.Url);
+
+            var mailed = output.After("menu Mail");
+            Assert.Contains("intent: android.intent.action.SEND type=message/rfc822", mailed);
+            Assert.Contains("SUBJECT: Logs", mailed);
         }
     }
 }
