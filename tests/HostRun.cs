@@ -8,9 +8,10 @@ namespace cymeTia.Tests
     // given commands on standard input; returns what it printed.
     public static class HostRun
     {
-        // From the start to the main screen: sign in, pick the first user, enter the PIN, open a shift.
+        // From the start to the main screen: sign in, pick the outlet (first start), pick the first user, enter the PIN,
+        // open a shift.
         public const string ToMainScreen = "type edtStoreId demo\ntype UsernameTextField ani\ntype PasswordTextField 1234\n" +
-            "tap LoginButton\npick recycler_view 0\ntap Button1\ntap Button2\ntap Button3\ntap Button4\n" +
+            "tap LoginButton\npick recycler_view 0\npick recycler_view 0\ntap Button1\ntap Button2\ntap Button3\ntap Button4\n" +
             "tap OpenShiftButton\ntype \"Cash in drawer\" 100\ntap DialogPositiveButton\n";
 
         // The first product in the cart (Americano), then the cart open.

@@ -26,6 +26,7 @@ namespace cymeTia.Tests
             var uploaded = service.Get("api/Order?$orderby=CreatedDate%20desc&$top=1");
             Assert.Contains("\"Status\":\"completed\"", uploaded);
             Assert.Contains("\"TotalAmount\":30000.0", uploaded);
+            Assert.Contains("\"OutletId\":\"10000000-0000-4000-8000-000000000001\"", uploaded);
         }
 
         [Fact]

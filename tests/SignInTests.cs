@@ -22,13 +22,17 @@ namespace cymeTia.Tests
             Assert.DoesNotContain("FATAL EXCEPTION", output);
         }
 
-        // Job 3: the data download fills the local database; the users of the store show to pick from.
+        // Job 3: the data download fills the local database; the first start asks for the outlet, then the users of
+        // the store show to pick from.
         [Fact]
-        public void TheDownloadedUsersShowOnTheChangeUserScreen()
+        public void TheDownloadedOutletAndUsersShowToPickFrom()
         {
-            var output = HostRun.Run(Fields + "type PasswordTextField 1234\ntap LoginButton\nquit\n", service.Url);
-            var after = output.Substring(output.IndexOf("> tap LoginButton"));
+            var output = HostRun.Run(Fields + "type PasswordTextField 1234\ntap LoginButton\npick recycler_view 0\nquit\n", service.Url);
 
+            var outlets = output.After("tap LoginButton");
+            Assert.Contains("fragments: OutletListFragment", outlets);
+            Assert.Contains("TextView #TextLabel \"Demo Coffee Central\"", outlets);
+            var after = output.After("pick recycler_view 0");
             Assert.Contains("activity: ChangeUserActivity", after);
             Assert.Contains("TextView #TextLabel \"Ani Wijaya\"", after);
             Assert.Contains("TextView #TextLabel \"Budi Santoso\"", after);
@@ -38,7 +42,7 @@ namespace cymeTia.Tests
         [Fact]
         public void APickedUserSignsInWithTheirPin()
         {
-            var output = HostRun.Run(Fields + "type PasswordTextField 1234\ntap LoginButton\npick recycler_view 0\n" +
+            var output = HostRun.Run(Fields + "type PasswordTextField 1234\ntap LoginButton\npick recycler_view 0\npick recycler_view 0\n" +
                 "tap Button1\ntap Button2\ntap Button3\ntap Button4\nquit\n", service.Url);
 
             Assert.Contains("TextView #TextLabel \"Enter the PIN of Ani Wijaya\"", output);
@@ -50,9 +54,7 @@ namespace cymeTia.Tests
         [Fact]
         public void OpeningAShiftShowsTheDownloadedProducts()
         {
-            var output = HostRun.Run(Fields + "type PasswordTextField 1234\ntap LoginButton\npick recycler_view 0\n" +
-                "tap Button1\ntap Button2\ntap Button3\ntap Button4\ntap OpenShiftButton\n" +
-                "type \"Cash in drawer\" 100\ntap DialogPositiveButton\nquit\n", service.Url);
+            var output = HostRun.Run(HostRun.ToMainScreen + "quit\n", service.Url);
             var after = output.Substring(output.IndexOf("> tap DialogPositiveButton"));
 
             Assert.Contains("activity: MainDrawerActivity", after);

@@ -84,7 +84,14 @@ namespace cyleTec.ViewModels
                 }
 
                 this.StatusText = null;
-                this.NavigationService.Navigate(new NavigationTarget(typeof(ChangeUserViewModel)));
+
+                // The register sells from one of the store's outlets (its prices, stock and tables): the first
+                // start asks which, then the users show.
+                if (Container.Current.Resolve<CommerceAppSettings>().OutletId == Guid.Empty)
+                    this.NavigationService.Navigate(new NavigationTarget(typeof(OutletListViewModel), NavigationMode.Modal),
+                        result => ServiceProvider.GetService<IViewService>().RunOnUIThread(ShowUsers));
+                else
+                    ShowUsers();
             }
             catch (Exception ex)
             {
@@ -95,6 +102,11 @@ namespace cyleTec.ViewModels
             {
                 this.IsImporting = false;
             }
+        }
+
+        private void ShowUsers()
+        {
+            this.NavigationService.Navigate(new NavigationTarget(typeof(ChangeUserViewModel)));
         }
     }
 }

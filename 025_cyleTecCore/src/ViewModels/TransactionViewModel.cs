@@ -159,10 +159,13 @@ namespace cyleTec.ViewModels
                     line.FulfillmentStatus = "fulfilled";
             }
 
-            // The order is the cashier's who took its payment (an order started before the sign-in has none).
+            // The order is the cashier's who took its payment, at the register's outlet (an order started before the
+            // sign-in and the outlet's pick has neither).
             var employee = Container.Current.Resolve<AppViewModel>().CurrentEmployee;
             if (order.EmployeeId == null && employee != null)
                 order.EmployeeId = employee.Id;
+            if (order.OutletId == Guid.Empty)
+                order.OutletId = this.OrderViewModel.CommerceAppSettings.OutletId;
 
             if (string.IsNullOrEmpty(order.OrderNumber))
                 order.OrderNumber = order.CreatedDate.ToLocalTime().ToString("yyMMddHHmmss");
