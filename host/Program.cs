@@ -32,7 +32,10 @@ public static class Program
             return 2;
         }
 
-        Console.WriteLine("device: " + Build.Manufacturer + " " + Build.Model + ", Android " + Build.VERSION.Release + "; app data in " + ActivityThread.DataDirectory);
+        // HOST_DEVICE=tablet plays a tablet: a large screen (the app's tablet-only screens are chosen by it)
+        var tablet = System.Environment.GetEnvironmentVariable("HOST_DEVICE") == "tablet";
+        if (tablet) Android.Content.Res.Resources.System.Configuration.ScreenLayout = Android.Content.Res.ScreenLayout.SizeLarge;
+        Console.WriteLine("device: " + Build.Manufacturer + " " + Build.Model + (tablet ? " as a tablet (large screen)" : "") + ", Android " + Build.VERSION.Release + "; app data in " + ActivityThread.DataDirectory);
         Step(() => ActivityThread.StartApplication(appType));
         Step(() => ActivityThread.LaunchMain(launcher));
         PrintScreen();

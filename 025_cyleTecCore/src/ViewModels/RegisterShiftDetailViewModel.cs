@@ -38,6 +38,8 @@ namespace cyleTec.ViewModels
         {
             base.Navigated(parameter);
 
+            // no shift given (a tablet's detail side at first): the open one, also for the activities beside it
+            ShiftService.ViewedShift = parameter != null ? parameter.Data as RegisterShift : null;
             _shift = (parameter != null ? parameter.Data as RegisterShift : null) ?? await new ShiftService().GetOpenShiftAsync();
             ShiftService.ViewedShift = _shift;
             await ReloadAsync();

@@ -33,12 +33,6 @@ namespace cyleTec.ViewModels
 
         public DelegateCommand AccountCommand { get; private set; }
 
-        protected override void OnSelectedItemChanged(NavigationItem item)
-        {
-            if (item != null && item.Target == null && item.Command != null && item.Command.CanExecute(item))
-                item.Command.Execute(item);
-        }
-
         /// <summary>
         /// Shows the signed-in account (its form is a dialog).
         /// </summary>

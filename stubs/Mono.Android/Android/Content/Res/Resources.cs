@@ -8,7 +8,7 @@ namespace Android.Content.Res
 {
     public partial class Resources : global::Java.Lang.Object
     {
-        internal static readonly Resources System = new Resources();
+        public static Resources System { get; } = new Resources();
 
         public virtual global::Android.Util.DisplayMetrics DisplayMetrics { get; } = new global::Android.Util.DisplayMetrics();
         public virtual Configuration Configuration { get; } = new Configuration();
