@@ -9,6 +9,8 @@ namespace cyleTec.ViewModels
     /// </summary>
     public class DiagnosticViewModel : AppListViewModelBase<DiagnosticItem>
     {
+        private bool _opened;
+
         public DiagnosticViewModel()
         {
             this.Title = "Diagnostic";
@@ -42,7 +44,22 @@ namespace cyleTec.ViewModels
             if (item == null || item.Target == null)
                 return;
 
-            this.SelectedItem = null;
+            // On a tablet the list is the master of a split: a pick shows in its detail side (a pending-data
+            // entry opens its own screen); the entry the split selects as it opens waits for a pick, as that
+            // first entry's screen would take the user away from the list.
+            bool tablet = this.Context.Device.Kind == DeviceKind.Tablet;
+            if (tablet && !_opened)
+            {
+                _opened = true;
+                this.SelectedItem = null;
+                return;
+            }
+
+            if (tablet)
+                item.Target.Parameter.NavigationTargetKind = NavigationTargetKind.Detail;
+            else
+                this.SelectedItem = null;
+
             this.NavigationService.Navigate(item.Target);
         }
     }
