@@ -20,7 +20,7 @@ namespace cymeTia.Tests
         // The text after the last time COMMAND was typed.
         public static string After(this string output, string command) => output.Substring(output.LastIndexOf("> " + command));
 
-        public static string Run(string commands, string serviceUrl = null, string dataDirectory = null)
+        public static string Run(string commands, string serviceUrl = null, string dataDirectory = null, string device = null)
         {
             var hostDll = Path.Combine(AppContext.BaseDirectory, "host.dll");
             var info = new ProcessStartInfo("dotnet", "\"" + hostDll + "\"")
@@ -31,6 +31,7 @@ namespace cymeTia.Tests
                 UseShellExecute = false,
             };
             if (serviceUrl != null) info.Environment["CYMETIA_SERVICE_URL"] = serviceUrl;
+            if (device != null) info.Environment["HOST_DEVICE"] = device;   // "tablet": the host plays a tablet
             info.Environment["HOST_DATA_DIR"] = dataDirectory ?? Path.Combine(Path.GetTempPath(), "cymeTia-test-" + Guid.NewGuid().ToString("N"));
             using (var process = Process.Start(info))
             {
