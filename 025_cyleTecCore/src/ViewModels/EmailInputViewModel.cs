@@ -28,7 +28,8 @@ namespace cyleTec.ViewModels
             base.Navigated(parameter);
 
             var customer = this.OrderViewModel.Customer;
-            this.Item = new EmailInput { Email = this.OrderViewModel.Order.ReceiptEmail ?? (customer != null ? customer.Email : null) };
+            string email = this.OrderViewModel.Order.ReceiptEmail;
+            this.Item = new EmailInput { Email = !string.IsNullOrEmpty(email) ? email : (customer != null ? customer.Email : null) };
         }
 
         protected override bool OnSave(EmailInput item)

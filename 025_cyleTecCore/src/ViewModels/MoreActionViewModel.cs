@@ -24,7 +24,8 @@ namespace cyleTec.ViewModels
                 new NavigationItem("Outlet", new NavigationTarget(typeof(OutletListViewModel), NavigationMode.Modal)),
                 new NavigationItem("Collections", new NavigationTarget(typeof(CollectionListViewModel))),
                 new NavigationItem("Product View", new NavigationTarget(typeof(ProductViewSelectionViewModel))),
-                new NavigationItem("Change User", new NavigationTarget(typeof(ChangeUserViewModel)))
+                new NavigationItem("Change User", new NavigationTarget(typeof(ChangeUserViewModel))),
+                new NavigationItem("Product Type", new NavigationTarget(typeof(CheckOut.ProductTypeListViewModel)))
             };
         }
 

@@ -265,13 +265,14 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// Filters by text, or (scope "ProductType") shows the products of the named product type.
+        /// Filters by text, or (scope "ProductType") shows the products of the named product type
+        /// from every collection.
         /// </summary>
         public override void Filter(string filterText, object filterScope)
         {
             if ("ProductType".Equals(filterScope) && !string.IsNullOrEmpty(filterText))
             {
-                this.Items = this.SourceItems.Where(o => o.ProductType != null && o.ProductType.Name == filterText).ToList();
+                this.Items = _catalog.GetProducts(null).Where(o => o.ProductType != null && o.ProductType.Name == filterText).ToList();
                 return;
             }
 

@@ -19,9 +19,15 @@ namespace cyleTec.ViewModels
         {
             this.Title = "Payment Complete";
             this.NewSaleCommand = new DelegateCommand(ExecuteNewSale);
+            this.ShareCommand = new DelegateCommand(ExecuteShare);
         }
 
         public DelegateCommand NewSaleCommand { get; private set; }
+
+        /// <summary>
+        /// Sends the receipt of the order by e-mail: the address is asked for (a dialog).
+        /// </summary>
+        public DelegateCommand ShareCommand { get; private set; }
 
         public string OrderNumber { get; private set; }
 
@@ -83,6 +89,11 @@ namespace cyleTec.ViewModels
         protected override string GetFilterText(Payment item)
         {
             return item.Name;
+        }
+
+        private void ExecuteShare(object parameter)
+        {
+            this.DialogPresenter.Show(new NavigationTarget(typeof(EmailInputViewModel)), new DialogOptions(DialogButton.Save | DialogButton.Cancel));
         }
 
         private void ExecuteNewSale(object parameter)

@@ -29,6 +29,7 @@ namespace cyleTec.ViewModels
             this.DeleteCommand = new DelegateCommand(ExecuteDelete);
             this.NoteCommand = new DelegateCommand(o => ShowDialog(typeof(NoteInputViewModel), this.OrderViewModel, DialogButton.Save | DialogButton.Cancel));
             this.CustomerCommand = new DelegateCommand(o => ShowDialog(typeof(CustomerListViewModel), null, DialogButton.Cancel));
+            this.AddCustomerCommand = new DelegateCommand(o => ShowDialog(typeof(AddCustomerViewModel), null, DialogButton.Save | DialogButton.Cancel));
             this.RemoveCustomerCommand = new DelegateCommand(o => this.OrderViewModel.SetCustomer(null));
             this.PromotionCommand = new DelegateCommand(o => ShowDialog(typeof(PromotionListViewModel), null, DialogButton.Save | DialogButton.Cancel));
         }
@@ -38,6 +39,11 @@ namespace cyleTec.ViewModels
         public DelegateCommand NoteCommand { get; private set; }
 
         public DelegateCommand CustomerCommand { get; private set; }
+
+        /// <summary>
+        /// Adds a new customer to the order with the full customer form.
+        /// </summary>
+        public DelegateCommand AddCustomerCommand { get; private set; }
 
         public DelegateCommand RemoveCustomerCommand { get; private set; }
 

@@ -17,7 +17,7 @@ namespace cyleTec.Core.BindingProviders
             AddBinding("RemainingLabel", BindableProperties.TextProperty, new BindingDescription("RemainingAmount") { StringFormat = "{0:C}" });
             AddBinding("AddNoteButton", BindableProperties.CommandProperty, "NoteCommand");
             AddBinding("EditNoteButton", BindableProperties.CommandProperty, "NoteCommand");
-            AddBinding("AddCustomerButton", BindableProperties.CommandProperty, "CustomerCommand");
+            AddBinding("AddCustomerButton", BindableProperties.CommandProperty, "AddCustomerCommand");
             AddBinding("ChangeCustomerButton", BindableProperties.CommandProperty, "CustomerCommand");
             AddBinding("RemoveCustomerButton", BindableProperties.CommandProperty, "RemoveCustomerCommand");
             AddBinding("PromotionButton", BindableProperties.CommandProperty, "PromotionCommand");
