@@ -179,15 +179,17 @@ public static class Program
     {
         foreach (var w in Windows())
         {
-            var text = Tree(w.DecorView).FirstOrDefault(x => x.IsShown && x is TextView t && !(x is EditText) && t.Text == name);
-            for (var v = text; v != null; v = v.Parent as View)
-            {
-                if (v.HasOnClickListeners) return v;
-                if (v.Parent is FrameLayout frame)
-                    for (int i = frame.IndexOfChild(v) + 1; i < frame.ChildCount; i++)
-                        if (Tree(frame.GetChildAt(i)).FirstOrDefault(x => x.IsShown && x.HasOnClickListeners) is View over) return over;
-            }
-            if (text != null) return text;
+            // of the texts that read NAME (a form row may show its caption twice), the first one a tap reaches
+            var texts = Tree(w.DecorView).Where(x => x.IsShown && x is TextView t && !(x is EditText) && t.Text == name).ToList();
+            foreach (var text in texts)
+                for (var v = text; v != null; v = v.Parent as View)
+                {
+                    if (v.HasOnClickListeners) return v;
+                    if (v.Parent is FrameLayout frame)
+                        for (int i = frame.IndexOfChild(v) + 1; i < frame.ChildCount; i++)
+                            if (Tree(frame.GetChildAt(i)).FirstOrDefault(x => x.IsShown && x.HasOnClickListeners) is View over) return over;
+                }
+            if (texts.Count > 0) return texts[0];
         }
         return null;
     }

@@ -3,7 +3,7 @@ using Intersoft.Crosslight.Forms;
 namespace cyleTec.Models
 {
     /// <summary>
-    /// The fields of the new-customer form.
+    /// The fields of the new-customer form; the address opens a form of its own.
     /// </summary>
     public class CustomerInput
     {
@@ -20,7 +20,8 @@ namespace cyleTec.Models
         public string Phone { get; set; }
 
         [Display(Caption = "Address")]
-        [Editor(EditorType.MultiLineString)]
+        [Editor(EditorType.ChildNavigation)]
+        [CommandBinding("AddressCommand", SourceType = BindingSourceType.View)]
         public string Address { get; set; }
     }
 }

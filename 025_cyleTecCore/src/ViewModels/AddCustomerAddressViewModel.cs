@@ -7,7 +7,8 @@ using Intersoft.Crosslight.Forms;
 namespace cyleTec.ViewModels
 {
     /// <summary>
-    /// The address of the order's customer (for delivery); saved with the customer.
+    /// The address of the order's customer (for delivery); saved with the customer. Opened from
+    /// the customer form, the address of the customer being entered.
     /// </summary>
     [FormMetadata(typeof(AddressInput))]
     public class AddCustomerAddressViewModel : AppFormViewModelBase<AddressInput>
@@ -22,15 +23,31 @@ namespace cyleTec.ViewModels
             get { return Container.Current.Resolve<OrderViewModel>().Customer; }
         }
 
+        private AddNewCustomerViewModel _customerForm;
+
         public override void Navigated(NavigatedParameter parameter)
         {
             base.Navigated(parameter);
+
+            // Opened from the customer form: the address of the customer being entered.
+            _customerForm = parameter != null ? parameter.Data as AddNewCustomerViewModel : null;
+            if (_customerForm != null)
+            {
+                this.Item = new AddressInput { Address = _customerForm.Item.Address };
+                return;
+            }
 
             this.Item = new AddressInput { Address = this.Customer != null ? this.Customer.Address : null };
         }
 
         protected override bool OnSave(AddressInput item)
         {
+            if (_customerForm != null)
+            {
+                _customerForm.SetAddress(item.Address);
+                return true;
+            }
+
             var customer = this.Customer;
 
             if (customer == null)

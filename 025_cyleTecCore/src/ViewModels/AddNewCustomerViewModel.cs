@@ -3,7 +3,9 @@ using cyleTec.ApplicationServices;
 using cyleTec.DomainModels;
 using cyleTec.Models;
 using Intersoft.AppFramework;
+using Intersoft.Crosslight;
 using Intersoft.Crosslight.Forms;
+using Intersoft.Crosslight.Input;
 
 namespace cyleTec.ViewModels
 {
@@ -19,6 +21,26 @@ namespace cyleTec.ViewModels
         public AddNewCustomerViewModel()
         {
             this.Title = "New Customer";
+            this.AddressCommand = new DelegateCommand(ExecuteAddress);
+        }
+
+        /// <summary>
+        /// Opens the address form (a dialog) for the customer being entered.
+        /// </summary>
+        public DelegateCommand AddressCommand { get; private set; }
+
+        private void ExecuteAddress(object parameter)
+        {
+            this.DialogPresenter.Show(new NavigationTarget(typeof(AddCustomerAddressViewModel), new NavigationParameter(this)), new DialogOptions(DialogButton.Save | DialogButton.Cancel));
+        }
+
+        /// <summary>
+        /// The address entered in the address form; the form shows it.
+        /// </summary>
+        internal void SetAddress(string address)
+        {
+            this.Item.Address = address;
+            OnPropertyChanged("Item");
         }
 
         /// <summary>
