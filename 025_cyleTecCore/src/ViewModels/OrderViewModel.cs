@@ -192,6 +192,7 @@ namespace cyleTec.ViewModels
             }
 
             this.Order = order;
+            this.Customer = null;
             this.Items.Clear();
             this.FocusedCart = null;
             this.IsInEditOrderMode = false;
