@@ -28,6 +28,7 @@ namespace cyleTec.ViewModels
         private string _password;
         private bool _storeVisible;
         private bool _isBusy;
+        private string _savedStoreId;
 
         public HomeViewModel()
         {
@@ -121,6 +122,7 @@ namespace cyleTec.ViewModels
                 {
                     this.StoreId = session.StoreId;
                     this.UserName = session.UserName;
+                    _savedStoreId = session.StoreId;
                 }
             }
 
@@ -181,7 +183,13 @@ namespace cyleTec.ViewModels
                     await settingsService.Save(new StoreSession { StoreId = this.StoreId.Trim(), UserName = this.UserName.Trim() });
 
                 this.Password = null;
-                this.NavigationService.Navigate(new NavigationTarget(typeof(ImportViewModel)));
+
+                // A register that already holds this store's data (synchronized before) loads it and syncs what
+                // changed instead of downloading everything again.
+                Data.SynchronizationSetup.EnsureRegistered();
+                bool hasLocalData = string.Equals(_savedStoreId, this.StoreId.Trim(), StringComparison.OrdinalIgnoreCase)
+                    && await ServiceProvider.GetService<Intersoft.AppFramework.Services.ISynchronizationService>().GetSynchronizationInfoAsync() != null;
+                this.NavigationService.Navigate(new NavigationTarget(hasLocalData ? typeof(PosLoadSettingsViewModel) : typeof(ImportViewModel)));
             }
             else
             {

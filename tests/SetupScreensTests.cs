@@ -1,0 +1,34 @@
+using System;
+using System.IO;
+using Xunit;
+
+namespace cymeTia.Tests
+{
+    // Screens of the setup and diagnostics that a run reaches only after something came before: a second start of a
+    // register that holds its data, the printer's paper width, the device's activation, the logs and the pending lists.
+    public class SetupScreensTests : IClassFixture<RemoteService>
+    {
+        private readonly RemoteService service;
+
+        public SetupScreensTests(RemoteService service)
+        {
+            this.service = service;
+        }
+
+        // Job 3: the second start of a register on its own data loads the saved settings and the local data
+        // (LoadSettingActivity) instead of the download, then the users show.
+        [Fact]
+        public void ASecondStartLoadsTheLocalData()
+        {
+            var data = Path.Combine(Path.GetTempPath(), "cymeTia-test-" + Guid.NewGuid().ToString("N"));
+            HostRun.Run(HostRun.ToMainScreen + "quit\n", service.Url, data);
+
+            var output = HostRun.Run("type PasswordTextField 1234\ntap LoginButton\nquit\n", service.Url, data);
+
+            var after = output.After("tap LoginButton");
+            Assert.Contains("activity: ChangeUserActivity   (below: LoadSettingActivity)", after);
+            Assert.Contains("TextView #TextLabel \"Ani Wijaya\"", after);
+            Assert.DoesNotContain("ImportActivity", output);
+        }
+    }
+}
