@@ -30,5 +30,23 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #TextLabel \"Ani Wijaya\"", after);
             Assert.DoesNotContain("ImportActivity", output);
         }
+
+        // Job 22: the printer form's type row opens the printer types (PrinterTypeListFragment); the width picked
+        // shows on the form and the printer saved is listed.
+        [Fact]
+        public void ThePrinterTypeIsPickedOnThePrinterForm()
+        {
+            var output = HostRun.Run(HostRun.ToMainScreen + "menu home\npick recycler_view 4\nscreen\npick recycler_view 5\nscreen\n" +
+                "tap AddButton\nscreen\npick recycler_view 0\nscreen\npick recycler_view 0\nscreen\ntap ChildNavigationLayout\nscreen\n" +
+                "pick recycler_view 1\nscreen\ntype \"Name\" Counter printer\ntype \"Address\" 127.0.0.1\nmenu Save\nquit\n", service.Url);
+
+            var types = output.After("tap ChildNavigationLayout");
+            Assert.Contains("fragments: PrinterTypeListFragment", types);
+            Assert.Contains("TextView #TextLabel \"80 mm receipt printer\"", types);
+            var form = output.After("pick recycler_view 1");
+            Assert.Contains("fragments: AddNewPrinterFragment", form);
+            Assert.Contains("TextView #ValueText \"80 mm receipt printer\"", form);
+            Assert.Contains("TextView #TextLabel \"Counter printer\"", output.After("menu Save"));
+        }
     }
 }

@@ -135,7 +135,8 @@ namespace Intersoft.Crosslight.Android.Views
 						// configure click
 						if (NavigateActionAttribute != null || CommandBindingAttribute != null) {
 							// The handler goes on Editor, not the layout, and only when there is
-							// something to do on tap.
+							// something to do on tap; a form that binds again (its item replaced) keeps one handler.
+							Editor.Click -= OnClick;
 							Editor.Click += OnClick;
 						}
 					}

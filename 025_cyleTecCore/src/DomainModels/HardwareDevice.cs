@@ -29,6 +29,11 @@ namespace cyleTec.DomainModels
 
         public bool AutoConnect { get; set; }
 
+        /// <summary>
+        /// A receipt printer's paper width in millimetres (its printer type); 0 when not chosen or not a printer.
+        /// </summary>
+        public int PaperWidth { get; set; }
+
         public string Description
         {
             get

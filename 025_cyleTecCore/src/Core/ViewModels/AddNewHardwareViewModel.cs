@@ -28,14 +28,21 @@ namespace cyleTec.Core.ViewModels
             base.Navigated(parameter);
 
             var device = parameter != null ? parameter.Data as HardwareDevice : null;
-            this.Item = new HardwareForm
-            {
-                Name = device != null && device.Address != null ? device.Name : null,
-                IsBluetooth = device != null && device.IsBluetooth,
-                Address = device != null ? device.Address : null,
-                Port = device != null ? device.Port : 0,
-                AutoConnect = true
-            };
+            var form = CreateForm();
+            form.Name = device != null && device.Address != null ? device.Name : null;
+            form.IsBluetooth = device != null && device.IsBluetooth;
+            form.Address = device != null ? device.Address : null;
+            form.Port = device != null ? device.Port : 0;
+            form.AutoConnect = true;
+            this.Item = form;
+        }
+
+        /// <summary>
+        /// The form of this kind of device (its metadata is the view model's FormMetadata).
+        /// </summary>
+        protected virtual HardwareForm CreateForm()
+        {
+            return new HardwareForm();
         }
 
         protected override bool OnSave(HardwareForm item)
@@ -53,7 +60,8 @@ namespace cyleTec.Core.ViewModels
                 IsBluetooth = item.IsBluetooth,
                 Address = item.Address.Trim(),
                 Port = item.IsBluetooth ? 0 : item.Port,
-                AutoConnect = item.AutoConnect
+                AutoConnect = item.AutoConnect,
+                PaperWidth = item is PrinterForm ? ((PrinterForm)item).PaperWidth : 0
             };
 
             SaveAsync(device);

@@ -47,6 +47,13 @@ namespace cyleTec.Core.ViewModels
             if (_form != null && string.IsNullOrEmpty(_form.Name))
                 _form.Name = option.Name;
 
+            var printerForm = _form as cyleTec.Models.PrinterForm;
+            if (printerForm != null)
+            {
+                printerForm.PaperWidth = this.PaperWidth;
+                printerForm.PrinterType = option.Name;
+            }
+
             OnPropertyChanged("Close");
         }
     }
