@@ -48,5 +48,25 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #ValueText \"80 mm receipt printer\"", form);
             Assert.Contains("TextView #TextLabel \"Counter printer\"", output.After("menu Save"));
         }
+
+        // Job 23: a sync writes its entries to the app's log: the synchronization logs and the logs list them, and a
+        // tapped entry opens in full (SynchronizationLogDetailFragment, LogDetailFragment).
+        [Fact]
+        public void ASyncIsLoggedAndItsEntryOpens()
+        {
+            var output = HostRun.Run(HostRun.ToMainScreen + "menu home\ntap SyncButton\nmenu home\npick recycler_view 7\nscreen\n" +
+                "pick recycler_view 7\nscreen\npick recycler_view 0\nback\nback\nscreen\npick recycler_view 8\nscreen\npick recycler_view 0\nquit\n", service.Url);
+
+            var syncLogs = output.After("pick recycler_view 7");
+            Assert.Contains("fragments: SynchronizationLogsDiagnosticFragment", syncLogs);
+            Assert.Contains("Synchronization done, fetched entities: 69", syncLogs);
+            int firstPick = output.IndexOf("> pick recycler_view 0", output.IndexOf("> pick recycler_view 7"));
+            var syncDetail = output.Substring(firstPick, output.IndexOf("> back", firstPick) - firstPick);
+            Assert.Contains("fragments: SynchronizationLogDetailFragment", syncDetail);
+            Assert.Contains("Synchronization done", syncDetail);
+            var detail = output.After("pick recycler_view 0");
+            Assert.Contains("fragments: LogDetailFragment", detail);
+            Assert.Contains("Info Intersoft.AppFramework.Services.SynchronizationService", detail);
+        }
     }
 }

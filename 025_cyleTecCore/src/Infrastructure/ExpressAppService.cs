@@ -33,6 +33,8 @@ namespace cyleTec.Infrastructure
 
             // The diagnostics' log viewers read the application's log.
             Container.Current.RegisterInstance<ILogRepository>(Intersoft.Crosslight.Logging.Android.LogRepository.Current);
+            // It keeps debug entries while the diagnostics' "Enable Debug Info" is on.
+            Intersoft.Crosslight.Logging.Android.LogRepository.Current.IncludesDebug = () => Container.Current.Resolve<CommerceAppSettings>().GeneralSettings.EnableDebugInfo;
 
             // Every REST repository gets its own client, which reads and writes the app's domain
             // types by their type names.

@@ -20,6 +20,12 @@ namespace Intersoft.Crosslight.Logging.Android
 			get { return current; }
 		}
 
+		/// <summary>
+		/// Whether debug and trace entries are kept (the app's debug info setting); without it only info,
+		/// error and fatal entries are.
+		/// </summary>
+		public System.Func<bool> IncludesDebug { get; set; }
+
 		public void Add(LogEntry entry)
 		{
 			lock (entries)

@@ -74,6 +74,9 @@ namespace Intersoft.Crosslight.Logging.Android
 
 		private void Write(string level, string message, object data)
 		{
+			if ((level == "Debug" || level == "Trace") && (LogRepository.Current.IncludesDebug == null || !LogRepository.Current.IncludesDebug()))
+				return;
+
 			// the callers pass a message with placeholders and its values as the data
 			// (or named values, written after the message)
 			object[] values = data as object[];

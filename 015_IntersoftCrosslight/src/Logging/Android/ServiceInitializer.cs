@@ -13,6 +13,9 @@ namespace Intersoft.Crosslight.Logging.Android
 
 			// the loggers write to the application's log, which the log viewers read
 			ServiceProvider.GetService<ILogService>().Register<RepositoryLogger>();
+			// (by type and by category too: the framework's defaults there discard every entry)
+			ServiceProvider.GetService<ILogService>().RegisterByType(o => type => new RepositoryLogger(type.FullName));
+			ServiceProvider.GetService<ILogService>().RegisterByCategory(o => category => new RepositoryLogger(category));
 		}
 	}
 }
