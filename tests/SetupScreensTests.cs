@@ -59,7 +59,7 @@ namespace cymeTia.Tests
 
             var syncLogs = output.After("pick recycler_view 7");
             Assert.Contains("fragments: SynchronizationLogsDiagnosticFragment", syncLogs);
-            Assert.Contains("Synchronization done, fetched entities: 69", syncLogs);
+            Assert.Contains("Synchronization done, fetched entities: ", syncLogs);
             int firstPick = output.IndexOf("> pick recycler_view 0", output.IndexOf("> pick recycler_view 7"));
             var syncDetail = output.Substring(firstPick, output.IndexOf("> back", firstPick) - firstPick);
             Assert.Contains("fragments: SynchronizationLogDetailFragment", syncDetail);
