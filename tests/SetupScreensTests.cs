@@ -68,5 +68,22 @@ namespace cymeTia.Tests
             Assert.Contains("fragments: LogDetailFragment", detail);
             Assert.Contains("Info Intersoft.AppFramework.Services.SynchronizationService", detail);
         }
+
+        // Job 24: an order voided before the next upload waits among the pending changes: Diagnostic > Voided Orders
+        // lists it and its records open (VoidOrderDetailPendingChangesListFragment).
+        [Fact]
+        public void AnOrderVoidedBeforeTheUploadIsListed()
+        {
+            var output = HostRun.Run(HostRun.ToMainScreen + "menu home\npick recycler_view 2\nscreen\npick recycler_view 4\nscreen\n" +
+                "menu Refund\nscreen\npick recycler_view 2\nscreen\ntype \"Reason\" wrong order\ntap DialogPositiveButton\nscreen\n" +
+                "menu home\nmenu home\npick recycler_view 7\nscreen\npick recycler_view 3\nscreen\npick recycler_view 0\nquit\n", service.Url);
+
+            var voided = output.After("pick recycler_view 3");
+            Assert.Contains("fragments: VoidInvalidPendingChangesFragment", voided);
+            Assert.Contains("TextView #TextLabel \"Order\"", voided);
+            var records = output.After("pick recycler_view 0");
+            Assert.Contains("fragments: VoidOrderDetailPendingChangesListFragment", records);
+            Assert.Contains("TextView #TextLabel \"Order 5c000000-0000-4000-8000-000000000001\"", records);
+        }
     }
 }
