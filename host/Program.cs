@@ -125,7 +125,10 @@ public static class Program
         }
     }
 
-    static void Say(bool handled, string what) { if (!handled) Console.WriteLine("(" + what + ": nothing handled it)"); }
+    // A step the app's handlers answered false to: said to be unhandled only if nothing changed on the screen
+    // either (a framework handler may act and still answer false, as a fragment's up button does).
+    static string unhandled;
+    static void Say(bool handled, string what) { if (!handled) unhandled = what; }
 
     static int IdOf(string name)
     {
@@ -326,7 +329,24 @@ public static class Program
 
     // ---- the screen as text
 
+    static string lastScreen;
+
     static void PrintScreen()
+    {
+        var stdout = Console.Out;
+        var text = new StringWriter();
+        Console.SetOut(text);
+        try { WriteScreen(); } finally { Console.SetOut(stdout); }
+        string screen = text.ToString();
+        // what a step shows once (a toast, an intent, a snackbar) is a change; the rest is compared with the last screen
+        string Still(string x) => string.Join("\n", x.Split('\n').Where(l => !l.StartsWith("toast: ") && !l.StartsWith("intent: ") && !l.StartsWith("snackbar: ")));
+        if (unhandled != null && Still(screen) == screen && screen == Still(lastScreen ?? "")) Console.WriteLine("(" + unhandled + ": nothing handled it)");
+        unhandled = null;
+        lastScreen = screen;
+        Console.Write(screen);
+    }
+
+    static void WriteScreen()
     {
         var activities = ActivityThread.Activities;
         Console.WriteLine("==== screen ====");
@@ -408,7 +428,7 @@ public static class Program
         if (!v.Enabled) line += " (disabled)";
         if (v.Selected) line += " (selected)";
         if (ShownMenu(v) is SimpleMenu menu && menu.Items.Any(i => i.IsVisible))
-            line += " menu: " + string.Join(" | ", menu.Items.Where(i => i.IsVisible).Select(i => "\"" + i.Title + "\"" + (i.IsEnabled ? "" : " (disabled)")));
+            line += " menu: " + string.Join(" | ", menu.Items.Where(i => i.IsVisible).Select(i => "\"" + i.Title + "\"" + (i.IsCheckable ? (i.IsChecked ? " [x]" : " [ ]") : "") + (i.IsEnabled ? "" : " (disabled)")));
         Console.WriteLine(line);
         if (v is ViewGroup g)
             for (int i = 0; i < g.ChildCount; i++) PrintView(g.GetChildAt(i), depth + 1);

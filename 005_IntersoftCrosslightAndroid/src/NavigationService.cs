@@ -94,6 +94,10 @@ namespace Intersoft.Crosslight.Android
 			if (navigationAttribute != null && navigationAttribute.IsRootView)
 			{
 				target.Parameter.AddPlatformFlag(Constants.ClearTopFlag, true);
+				// A root view that is navigated to (not shown modally over the current screen) becomes the
+				// task's only screen: the screens before it are left behind.
+				if (target.Parameter.NavigationMode != NavigationMode.Modal)
+					intent.AddFlags(ActivityFlags.NewTask | ActivityFlags.ClearTask);
 			}
 			if (target.Parameter.Flags != null)
 			{

@@ -322,9 +322,10 @@ namespace Intersoft.Crosslight.Android {
                                         innerRightLayout.PaddingBottom);
 
                                 // A MaxWidth or MaxHeight of 0 or less keeps the inflated layout's
-                                // own dimension. This assumes LayoutParameters is non-null after
-                                // inflating with a null parent.
-                                LinearLayout.LayoutParams layoutSettings = new LinearLayout.LayoutParams((settings.MaxWidth > 0.0f) ? Convert.ToInt32(settings.MaxWidth) : toastLayout.LayoutParameters.Width, (settings.MaxHeight > 0.0f) ? Convert.ToInt32(settings.MaxHeight) : toastLayout.LayoutParameters.Height);
+                                // own dimension (wrapping its content: a layout inflated with a
+                                // null parent has no LayoutParameters).
+                                ViewGroup.LayoutParams inflatedParams = toastLayout.LayoutParameters ?? new ViewGroup.LayoutParams(-2, -2);
+                                LinearLayout.LayoutParams layoutSettings = new LinearLayout.LayoutParams((settings.MaxWidth > 0.0f) ? Convert.ToInt32(settings.MaxWidth) : inflatedParams.Width, (settings.MaxHeight > 0.0f) ? Convert.ToInt32(settings.MaxHeight) : inflatedParams.Height);
                                 toastLayout.LayoutParameters = layoutSettings;
 
                                 if (messageLabel != null && settings.MaxMessageLines > 0)

@@ -11,7 +11,7 @@ namespace cyleTec
         public RegisterShiftActivityBindingProvider()
         {
             AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
-            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Description", DetailMemberPath = "Amount" }, true);
+            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Description", ItemBindings = { new BindingContext("DetailTextLabel", BindableProperties.TextProperty, new BindingDescription("Amount") { StringFormat = "{0:C}" }) } }, true);
         }
     }
 }

@@ -12,7 +12,7 @@ namespace cyleTec
         {
             AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
             AddBinding("TableView", BindableProperties.SelectedItemProperty, "SelectedItem", BindingMode.TwoWay);
-            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Name", DetailMemberPath = "ExpectedCash" }, true);
+            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Name", ItemBindings = { new BindingContext("DetailTextLabel", BindableProperties.TextProperty, new BindingDescription("ExpectedCash") { StringFormat = "{0:C}" }) } }, true);
             AddBinding("TableView", BindableProperties.DetailNavigationTargetProperty, new NavigationTarget(typeof(cyleTec.ViewModels.RegisterShiftDetailViewModel)), true);
             AddBinding("AddButton", BindableProperties.CommandProperty, "AddCommand");
             AddBinding("OpenCashDrawerButton", BindableProperties.CommandProperty, "OpenCashDrawerCommand");

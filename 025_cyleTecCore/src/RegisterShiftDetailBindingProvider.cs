@@ -11,7 +11,7 @@ namespace cyleTec
         public RegisterShiftDetailBindingProvider()
         {
             AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
-            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Caption", DetailMemberPath = "Amount" }, true);
+            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Caption", ItemBindings = { new BindingContext("DetailTextLabel", BindableProperties.TextProperty, new BindingDescription("Amount") { StringFormat = "{0:C}" }) } }, true);
             AddBinding("AdjustmentButton", BindableProperties.CommandProperty, "AdjustmentCommand");
             AddBinding("CloseShiftButton", BindableProperties.CommandProperty, "CloseShiftCommand");
         }

@@ -16,6 +16,7 @@ namespace cyleTec.BindingProviders
             AddBinding("ClearButton", BindableProperties.CommandProperty, "ClearCommand");
             AddBinding("MailButton", BindableProperties.CommandProperty, "MailCommand");
             AddBinding("FilterButton", BindableProperties.CommandProperty, "FilterCommand");
+            AddBinding("EnableDebugInfoButton", BindableProperties.CommandProperty, "EnableDebugInfoCommand");
         }
     }
 }

@@ -16,6 +16,7 @@ namespace cyleTec.BindingProviders
             AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Name", DetailMemberPath = "LastSyncText" }, true);
             AddBinding("SyncButton", BindableProperties.CommandProperty, "SyncCommand");
             AddBinding("ClearButton", BindableProperties.CommandProperty, "ClearCommand");
+            AddBinding("ShowSyncStatusButton", BindableProperties.CommandProperty, "ShowSyncStatusCommand");
         }
     }
 }

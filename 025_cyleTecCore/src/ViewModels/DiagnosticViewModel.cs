@@ -12,19 +12,21 @@ namespace cyleTec.ViewModels
         public DiagnosticViewModel()
         {
             this.Title = "Diagnostic";
+            // The entries whose screens are activities of their own (root views) open over this one, as
+            // this one opens over the main screen: back returns here.
             this.SourceItems = new List<DiagnosticItem>
             {
-                new DiagnosticItem("Pending Changes", new NavigationTarget(typeof(PendingChangesViewModel))),
-                new DiagnosticItem("Point of Order Pending Changes", new NavigationTarget(typeof(PooPendingChangesViewModel))),
-                new DiagnosticItem("Invalid Pending Changes", new NavigationTarget(typeof(InvalidPendingChangesViewModel))),
-                new DiagnosticItem("Voided Orders", new NavigationTarget(typeof(VoidPendingChangesViewModel))),
-                new DiagnosticItem("Save Errors", new NavigationTarget(typeof(SQLSaveErrorDataViewModel))),
+                new DiagnosticItem("Pending Changes", new NavigationTarget(typeof(PendingChangesViewModel), NavigationMode.Modal)),
+                new DiagnosticItem("Point of Order Pending Changes", new NavigationTarget(typeof(PooPendingChangesViewModel), NavigationMode.Modal)),
+                new DiagnosticItem("Invalid Pending Changes", new NavigationTarget(typeof(InvalidPendingChangesViewModel), NavigationMode.Modal)),
+                new DiagnosticItem("Voided Orders", new NavigationTarget(typeof(VoidPendingChangesViewModel), NavigationMode.Modal)),
+                new DiagnosticItem("Save Errors", new NavigationTarget(typeof(SQLSaveErrorDataViewModel), NavigationMode.Modal)),
                 new DiagnosticItem("Synchronization", new NavigationTarget(typeof(SynchronizationInfoDiagnosticViewModel))),
                 new DiagnosticItem("Point of Order Synchronization", new NavigationTarget(typeof(PooSynchronizationInfoDiagnosticViewModel))),
                 new DiagnosticItem("Synchronization Logs", new NavigationTarget(typeof(SynchronizationLogsDiagnosticViewModel))),
                 new DiagnosticItem("Logs", new NavigationTarget(typeof(LogsDiagnosticViewModel))),
                 new DiagnosticItem("Peripherals", new NavigationTarget(typeof(PeripheralListViewModel))),
-                new DiagnosticItem("Connection", new NavigationTarget(typeof(ConnectionDiagnosticViewModel))),
+                new DiagnosticItem("Connection", new NavigationTarget(typeof(ConnectionDiagnosticViewModel), NavigationMode.Modal)),
                 new DiagnosticItem("Settings", new NavigationTarget(typeof(DiagnosticGeneralSettingViewModel)))
             };
         }

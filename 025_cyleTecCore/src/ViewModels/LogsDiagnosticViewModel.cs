@@ -18,6 +18,7 @@ namespace cyleTec.ViewModels
             this.ClearCommand = new DelegateCommand(ExecuteClear);
             this.FilterCommand = new DelegateCommand(ExecuteFilter);
             this.MailCommand = new DelegateCommand(ExecuteMail);
+            this.EnableDebugInfoCommand = new DelegateCommand(ExecuteEnableDebugInfo);
         }
 
         public DelegateCommand ClearCommand { get; private set; }
@@ -25,6 +26,8 @@ namespace cyleTec.ViewModels
         public DelegateCommand MailCommand { get; private set; }
 
         public DelegateCommand FilterCommand { get; private set; }
+
+        public DelegateCommand EnableDebugInfoCommand { get; private set; }
 
         /// <summary>
         /// The text the entries are filtered by.
@@ -97,6 +100,16 @@ namespace cyleTec.ViewModels
                 await repository.Clear();
 
             await ReloadAsync();
+        }
+    
+        /// <summary>
+        /// The menu's check item: turns debug information on or off and keeps it in the general settings.
+        /// </summary>
+        private async void ExecuteEnableDebugInfo(object parameter)
+        {
+            var settings = Container.Current.Resolve<cyleTec.CommerceAppSettings>();
+            settings.GeneralSettings.EnableDebugInfo = !settings.GeneralSettings.EnableDebugInfo;
+            await settings.SaveAsync();
         }
     }
 }

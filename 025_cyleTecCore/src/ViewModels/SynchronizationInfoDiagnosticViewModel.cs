@@ -21,11 +21,14 @@ namespace cyleTec.ViewModels
             this.Title = "Synchronization";
             this.SyncCommand = new DelegateCommand(ExecuteSync);
             this.ClearCommand = new DelegateCommand(ExecuteClear);
+            this.ShowSyncStatusCommand = new DelegateCommand(ExecuteShowSyncStatus);
         }
 
         public DelegateCommand SyncCommand { get; private set; }
 
         public DelegateCommand ClearCommand { get; private set; }
+
+        public DelegateCommand ShowSyncStatusCommand { get; private set; }
 
         protected ISynchronizationService SyncService
         {
@@ -111,6 +114,18 @@ namespace cyleTec.ViewModels
 
             await syncService.ClearSynchronizationInfoAsync();
             await ReloadAsync();
+        }
+    
+        /// <summary>
+        /// The menu's check item: turns the status of each synchronization (a toast) on or off and
+        /// keeps it in the general settings.
+        /// </summary>
+        private async void ExecuteShowSyncStatus(object parameter)
+        {
+            var settings = Container.Current.Resolve<cyleTec.CommerceAppSettings>();
+            settings.GeneralSettings.ShowSyncStatus = !settings.GeneralSettings.ShowSyncStatus;
+            await settings.SaveAsync();
+            Container.Current.Resolve<AppViewModel>().SetSyncShowStatus();
         }
     }
 }

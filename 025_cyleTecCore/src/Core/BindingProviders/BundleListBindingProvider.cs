@@ -12,7 +12,7 @@ namespace cyleTec.Core.BindingProviders
         {
             AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
             AddBinding("TableView", BindableProperties.SelectedItemProperty, "SelectedItem", BindingMode.TwoWay);
-            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Name", DetailMemberPath = "ExtraPrice" }, true);
+            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Name", ItemBindings = { new BindingContext("DetailTextLabel", BindableProperties.TextProperty, new BindingDescription("ExtraPrice") { StringFormat = "{0:C}" }) } }, true);
             AddBinding("DoneButton", BindableProperties.CommandProperty, "DoneCommand");
             AddBinding("CancelButton", BindableProperties.CommandProperty, "CancelCommand");
         }

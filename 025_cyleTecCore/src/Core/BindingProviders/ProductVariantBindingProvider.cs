@@ -13,7 +13,7 @@ namespace cyleTec.Core.BindingProviders
             AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
             AddBinding("TableView", BindableProperties.SelectedItemProperty, "SelectedItem", BindingMode.TwoWay);
             AddBinding("TableView", BindableProperties.SelectedCommandProperty, "SelectCommand");
-            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "VariantName", DetailMemberPath = "OutletPrice", ImageMemberPath = "DefaultImage" }, true);
+            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "VariantName", ItemBindings = { new BindingContext("DetailTextLabel", BindableProperties.TextProperty, new BindingDescription("OutletPrice") { StringFormat = "{0:C}" }) }, ImageMemberPath = "DefaultImage" }, true);
         }
     }
 }

@@ -12,7 +12,7 @@ namespace cyleTec.Core.BindingProviders
         {
             AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
             AddBinding("TableView", BindableProperties.SelectedItemProperty, "SelectedItem", BindingMode.TwoWay);
-            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "CreatedDate", DetailMemberPath = "TotalAmount" }, true);
+            AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "CreatedDate", ItemBindings = { new BindingContext("DetailTextLabel", BindableProperties.TextProperty, new BindingDescription("TotalAmount") { StringFormat = "{0:C}" }) } }, true);
             AddBinding("SaveButton", BindableProperties.CommandProperty, "SaveCommand");
             AddBinding("SaveButton", BindableProperties.IsVisibleProperty, "IsSaveMode");
         }

@@ -239,11 +239,12 @@ namespace cyleTec.DomainModels.Commerce
         }
 
         /// <summary>
-        /// The line total: quantity times unit price, less the line's discount and promotion.
+        /// The line total: quantity times unit price, less the line's discount and promotion; a voided
+        /// line is out of the order's totals, so it adds nothing.
         /// </summary>
         public decimal DisplayPrice
         {
-            get { return this.Quantity * this.UnitPrice - this.DiscountAmount - this.PromotionAmount; }
+            get { return this.FulfillmentStatus == CancelStatus ? 0 : this.Quantity * this.UnitPrice - this.DiscountAmount - this.PromotionAmount; }
         }
 
         public decimal DisplayQuantity
