@@ -15,6 +15,7 @@ namespace cyleTec.BindingProviders
             AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, new ItemBindingDescription { DisplayMemberPath = "Message", DetailMemberPath = "Detail" }, true);
             AddBinding("ClearButton", BindableProperties.CommandProperty, "ClearCommand");
             AddBinding("FilterButton", BindableProperties.CommandProperty, "FilterCommand");
+            AddBinding("EnableDebugInfoButton", BindableProperties.CommandProperty, "EnableDebugInfoCommand");
         }
     }
 }
