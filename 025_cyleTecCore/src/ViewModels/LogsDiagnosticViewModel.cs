@@ -101,7 +101,7 @@ namespace cyleTec.ViewModels
 
             await ReloadAsync();
         }
-    
+
         /// <summary>
         /// The menu's check item: turns debug information on or off and keeps it in the general settings.
         /// </summary>

@@ -115,7 +115,7 @@ namespace cyleTec.ViewModels
             await syncService.ClearSynchronizationInfoAsync();
             await ReloadAsync();
         }
-    
+
         /// <summary>
         /// The menu's check item: turns the status of each synchronization (a toast) on or off and
         /// keeps it in the general settings.
