@@ -51,8 +51,11 @@ namespace cyleTec.ViewModels
             if (tablet && !_opened)
             {
                 _opened = true;
-                this.SelectedItem = null;
-                return;
+                if (this.SourceItems.IndexOf(item) == 0)
+                {
+                    this.SelectedItem = null;
+                    return;
+                }
             }
 
             if (tablet)
