@@ -75,11 +75,12 @@ namespace cymeTia.Tests
             Assert.Contains("fragments: UserDetailFragment", account);
         }
 
-        // Diagnostic: the entries beside the picked one; Pending Changes opens its split, the kinds beside a kind's records.
+        // Diagnostic: the entries beside the picked one; Pending Changes opens its split, the kinds beside a kind's records,
+        // which its Mail action hands to the mail app.
         [Fact]
         public void DiagnosticShowsThePickedEntryAndThePendingChangesSplit()
         {
-            var output = HostRun.Run(HostRun.ToMainScreen + "menu home\npick recycler_view 7\npick recycler_view 5\npick recycler_view 0\npick recycler_view 1\nquit\n",
+            var output = HostRun.Run(HostRun.ToMainScreen + "menu home\npick recycler_view 7\npick recycler_view 5\npick recycler_view 0\npick recycler_view 1\nmenu Mail\nquit\n",
                 service.Url, device: Tablet);
 
             Assert.Contains("fragments: DiagnosticMasterDetailFragment [DiagnosticFragment, EmptyDetailFragment]", Nth(output, "pick recycler_view 7", 1));
@@ -92,6 +93,10 @@ namespace cymeTia.Tests
             var activity = Nth(output, "pick recycler_view 1", 1);
             Assert.Contains("TextView \"ShiftActivity\"", activity);
             Assert.Contains("TextView #TextLabel \"ShiftActivity ", activity);
+            // the kind's records are mailed once (the split's two sides share the toolbar's menu)
+            var mailed = output.After("menu Mail");
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(mailed, "intent: android.intent.action.SEND"));
+            Assert.Contains("SUBJECT: ShiftActivity", mailed);
         }
 
         // Diagnostic > Voided Orders after an order is voided: the kinds beside the voided order.

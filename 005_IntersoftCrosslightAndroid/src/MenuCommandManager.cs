@@ -60,6 +60,11 @@ namespace Intersoft.Crosslight.Android
             if (contexts == null)
                 return false;
 
+            // An item of another view (the other side of a split, in the menu both sides share) runs that
+            // view's command only.
+            if (!contexts.Any(o => o.TargetName == menuItem.GetMenuName(menuContext) && o.Property == BindableProperties.CommandProperty && o.GetEffectiveValue() == command))
+                return false;
+
             object parameter = null;
             // The parameter is resolved from the binding named after the menu item at execution
             // time, so it reflects the current value.
