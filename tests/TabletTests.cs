@@ -51,7 +51,7 @@ namespace cymeTia.Tests
 
             var open = Nth(output, "pick recycler_view 3", 2);
             Assert.Contains("fragments: NavigationListFragment, RegisterShiftSplitFragment [RegisterShiftFragment, RegisterShiftDetailFragment [RegisterShiftActivityFragment]]", open);
-            Assert.Matches(@"\(open\)""\s+TextView #DetailTextLabel ""250""", open);
+            Assert.Matches(@"\(open\)""\s+TextView #DetailTextLabel ""¤250\.00""", open);
             Assert.DoesNotContain("Closing count", open);
             var closed = Nth(output, "pick recycler_view 1", 1);
             Assert.Contains("RegisterShiftSplitFragment [RegisterShiftFragment, RegisterShiftDetailFragment", closed);
