@@ -72,6 +72,7 @@ namespace Intersoft.Crosslight.Android
 
 		internal static string IsCancelled =				"IsCancelled";
 		internal static string SelfNavigationFlag =			"SelfNavigation";
+		internal static string ResultCallbackFlag =			"ResultCallback";
 		internal static string SingleTopFlag =				"SingleTop";
 		/// <summary>
 		/// This is the only public constant here, so code outside the assembly can read or change

@@ -430,6 +430,9 @@ namespace Intersoft.Crosslight.Android
 			{
 				throw new ArgumentNullException("navigationTarget", "target cannot be null");
 			}
+			// A page navigated to inside the current screen hands its result to this callback when it closes (Close).
+			if (navigationTarget.Parameter.NavigationMode != NavigationMode.Modal)
+				navigationTarget.Parameter.AddPlatformFlag(Constants.ResultCallbackFlag, resultCallback);
 			AndroidApplication androidApp = AndroidUtility.GetApplicationContext() as AndroidApplication;
 			if (androidApp != null)
 			{
@@ -765,6 +768,25 @@ namespace Intersoft.Crosslight.Android
 		public virtual void Close(NavigationResult result)
 		{
 			bool isModal = this.CurrentActivity.Intent.GetBooleanExtra(Constants.IsModalNavigationFlag, false);
+			// A page opened from a list inside a screen closes back to that list: a page beside its list (a split's detail)
+			// leaves the split as it is; a page pushed inside a modal screen goes back, as outside a modal; only the modal
+			// screen's own view model closes the modal screen. Its caller's callback, if it gave one, gets the result.
+			global::Android.Support.V4.App.Fragment page = this.CurrentFragment;
+			IMasterDetailFragment split = page != null ? page.ParentFragment as IMasterDetailFragment : null;
+			bool besideList = split != null && split.DetailFragment == page;
+			global::Android.Support.V4.App.FragmentActivity modalActivity = isModal ? this.CurrentActivity as global::Android.Support.V4.App.FragmentActivity : null;
+			bool pushedInModal = modalActivity != null && page != null && page.ParentFragment == null && modalActivity.SupportFragmentManager.BackStackEntryCount > 0
+				&& (modalActivity as ISupportViewModel)?.ViewModel != this.ViewModelInternal;
+			if (besideList || pushedInModal)
+			{
+				IFragment closed = page as IFragment;
+				Action<NavigationResult> callback = closed != null && closed.NavigationTarget != null ? closed.NavigationTarget.Parameter.GetFlag(Constants.ResultCallbackFlag) as Action<NavigationResult> : null;
+				if (pushedInModal)
+					modalActivity.OnBackPressed();
+				if (callback != null)
+					callback(result);
+				return;
+			}
 			if (isModal)
 			{
 				NavigationService.ModalNavigationResult = result;

@@ -34,6 +34,8 @@ namespace cyleTec.ViewModels
             item.EndEdit();
             var ignored = this.CommerceAppSettings.SaveAsync();
             OnSaved();
+            // A page beside the settings list (a tablet) stays shown after Save: later changes wait for Save again.
+            item.BeginEdit();
             return true;
         }
 

@@ -41,7 +41,12 @@ namespace cyleTec.Core.ViewModels
                 return;
 
             this.SelectedItem = null;
-            this.NavigationService.Navigate(new NavigationTarget(item.FindViewModelType));
+            // A device added (the finder closes Done) ends the adding: this screen closes too.
+            this.NavigationService.Navigate(new NavigationTarget(item.FindViewModelType), result =>
+            {
+                if (result != null && result.Action == NavigationResultAction.Done)
+                    this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done));
+            });
         }
     }
 }
