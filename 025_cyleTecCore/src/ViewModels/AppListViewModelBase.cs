@@ -156,6 +156,21 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
+        /// Opens the screen of a picked item. On a tablet the list is the master of a split: the screen
+        /// shows in its detail side and the pick stays selected; on a phone it opens over the list and
+        /// the pick is cleared.
+        /// </summary>
+        protected void NavigateToDetail(NavigationTarget target, Action<NavigationResult> resultCallback = null)
+        {
+            if (this.Context.Device.Kind == DeviceKind.Tablet)
+                target.Parameter.NavigationTargetKind = NavigationTargetKind.Detail;
+            else
+                this.SelectedItem = null;
+
+            this.NavigationService.Navigate(target, resultCallback);
+        }
+
+        /// <summary>
         /// Opens the device's mail app with a mail of the shown items: the list's title as subject,
         /// each item as a line of the body (the mail service reads the body as HTML); no recipient.
         /// </summary>

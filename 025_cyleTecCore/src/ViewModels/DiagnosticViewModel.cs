@@ -49,8 +49,7 @@ namespace cyleTec.ViewModels
             // On a tablet the list is the master of a split: a pick shows in its detail side (a pending-data
             // entry opens its own screen); the entry the split selects as it opens waits for a pick, as that
             // first entry's screen would take the user away from the list.
-            bool tablet = this.Context.Device.Kind == DeviceKind.Tablet;
-            if (tablet && !_opened)
+            if (this.Context.Device.Kind == DeviceKind.Tablet && !_opened)
             {
                 _opened = true;
                 if (this.SourceItems.IndexOf(item) == 0)
@@ -60,12 +59,7 @@ namespace cyleTec.ViewModels
                 }
             }
 
-            if (tablet)
-                item.Target.Parameter.NavigationTargetKind = NavigationTargetKind.Detail;
-            else
-                this.SelectedItem = null;
-
-            this.NavigationService.Navigate(item.Target);
+            NavigateToDetail(item.Target);
         }
     }
 }

@@ -74,14 +74,7 @@ namespace cyleTec.ViewModels
             if (entry == null)
                 return;
 
-            // on a tablet the list stands in a split: the entry shows in its detail side
-            var parameter = new NavigationParameter(entry);
-            if (this.Context.Device.Kind == DeviceKind.Tablet)
-                parameter.NavigationTargetKind = NavigationTargetKind.Detail;
-            else
-                this.SelectedItem = null;
-
-            this.NavigationService.Navigate(new NavigationTarget(this.DetailViewModelType, parameter));
+            NavigateToDetail(new NavigationTarget(this.DetailViewModelType, new NavigationParameter(entry)));
         }
 
         protected virtual System.Type DetailViewModelType

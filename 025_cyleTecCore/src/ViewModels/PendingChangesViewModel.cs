@@ -68,14 +68,7 @@ namespace cyleTec.ViewModels
             if (group == null)
                 return;
 
-            // on a tablet the list is the master of a split: the kind's records show in its detail side
-            var parameter = new NavigationParameter(group);
-            if (this.Context.Device.Kind == DeviceKind.Tablet)
-                parameter.NavigationTargetKind = NavigationTargetKind.Detail;
-            else
-                this.SelectedItem = null;
-
-            this.NavigationService.Navigate(new NavigationTarget(this.ListViewModelType, parameter), async result => await ReloadAsync());
+            NavigateToDetail(new NavigationTarget(this.ListViewModelType, new NavigationParameter(group)), async result => await ReloadAsync());
         }
     }
 }

@@ -39,8 +39,9 @@ namespace cyleTec.ViewModels
             base.Navigated(parameter);
 
             // no shift given (a tablet's detail side at first): the open one, also for the activities beside it
-            ShiftService.ViewedShift = parameter != null ? parameter.Data as RegisterShift : null;
-            _shift = (parameter != null ? parameter.Data as RegisterShift : null) ?? await new ShiftService().GetOpenShiftAsync();
+            var given = parameter != null ? parameter.Data as RegisterShift : null;
+            ShiftService.ViewedShift = given;
+            _shift = given ?? await new ShiftService().GetOpenShiftAsync();
             ShiftService.ViewedShift = _shift;
             await ReloadAsync();
         }
