@@ -40,8 +40,11 @@ public static class Program
         Step(() => ActivityThread.LaunchMain(launcher));
         PrintScreen();
 
+        // the user types on another thread; the device's UI thread goes on running while it waits for a line
+        var input = new System.Collections.Concurrent.BlockingCollection<string>();
+        new System.Threading.Thread(() => { string l; while ((l = Console.ReadLine()) != null) input.Add(l); input.CompleteAdding(); }) { IsBackground = true }.Start();
         string line;
-        while ((line = Console.ReadLine()) != null)
+        while ((line = NextLine(input)) != null)
         {
             line = line.Trim();
             if (line.Length == 0 || line.StartsWith("#")) continue;
@@ -52,6 +55,13 @@ public static class Program
                 : line.Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
             var cmd = parts[0].ToLowerInvariant();
             if (cmd == "quit") break;
+            // `wait SECONDS`: the user waits; the UI thread runs what becomes due meanwhile
+            if (cmd == "wait" && parts.Length > 1 && int.TryParse(parts[1], out var seconds))
+            {
+                for (long end = System.Environment.TickCount64 + seconds * 1000L; System.Environment.TickCount64 < end;) Step(null);
+                PrintScreen();
+                continue;
+            }
             Action action;
             try { action = Command(cmd, parts); }
             catch (UsageException e) { Console.WriteLine("(" + e.Message + ")"); continue; }
@@ -63,6 +73,17 @@ public static class Program
             if (ActivityThread.InBackground) { Console.WriteLine("(the app went to the background)"); break; }
         }
         return 0;
+    }
+
+    static string NextLine(System.Collections.Concurrent.BlockingCollection<string> input)
+    {
+        string line;
+        while (!input.TryTake(out line))
+        {
+            if (input.IsCompleted) return null;
+            Step(null);
+        }
+        return line;
     }
 
     static void LoadAppAssembly()
@@ -98,7 +119,7 @@ public static class Program
 
     static Action Command(string cmd, string[] p)
     {
-        string Arg(int i) => p.Length > i ? p[i] : throw new UsageException("usage: tap ID | type ID TEXT | pick ID N | long ID | menu ID | back | screen | quit");
+        string Arg(int i) => p.Length > i ? p[i] : throw new UsageException("usage: tap ID | type ID TEXT | pick ID N | long ID | menu ID | back | wait SECONDS | screen | quit");
         switch (cmd)
         {
             case "screen": return null;

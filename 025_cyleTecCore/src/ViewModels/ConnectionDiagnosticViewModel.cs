@@ -111,7 +111,7 @@ namespace cyleTec.ViewModels
                 using (var client = new HttpClient { Timeout = TimeSpan.FromSeconds(5) })
                 {
                     var response = await client.GetAsync(url);
-                    Add("Store service", true, ((int)response.StatusCode).ToString());
+                    Add("Store service", response.IsSuccessStatusCode, ((int)response.StatusCode).ToString());
                 }
             }
             catch (Exception ex)
