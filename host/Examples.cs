@@ -1,4 +1,4 @@
-// Host examples of the parts that no screen of the app uses (issue 9): `example chart | calendar | image | social`.
+// Host examples of the parts that no screen of the app uses (issue 9): `example chart | calendar | image | social | widgets`.
 // Each creates the part's real classes on the platform stand-in, runs them on input it makes and prints what came
 // back. The part's types are looked up by name, so the host builds while a part is still out of the build.
 using System;
@@ -20,6 +20,7 @@ static class Examples
             case "calendar": return () => Run(name, Calendar);
             case "image": return () => Run(name, Image);
             case "social": return () => Run(name, Social);
+            case "widgets": return () => Run(name, Widgets);
             default: return null;
         }
     }
@@ -148,6 +149,29 @@ static class Examples
             while ((e is TargetInvocationException || e is AggregateException) && e.InnerException != null) e = e.InnerException;
             Console.WriteLine("sign-in refused: " + e.GetType().Name + ": " + e.Message);
         }
+    }
+
+    // 022: a QR code of a text put on an image view as the barcode binding puts it (its bitmap renderer draws the
+    // code's modules), then read back from the image's pixels; an amount keyed into the currency editor.
+    static void Widgets()
+    {
+        var context = (Android.Content.Context)ActivityThread.TopActivity ?? Application.Context;
+        const string text = "ORDER 0042 TOTAL 99000";
+        var image = new Android.Widget.ImageView(context);
+        var data = T("Intersoft.Crosslight.UI.Core.BarcodeRendererProperties").GetField("DataProperty").GetValue(null);
+        Call(New("ImageViewBarcodeContext"), "SetValue", image, data, text);
+        var bitmap = ((Android.Graphics.Drawables.BitmapDrawable)image.Drawable).Bitmap;
+        var pixels = new int[bitmap.Width * bitmap.Height];
+        bitmap.GetPixels(pixels, 0, bitmap.Width, 0, 0, bitmap.Width, bitmap.Height);
+        var luminance = new ZXing.RGBLuminanceSource(pixels.Select(p => (byte)(p & 0xFF)).ToArray(), bitmap.Width, bitmap.Height, ZXing.RGBLuminanceSource.BitmapFormat.Gray8);
+        var read = new ZXing.QrCode.QRCodeReader().decode(new ZXing.BinaryBitmap(new ZXing.Common.HybridBinarizer(luminance)));
+        Console.WriteLine("barcode image of \"" + text + "\": " + bitmap.Width + "x" + bitmap.Height + " px, " + pixels.Count(p => p == Android.Graphics.Color.Black.ToArgb()) +
+            " dark; read back: " + (read == null ? "nothing" : "\"" + read.Text + "\""));
+
+        var editor = (Android.Widget.EditText)New("Intersoft.Crosslight.UI.Android.v7.CurrencyEditor", context);
+        var keys = new[] { "Num1", "Num2", "Num5", "Num0", "Period", "Num7", "Num5", "Num9" };
+        foreach (var key in keys) editor.OnKeyDown(Enum.Parse<Android.Views.Keycode>(key), null);
+        Console.WriteLine("currency editor, keys " + string.Join(" ", keys) + ": shows \"" + editor.Text + "\", value " + Get(editor, "Value"));
     }
 
     // ---- finding the parts' types and members by name

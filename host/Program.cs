@@ -143,7 +143,7 @@ public static class Program
             case "back":
                 return ActivityThread.Back;
             case "example":
-                return Examples.Get(Arg(1)) ?? throw new UsageException("example chart | calendar | image | social");
+                return Examples.Get(Arg(1)) ?? throw new UsageException("example chart | calendar | image | social | widgets");
             default:
                 throw new UsageException("unknown command " + cmd);
         }

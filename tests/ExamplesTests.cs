@@ -33,6 +33,15 @@ namespace cymeTia.Tests
         }
 
         [Fact]
+        public void WidgetsDrawAReadableBarcodeAndKeyAnAmount()
+        {
+            var output = HostRun.Run("example widgets\nquit\n");
+
+            Assert.Contains("300x300 px, 22600 dark; read back: \"ORDER 0042 TOTAL 99000\"", output);
+            Assert.Contains("shows \"1,250.75\", value 1250.75", output);
+        }
+
+        [Fact]
         public void SocialSignInIsRefusedWithoutAnAccount()
         {
             var output = HostRun.Run("example social\nquit\n");
