@@ -41,8 +41,8 @@ namespace cymeTia.Tests
         [Fact]
         public void AVoidNeedsAReasonAndThenMarksTheOrderVoided()
         {
-            var output = HostRun.Run(ToOrder1001 + "menu Refund\nscreen\npick recycler_view 2\nscreen\ntap DialogPositiveButton\nscreen\n" +
-                "menu Refund\nscreen\npick recycler_view 2\nscreen\ntype \"Reason\" wrong order\ntap DialogPositiveButton\nquit\n", service.Url);
+            var output = HostRun.Run(ToOrder1001 + "menu Refund\nscreen\npick recycler_view 2\nscreen\ntap DialogPositiveButton\ntap button1\n" +
+                "type \"Reason\" wrong order\ntap DialogPositiveButton\nquit\n", service.Url);
 
             var refused = output.Substring(output.IndexOf("> tap DialogPositiveButton"));
             Assert.Contains("message: Enter the reason.", refused);

@@ -31,6 +31,23 @@ namespace cymeTia.Tests
             Assert.Contains("activity: RegisterClosedActivity", output.After("tap DialogPositiveButton"));
         }
 
+        // Issue 17: a refused cash adjustment keeps its dialog with the form's message; the amount entered after it is
+        // recorded once.
+        [Fact]
+        public void ARefusedAdjustmentKeepsItsDialogAndTheNextIsRecorded()
+        {
+            var output = HostRun.Run(HostRun.ToMainScreen + "menu home\npick recycler_view 3\nscreen\npick recycler_view 0\nscreen\n" +
+                "tap AdjustmentButton\nscreen\ntap DialogPositiveButton\ntap button1\ntype \"Amount\" 25\ntap DialogPositiveButton\nquit\n", service.Url);
+
+            var refused = output.After("tap AdjustmentButton");
+            refused = refused.Substring(0, refused.IndexOf("> tap button1"));
+            Assert.Contains("fragments: MessageDialogFragment, MakeAdjustmentFragment", refused);
+            Assert.Contains("message: Enter an amount.", refused);
+            var detail = output.After("tap DialogPositiveButton");
+            Assert.Contains("fragments: NavigationListFragment, RegisterShiftDetailFragment", detail);
+            Assert.Contains("TextView #DetailTextLabel \"¤125.00\"", detail);
+        }
+
         [Fact]
         public void APaymentSettingIsSavedAndReadBack()
         {

@@ -131,6 +131,21 @@ namespace Intersoft.Crosslight.Android.v7
 				break;
 			}
 
+			// A hosted form is saved first, handed this result: a save that it refuses clears
+			// ShouldClose, and the dialog stays open with the entries and the form's message, as
+			// if no button was chosen (its callback runs once Save is taken, or on the way out).
+			IForm form = this.Fragment as IForm;
+			if (dialogButton == DialogButton.Save && form != null)
+			{
+				form.SaveForm(this.DialogResult);
+				if (!this.DialogResult.ShouldClose)
+				{
+					this.DialogResult.Button = DialogButton.None;
+					this.DialogResult.IsDismissed = true;
+					return;
+				}
+			}
+
 			// The callback runs before Finish, so it sees the chosen button while the activity is
 			// still alive.
 			RunDismissCallback();
@@ -208,16 +223,11 @@ namespace Intersoft.Crosslight.Android.v7
 					}
 				}
 
-				// A hosted form is saved only when Save closed the dialog. Any other way out,
-				// including back press or tap outside, cancels it.
+				// A hosted form closed by Save was saved already (ActionButton_Click). Any other way
+				// out, including back press or tap outside, cancels it.
 				IForm form = this.Fragment as IForm;
-				if (form != null)
-				{
-					if (this.DialogResult.Button == DialogButton.Save)
-						form.SaveForm(null);
-					else
-						form.CancelForm(null);
-				}
+				if (form != null && this.DialogResult.Button != DialogButton.Save)
+					form.CancelForm(null);
 
 				break;
 			}

@@ -44,8 +44,8 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// The customer that this form created, or null once it is saved without one. The form
-        /// shows in a dialog that closes itself, so its owner waits on this.
+        /// The customer that this form created, once it is saved. The form shows in a dialog that
+        /// closes itself, so its owner waits on this.
         /// </summary>
         public Task<Customer> Created
         {
@@ -57,7 +57,6 @@ namespace cyleTec.ViewModels
             if (string.IsNullOrWhiteSpace(item.Name))
             {
                 this.MessagePresenter.Show("Enter the customer's name.", this.Title);
-                _created.TrySetResult(null);
                 return false;
             }
 

@@ -63,15 +63,38 @@ namespace cyleTec.ViewModels
             return value is T ? (T)value : default(T);
         }
 
+        private bool _saving, _refused;
+
         /// <summary>
-        /// Applies the entered values; returning false keeps the form open.
+        /// The form's messages; one shown while the form saves tells why the save is refused.
+        /// </summary>
+        public new IMessagePresenter MessagePresenter
+        {
+            get
+            {
+                _refused |= _saving;
+                return base.MessagePresenter;
+            }
+        }
+
+        /// <summary>
+        /// Applies the entered values; false after telling the user why (MessagePresenter) keeps
+        /// the form open, in a dialog too. False without a message closes a dialog all the same:
+        /// its owner goes on from there.
         /// </summary>
         protected abstract bool OnSave(TItem item);
 
         private void ExecuteSave(object parameter)
         {
-            if (OnSave(this.Item))
+            _saving = true;
+            _refused = false;
+            bool saved = OnSave(this.Item);
+            _saving = false;
+
+            if (saved)
                 this.NavigationService.Close(new NavigationResult(NavigationResultAction.Done, this.Item));
+            else if (_refused && parameter is DialogResult)
+                ((DialogResult)parameter).ShouldClose = false;
         }
 
         private void ExecuteCancel(object parameter)

@@ -66,7 +66,6 @@ namespace cyleTec.ViewModels
             if (item.Cash < 0)
             {
                 this.MessagePresenter.Show("The cash cannot be negative.", this.Title);
-                _closed.TrySetResult(null);
                 return false;
             }
 

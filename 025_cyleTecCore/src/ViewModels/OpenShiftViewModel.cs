@@ -35,7 +35,6 @@ namespace cyleTec.ViewModels
             if (item.Cash < 0)
             {
                 this.MessagePresenter.Show("The cash cannot be negative.", this.Title);
-                _opened.TrySetResult(null);
                 return false;
             }
 

@@ -27,8 +27,8 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// Messages of the form show over the payment screen: the form is a dialog that is
-        /// already closing when it saves.
+        /// Messages of the form show over the payment screen: the form is a dialog that closes
+        /// once it takes the payment.
         /// </summary>
         public new IMessagePresenter MessagePresenter
         {

@@ -30,7 +30,7 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// True once this form voided the order, false once it is saved without. The form shows in
+        /// True once this form voided the order, when it is saved. The form shows in
         /// a dialog that closes itself, so its owner waits on this instead of a navigation result.
         /// </summary>
         public Task<bool> Voided
@@ -47,11 +47,10 @@ namespace cyleTec.ViewModels
                 return true;
             }
 
-            // Without a reason nothing is voided; in a dialog (gone by now) its owner tells the user too.
+            // Without a reason nothing is voided; the form stays open with the message.
             if (string.IsNullOrWhiteSpace(item.Reason) || _order == null)
             {
                 this.MessagePresenter.Show("Enter the reason.", this.Title);
-                _voided.TrySetResult(false);
                 return false;
             }
 

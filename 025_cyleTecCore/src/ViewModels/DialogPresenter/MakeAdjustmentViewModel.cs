@@ -42,14 +42,12 @@ namespace cyleTec.ViewModels.DialogPresenter
             if (_shift == null || !_shift.IsOpen)
             {
                 this.MessagePresenter.Show("No shift is open.", this.Title);
-                _adjusted.TrySetResult(false);
                 return false;
             }
 
             if (item.Amount <= 0)
             {
                 this.MessagePresenter.Show("Enter an amount.", this.Title);
-                _adjusted.TrySetResult(false);
                 return false;
             }
 
