@@ -110,6 +110,9 @@ public static class Program
             case "long":
                 var pressed = Find(Arg(1));
                 return () => Say(pressed.PerformLongClick(), "long press");
+            case "sign":
+                var pad = Find(Arg(1));
+                return () => Sign(pad);
             case "type":
                 if (!(Find(Arg(1)) is TextView tv)) throw new UsageException(p[1] + " is not a text field");
                 var text = p.Length > 2 ? p[2] : "";
@@ -260,6 +263,17 @@ public static class Program
         long t = SystemClock.UptimeMillis();
         v.DispatchTouchEvent(MotionEvent.Obtain(t, t, MotionEventActions.Down, 1, 1, 0));
         v.DispatchTouchEvent(MotionEvent.Obtain(t, t + 50, MotionEventActions.Up, 1, 1, 0));
+    }
+
+    // A finger signing on a view (a signature pad's canvas): down at its left, a zigzag across it, up at its right.
+    static void Sign(View v)
+    {
+        long t = SystemClock.UptimeMillis();
+        float w = Math.Max(v.Width, 300), h = Math.Max(v.Height, 100);
+        v.DispatchTouchEvent(MotionEvent.Obtain(t, t, MotionEventActions.Down, w * 0.1f, h * 0.5f, 0));
+        for (int i = 1; i < 8; i++)
+            v.DispatchTouchEvent(MotionEvent.Obtain(t, t + 20 * i, MotionEventActions.Move, w * (0.1f + 0.1f * i), h * (i % 2 == 0 ? 0.3f : 0.7f), 0));
+        v.DispatchTouchEvent(MotionEvent.Obtain(t, t + 200, MotionEventActions.Up, w * 0.9f, h * 0.5f, 0));
     }
 
     // An item of an action mode, of the options menu (as the activity builds it), or of a menu shown in the

@@ -1,6 +1,10 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
 
 namespace cymeTia.Tests
 {
@@ -22,6 +26,55 @@ namespace cymeTia.Tests
 
         public static string Run(string commands, string serviceUrl = null, string dataDirectory = null, string device = null)
         {
+            var info = Info(serviceUrl, dataDirectory, device);
+            using (var process = Process.Start(info))
+            {
+                process.StandardInput.Write(commands);
+                process.StandardInput.Close();
+                var error = process.StandardError.ReadToEndAsync();
+                var output = process.StandardOutput.ReadToEnd();
+                if (!process.WaitForExit(240000)) process.Kill(true);
+                return output + error.Result;
+            }
+        }
+
+        // Runs the host as Run does, typing the parts one after another as a user would: once the host has answered the
+        // last command of a part (its output still for a second), `between` runs with the number of the next part
+        // (someone outside the app acting meanwhile), then that part follows.
+        public static string Run(string[] parts, Action<int> between, string serviceUrl)
+        {
+            using (var process = Process.Start(Info(serviceUrl, null, null)))
+            {
+                var output = new StringBuilder();
+                process.OutputDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
+                process.ErrorDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
+                process.BeginOutputReadLine();
+                process.BeginErrorReadLine();
+                int typed = 0;
+                for (int i = 0; i < parts.Length; i++)
+                {
+                    if (i > 0) between(i);
+                    process.StandardInput.Write(parts[i]);
+                    process.StandardInput.Flush();
+                    typed += parts[i].Split('\n').Count(l => l.Trim().Length > 0 && !l.Trim().StartsWith("#"));
+                    for (int waited = 0, length = -1; waited < 120000; waited += 1000)
+                    {
+                        Thread.Sleep(1000);
+                        lock (output)
+                        {
+                            if (output.Length == length && Regex.Matches(output.ToString(), "^> ", RegexOptions.Multiline).Count >= typed) break;
+                            length = output.Length;
+                        }
+                    }
+                }
+                process.StandardInput.Close();
+                if (!process.WaitForExit(240000)) process.Kill(true);
+                lock (output) return output.ToString();
+            }
+        }
+
+        static ProcessStartInfo Info(string serviceUrl, string dataDirectory, string device)
+        {
             var hostDll = Path.Combine(AppContext.BaseDirectory, "host.dll");
             var info = new ProcessStartInfo("dotnet", "\"" + hostDll + "\"")
             {
@@ -33,15 +86,7 @@ namespace cymeTia.Tests
             if (serviceUrl != null) info.Environment["CYMETIA_SERVICE_URL"] = serviceUrl;
             if (device != null) info.Environment["HOST_DEVICE"] = device;   // "tablet": the host plays a tablet
             info.Environment["HOST_DATA_DIR"] = dataDirectory ?? Path.Combine(Path.GetTempPath(), "cymeTia-test-" + Guid.NewGuid().ToString("N"));
-            using (var process = Process.Start(info))
-            {
-                process.StandardInput.Write(commands);
-                process.StandardInput.Close();
-                var error = process.StandardError.ReadToEndAsync();
-                var output = process.StandardOutput.ReadToEnd();
-                if (!process.WaitForExit(240000)) process.Kill(true);
-                return output + error.Result;
-            }
+            return info;
         }
     }
 }

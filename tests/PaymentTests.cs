@@ -1,10 +1,14 @@
+using System;
+using System.Linq;
+using System.Text.Json.Nodes;
+using System.Threading;
 using Xunit;
 
 namespace cymeTia.Tests
 {
-    // Job 13 with the remote service's sync: a cash sale is paid, its status shows, and Sync uploads the order; jobs 14
-    // and 15: a card reader added in the settings, and an e-wallet, each ending on the app's own refusal (no reader
-    // and no e-wallet provider answer here).
+    // Job 13 with the remote service's sync: a cash sale is paid, its status shows, and Sync uploads the order; job 14:
+    // a card reader added in the settings, ending on the app's own refusal (no reader answers here); e-wallets, on
+    // account and custom payment types.
     public class PaymentTests : IClassFixture<RemoteService>
     {
         private readonly RemoteService service;
@@ -29,16 +33,71 @@ namespace cymeTia.Tests
             Assert.Contains("\"OutletId\":\"10000000-0000-4000-8000-000000000001\"", uploaded);
         }
 
+        // Job 15: a GoPay, a YAP and an OVO payment (its phone asked) each stay pending, and cancel leaves the amount due,
+        // until the provider's customer side pays the charge (the stand-in's pay call); then the order completes. Each
+        // charge names its order's number.
         [Fact]
-        public void AnEWalletPaymentAsksForThePhoneAndTellsWhyItCannotBeTaken()
+        public void EachEWalletPaymentCompletesOnceTheCustomerPaysIt()
         {
-            var output = HostRun.Run(HostRun.ToCart + "tap MakePaymentButton\nscreen\npick recycler_view 3\nscreen\npick recycler_view 1\nscreen\n" +
-                "type \"OVO phone number\" 0812555\ntap DialogPositiveButton\nquit\n", service.Url);
+            const string wait = "screen\nscreen\nscreen\n";
+            const string nextSale = "tap DoneButton\npick recycler_view 0\ntap DoneButton\ntap CartButton\ntap MakePaymentButton\nscreen\npick recycler_view 3\nscreen\n";
+            var parts = new[]
+            {
+                HostRun.ToCart + "tap MakePaymentButton\nscreen\npick recycler_view 3\nscreen\npick recycler_view 0\n" + wait,
+                "tap CancelButton\nscreen\npick recycler_view 3\nscreen\npick recycler_view 0\n" + wait,
+                wait + nextSale + "pick recycler_view 2\n" + wait,
+                wait + nextSale + "pick recycler_view 1\nscreen\ntype \"OVO phone number\" 0812555\ntap DialogPositiveButton\n" + wait,
+                wait + "quit\n",
+            };
+            var output = HostRun.Run(parts, i =>
+            {
+                if (i == 1) return;   // the first charge is left unpaid, then cancelled
+                var pending = JsonNode.Parse(service.Get("api/ewallet/charges")).AsArray().Last(c => (string)c["Status"] == "pending");
+                service.Post("api/ewallet/" + pending["Reference"] + "/pay");
+                Thread.Sleep(3500);   // the app checks the charge every 3 s
+            }, service.Url);
 
-            Assert.Contains("fragments: OvoInputFragment", output.After("pick recycler_view 1"));
-            var dialog = output.After("tap DialogPositiveButton");
-            Assert.Contains("fragments: PosOvoDialogFragment", dialog);
-            Assert.Contains("E-wallet payments (OVO) are not available", dialog);
+            int paying = output.IndexOf("> tap MakePaymentButton"), cancel = output.IndexOf("> tap CancelButton");
+            var unpaid = output.Substring(paying, output.IndexOf("> pick recycler_view 3", cancel) - paying);
+            Assert.Contains("Button #status \"Waiting for the customer\"", unpaid);
+            Assert.DoesNotContain("TransactionStatusFragment", unpaid);
+            Assert.Contains("TextView #RemainingLabel \"¤30,000.00\"", unpaid.Substring(cancel - paying));
+            foreach (var provider in new[] { "GoPay", "YAP", "OVO" })
+                Assert.Contains("TextView #TextLabel \"" + provider + "\"", output);
+            var charges = JsonNode.Parse(service.Get("api/ewallet/charges")).AsArray();
+            Assert.Equal(new[] { "pending", "paid", "paid", "paid" }, charges.Select(c => (string)c["Status"]));
+            Assert.All(charges, c => Assert.Matches("^[0-9]{12}$", (string)c["OrderNumber"]));
+            Assert.Equal("0812555", (string)charges[3]["Phone"]);
+        }
+
+        // The on-account payment is refused until the customer signs on the pad (closed unsigned, the amount stays
+        // due); signed, the order completes and the payment reaches the service with the signature.
+        [Fact]
+        public void AnOnAccountPaymentIsTakenOnlyWithTheDrawnSignature()
+        {
+            const string onAccount = "pick recycler_view 2\nscreen\npick recycler_view 1\nscreen\ntap DialogPositiveButton\nscreen\n";
+            var output = HostRun.Run(HostRun.ToCart + "tap MakePaymentButton\nscreen\nmenu \"Change Customer\"\nscreen\npick recycler_view 0\nscreen\n" +
+                onAccount + "tap DoneButton\ntap button1\nback\nscreen\n" + onAccount + "tap AddSignatureButton\nscreen\nsign SignatureCanvas\n" +
+                "tap DialogPositiveButton\nscreen\ntap DoneButton\ntap DoneButton\nmenu home\ntap SyncButton\nquit\n", service.Url);
+
+            Assert.Contains("message: The customer has to sign.", output);
+            Assert.Contains("TextView #RemainingLabel \"¤30,000.00\"", output.After("back"));
+            Assert.Contains("TextView #TitleLabel \"Citra Lestari: 30,000.00\"", output);
+            var payments = JsonNode.Parse(service.Get("api/Payment?$filter=Name%20eq%20'On%20account'"))["Results"].AsArray();
+            Assert.Single(payments);
+            Assert.Equal(30000m, (decimal)payments[0]["Amount"]);
+            Assert.NotEmpty(Convert.FromBase64String((string)payments[0]["Signature"]));
+        }
+
+        // Each group of custom payment types lists its own types only.
+        [Fact]
+        public void ACustomPaymentGroupListsOnlyItsOwnTypes()
+        {
+            var vouchers = HostRun.Run(HostRun.ToCart + "tap MakePaymentButton\nscreen\npick recycler_view 5\nquit\n", service.Url).After("pick recycler_view 5");
+
+            Assert.Contains("fragments: CustomPaymentTypeListFragment", vouchers);
+            Assert.Contains("TextView #TextLabel \"Gift card\"", vouchers);
+            Assert.DoesNotContain("TextView #TextLabel \"Voucher\"", vouchers);
         }
 
         // The reader's model is told by its name (MP200): its own payment service answers, not a generic one.

@@ -48,6 +48,12 @@ namespace cymeTia.Tests
                 return client.GetStringAsync(Url + path).Result;
         }
 
+        public string Post(string path)
+        {
+            using (var client = new HttpClient())
+                return client.PostAsync(Url + path, null).Result.Content.ReadAsStringAsync().Result;
+        }
+
         public void Dispose()
         {
             if (!process.HasExited) process.Kill(true);

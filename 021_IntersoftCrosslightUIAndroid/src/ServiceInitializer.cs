@@ -28,8 +28,8 @@ namespace Intersoft.Crosslight.UI.Android
             
             // Form builder
             ServiceProvider.GetService<IFormBuilderService>().Register<SignaturePadWidgetBuilder>();
-            // RatingBar needs both a binding adapter and a form widget builder, while the
-            // signature pad registers only a builder.
+            // RatingBar and the signature pad each need both a binding adapter and a form widget builder.
+            BindingManager.AddBindingAdapter<SignaturePadView, SignaturePadViewBindingAdapter>();
             BindingManager.AddBindingAdapter<global::Android.Widget.RatingBar, RatingBarBindingAdapter>();
             ServiceProvider.GetService<IFormBuilderService>().Register<RatingBarWidgetBuilder>();
         }

@@ -59,6 +59,7 @@ namespace RemoteService
             IdentityEndpoints.Map(app, store, signIn);
             SyncEndpoints.Map(app, store, signIn);
             StoreEndpoints.Map(app, signIn);
+            EWalletEndpoints.Map(app);
             PushEndpoints.Map(app);
 
             Console.WriteLine("Remote service stand-in: store " + store.Store.StoreId + ", " + store.Count + " records from " + dataPath

@@ -80,6 +80,8 @@ namespace cyleTec.ViewModels
             try
             {
                 this.StatusText = "Creating the payment";
+                // The charge names the order by its number, which the order keeps when it completes.
+                TransactionViewModel.NumberOrder(order);
                 _charge = await new EWalletService().ChargeAsync(_provider, order.Id, order.OrderNumber, amount, phone);
 
                 if (_charge == null || string.IsNullOrEmpty(_charge.Reference))

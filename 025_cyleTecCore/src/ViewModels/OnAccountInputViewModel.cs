@@ -1,3 +1,4 @@
+using cyleTec.DomainModels.Commerce;
 using cyleTec.Models;
 using Intersoft.AppFramework;
 using Intersoft.Crosslight;
@@ -38,15 +39,24 @@ namespace cyleTec.ViewModels
                 return false;
             }
 
-            if (!TakePayment(item.Amount, customer.Name))
-                return false;
-
-            // The customer signs for the amount put on account, in a dialog over the payment.
-            if (this.LastPayment != null && this.Transaction != null)
+            if (item.Amount <= 0)
             {
+                this.MessagePresenter.Show("Enter an amount.", this.Title);
+                return false;
+            }
+
+            // The customer signs for the amount put on account, in a dialog over the payment; the payment is
+            // taken only with the signature (closed unsigned, the amount stays due).
+            if (this.Transaction != null && this.PaymentType != null)
+            {
+                var signed = new Payment { Name = this.PaymentType.Name, Amount = item.Amount, Tendered = item.Amount, Reference = customer.Name };
                 var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
                 presenter.SetOwner(this.Transaction);
-                presenter.Show(new NavigationTarget(typeof(OnAccountSignatureViewModel), new NavigationParameter(this.LastPayment)), new DialogOptions(DialogButton.None));
+                presenter.Show(new NavigationTarget(typeof(OnAccountSignatureViewModel), new NavigationParameter(signed)), new DialogOptions(DialogButton.None), result =>
+                {
+                    if (signed.Signature != null && signed.Signature.Length > 0)
+                        TakePayment(item.Amount, customer.Name, signed.Signature);
+                });
             }
 
             return true;

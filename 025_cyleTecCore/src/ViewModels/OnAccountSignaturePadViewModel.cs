@@ -36,11 +36,9 @@ namespace cyleTec.ViewModels
                 return false;
             }
 
+            // The payment is taken (and stored with the order) once signed.
             if (_payment != null)
-            {
                 _payment.Signature = item.Signature;
-                var ignored = LocalStore.SaveAsync(_payment);
-            }
 
             return true;
         }

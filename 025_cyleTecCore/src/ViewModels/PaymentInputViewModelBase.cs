@@ -68,9 +68,9 @@ namespace cyleTec.ViewModels
         protected Payment LastPayment { get; private set; }
 
         /// <summary>
-        /// Takes the payment; false (after telling the user) keeps the form open.
+        /// Takes the payment (with the customer's signature, if signed); false (after telling the user) keeps the form open.
         /// </summary>
-        protected bool TakePayment(decimal tendered, string reference)
+        protected bool TakePayment(decimal tendered, string reference, byte[] signature = null)
         {
             if (this.Transaction == null || this.PaymentType == null)
                 return true;
@@ -81,7 +81,7 @@ namespace cyleTec.ViewModels
                 return false;
             }
 
-            this.LastPayment = this.Transaction.AddPayment(this.PaymentType, tendered, reference);
+            this.LastPayment = this.Transaction.AddPayment(this.PaymentType, tendered, reference, signature);
             return true;
         }
     }

@@ -114,9 +114,9 @@ namespace cyleTec.ViewModels
 
         /// <summary>
         /// Takes a payment: at most what is due is applied to the order, the rest of what was
-        /// tendered is change. Returns the payment, or null when nothing is due.
+        /// tendered is change; a signed payment keeps the signature. Returns the payment, or null when nothing is due.
         /// </summary>
-        public Payment AddPayment(PaymentType paymentType, decimal tendered, string reference)
+        public Payment AddPayment(PaymentType paymentType, decimal tendered, string reference, byte[] signature = null)
         {
             if (paymentType == null || tendered <= 0 || this.RemainingAmount <= 0)
                 return null;
@@ -132,6 +132,7 @@ namespace cyleTec.ViewModels
             payment.Tendered = tendered;
             payment.Change = tendered - applied;
             payment.Reference = reference;
+            payment.Signature = signature;
             payment.CreatedDate = DateTime.UtcNow;
 
             this.Payments.Add(payment);
@@ -173,8 +174,7 @@ namespace cyleTec.ViewModels
             if (order.OutletId == Guid.Empty)
                 order.OutletId = this.OrderViewModel.CommerceAppSettings.OutletId;
 
-            if (string.IsNullOrEmpty(order.OrderNumber))
-                order.OrderNumber = order.CreatedDate.ToLocalTime().ToString("yyMMddHHmmss");
+            NumberOrder(order);
 
             var items = new List<object> { order };
             items.AddRange(order.Details);
@@ -189,6 +189,15 @@ namespace cyleTec.ViewModels
             }
 
             this.NavigationService.Navigate(new NavigationTarget(typeof(TransactionStatusViewModel), new NavigationParameter(this)));
+        }
+
+        /// <summary>
+        /// Gives the order its number (the time it was started) when it has none yet.
+        /// </summary>
+        public static void NumberOrder(Order order)
+        {
+            if (string.IsNullOrEmpty(order.OrderNumber))
+                order.OrderNumber = order.CreatedDate.ToLocalTime().ToString("yyMMddHHmmss");
         }
 
         private void ExecuteDelete(object parameter)

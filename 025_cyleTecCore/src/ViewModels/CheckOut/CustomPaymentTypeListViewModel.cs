@@ -3,7 +3,7 @@ using cyleTec.DomainModels.Commerce;
 namespace cyleTec.ViewModels.CheckOut
 {
     /// <summary>
-    /// The other payment types the store accepts; picking one opens its input.
+    /// The other payment types of a group the store accepts; picking one opens its input.
     /// </summary>
     public class CustomPaymentTypeListViewModel : PaymentTypeListViewModel
     {
@@ -13,7 +13,7 @@ namespace cyleTec.ViewModels.CheckOut
 
         protected override bool Includes(PaymentType paymentType)
         {
-            return paymentType.Kind == PaymentType.CustomKind;
+            return paymentType.Kind == PaymentType.CustomKind && base.Includes(paymentType);
         }
     }
 }
