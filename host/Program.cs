@@ -121,6 +121,8 @@ public static class Program
                 return ShownMenuItem(Arg(1)) ?? Menu(Arg(1));
             case "back":
                 return ActivityThread.Back;
+            case "scan":
+                return Devices.Scan(Arg(1)) ?? throw new UsageException("no barcode scanner is connected");
             case "example":
                 return Examples.Get(Arg(1)) ?? throw new UsageException("example chart | calendar | image | social");
             default:
@@ -381,6 +383,7 @@ public static class Program
             PrintContent(d.Window);
         }
         foreach (var t in Toast.TakeShown()) Console.WriteLine("toast: " + t.Text);
+        foreach (var r in StandIn.Devices.StandInDevice.TakeReceived()) Console.WriteLine("device " + r);
         foreach (var i in ActivityThread.TakeStartedElsewhere()) Console.WriteLine("intent: " + i);
         foreach (var s in Android.Support.Design.Widget.Snackbar.TakeShown()) Console.WriteLine("snackbar: " + s.Text);
         foreach (var n in NotificationManager.Posted) Console.WriteLine("notification " + n.Key + ": " + n.Value.Extras.GetString("android.title") + " " + n.Value.Extras.GetString("android.text"));

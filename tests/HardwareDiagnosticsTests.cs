@@ -2,8 +2,8 @@ using Xunit;
 
 namespace cymeTia.Tests
 {
-    // Jobs 22-24: a printer added by hand in Settings > Hardware, the sync status, the connection check and the logs'
-    // mail of the side menu's Diagnostic.
+    // Jobs 22-24: printers, a barcode scanner and a Star mPOP added in Settings > Hardware and used, the sync status,
+    // the connection check and the logs' mail of the side menu's Diagnostic.
     public class HardwareDiagnosticsTests : IClassFixture<RemoteService>
     {
         private readonly RemoteService service;
@@ -13,7 +13,7 @@ namespace cymeTia.Tests
             this.service = service;
         }
 
-        // No Bluetooth device answers on the platform stand-in: the printer's discovery list offers to enter it by hand.
+        // The printer's discovery list offers first to enter one by hand.
         [Fact]
         public void APrinterEnteredByHandIsListed()
         {
@@ -26,6 +26,68 @@ namespace cymeTia.Tests
             Assert.Contains("fragments: NavigationListFragment, HardwareListFragment", list);
             Assert.Contains("TextView #TextLabel \"Counter printer\"", list);
             Assert.Contains("TextView #DetailTextLabel \"127.0.0.1:9100\"", list);
+        }
+
+        // Settings > Hardware > Add: the kind, then the paired device found (stubs/Devices), saved and connected at once.
+        private const string ToHardware = HostRun.ToMainScreen + "screen\nmenu home\npick recycler_view 4\nscreen\npick recycler_view 5\n";
+        private const string AddPrinter = "tap AddButton\nscreen\npick recycler_view 0\nscreen\npick recycler_view 1\nscreen\nmenu Save\nscreen\n";
+        private const string AddScanner = "tap AddButton\nscreen\npick recycler_view 1\nscreen\npick recycler_view 2\nscreen\nmenu Save\nscreen\n";
+        private const string ToSales = "menu home\nmenu home\npick recycler_view 0\nscreen\n";
+
+        [Fact]
+        public void PairedDevicesAreFoundAddedAndConnected()
+        {
+            var output = HostRun.Run(ToHardware + AddPrinter + AddScanner + "tap AddButton\nscreen\npick recycler_view 6\nscreen\n" +
+                "pick recycler_view 3\nscreen\nmenu Save\nscreen\n" + ToSales + "tap StatusButton\nquit\n", service.Url);
+
+            var found = output.After("pick recycler_view 6");
+            Assert.Contains("TextView #TextLabel \"Socket CHS [21A002]\"\n", found);
+            Assert.Contains("TextView #DetailTextLabel \"Bluetooth 00:11:62:21:00:03\"", found);
+            var status = output.After("tap StatusButton");
+            foreach (var name in new[] { "Star Micronics", "Socket CHS [21A002]", "STAR mPOP-21003" })
+                Assert.Contains("TextView #TextLabel \"" + name + "\"\n                      TextView #DetailTextLabel \"Connected\"", status);
+        }
+
+        // A sale's receipt prints on the connected printer; Open Cash Drawer (Register) opens the drawer on its port.
+        [Fact]
+        public void ASalePrintsItsReceiptAndTheDrawerOpens()
+        {
+            var output = HostRun.Run(ToHardware + AddPrinter + ToSales + "pick recycler_view 0\ntap DoneButton\ntap CartButton\n" +
+                "tap MakePaymentButton\nscreen\npick recycler_view 0\ntype \"Amount\" 50000\ntap DialogPositiveButton\ntap DoneButton\n" +
+                "menu home\npick recycler_view 3\nscreen\nmenu \"Open Cash Drawer\"\nquit\n", service.Url);
+
+            var paid = output.After("tap DialogPositiveButton");
+            Assert.Contains("device Star Micronics: Order ", paid);
+            Assert.Contains("1 x Americano", paid);
+            Assert.Contains("device Star Micronics: [cut]", paid);
+            Assert.Contains("device Star Micronics: [drawer]", output.After("menu \"Open Cash Drawer\""));
+        }
+
+        // The scanner sends the code read; the product with that SKU goes into the cart.
+        [Fact]
+        public void AScannedBarcodeAddsItsProductToTheCart()
+        {
+            var output = HostRun.Run(ToHardware + AddScanner + ToSales + "scan CRO\ntap CartButton\nquit\n", service.Url);
+
+            Assert.Contains("TextView #productNameLabel_textview \"Croissant\"", output.After("tap CartButton"));
+        }
+
+        // Deleting a connected network printer disconnects it: its reading thread ends on the socket's Java IOException.
+        [Fact]
+        public void DeletingAConnectedPrinterLeavesTheAppRunning()
+        {
+            var printer = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            printer.Start();
+            int port = ((System.Net.IPEndPoint)printer.LocalEndpoint).Port;
+            var output = HostRun.Run(ToHardware + "tap AddButton\nscreen\npick recycler_view 0\nscreen\npick recycler_view 0\nscreen\n" +
+                "type \"Name\" Star Micronics LAN\ntype \"Address\" 127.0.0.1\ntype \"Port\" " + port + "\nmenu Save\nscreen\n" +
+                "pick recycler_view 0\ntap Delete\nscreen\nquit\n", service.Url);
+            printer.Stop();
+
+            Assert.Contains("TextView #TextLabel \"Star Micronics LAN\"", output.After("menu Save"));
+            Assert.DoesNotContain("Unhandled exception", output);
+            Assert.DoesNotContain("Star Micronics LAN", output.After("tap Delete"));
+            Assert.Contains("> quit", output);
         }
 
         [Fact]

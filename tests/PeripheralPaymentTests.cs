@@ -14,12 +14,12 @@ using Xunit;
 
 namespace cymeTia.Tests
 {
-    // Issue 8: peripherals, card payment and the socket service on the stand-in device, which has no Bluetooth
-    // adapter and no Java side for the payment SDKs (their calls answer the type's default).
+    // Issue 8: peripherals, card payment and the socket service on the stand-in device, whose Bluetooth is paired
+    // with the stand-in devices only, and no Java side for the payment SDKs (their calls answer the type's default).
     public class PeripheralPaymentTests
     {
         [Fact]
-        public void BluetoothSearchReportsNoDeviceWithoutAnError()
+        public void BluetoothSearchReportsThePairedDevicesWithoutAnError()
         {
             Task<System.Collections.Generic.IEnumerable<PeripheralDevice>> search = null;
             Device.Run(() =>
@@ -28,7 +28,7 @@ namespace cymeTia.Tests
             });
 
             Assert.True(search.Wait(TimeSpan.FromSeconds(10)));
-            Assert.Empty(search.Result);
+            Assert.Equal(new[] { "Star Micronics", "Socket CHS [21A002]", "STAR mPOP-21003" }, search.Result.Select(o => o.Name));
         }
 
         [Fact]

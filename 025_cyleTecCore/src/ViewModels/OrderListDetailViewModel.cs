@@ -34,6 +34,15 @@ namespace cyleTec.ViewModels
             this.ReceiptCommand = new DelegateCommand(ExecuteReceipt);
         }
 
+        /// <summary>
+        /// The detail over the given order view model: the payment status prints the sale's receipt through it.
+        /// </summary>
+        internal OrderListDetailViewModel(OrderViewModel orderViewModel)
+            : this()
+        {
+            this.OrderViewModel = orderViewModel;
+        }
+
         public DelegateCommand ReceiptCommand { get; private set; }
 
         public DelegateCommand NoteCommand { get; private set; }

@@ -70,12 +70,12 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// Opens the cash drawer that hangs on the register's first printer.
+        /// Opens the cash drawer that hangs on the register's printer or Star mPOP, a connected one first.
         /// </summary>
         private async void ExecuteOpenCashDrawer(object parameter)
         {
             var printerService = ServiceProvider.GetService<IPrinterService>();
-            var printer = (await HardwareSettings.LoadAsync()).Devices.FirstOrDefault(o => o.Kind == "printer");
+            var printer = (await HardwareSettings.LoadAsync()).Devices.Where(o => o.Kind == "printer" || o.Kind == "star_mpop").OrderBy(o => !o.ToPeripheralDevice().IsConnected).FirstOrDefault();
 
             if (printerService == null || printer == null)
             {

@@ -1,4 +1,5 @@
 using System.Linq;
+using cyleTec.Data;
 using cyleTec.DomainModels.Commerce;
 using Intersoft.AppFramework;
 using Intersoft.Crosslight;
@@ -8,8 +9,8 @@ namespace cyleTec.ViewModels
 {
     /// <summary>
     /// The result of a completed payment: the order's total, what was paid and the change, with
-    /// the payments as the list, and its items by fulfilment state above them. "New Sale" starts
-    /// the next order and goes back to the products.
+    /// the payments as the list, and its items by fulfilment state above them; a connected printer
+    /// prints its receipt. "New Sale" starts the next order and goes back to the products.
     /// </summary>
     public class TransactionStatusViewModel : AppListViewModelBase<Payment>
     {
@@ -84,6 +85,18 @@ namespace cyleTec.ViewModels
             OnPropertyChanged("TotalAmount");
             OnPropertyChanged("PaidAmount");
             OnPropertyChanged("ChangeAmount");
+
+            PrintReceipt();
+        }
+
+        /// <summary>
+        /// The register's printer, when it is connected, prints the sale's receipt.
+        /// </summary>
+        private async void PrintReceipt()
+        {
+            var printer = (await HardwareSettings.LoadAsync()).Devices.FirstOrDefault(o => o.Kind == "printer");
+            if (printer != null && printer.ToPeripheralDevice().IsConnected)
+                new OrderListDetailViewModel(Container.Current.Resolve<OrderViewModel>()).ReceiptCommand.Execute(null);
         }
 
         protected override string GetFilterText(Payment item)

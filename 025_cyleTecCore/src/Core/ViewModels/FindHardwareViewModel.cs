@@ -68,6 +68,8 @@ namespace cyleTec.Core.ViewModels
                         foreach (var device in bluetooth.GetPairedDevices() ?? Enumerable.Empty<PeripheralDevice>())
                             devices.Add(new HardwareDevice { Kind = _kind, Name = device.Name, IsBluetooth = true, Address = device.HardwareAddress });
                     }
+                    // the paired devices show while the network is searched
+                    this.SourceItems = devices.ToList();
                 }
 
                 if (_port > 0)

@@ -1,7 +1,8 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
-// The device's Bluetooth is off (no radio here): DefaultAdapter is there but not enabled, so it
-// pairs with nothing, finds nothing and connects to nothing.
+// The device's Bluetooth is on and paired with the stand-in devices of stubs/Devices (Paired.Devices); a
+// discovery finds no other device.
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Android.Bluetooth
 {
@@ -28,9 +29,18 @@ namespace Android.Bluetooth
 
         public static BluetoothAdapter DefaultAdapter => Default;
 
-        public virtual bool IsEnabled => false;
-        public virtual ICollection<BluetoothDevice> BondedDevices => new List<BluetoothDevice>();
-        public virtual bool StartDiscovery() => false;
+        public virtual bool IsEnabled => true;
+        public virtual ICollection<BluetoothDevice> BondedDevices => global::StandIn.Devices.Paired.Devices.Select(o => new BluetoothDevice(o.Address)).ToList();
+
+        // A discovery starts and ends at once: the paired devices are the only ones in range.
+        public virtual bool StartDiscovery()
+        {
+            var context = global::Android.App.Application.Context;
+            context.SendBroadcast(new global::Android.Content.Intent(ActionDiscoveryStarted));
+            context.SendBroadcast(new global::Android.Content.Intent(ActionDiscoveryFinished));
+            return true;
+        }
+
         public virtual bool CancelDiscovery() => false;
         public virtual BluetoothDevice GetRemoteDevice(string address) => new BluetoothDevice(address);
     }

@@ -13,15 +13,18 @@ namespace Android.Bluetooth
         public const string ExtraBondState = "android.bluetooth.device.extra.BOND_STATE";
         public const string ExtraDevice = "android.bluetooth.device.extra.DEVICE";
 
-        internal BluetoothDevice(string address) { Address = address; }
+        // A device at an address: one of the paired stand-in devices, or one out of range (no name, not bonded).
+        internal BluetoothDevice(string address) { Address = address; Device = global::StandIn.Devices.Paired.Find(address); }
+
+        readonly global::StandIn.Devices.StandInDevice Device;
 
         public virtual string Address { get; }
-        public virtual string Name => null;
-        public virtual Bond BondState => Bond.None;
+        public virtual string Name => Device?.Name;
+        public virtual Bond BondState => Device != null ? Bond.Bonded : Bond.None;
         public virtual bool CreateBond() => false;
         public virtual global::Android.OS.ParcelUuid[] GetUuids() => null;
-        public virtual BluetoothSocket CreateRfcommSocketToServiceRecord(global::Java.Util.UUID uuid) => new BluetoothSocket();
-        public virtual BluetoothSocket CreateInsecureRfcommSocketToServiceRecord(global::Java.Util.UUID uuid) => new BluetoothSocket();
+        public virtual BluetoothSocket CreateRfcommSocketToServiceRecord(global::Java.Util.UUID uuid) => new BluetoothSocket(Device);
+        public virtual BluetoothSocket CreateInsecureRfcommSocketToServiceRecord(global::Java.Util.UUID uuid) => new BluetoothSocket(Device);
 
         public virtual int DescribeContents() => 0;
         public virtual void WriteToParcel(global::Android.OS.Parcel dest, global::Android.OS.ParcelableWriteFlags flags) => dest.WriteValue(this);

@@ -1,5 +1,6 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
-// A java.net.Socket over a managed TCP socket; both streams are the one network stream.
+// A java.net.Socket over a managed TCP socket; both streams are the one network stream, throwing
+// Java.IO.IOException when a read or write fails (the socket closed), as on Android.
 using System;
 using System.Net.Sockets;
 using Android.Runtime;
@@ -10,7 +11,7 @@ namespace Java.Net
     public partial class Socket : global::Java.Lang.Object
     {
         System.Net.Sockets.Socket socket;
-        NetworkStream stream;
+        System.IO.Stream stream;
         volatile bool closed;
 
         public Socket ()
@@ -55,7 +56,7 @@ namespace Java.Net
             if (socket == null || !socket.Connected)
                 throw new Java.IO.IOException ("Socket is not connected");
             lock (this)
-                return stream ?? (stream = new NetworkStream (socket, false));
+                return stream ?? (stream = new Android.Runtime.StreamInvoker (new NetworkStream (socket, false)));
         }
 
         public void Close ()
