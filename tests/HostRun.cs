@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Text;
+using System.Threading;
 
 namespace cymeTia.Tests
 {
@@ -22,6 +24,53 @@ namespace cymeTia.Tests
 
         public static string Run(string commands, string serviceUrl = null, string dataDirectory = null, string device = null)
         {
+            using (var process = Process.Start(StartInfo(serviceUrl, dataDirectory, device, 0)))
+            {
+                process.StandardInput.Write(commands);
+                process.StandardInput.Close();
+                var error = process.StandardError.ReadToEndAsync();
+                var output = process.StandardOutput.ReadToEnd();
+                if (!process.WaitForExit(240000)) process.Kill(true);
+                return output + error.Result;
+            }
+        }
+
+        // A host run beside another device (a register listening on SOCKETPORT, or a point-of-order device): it takes
+        // its commands as the test writes them; Finish ends its input and returns what it printed.
+        public static Running Start(string serviceUrl, int socketPort = 0) => new Running(StartInfo(serviceUrl, null, null, socketPort));
+
+        public sealed class Running
+        {
+            private readonly Process process;
+            private readonly StringBuilder output = new StringBuilder();
+
+            internal Running(ProcessStartInfo info)
+            {
+                process = Process.Start(info);
+                process.OutputDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
+                process.ErrorDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
+                process.BeginOutputReadLine();
+                process.BeginErrorReadLine();
+            }
+
+            public string Output { get { lock (output) return output.ToString(); } }
+
+            public void Write(string commands) { process.StandardInput.Write(commands); process.StandardInput.Flush(); }
+
+            // Waits (up to 2 minutes) until the host has printed TEXT.
+            public void WaitFor(string text) { for (int i = 0; i < 600 && !Output.Contains(text); i++) Thread.Sleep(200); }
+
+            public string Finish()
+            {
+                process.StandardInput.Close();
+                if (!process.WaitForExit(240000)) process.Kill(true);
+                process.WaitForExit();
+                return Output;
+            }
+        }
+
+        private static ProcessStartInfo StartInfo(string serviceUrl, string dataDirectory, string device, int socketPort)
+        {
             var hostDll = Path.Combine(AppContext.BaseDirectory, "host.dll");
             var info = new ProcessStartInfo("dotnet", "\"" + hostDll + "\"")
             {
@@ -32,16 +81,9 @@ namespace cymeTia.Tests
             };
             if (serviceUrl != null) info.Environment["CYMETIA_SERVICE_URL"] = serviceUrl;
             if (device != null) info.Environment["HOST_DEVICE"] = device;   // "tablet": the host plays a tablet
+            if (socketPort != 0) info.Environment["CYMETIA_SOCKET_PORT"] = socketPort.ToString();   // where a register listens
             info.Environment["HOST_DATA_DIR"] = dataDirectory ?? Path.Combine(Path.GetTempPath(), "cymeTia-test-" + Guid.NewGuid().ToString("N"));
-            using (var process = Process.Start(info))
-            {
-                process.StandardInput.Write(commands);
-                process.StandardInput.Close();
-                var error = process.StandardError.ReadToEndAsync();
-                var output = process.StandardOutput.ReadToEnd();
-                if (!process.WaitForExit(240000)) process.Kill(true);
-                return output + error.Result;
-            }
+            return info;
         }
     }
 }

@@ -25,10 +25,10 @@ namespace cymeTia.Tests
             return end < 0 ? output.Substring(at) : output.Substring(at, end - at);
         }
 
-        // The main flow on a tablet, then a paid sale; the sale waits as a point-of-order pending change, which
-        // Diagnostic > Point of Order Pending Changes shows in its split.
+        // The main flow on a tablet, then a paid sale; the register's own sale is no point-of-order pending change:
+        // Diagnostic > Point of Order Pending Changes shows its split empty.
         [Fact]
-        public void ASaleOnATabletWaitsInThePointOfOrderPendingChanges()
+        public void ASaleOnATabletIsNoPointOfOrderPendingChange()
         {
             var output = HostRun.Run(HostRun.ToCart + "tap MakePaymentButton\npick recycler_view 0\ntype \"Amount\" 50000\n" +
                 "tap DialogPositiveButton\ntap DoneButton\nmenu home\npick recycler_view 7\npick recycler_view 1\nquit\n", service.Url, device: Tablet);
@@ -36,9 +36,8 @@ namespace cymeTia.Tests
             Assert.StartsWith("device: StandIn Host Phone as a tablet", output);
             Assert.Contains("TextView \"Payment Complete\"", Nth(output, "tap DialogPositiveButton", 2));
             var poo = Nth(output, "pick recycler_view 1", 1);
-            Assert.Contains("fragments: PooPendingChangesMasterDetailFragment [PooPendingChangesFragment, PendingChangesListFragment]", poo);
-            Assert.Contains("TextView #TextLabel \"OrderDetail\"", poo);
-            Assert.Contains("TextView \"Order\"", poo);
+            Assert.Contains("fragments: PooPendingChangesMasterDetailFragment [PooPendingChangesFragment, EmptyDetailFragment]", poo);
+            Assert.DoesNotContain("TextView #TextLabel \"Order\"", poo);
         }
 
         // Register: the shifts beside the open one's summary; a closed shift picked shows its count.

@@ -212,8 +212,9 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// Called by the main shell when it is created: starts following the peripheral status and
-        /// applies the saved sync-status setting. Later calls do nothing.
+        /// Called by the main shell when it is created: starts following the peripheral status,
+        /// applies the saved sync-status setting and (on a register) starts taking the orders of
+        /// point-of-order devices. Later calls do nothing.
         /// </summary>
         public void Initialize()
         {
@@ -227,6 +228,7 @@ namespace cyleTec.ViewModels
 
             SetSyncShowStatus();
             LoadStoreImages();
+            var ignored = ApplicationServices.PointOfOrderService.StartAsync();
         }
 
         /// <summary>

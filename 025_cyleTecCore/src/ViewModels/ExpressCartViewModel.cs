@@ -226,6 +226,7 @@ namespace cyleTec.ViewModels
                 case "Fire":
                 case "Refire":
                     this.OrderViewModel.SetFulfillmentStatus(line, OrderDetail.FiredStatus);
+                    var ignored = ApplicationServices.PointOfOrderService.FireAsync(this.OrderViewModel.Order.Details.Where(o => o == line || o.ParentId == line.Id).ToList());
                     break;
                 case "Undo":
                     this.OrderViewModel.UndoFulfillmentStatus(line);

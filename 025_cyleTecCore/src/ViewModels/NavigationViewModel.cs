@@ -120,7 +120,8 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// Synchronizes the register's data with the store service now.
+        /// Synchronizes the register's data with the store service now (a point-of-order device
+        /// first sends its register the orders not yet sent).
         /// </summary>
         private async void ExecuteSync(object parameter)
         {
@@ -130,6 +131,7 @@ namespace cyleTec.ViewModels
 
             try
             {
+                await ApplicationServices.PointOfOrderService.SendPendingAsync();
                 await syncService.SynchronizeDataAsync(SynchronizeAction.SyncDataUserInitiated);
             }
             catch (System.Exception ex)

@@ -29,17 +29,25 @@ namespace cyleTec.ViewModels
         protected async System.Threading.Tasks.Task ReloadAsync()
         {
             var groups = new List<PendingChangeGroup>();
-            var syncService = ServiceProvider.GetService<ISynchronizationService>();
+            var items = (await GetPendingChangesAsync()).Where(Includes).ToList();
 
-            if (syncService != null && syncService.LocalDataRepository != null && syncService.SynchronizationTypes != null)
-            {
-                var changes = await syncService.LocalDataRepository.GetPendingChangesAsync(syncService.SynchronizationTypes);
-                var items = changes != null ? changes.Cast<object>().Where(Includes).ToList() : new List<object>();
-
-                groups.AddRange(items.GroupBy(o => o.GetType().Name).OrderBy(o => o.Key).Select(o => new PendingChangeGroup(o.Key, o.ToList())));
-            }
+            groups.AddRange(items.GroupBy(o => o.GetType().Name).OrderBy(o => o.Key).Select(o => new PendingChangeGroup(o.Key, o.ToList())));
 
             this.SourceItems = groups;
+        }
+
+        /// <summary>
+        /// The records waiting: those changed and not yet uploaded.
+        /// </summary>
+        protected virtual async System.Threading.Tasks.Task<IEnumerable<object>> GetPendingChangesAsync()
+        {
+            var syncService = ServiceProvider.GetService<ISynchronizationService>();
+
+            if (syncService == null || syncService.LocalDataRepository == null || syncService.SynchronizationTypes == null)
+                return new List<object>();
+
+            var changes = await syncService.LocalDataRepository.GetPendingChangesAsync(syncService.SynchronizationTypes);
+            return changes != null ? changes.Cast<object>() : new List<object>();
         }
 
         /// <summary>

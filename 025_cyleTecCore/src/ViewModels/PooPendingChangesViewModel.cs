@@ -1,9 +1,10 @@
-using cyleTec.DomainModels.Commerce;
+using System.Collections.Generic;
+using cyleTec.ApplicationServices;
 
 namespace cyleTec.ViewModels
 {
     /// <summary>
-    /// The orders taken from point-of-order devices and not yet uploaded.
+    /// On a point-of-order device: its orders not yet sent to its register (none on a register).
     /// </summary>
     public class PooPendingChangesViewModel : PendingChangesViewModel
     {
@@ -12,9 +13,9 @@ namespace cyleTec.ViewModels
             this.Title = "Point of Order Pending Changes";
         }
 
-        protected override bool Includes(object item)
+        protected override async System.Threading.Tasks.Task<IEnumerable<object>> GetPendingChangesAsync()
         {
-            return item is Order || item is OrderDetail || item is OrderProperty;
+            return await PointOfOrderService.GetUnsentAsync();
         }
     }
 }

@@ -181,6 +181,8 @@ namespace cyleTec.ViewModels
             items.AddRange(order.Properties);
             items.AddRange(this.Payments);
             await LocalStore.InsertAsync(items.ToArray());
+            // a point-of-order device sends the order to its register
+            var ignored = ApplicationServices.PointOfOrderService.SendPendingAsync();
 
             if (this.ViewMode == ViewMode.Update)
             {

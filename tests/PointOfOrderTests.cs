@@ -1,0 +1,104 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net.Sockets;
+using System.Threading;
+using Xunit;
+
+namespace cymeTia.Tests
+{
+    // Issue 23: a register and a point-of-order device (two hosts: the device adds its register in Settings >
+    // Hardware as a Point of Order), and a kitchen display (stubs/KitchenDisplay) that fired items go to.
+    public class PointOfOrderTests : IClassFixture<RemoteService>
+    {
+        private readonly RemoteService service;
+
+        public PointOfOrderTests(RemoteService service)
+        {
+            this.service = service;
+        }
+
+        // Settings > Hardware > Add > kind N > Enter manually: the device at 127.0.0.1:PORT; then back to Sales.
+        private static string AddHardware(int kind, string name, int port) =>
+            "menu home\npick recycler_view 4\nscreen\npick recycler_view 5\nscreen\ntap AddButton\nscreen\npick recycler_view " + kind +
+            "\nscreen\npick recycler_view 0\nscreen\ntype \"Name\" " + name + "\ntype \"Address\" 127.0.0.1\ntype \"Port\" " + port +
+            "\nmenu Save\nscreen\nmenu home\nmenu home\npick recycler_view 0\nscreen\n";
+
+        private const string PaidSale = "pick recycler_view 0\ntap DoneButton\ntap CartButton\ntap MakePaymentButton\npick recycler_view 0\n" +
+            "type \"Amount\" 50000\ntap DialogPositiveButton\ntap DoneButton\n";
+
+        private const string PooPending = "menu home\npick recycler_view 7\nscreen\npick recycler_view 1\nscreen\n";
+
+        private static int FreePort()
+        {
+            var listener = new TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        private static HostRun.Running StartRegister(string url, int port)
+        {
+            var register = HostRun.Start(url, port);
+            register.Write(HostRun.ToMainScreen);
+            for (int i = 0; i < 600; i++)
+            {
+                try { new TcpClient("127.0.0.1", port).Dispose(); return register; }
+                catch (SocketException) { Thread.Sleep(200); }
+            }
+            throw new InvalidOperationException("the register does not listen: " + register.Finish());
+        }
+
+        [Fact]
+        public void APointOfOrderDevicesOrderShowsInTheRegistersOrders()
+        {
+            int port = FreePort();
+            var register = StartRegister(service.Url, port);
+            HostRun.Run(HostRun.ToMainScreen + AddHardware(5, "Register", port) + PaidSale + PooPending + "quit\n", service.Url);
+            register.Write("menu home\npick recycler_view 2\nquit\n");
+
+            var orders = register.Finish().After("pick recycler_view 2");
+            Assert.Contains("fragments: NavigationListFragment, OrderListFragment", orders);
+            Assert.Contains("TextView #DetailTextLabel \"¤30,000.00\"", orders);
+        }
+
+        // The register does not answer at the first order: it waits; the next order (the register up) sends both.
+        [Fact]
+        public void AnUnsentOrderIsPendingUntilItIsSent()
+        {
+            int port = FreePort();
+            var poo = HostRun.Start(service.Url);
+            poo.Write(HostRun.ToMainScreen + AddHardware(5, "Register", port) + PaidSale + PooPending);
+            poo.WaitFor("TextView \"Point of Order Pending Changes\"");
+            var register = StartRegister(service.Url, port);
+            poo.Write("back\nmenu home\n" + PaidSale + PooPending + "quit\n");
+            var output = poo.Finish();
+            register.Write("quit\n");
+            register.Finish();
+
+            var pending = output.Substring(output.IndexOf("PooPendingChangesFragment"));
+            Assert.Matches("TextView #TextLabel \"Order\"\\s+TextView #DetailTextLabel \"1\"", pending.Substring(0, pending.IndexOf("> back")));
+            var sent = output.After("pick recycler_view 1");
+            Assert.Contains("fragments: PooPendingChangesFragment", sent);
+            Assert.DoesNotContain("TextView #TextLabel \"Order\"", sent);
+        }
+
+        [Fact]
+        public void FiredItemsReachTheKitchenDisplay()
+        {
+            int port = FreePort();
+            var dll = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../stubs/KitchenDisplay/bin/Debug/net10.0/KitchenDisplay.dll"));
+            using (var kitchen = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" --port " + port) { RedirectStandardOutput = true, UseShellExecute = false }))
+            {
+                HostRun.Run(HostRun.ToMainScreen + AddHardware(4, "Kitchen", port) +
+                    "pick recycler_view 0\ntap DoneButton\ntap CartButton\npick recycler_view 0\nback\ntap Fire\nscreen\nquit\n", service.Url);
+                Thread.Sleep(1000);
+                kitchen.Kill(true);
+
+                var shown = kitchen.StandardOutput.ReadToEnd();
+                Assert.Contains("== FIRE\n1 x Americano", shown);
+            }
+        }
+    }
+}
