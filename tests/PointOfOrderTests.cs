@@ -63,7 +63,8 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #DetailTextLabel \"¤30,000.00\"", orders);
         }
 
-        // The register does not answer at the first order: it waits; the next order (the register up) sends both.
+        // The register does not answer at the first order: it waits; the next order (the register up) sends both, and
+        // Point of Order Synchronization shows when.
         [Fact]
         public void AnUnsentOrderIsPendingUntilItIsSent()
         {
@@ -72,7 +73,7 @@ namespace cymeTia.Tests
             poo.Write(HostRun.ToMainScreen + AddHardware(5, "Register", port) + PaidSale + PooPending);
             poo.WaitFor("TextView \"Point of Order Pending Changes\"");
             var register = StartRegister(service.Url, port);
-            poo.Write("back\nmenu home\n" + PaidSale + PooPending + "quit\n");
+            poo.Write("back\nmenu home\n" + PaidSale + PooPending + "back\npick recycler_view 6\nquit\n");
             var output = poo.Finish();
             register.Write("quit\n");
             register.Finish();
@@ -82,6 +83,7 @@ namespace cymeTia.Tests
             var sent = output.After("pick recycler_view 1");
             Assert.Contains("fragments: PooPendingChangesFragment", sent);
             Assert.DoesNotContain("TextView #TextLabel \"Order\"", sent);
+            Assert.Contains("TextView #TextLabel \"Poo Orders\"", output.After("pick recycler_view 6"));
         }
 
         [Fact]

@@ -6,6 +6,7 @@ using cyleTec.Data;
 using cyleTec.DomainModels;
 using cyleTec.DomainModels.Commerce;
 using cyleTec.Infrastructure;
+using Intersoft.AppFramework.Identity;
 using Intersoft.AppFramework.Services;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Services.Connectivity.Peripheral;
@@ -21,7 +22,8 @@ namespace cyleTec.ApplicationServices
     /// socket port (the environment variable CYMETIA_SOCKET_PORT, else 8080) and keeps each order
     /// a point-of-order device sends ("ORDER": the order with its lines, charges and payments) as
     /// its own: it shows in its Orders and goes up with its next synchronization. A point-of-order
-    /// device sends its orders not yet sent (its pending ones) and marks them sent. Fired lines go
+    /// device sends its orders not yet sent (its pending ones), marks them sent and keeps the time
+    /// of the last send (the channel "Poo Orders"). Fired lines go
     /// ("FIRE") to every kitchen display of the device.
     /// </summary>
     public static class PointOfOrderService
@@ -32,6 +34,7 @@ namespace cyleTec.ApplicationServices
         public const string KitchenDisplayKind = "kitchen_display";
         public const string OrderTag = "ORDER";
         public const string FireTag = "FIRE";
+        public const string SentChannel = "Poo Orders";
 
         private static readonly Type[] OrderTypes = { typeof(Order), typeof(OrderDetail), typeof(OrderProperty), typeof(Payment) };
 
@@ -128,7 +131,24 @@ namespace cyleTec.ApplicationServices
                 sent++;
             }
 
+            if (sent > 0)
+                await MarkSentAsync();
+
             return sent;
+        }
+
+        /// <summary>
+        /// Keeps the time of the last send as the synchronization channel "Poo Orders" of the signed-in
+        /// user (Diagnostic > Point of Order Synchronization shows it).
+        /// </summary>
+        private static async Task MarkSentAsync()
+        {
+            var info = await ServiceProvider.GetService<ISynchronizationService>().GetSynchronizationInfoAsync();
+            var userService = ServiceProvider.GetService<IUserService>();
+            var user = userService != null ? userService.GetCurrentUser() : null;
+
+            if (info != null && user != null)
+                info.GetUserSyncInfo(user.Id).GetChannelSyncInfo(SentChannel).LastClientSyncedDate = DateTime.UtcNow;
         }
 
         /// <summary>

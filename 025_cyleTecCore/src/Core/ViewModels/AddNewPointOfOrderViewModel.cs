@@ -1,7 +1,8 @@
 namespace cyleTec.Core.ViewModels
 {
     /// <summary>
-    /// Adds a point of order to the register.
+    /// Adds a Point of Order: the register this device sends its orders to, which makes it a
+    /// point-of-order device (see ApplicationServices.PointOfOrderService).
     /// </summary>
     public class AddNewPointOfOrderViewModel : AddNewHardwareViewModel
     {

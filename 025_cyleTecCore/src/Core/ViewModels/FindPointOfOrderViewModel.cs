@@ -1,7 +1,7 @@
 namespace cyleTec.Core.ViewModels
 {
     /// <summary>
-    /// Looks for point of orders; picking one adds it.
+    /// Looks for the register a point-of-order device orders to; picking one adds it.
     /// </summary>
     public class FindPointOfOrderViewModel : FindHardwareViewModel
     {
