@@ -26,8 +26,7 @@ namespace cymeTia.Tests
 
         public static string Run(string commands, string serviceUrl = null, string dataDirectory = null, string device = null)
         {
-            var info = Info(serviceUrl, dataDirectory, device);
-            using (var process = Process.Start(info))
+            using (var process = Process.Start(StartInfo(serviceUrl, dataDirectory, device, 0)))
             {
                 process.StandardInput.Write(commands);
                 process.StandardInput.Close();
@@ -43,37 +42,59 @@ namespace cymeTia.Tests
         // (someone outside the app acting meanwhile), then that part follows.
         public static string Run(string[] parts, Action<int> between, string serviceUrl)
         {
-            using (var process = Process.Start(Info(serviceUrl, null, null)))
+            var host = Start(serviceUrl);
+            int typed = 0;
+            for (int i = 0; i < parts.Length; i++)
             {
-                var output = new StringBuilder();
+                if (i > 0) between(i);
+                host.Write(parts[i]);
+                typed += parts[i].Split('\n').Count(l => l.Trim().Length > 0 && !l.Trim().StartsWith("#"));
+                for (int waited = 0, length = -1; waited < 120000; waited += 1000)
+                {
+                    Thread.Sleep(1000);
+                    var output = host.Output;
+                    if (output.Length == length && Regex.Matches(output, "^> ", RegexOptions.Multiline).Count >= typed) break;
+                    length = output.Length;
+                }
+            }
+            return host.Finish();
+        }
+
+        // A host run beside another device (a register listening on SOCKETPORT, or a point-of-order device): it takes
+        // its commands as the test writes them; Finish ends its input and returns what it printed.
+        public static Running Start(string serviceUrl, int socketPort = 0) => new Running(StartInfo(serviceUrl, null, null, socketPort));
+
+        public sealed class Running
+        {
+            private readonly Process process;
+            private readonly StringBuilder output = new StringBuilder();
+
+            internal Running(ProcessStartInfo info)
+            {
+                process = Process.Start(info);
                 process.OutputDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
                 process.ErrorDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
                 process.BeginOutputReadLine();
                 process.BeginErrorReadLine();
-                int typed = 0;
-                for (int i = 0; i < parts.Length; i++)
-                {
-                    if (i > 0) between(i);
-                    process.StandardInput.Write(parts[i]);
-                    process.StandardInput.Flush();
-                    typed += parts[i].Split('\n').Count(l => l.Trim().Length > 0 && !l.Trim().StartsWith("#"));
-                    for (int waited = 0, length = -1; waited < 120000; waited += 1000)
-                    {
-                        Thread.Sleep(1000);
-                        lock (output)
-                        {
-                            if (output.Length == length && Regex.Matches(output.ToString(), "^> ", RegexOptions.Multiline).Count >= typed) break;
-                            length = output.Length;
-                        }
-                    }
-                }
+            }
+
+            public string Output { get { lock (output) return output.ToString(); } }
+
+            public void Write(string commands) { process.StandardInput.Write(commands); process.StandardInput.Flush(); }
+
+            // Waits (up to 2 minutes) until the host has printed TEXT.
+            public void WaitFor(string text) { for (int i = 0; i < 600 && !Output.Contains(text); i++) Thread.Sleep(200); }
+
+            public string Finish()
+            {
                 process.StandardInput.Close();
                 if (!process.WaitForExit(240000)) process.Kill(true);
-                lock (output) return output.ToString();
+                process.WaitForExit();
+                return Output;
             }
         }
 
-        static ProcessStartInfo Info(string serviceUrl, string dataDirectory, string device)
+        private static ProcessStartInfo StartInfo(string serviceUrl, string dataDirectory, string device, int socketPort)
         {
             var hostDll = Path.Combine(AppContext.BaseDirectory, "host.dll");
             var info = new ProcessStartInfo("dotnet", "\"" + hostDll + "\"")
@@ -85,6 +106,7 @@ namespace cymeTia.Tests
             };
             if (serviceUrl != null) info.Environment["CYMETIA_SERVICE_URL"] = serviceUrl;
             if (device != null) info.Environment["HOST_DEVICE"] = device;   // "tablet": the host plays a tablet
+            if (socketPort != 0) info.Environment["CYMETIA_SOCKET_PORT"] = socketPort.ToString();   // where a register listens
             info.Environment["HOST_DATA_DIR"] = dataDirectory ?? Path.Combine(Path.GetTempPath(), "cymeTia-test-" + Guid.NewGuid().ToString("N"));
             return info;
         }
