@@ -44,17 +44,20 @@ public static class Program
         var input = new System.Collections.Concurrent.BlockingCollection<string>();
         new System.Threading.Thread(() => { string l; while ((l = Console.ReadLine()) != null) input.Add(l); input.CompleteAdding(); }) { IsBackground = true }.Start();
         string line;
+        bool home = false;
         while ((line = NextLine(input)) != null)
         {
             line = line.Trim();
             if (line.Length == 0 || line.StartsWith("#")) continue;
             Console.WriteLine("> " + line);
             // an ID with spaces (a field's label) is written in quotes: type "Cash in drawer" 100
-            var parts = line.Contains('"')
+            var parts = line.Contains('"') && !line.StartsWith("push ")
                 ? new[] { line.Substring(0, line.IndexOf(' ')), line.Split('"')[1], line.Substring(line.LastIndexOf('"') + 1).Trim() }
                 : line.Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
             var cmd = parts[0].ToLowerInvariant();
             if (cmd == "quit") break;
+            // `home`: the HOME key; the app stays in the background while the user goes on (a `push` reaches it there)
+            if (cmd == "home") { home = true; Console.WriteLine("(the app is in the background)"); }
             // `wait SECONDS`: the user waits; the UI thread runs what becomes due meanwhile
             if (cmd == "wait" && parts.Length > 1 && int.TryParse(parts[1], out var seconds))
             {
@@ -65,12 +68,12 @@ public static class Program
             Action action;
             try { action = Command(cmd, parts); }
             catch (UsageException e) { Console.WriteLine("(" + e.Message + ")"); continue; }
-            // a touch or key reaches the top activity's OnUserInteraction first, as on a device
-            if (action != null) { var user = action; action = () => { ActivityThread.TopActivity?.OnUserInteraction(); user(); }; }
+            // a touch or key (not a message) reaches the top activity's OnUserInteraction first, as on a device
+            if (action != null && cmd != "push") { var user = action; action = () => { ActivityThread.TopActivity?.OnUserInteraction(); user(); }; }
             Step(action);
             PrintScreen();
             if (ActivityThread.NoActivities) { Console.WriteLine("(the app has no activity left on the screen)"); break; }
-            if (ActivityThread.InBackground) { Console.WriteLine("(the app went to the background)"); break; }
+            if (ActivityThread.InBackground && !home) { Console.WriteLine("(the app went to the background)"); break; }
         }
         return 0;
     }
@@ -142,6 +145,13 @@ public static class Program
                 return ShownMenuItem(Arg(1)) ?? Menu(Arg(1));
             case "back":
                 return ActivityThread.Back;
+            case "home":
+                return ActivityThread.Home;
+            case "push":
+                // `push KEY=VALUE ...` (a value with spaces in quotes): Google's messaging delivers a message with that data
+                var data = System.Text.RegularExpressions.Regex.Matches(string.Join(" ", p.Skip(1)), "(\\S+?)=(?:\"([^\"]*)\"|(\\S*))")
+                    .Select(m => new KeyValuePair<string, string>(m.Groups[1].Value, m.Groups[2].Success ? m.Groups[2].Value : m.Groups[3].Value));
+                return () => { if (!Android.Gms.Gcm.MessagingService.Deliver(data.ToList())) Console.WriteLine("(the app is not registered for messages on this device)"); };
             case "example":
                 return Examples.Get(Arg(1)) ?? throw new UsageException("example chart | calendar | image | social | widgets");
             default:

@@ -28,6 +28,7 @@ namespace RemoteService
             {
                 if (!signIn.IsAuthorizationAccepted(request))
                     return Responses.Unauthorized();
+                PushEndpoints.Synced(request.Headers["DeviceToken"]);
 
                 JsonObject body;
                 try

@@ -1,9 +1,11 @@
 using Intersoft.AppFramework;
 using Intersoft.AppFramework.Identity;
+using Intersoft.AppFramework.PushNotification;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Data.SQLite;
 using Intersoft.Crosslight.RestClient;
 using Intersoft.Crosslight.Services.Auth;
+using Intersoft.Crosslight.Services.PushNotification;
 using cyleTec.Data;
 using cyleTec.ViewModels;
 
@@ -14,10 +16,17 @@ namespace cyleTec.Infrastructure
     /// need (the app settings, the account and user services, the app state and the store
     /// settings) and starts the app at the sign-in screen. The service addresses come from
     /// <see cref="ServiceSettings"/>; the local database and its synchronization are set up before
-    /// the first data download (SynchronizationSetup).
+    /// the first data download (SynchronizationSetup). After sign-in the register registers for
+    /// push messages: the token it receives is registered for the signed-in user, and a message
+    /// received is shown on the screen, or as a notification while the app is in the background.
     /// </summary>
     public class ExpressAppService : ApplicationServiceBase
     {
+        /// <summary>
+        /// The sender id of the app's messaging project, which the register registers with.
+        /// </summary>
+        public const string PushSenderId = "cyleTecPos";
+
         public ExpressAppService(IApplicationContext context)
             : base(context)
         {
@@ -53,6 +62,44 @@ namespace cyleTec.Infrastructure
             ServiceProvider.AddService<IAccountService, WebApiAccountService>();
             ServiceProvider.AddService<IUserSettingsService, UserSettingsService>();
             ServiceProvider.AddService<ILocalizationService, AppLocalizationService>();
+
+            // Push messages: 018's receivers put their notification icon into these settings; the
+            // token received is registered through the push repository (PushNotificationServiceUrl).
+            var push = new PushNotificationService();
+            push.Initialize(new PushNotificationSettings { GoogleProjectId = PushSenderId });
+            ServiceProvider.AddService<IPushNotificationService>(push);
+            ServiceProvider.AddService<IPushRegistrationService, PushRegistrationService>();
+            Container.Current.Register<IPushNotificationRepository, PushNotificationRepository>();
+        }
+
+        /// <summary>
+        /// Registers the token the messaging service gave this register for the signed-in user
+        /// (called on the push intent service's thread).
+        /// </summary>
+        public override void OnDeviceTokenReceived(DeviceToken token)
+        {
+            base.OnDeviceTokenReceived(token);
+
+            var registration = ServiceProvider.GetService<IPushRegistrationService>();
+            if (registration.ShouldRegisterDeviceTokenAsync(token).Result)
+                registration.RegisterDeviceTokenAsync(token, ServiceProvider.GetService<IUserService>().GetCurrentUser()).Wait();
+        }
+
+        /// <summary>
+        /// Shows a push message in a message box over the screen shown while the app is on the
+        /// screen; in the background 018's message handler posts it as a notification instead.
+        /// </summary>
+        public override void OnNotificationReceived(Notification notification)
+        {
+            base.OnNotificationReceived(notification);
+
+            if (this.State == ApplicationState.Active && notification is RemoteNotification)
+            {
+                var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IMessagePresenter>();
+                var shown = BindingManager.GetLastViewContext(null);
+                presenter.SetOwner(shown != null ? shown.ViewModel : null);
+                presenter.Show(notification.Message, notification.Title);
+            }
         }
 
         public override void OnStart(StartParameter parameter)

@@ -184,6 +184,10 @@ namespace cyleTec.ViewModels
 
                 this.Password = null;
 
+                // The register registers for push messages for the user now signed in (ExpressAppService
+                // registers the token it receives).
+                await ServiceProvider.GetService<IPushRegistrationService>().RegisterPushNotificationAsync();
+
                 // A register that already holds this store's data (synchronized before) loads it and syncs what
                 // changed instead of downloading everything again.
                 Data.SynchronizationSetup.EnsureRegistered();

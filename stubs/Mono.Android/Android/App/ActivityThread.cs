@@ -89,6 +89,8 @@ namespace Android.App
             Application = app;
             Application.Context = app;
             app.AttachBase(new Context());
+            // the runtime's personal (documents) folder is the app's files folder, as on a device
+            System.Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", app.FilesDir.AbsolutePath);
             app.OnCreate();
             return app;
         }
@@ -240,6 +242,9 @@ namespace Android.App
         /// <summary>True once the app's task was moved to the background (its top activity is stopped).</summary>
         public static bool InBackground { get; private set; }
 
+        /// <summary>The HOME key: the app's task goes to the background (its top activity is paused and stopped).</summary>
+        public static void Home() => MoveTaskToBack();
+
         internal static void MoveTaskToBack()
         {
             var top = TopActivity;
@@ -258,6 +263,8 @@ namespace Android.App
         // Services: created once, OnCreate then OnStartCommand for each start.
         internal static ComponentName StartService(Context from, Intent intent)
         {
+            // an intent for Google's messaging (the Google services package) goes to its stand-in
+            if (global::Android.Gms.Gcm.MessagingService.Takes(intent)) return global::Android.Gms.Gcm.MessagingService.Start(intent);
             var type = intent?.Component?.ResolveType();
             if (type == null || !typeof(Service).IsAssignableFrom(type)) return null;
             var copy = new Intent(intent);
