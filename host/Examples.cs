@@ -6,6 +6,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Linq.Expressions;
 using System.Reflection;
 using System.Threading.Tasks;
 using Android.App;
@@ -132,22 +133,70 @@ static class Examples
             (fromDisk == null ? "nothing read back" : fromDisk.Length + " bytes read back from the file, " + (fromDisk.SequenceEqual(image) ? "same as written" : "different from what was written")));
     }
 
-    // 020: a Facebook sign-in through the platform's account manager, which holds no account on this device.
+    // 019/020: the Facebook app of the device signs its user in at the social sign-in service (reached through the
+    // device's HOST_REDIRECTS setting) and puts the account with its token in the platform's account manager; the app's
+    // SocialNetworkService with a Facebook network signs in with that account (020's native authenticator) and reads
+    // the user's profile from the service. Then the account is removed from the device and the Facebook app tries an
+    // account the service does not have: sign-in is refused.
     static void Social()
     {
-        var authenticator = New("Intersoft.Crosslight.Services.Social.Android.FacebookNativeAuthenticator");
-        Console.WriteLine("stored account for " + Get(authenticator, "ServiceId") + ": " + (Call(authenticator, "GetStoredAccount") ?? "none"));
-        var options = New("Intersoft.Crosslight.AuthenticateOptions", false);
-        var context = New("Intersoft.Crosslight.RestClient.Auth.WebAuthenticationContext", null, null, options);
+        const string ns = "Intersoft.Crosslight.Services.Social.";
+        const string accountType = "com.facebook.auth.login";
+        var manager = Android.Accounts.AccountManager.Get((Android.Content.Context)ActivityThread.TopActivity ?? Application.Context);
+        var auth = Service("Intersoft.Crosslight.IAuthenticationService") ?? throw new MissingPartException("no authentication service is registered");
+        auth.GetType().GetMethods().First(m => m.Name == "Register" && m.IsGenericMethod && m.GetParameters().Length == 0)
+            .MakeGenericMethod(T(ns + "Android.FacebookNativeAuthenticator")).Invoke(auth, null);
+        var service = New(ns + "SocialNetworkService");
+        var facebook = New(ns + "Networks.FacebookSocialNetwork", "1047", "email,public_profile", null, null);
+        var networkType = T(ns + "ISocialNetwork");
+        Call(service, "Register", Expression.Lambda(typeof(Func<>).MakeGenericType(networkType), Expression.Constant(facebook, networkType)).Compile());
+
+        var account = FacebookAppSignIn(manager, accountType, "ani.wijaya@example.com", "kopi-susu");
+        var result = Call(service, "SignInAsync", "Facebook", Missing, Missing);
+        var session = Get(Call(service, "GetSocialNetwork", "Facebook"), "Session");
+        var user = Get(session, "Account");
+        Console.WriteLine("signed in: " + Get(result, "IsAuthenticated") + "; session " + Get(session, "State") + ", user " + Get(user, "Username") + " of " + Get(user, "ServiceId") +
+            " (device account " + Call(user, "GetProperty", "nativeaccount") + "), by " + Get(session, "Authenticator").GetType().Name);
+        var profile = Call(service, "GetProfileAsync", "Facebook", Missing, Missing, Missing);
+        Console.WriteLine("profile: id " + Get(profile, "Id") + ", " + Get(profile, "Name") + " (" + Get(profile, "FirstName") + " / " + Get(profile, "LastName") + "), " + Get(profile, "Email") +
+            ", " + Get(profile, "Gender") + ", born " + ((DateTime?)Get(profile, "BirthDate"))?.ToString("yyyy-MM-dd") + ", " + Get(profile, "Location") + ", picture " + Get(profile, "ImageUrl"));
+
+        Call(Call(service, "GetSocialNetwork", "Facebook"), "SignOutAsync", Missing);
+        manager.RemoveAccountExplicitly(account);
+        Console.WriteLine("device account removed; accounts of " + accountType + ": " + manager.GetAccountsByType(accountType).Length);
+        FacebookAppSignIn(manager, accountType, "nobody@example.com", "kopi-susu");
         try
         {
-            var result = Call(authenticator, "AuthenticateAsync", context);
-            Console.WriteLine("signed in: " + Get(result, "Account"));
+            Call(service, "SignInAsync", "Facebook", Missing, Missing);
+            Console.WriteLine("signed in again: " + Get(Get(Get(Call(service, "GetSocialNetwork", "Facebook"), "Session"), "Account"), "Username"));
         }
         catch (Exception e)
         {
             while ((e is TargetInvocationException || e is AggregateException) && e.InnerException != null) e = e.InnerException;
             Console.WriteLine("sign-in refused: " + e.GetType().Name + ": " + e.Message);
+        }
+    }
+
+    // The Facebook app's part: it signs the user in at the service and, when the service lets it, adds the device
+    // account with the token the service gave.
+    static Android.Accounts.Account FacebookAppSignIn(Android.Accounts.AccountManager manager, string accountType, string email, string password)
+    {
+        var connection = new Java.Net.URL("https://graph.facebook.com/auth/login?email=" + Java.Net.URLEncoder.Encode(email, "UTF-8") +
+            "&password=" + Java.Net.URLEncoder.Encode(password, "UTF-8")).OpenConnection();
+        try
+        {
+            var answer = System.Text.Json.Nodes.JsonNode.Parse(new StreamReader(connection.InputStream).ReadToEnd());
+            var account = new Android.Accounts.Account(email, accountType);
+            manager.AddAccountExplicitly(account, null, null);
+            manager.SetAuthToken(account, accountType, (string)answer["access_token"]);
+            Console.WriteLine("Facebook app signed in " + email + ": device account added with its token");
+            return account;
+        }
+        catch (Java.IO.IOException)
+        {
+            var error = connection.ErrorStream == null ? null : System.Text.Json.Nodes.JsonNode.Parse(new StreamReader(connection.ErrorStream).ReadToEnd());
+            Console.WriteLine("Facebook app sign-in of " + email + " refused by the service: " + (error?["error"]?["message"] ?? "no answer"));
+            return null;
         }
     }
 

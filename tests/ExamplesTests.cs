@@ -42,11 +42,17 @@ namespace cymeTia.Tests
         }
 
         [Fact]
-        public void SocialSignInIsRefusedWithoutAnAccount()
+        public void SocialSignsInWithTheDeviceAccountReadsItsProfileAndRefusesAnAccountNotThere()
         {
-            var output = HostRun.Run("example social\nquit\n");
+            using (var service = new RemoteService())
+            {
+                var output = HostRun.Run("example social\nquit\n", service.Url);
 
-            Assert.Contains("sign-in refused: AuthenticationException", output);
+                Assert.Contains("session LoggedIn, user ani.wijaya@example.com of Facebook", output);
+                Assert.Contains("profile: id 100001, Ani Wijaya (Ani / Wijaya), ani.wijaya@example.com, Female, born 1994-05-14, Bandung, Indonesia", output);
+                Assert.Contains("sign-in of nobody@example.com refused by the service", output);
+                Assert.Contains("sign-in refused: AuthenticationException: Unable to find a valid account", output);
+            }
         }
     }
 }

@@ -84,6 +84,7 @@ namespace cymeTia.Tests
                 UseShellExecute = false,
             };
             if (serviceUrl != null) info.Environment["CYMETIA_SERVICE_URL"] = serviceUrl;
+            if (serviceUrl != null) info.Environment["HOST_REDIRECTS"] = "graph.facebook.com=" + serviceUrl + "social/";   // the social sign-in stand-in
             if (device != null) info.Environment["HOST_DEVICE"] = device;   // "tablet": the host plays a tablet
             info.Environment["HOST_DATA_DIR"] = dataDirectory ?? Path.Combine(Path.GetTempPath(), "cymeTia-test-" + Guid.NewGuid().ToString("N"));
             return info;

@@ -138,7 +138,8 @@ namespace Intersoft.Crosslight.Services.Social.Android
 
         /// <summary>
         /// Throws if the account carries no "nativeaccount" property, because its Type is read
-        /// straight away.
+        /// straight away. The token that the account manager holds for the account goes with the
+        /// request as its access_token.
         /// </summary>
         public override IWebRequest CreateRequest(Uri uri, IAccount account, HttpMethod method = HttpMethod.Get, IDictionary<string, string> parameters = null)
         {
@@ -146,6 +147,10 @@ namespace Intersoft.Crosslight.Services.Social.Android
 
             AccountManager.GetAccounts();
             AccountManager.GetAuthToken(androidAccount, androidAccount.Type, null, AndroidUtility.GetLastActivity(), Callback, null);
+
+            var accessToken = AccountManager.PeekAuthToken(androidAccount, androidAccount.Type);
+            if (accessToken != null)
+                parameters = new Dictionary<string, string>(parameters ?? new Dictionary<string, string>()) { { "access_token", accessToken } };
 
             var request = new NativeRequest(uri, method, account, parameters);
 

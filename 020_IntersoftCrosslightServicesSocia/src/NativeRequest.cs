@@ -26,7 +26,8 @@ namespace Intersoft.Crosslight.Services.Social.Android
 
         public NativeRequest(Uri uri, HttpMethod method, IAccount account, IDictionary<string, string> parameters) : base(uri, method, account, parameters)
         {
-            URL url = new URL(uri.ToString());
+            // A GET sends its parameters as the URL's query.
+            URL url = new URL(method == HttpMethod.Get && parameters != null && parameters.Count > 0 ? uri + "?" + GetQuery(new Dictionary<string, string>(parameters)) : uri.ToString());
             Account = account;
             var request = (HttpURLConnection) url.OpenConnection();
 

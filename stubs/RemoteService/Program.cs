@@ -61,6 +61,7 @@ namespace RemoteService
             StoreEndpoints.Map(app, signIn);
             EWalletEndpoints.Map(app);
             PushEndpoints.Map(app);
+            SocialEndpoints.Map(app, Path.Combine(AppContext.BaseDirectory, "social.json"));
 
             Console.WriteLine("Remote service stand-in: store " + store.Store.StoreId + ", " + store.Count + " records from " + dataPath
                 + "; listening on http://127.0.0.1:" + port + "/ (service address for the app).");
