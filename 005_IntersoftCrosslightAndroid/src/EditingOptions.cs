@@ -12,6 +12,6 @@ namespace Intersoft.Crosslight.Android
         AllowReorder = 8,
         AllowMultipleSelection = 16,
         None = 0, Delete = 2, MultipleSelection = AllowMultipleSelection,
-        Gallery = 32, Add = 64, Single = Default, Regular = Default, Reorder = AllowReorder, Move = AllowReorder, Remove = Delete, Disabled = None
+        Gallery = 32, Add = 64, Single = Default | Delete, Regular = Default, Reorder = AllowReorder, Move = AllowReorder, Remove = Delete, Disabled = None
     }
 }

@@ -1310,6 +1310,11 @@ namespace Intersoft.Crosslight.Android.v7 {
 
             if (menuItems != null) {
                 foreach (var item in menuItems) {
+                    // A Clear item is no menu item: the menu holds the other items in the order
+                    // they were added, and a screen reading them by position counts them so.
+                    if (item.CommandItemType == CommandItemType.Clear)
+                        continue;
+
                     int defaultIconId = -1;
                     var isSearchControl = false;
 

@@ -2447,8 +2447,8 @@ namespace Intersoft.Crosslight.Android.v7
                 if (currentViewHolder != null && viewHolder == currentViewHolder)
                     continue;
 
-                if (viewHolder.State != RecyclerViewHolder.ContentState.ContentView)
-                    viewHolder.SwipeTo(RecyclerViewHolder.ContentState.ContentView, 300);
+                // A row whose buttons a touch showed is open too, though it was never swiped.
+                viewHolder.SwipeTo(RecyclerViewHolder.ContentState.ContentView, 300);
             }
         }
 

@@ -9,12 +9,13 @@ namespace cyleTec.ViewModels
     /// <summary>
     /// The modifier panel of the product list: one tab per modifier group of the product, the
     /// group's options as a grid. Picking an option of each group adds the product with them to
-    /// the order; picking moves on to the next group (NextTab).
+    /// the order; picking moves on to the next group (NextTab). A group that allows several
+    /// options keeps each one picked, until Done.
     /// </summary>
     public class ModifierListViewModel : AppListViewModelBase<ModifierOption>
     {
         private List<ModifierGroup> _modifierGroups = new List<ModifierGroup>();
-        private readonly Dictionary<ModifierGroup, ModifierOption> _chosen = new Dictionary<ModifierGroup, ModifierOption>();
+        private readonly Dictionary<ModifierGroup, List<ModifierOption>> _chosen = new Dictionary<ModifierGroup, List<ModifierOption>>();
         private int _currentGroupIndex;
 
         public ModifierListViewModel()
@@ -105,7 +106,17 @@ namespace cyleTec.ViewModels
             if (option == null || this.CurrentGroupIndex >= this.ModifierGroups.Count)
                 return;
 
-            _chosen[this.ModifierGroups[this.CurrentGroupIndex]] = option;
+            var group = this.ModifierGroups[this.CurrentGroupIndex];
+            if (group.AllowMultiple)
+            {
+                if (!_chosen.ContainsKey(group))
+                    _chosen[group] = new List<ModifierOption>();
+                if (!_chosen[group].Contains(option))
+                    _chosen[group].Add(option);
+                return;
+            }
+
+            _chosen[group] = new List<ModifierOption> { option };
 
             if (this.CurrentGroupIndex + 1 < this.ModifierGroups.Count)
                 OnPropertyChanged("NextTab");
@@ -125,7 +136,7 @@ namespace cyleTec.ViewModels
             var product = _product;
             if (product != null)
             {
-                var options = this.ModifierGroups.Where(o => _chosen.ContainsKey(o)).Select(o => _chosen[o]).ToArray();
+                var options = this.ModifierGroups.Where(o => _chosen.ContainsKey(o)).SelectMany(o => _chosen[o]).ToArray();
                 Container.Current.Resolve<OrderViewModel>().AddProduct(product, 1, options);
             }
 
