@@ -22,11 +22,27 @@ namespace cymeTia.Tests
 
             var status = output.After("tap DialogPositiveButton");
             Assert.Contains("fragments: TransactionStatusFragment", status);
-            Assert.Contains("TextView #ChangeLabel \"¤20,000.00\"", status);
+            Assert.Contains("TextView #ChangeLabel \"¤17,200.00\"", status);
             var uploaded = service.Get("api/Order?$orderby=CreatedDate%20desc&$top=1");
             Assert.Contains("\"Status\":\"completed\"", uploaded);
-            Assert.Contains("\"TotalAmount\":30000.0", uploaded);
+            Assert.Contains("\"TotalAmount\":32800.0", uploaded);
             Assert.Contains("\"OutletId\":\"10000000-0000-4000-8000-000000000001\"", uploaded);
+        }
+
+        // Settings > General "Fulfill orders automatically" saved, then a sale after the next start: the payment's
+        // switch shows it and the paid order's line is fulfilled.
+        [Fact]
+        public void OrdersAreFulfilledAutomaticallyAfterARestart()
+        {
+            var data = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "cymeTia-test-" + System.Guid.NewGuid().ToString("N"));
+            HostRun.Run(HostRun.ToMainScreen + "menu home\npick recycler_view 4\nscreen\npick recycler_view 0\nscreen\n" +
+                "tap \"Fulfill orders automatically\"\nmenu Save\nscreen\nquit\n", service.Url, data);
+            var output = HostRun.Run("type PasswordTextField 1234\ntap LoginButton\npick recycler_view 0\ntap Button1\ntap Button2\n" +
+                "tap Button3\ntap Button4\npick recycler_view 0\ntap DoneButton\ntap CartButton\ntap MakePaymentButton\nscreen\n" +
+                "pick recycler_view 0\nscreen\ntype \"Amount\" 50000\ntap DialogPositiveButton\nquit\n", service.Url, data);
+
+            Assert.Contains("\"Fulfill Order\" [x]", output.After("tap MakePaymentButton"));
+            Assert.Contains("TextView #FulfillmentStatusLabel \"Fulfilled: 1\"", output.After("tap DialogPositiveButton"));
         }
 
         [Fact]

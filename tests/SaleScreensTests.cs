@@ -68,7 +68,7 @@ namespace cymeTia.Tests
 
             Assert.Contains("fragments: EmailInputFragment", output.After("tap ShareButton"));
             var found = output.After("type search_src_text rina@demo");
-            Assert.Contains("TextView #DetailTextLabel \"¤30,000.00\"", found);
+            Assert.Contains("TextView #DetailTextLabel \"¤32,800.00\"", found);
             Assert.DoesNotContain("\"1001\"", found);
         }
     }

@@ -19,11 +19,11 @@ namespace cymeTia.Tests
         {
             var output = HostRun.Run(HostRun.ToCart + "quit\n", service.Url);
 
-            Assert.Contains("Button #CartButton \"Cart (1) ¤30,000.00\"", output.After("tap DoneButton"));
+            Assert.Contains("Button #CartButton \"Cart (1) ¤32,800.00\"", output.After("tap DoneButton"));
             var cart = output.After("tap CartButton");
             Assert.Contains("fragments: CartFragment", cart);
             Assert.Contains("TextView #productNameLabel_textview \"Americano\"", cart);
-            Assert.Contains("Button #MakePaymentButton \"Pay ¤30,000.00\"", cart);
+            Assert.Contains("Button #MakePaymentButton \"Pay ¤32,800.00\"", cart);
         }
 
         // A product with variants asks for the variant, then for its modifiers, and adds both to the line.
@@ -38,6 +38,19 @@ namespace cymeTia.Tests
             var cart = output.After("tap CartButton");
             Assert.Contains("TextView #variantLabel_textview \"Hot\"", cart);
             Assert.Contains("TextView #modifierTitleLabel_textview \"Full cream\"", cart);
+        }
+
+        // The Americano's Extras allow several: both are picked before Done. The toolbar's collection item names the
+        // collection picked and opens the collections again; the cart keeps its line.
+        [Fact]
+        public void SeveralExtrasArePickedAndTheCollectionItemOpensTheCollections()
+        {
+            var output = HostRun.Run(HostRun.ToMainScreen + "pick recycler_view 0\npick recycler_view 0\npick recycler_view 1\n" +
+                "tap DoneButton\nmenu All\nscreen\npick recycler_view 2\nscreen\nmenu Sets\nquit\n", service.Url);
+
+            Assert.Contains("Button #CartButton \"Cart (1) ¤47,100.00\"", output.After("tap DoneButton"));
+            Assert.Contains("Toolbar #toolbar menu: \"Search\" | \"List\" | \"Sets\"\n", output.After("pick recycler_view 2"));
+            Assert.Contains("fragments: CollectionListFragment", output.After("menu Sets"));
         }
 
         [Fact]

@@ -38,6 +38,17 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #TextLabel \"Budi Santoso\"", after);
         }
 
+        // Job 3: back on the outlet list leaves the register without its outlet: it does not go on to the users.
+        [Fact]
+        public void BackOnTheOutletListDoesNotGoOnToTheUsers()
+        {
+            var output = HostRun.Run(Fields + "type PasswordTextField 1234\ntap LoginButton\nback\nscreen\nquit\n", service.Url);
+
+            var after = output.After("back");
+            Assert.Contains("activity: ImportActivity", after);
+            Assert.DoesNotContain("ChangeUserActivity", after);
+        }
+
         // Job 4: the cashier picks themself and enters their PIN; with no shift open the register shows closed.
         [Fact]
         public void APickedUserSignsInWithTheirPin()

@@ -11,7 +11,8 @@ namespace RemoteService
     /// GET /api/{Resource} (the entity type's plain name, e.g. Order) with the query options of the
     /// app's query descriptors answers a SelectResult: Results (the page) and InlineCount (all
     /// matches, when $inlinecount=allpages was asked). GET /api/ answers the service's state
-    /// (the connection check of the diagnostics reads its status).
+    /// (the connection check of the diagnostics reads its status) with the store's tax, which a
+    /// register's first start takes.
     /// </summary>
     public static class QueryEndpoints
     {
@@ -21,6 +22,8 @@ namespace RemoteService
             {
                 ["Service"] = "remote service stand-in",
                 ["StoreId"] = store.Store.StoreId,
+                ["TaxPercent"] = store.Store.TaxPercent,
+                ["TaxInclusive"] = store.Store.TaxInclusive,
                 ["Records"] = store.Count
             }));
 

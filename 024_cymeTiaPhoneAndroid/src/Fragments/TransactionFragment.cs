@@ -111,7 +111,6 @@ namespace cymeTia.Phone.Android.Fragments
             {
                 BarItems.Clear();
             }
-            base.OnPrepareOptionsMenu(menu);
 
             // Null when the bar items were cleared for a completed order, hence the check.
             var fulfillOrderButton = BarItems.FirstOrDefault(o => o.Name == "FulfillOrderButton");
@@ -119,9 +118,10 @@ namespace cymeTia.Phone.Android.Fragments
             if (fulfillOrderButton != null)
             {
                 // The checkbox is refreshed from settings each time the menu is prepared, not only
-                // when it is first built.
+                // when it is first built, before the base builds the menu from the bar items.
                 fulfillOrderButton.IsChecked = CommerceAppSettings.GeneralSettings.FulfillOrderAutomatically;
             }
+            base.OnPrepareOptionsMenu(menu);
         }
 
         public override bool OnOptionsItemSelected(IMenuItem item)

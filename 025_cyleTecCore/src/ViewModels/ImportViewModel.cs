@@ -1,9 +1,11 @@
 using System;
 using System.Threading.Tasks;
+using cyleTec.ApplicationServices;
 using Intersoft.AppFramework;
 using Intersoft.AppFramework.Services;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.ViewModels;
+using Newtonsoft.Json.Linq;
 
 namespace cyleTec.ViewModels
 {
@@ -74,7 +76,20 @@ namespace cyleTec.ViewModels
                 Data.SynchronizationSetup.EnsureRegistered();
 
                 this.StatusText = "Loading settings";
-                await Container.Current.Resolve<CommerceAppSettings>().LoadAsync();
+                var settings = Container.Current.Resolve<CommerceAppSettings>();
+                await settings.LoadAsync();
+
+                // A register's first start takes the store's tax; the sale begun before the settings loaded
+                // starts again with them.
+                if (settings.OutletId == Guid.Empty)
+                {
+                    var store = await new StoreServiceClient().GetAsync<JObject>("");
+                    settings.GeneralSettings.TaxPercent = (decimal)store["TaxPercent"];
+                    settings.GeneralSettings.TaxInclusive = (bool)store["TaxInclusive"];
+                }
+                var orderViewModel = Container.Current.Resolve<OrderViewModel>();
+                orderViewModel.FulfillOrderAutomatically = settings.GeneralSettings.FulfillOrderAutomatically;
+                orderViewModel.NewOrder();
 
                 var syncService = ServiceProvider.GetService<ISynchronizationService>();
                 if (syncService != null)
@@ -86,10 +101,13 @@ namespace cyleTec.ViewModels
                 this.StatusText = null;
 
                 // The register sells from one of the store's outlets (its prices, stock and tables): the first
-                // start asks which, then the users show.
-                if (Container.Current.Resolve<CommerceAppSettings>().OutletId == Guid.Empty)
-                    this.NavigationService.Navigate(new NavigationTarget(typeof(OutletListViewModel), NavigationMode.Modal),
-                        result => ServiceProvider.GetService<IViewService>().RunOnUIThread(ShowUsers));
+                // start asks which, then the users show; left without one, the screen stays.
+                if (settings.OutletId == Guid.Empty)
+                    this.NavigationService.Navigate(new NavigationTarget(typeof(OutletListViewModel), NavigationMode.Modal), result =>
+                    {
+                        if (settings.OutletId != Guid.Empty)
+                            ServiceProvider.GetService<IViewService>().RunOnUIThread(ShowUsers);
+                    });
                 else
                     ShowUsers();
             }
