@@ -3,7 +3,7 @@ using Xunit;
 namespace cymeTia.Tests
 {
     // Jobs 8, 9 and 10: a cart line's quantity, an order discount and a new customer, each through its dialog; jobs 18
-    // and 19 on a cart line: its swipe actions Void and Later.
+    // and 19 on a cart line: its swipe actions Void and Later; the cart's tax and additional charges.
     public class CartEditTests : IClassFixture<RemoteService>
     {
         private readonly RemoteService service;
@@ -20,7 +20,7 @@ namespace cymeTia.Tests
                 "tap increase_button\ntap DialogPositiveButton\nquit\n", service.Url);
 
             Assert.Contains("fragments: QuantityFragment", output.After("pick dialog 0"));
-            Assert.Contains("Button #MakePaymentButton \"Pay ¤58,000.00\"", output.After("tap DialogPositiveButton"));
+            Assert.Contains("Button #MakePaymentButton \"Pay ¤63,600.00\"", output.After("tap DialogPositiveButton"));
         }
 
         // A percentage discount is taken from the subtotal; the store's automatic charge stays.
@@ -32,18 +32,55 @@ namespace cymeTia.Tests
 
             var cart = output.After("tap DialogPositiveButton");
             Assert.Contains("TextView \"Discount (10%)\"", cart);
-            Assert.Contains("Button #MakePaymentButton \"Pay ¤27,200.00\"", cart);
+            Assert.Contains("Button #MakePaymentButton \"Pay ¤29,720.00\"", cart);
         }
 
+        // The store's tax (10 %) is the first start's; a rate saved in Settings > Payment is that of the first order after
+        // the next start.
         [Fact]
-        public void ACustomerAddedFromTheCartIsListed()
+        public void TheStoresTaxThenTheSavedRateTaxTheCart()
+        {
+            var data = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "cymeTia-test-" + System.Guid.NewGuid().ToString("N"));
+            var first = HostRun.Run(HostRun.ToCart + "menu home\nmenu home\npick recycler_view 4\nscreen\n" +
+                "pick recycler_view 1\nscreen\ntype \"Tax (%)\" 5\nmenu Save\nscreen\nquit\n", service.Url, data);
+            var output = HostRun.Run("type PasswordTextField 1234\ntap LoginButton\npick recycler_view 0\ntap Button1\ntap Button2\n" +
+                "tap Button3\ntap Button4\npick recycler_view 0\ntap DoneButton\ntap CartButton\nquit\n", service.Url, data);
+
+            Assert.Contains("TextView \"Tax (10%)\"\n", first.After("tap CartButton"));
+            var cart = output.After("tap CartButton");
+            Assert.Contains("TextView \"Tax (5%)\"\n", cart);
+            Assert.Contains("Button #MakePaymentButton \"Pay ¤31,400.00\"", cart);
+        }
+
+        // The customer list's search item (#2) narrows it to the name typed.
+        [Fact]
+        public void ACustomerAddedFromTheCartIsListedAndFoundBySearch()
         {
             var output = HostRun.Run(HostRun.ToCart + "menu \"Add Customer\"\nscreen\ntype \"Name\" Sari Dewi\ntype \"Phone\" 0812555\n" +
-                "tap DialogPositiveButton\nscreen\nmenu \"Change Customer\"\nscreen\nquit\n", service.Url);
+                "tap DialogPositiveButton\nscreen\nmenu \"Change Customer\"\nscreen\nmenu \"#2\"\nscreen\ntype \"Contains\" Sari\n" +
+                "tap DialogPositiveButton\nquit\n", service.Url);
 
             var list = output.After("menu \"Change Customer\"");
             Assert.Contains("fragments: CustomerListFragment", list);
-            Assert.Contains("\"Sari Dewi\"", list);
+            Assert.Contains("\"Citra Lestari\"", list);
+            var found = output.After("tap DialogPositiveButton");
+            Assert.Contains("\"Sari Dewi\"", found);
+            Assert.DoesNotContain("\"Citra Lestari\"", found);
+        }
+
+        // The footer's charge row lists the store's charges: the Service charge (5 %) is added, the Packaging removed.
+        [Fact]
+        public void TheStoresChargesAreAddedOrRemovedFromTheFooter()
+        {
+            var output = HostRun.Run(HostRun.ToCart + "tap Packaging\nscreen\npick dialog 0\nscreen\ntap \"Apply Service charge (5)\"\n" +
+                "tap DialogPositiveButton\nscreen\ntap Packaging\nscreen\npick dialog 1\nscreen\ntap \"Apply Packaging (2000)\"\n" +
+                "tap DialogPositiveButton\nquit\n", service.Url);
+
+            Assert.Contains("item 0: Service charge (applied)", output.After("tap Packaging"));
+            var cart = output.After("tap DialogPositiveButton");
+            Assert.Contains("TextView \"Service charge\"", cart);
+            Assert.DoesNotContain("\"Packaging\"", cart);
+            Assert.Contains("Button #MakePaymentButton \"Pay ¤32,340.00\"", cart);
         }
 
         // The line's actions show once it is touched; a voided line stays struck through and leaves the total.
@@ -56,6 +93,24 @@ namespace cymeTia.Tests
             var cart = output.After("tap DialogPositiveButton");
             Assert.Contains("TextView #productNameLabel_textview \"Americano\" (struck through)", cart);
             Assert.Contains("Button #MakePaymentButton \"Pay ¤2,000.00\"", cart);
+        }
+
+        // A line's swipe actions: one row's open at a time; they close after an action and show anew when touched again.
+        [Fact]
+        public void OneLinesActionsOpenAtATimeAndCloseAfterAnAction()
+        {
+            var output = HostRun.Run(HostRun.ToMainScreen + "pick recycler_view 0\ntap DoneButton\npick recycler_view 1\nscreen\n" +
+                "pick recycler_view 0\nscreen\npick recycler_view 0\nscreen\ntap CartButton\npick recycler_view 0\nback\n" +
+                "pick recycler_view 1\nback\nscreen\ntap Later\nscreen\npick recycler_view 1\nback\nscreen\nquit\n", service.Url);
+
+            var beforeLater = output.Substring(0, output.LastIndexOf("> tap Later"));
+            var oneOpen = beforeLater.Substring(beforeLater.LastIndexOf("> screen"));
+            Assert.Equal(1, oneOpen.Split("ActionButton \"Done\"").Length - 1);
+            var afterLater = output.After("tap Later");
+            Assert.DoesNotContain("ActionButton", afterLater.Substring(0, afterLater.IndexOf("> pick")));
+            var reopened = output.Substring(output.LastIndexOf("> screen"));
+            Assert.Contains("ActionButton \"Fire\"", reopened);
+            Assert.DoesNotContain("ActionButton \"Later\"", reopened);
         }
 
         // A line held for later shows in the paid order's fulfilment summary.

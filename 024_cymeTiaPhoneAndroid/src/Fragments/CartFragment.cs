@@ -267,6 +267,9 @@ namespace cymeTia.Phone.Android.Fragments
             IndividualOrderAdditionalLayoutDictionary.Clear();
             IndividualSubtotalAdditionalLayoutDictionary.Clear();
             IndividualTotalAdditionalLayoutDictionary.Clear();
+            // The rows' buttons go with them, or the next rows of the same charges cannot be added.
+            if (AdditionalChargeButtonDictionary != null)
+                AdditionalChargeButtonDictionary.Clear();
         }
 
         /// <summary>

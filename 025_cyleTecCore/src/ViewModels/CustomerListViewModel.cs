@@ -17,9 +17,15 @@ namespace cyleTec.ViewModels
         {
             this.Title = "Customers";
             this.AddCommand = new DelegateCommand(ExecuteAdd);
+            this.FilterCommand = new DelegateCommand(o => this.DialogPresenter.Show(new NavigationTarget(typeof(FilterLogViewModel), new NavigationParameter(this)), new DialogOptions(DialogButton.Save | DialogButton.Cancel), null));
         }
 
         public DelegateCommand AddCommand { get; private set; }
+
+        /// <summary>
+        /// The search item: the text asked for narrows the list to the customers holding it.
+        /// </summary>
+        public DelegateCommand FilterCommand { get; private set; }
 
         public override async void Navigated(NavigatedParameter parameter)
         {

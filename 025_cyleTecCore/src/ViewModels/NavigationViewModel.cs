@@ -9,7 +9,7 @@ namespace cyleTec.ViewModels
 {
     /// <summary>
     /// The side menu of the main shell: the screens the register offers, switching the user,
-    /// changing the PIN and signing out of the store. The header shows the store and the user.
+    /// changing the PIN and signing out of the store. The header holds the Sync button.
     /// </summary>
     public class NavigationViewModel : AppListViewModelBase<NavigationItem>
     {
@@ -56,24 +56,6 @@ namespace cyleTec.ViewModels
         private AppViewModel AppViewModel
         {
             get { return Container.Current.Resolve<AppViewModel>(); }
-        }
-
-        /// <summary>
-        /// The name of the signed-in user, for the menu header.
-        /// </summary>
-        public string UserName
-        {
-            get
-            {
-                var employee = this.AppViewModel.CurrentEmployee;
-                return employee != null ? employee.Name : null;
-            }
-        }
-
-        public override void Navigated(NavigatedParameter parameter)
-        {
-            base.Navigated(parameter);
-            OnPropertyChanged("UserName");
         }
 
         protected override string GetFilterText(NavigationItem item)

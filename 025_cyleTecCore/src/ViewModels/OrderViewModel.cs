@@ -713,11 +713,20 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// Opens the additional charges, with the given order entry selected.
+        /// Opens the additional charges: the store's charges (those of the order marked applied), the one
+        /// picked opens its switch to add or remove it.
         /// </summary>
-        public void ExecuteAdditionalCharge(object parameter)
+        public async void ExecuteAdditionalCharge(object parameter)
         {
-            NavigateFromHost(typeof(AdditionalChargeListViewModel), parameter);
+            var host = Container.Current.Resolve<AppViewModel>().HostViewModel as ViewModelBase;
+            var charges = (await LocalStore.GetAllAsync<AdditionalCharge>()).ToList();
+            var titles = charges.Select(o => this.Order.Properties.Any(p => p.AdditionalChargeId == o.Id) ? o.Name + " (applied)" : o.Name).ToArray();
+            if (host != null)
+                host.ActionPresenter.Show("Additional Charge", titles, index =>
+                {
+                    if (index >= 0 && index < charges.Count)
+                        NavigateFromHost(typeof(AdditionalChargeListViewModel), charges[index]);
+                });
         }
 
         /// <summary>
