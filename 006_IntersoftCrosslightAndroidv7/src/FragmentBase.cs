@@ -1812,6 +1812,11 @@ namespace Intersoft.Crosslight.Android.v7 {
         /// Called when a menu item of an independent toolbar has been clicked.
         /// </summary>
         protected virtual void OnIndependentToolbarMenuItemClick(object sender, global::Android.Support.V7.Widget.Toolbar.MenuItemClickEventArgs e) {
+            // As in OnOptionsItemSelected: a field being edited commits its value before the command runs.
+            var currentView = View != null ? View.FindFocus() : null;
+            if (currentView != null)
+                currentView.ClearFocus();
+
             GetViewContext<FragmentContext>().OnOptionsItemSelected(e.Item);
             // Checkable items flip their own state here, and the bar item follows, so the view
             // model sees the new value.

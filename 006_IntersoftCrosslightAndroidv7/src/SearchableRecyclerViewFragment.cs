@@ -328,7 +328,7 @@ namespace Intersoft.Crosslight.Android.v7
 
         /// <summary>
         /// On a non-result screen in the default search mode, the first non-empty text opens the
-        /// results screen and nothing is filtered here; empty text does nothing. Every other case
+        /// results screen and nothing is filtered here. Every other case (an emptied field too)
         /// filters the view model.
         /// </summary>
         public virtual bool OnQueryTextChange(string newText)
@@ -346,9 +346,11 @@ namespace Intersoft.Crosslight.Android.v7
                     this.ReenterTransition = null;
                     this.IsNavigatingToSearchFragment = true;
                     this.NavigateToSearchFragment();
+                    return true;
                 }
 
-                return true;
+                // An emptied field goes on to clear the search of the view model that the results
+                // screen shares.
             }
 
             // Once the field is emptied on the results screen, the hint turns white instead of the
