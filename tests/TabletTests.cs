@@ -59,17 +59,19 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #TextLabel \"Closing count\"", closed);
         }
 
-        // Settings: the pages beside the first one; a page picked shows beside them; Account opens its dialog.
+        // Settings: the pages beside the first one; a page picked shows beside them, its Save checks the rate typed;
+        // Account opens its dialog.
         [Fact]
         public void SettingsShowThePickedPageBesideThePages()
         {
-            var output = HostRun.Run(HostRun.ToMainScreen + "menu home\npick recycler_view 4\npick recycler_view 1\npick recycler_view 4\nquit\n",
-                service.Url, device: Tablet);
+            var output = HostRun.Run(HostRun.ToMainScreen + "menu home\npick recycler_view 4\npick recycler_view 1\ntype \"Tax (%)\" 150\n" +
+                "menu Save\nscreen\nbutton1\nscreen\npick recycler_view 4\nquit\n", service.Url, device: Tablet);
 
             Assert.Contains("fragments: NavigationListFragment, SettingsMasterDetailFragment [SettingsListFragment, GeneralSettingsFragment]", Nth(output, "pick recycler_view 4", 1));
             var payment = Nth(output, "pick recycler_view 1", 1);
             Assert.Contains("SettingsMasterDetailFragment [SettingsListFragment, PaymentSettingsFragment]", payment);
             Assert.Contains("TextView #TitleText \"Tax (%)\"", payment);
+            Assert.Contains("message: Enter a tax rate between 0 and 100 percent.", Nth(output, "menu Save", 1));
             var account = Nth(output, "pick recycler_view 4", 2);
             Assert.Contains("activity: DialogActivity   (below: MainDrawerActivity", account);
             Assert.Contains("fragments: UserDetailFragment", account);
