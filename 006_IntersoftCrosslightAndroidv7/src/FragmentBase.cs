@@ -1310,6 +1310,11 @@ namespace Intersoft.Crosslight.Android.v7 {
 
             if (menuItems != null) {
                 foreach (var item in menuItems) {
+                    // A Clear item is no menu item: the menu holds the other items in the order
+                    // they were added, and a screen reading them by position counts them so.
+                    if (item.CommandItemType == CommandItemType.Clear)
+                        continue;
+
                     int defaultIconId = -1;
                     var isSearchControl = false;
 
@@ -1807,6 +1812,11 @@ namespace Intersoft.Crosslight.Android.v7 {
         /// Called when a menu item of an independent toolbar has been clicked.
         /// </summary>
         protected virtual void OnIndependentToolbarMenuItemClick(object sender, global::Android.Support.V7.Widget.Toolbar.MenuItemClickEventArgs e) {
+            // As in OnOptionsItemSelected: a field being edited commits its value before the command runs.
+            var currentView = View != null ? View.FindFocus() : null;
+            if (currentView != null)
+                currentView.ClearFocus();
+
             GetViewContext<FragmentContext>().OnOptionsItemSelected(e.Item);
             // Checkable items flip their own state here, and the bar item follows, so the view
             // model sees the new value.
