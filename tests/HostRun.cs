@@ -20,7 +20,9 @@ namespace cymeTia.Tests
         // The text after the last time COMMAND was typed.
         public static string After(this string output, string command) => output.Substring(output.LastIndexOf("> " + command));
 
-        public static string Run(string commands, string serviceUrl = null, string dataDirectory = null, string device = null)
+        // With `pause`, it runs once the host has run the commands (e.g. the service stops), then the host runs `then`.
+        public static string Run(string commands, string serviceUrl = null, string dataDirectory = null, string device = null,
+            Action pause = null, string then = null)
         {
             var hostDll = Path.Combine(AppContext.BaseDirectory, "host.dll");
             var info = new ProcessStartInfo("dotnet", "\"" + hostDll + "\"")
@@ -35,12 +37,22 @@ namespace cymeTia.Tests
             info.Environment["HOST_DATA_DIR"] = dataDirectory ?? Path.Combine(Path.GetTempPath(), "cymeTia-test-" + Guid.NewGuid().ToString("N"));
             using (var process = Process.Start(info))
             {
-                process.StandardInput.Write(commands);
-                process.StandardInput.Close();
                 var error = process.StandardError.ReadToEndAsync();
-                var output = process.StandardOutput.ReadToEnd();
+                var output = new System.Text.StringBuilder();
+                process.StandardInput.Write(commands);
+                if (pause != null)
+                {
+                    // the host echoes a command when it has run those before it
+                    process.StandardInput.Write("screen (pause)\n");
+                    string line;
+                    while ((line = process.StandardOutput.ReadLine()) != null && line != "> screen (pause)") output.AppendLine(line);
+                    pause();
+                    process.StandardInput.Write(then);
+                }
+                process.StandardInput.Close();
+                var rest = process.StandardOutput.ReadToEndAsync();   // read while waiting, so that a host that hangs is killed
                 if (!process.WaitForExit(240000)) process.Kill(true);
-                return output + error.Result;
+                return output.Append(rest.Result) + error.Result;
             }
         }
     }

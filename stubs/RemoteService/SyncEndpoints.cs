@@ -17,7 +17,7 @@ namespace RemoteService
     /// with its "$type") are stored, replacing those with the same Id. In "TwoWay" and
     /// "FromServer" the records of SynchronizationInfo.SyncTypes that changed since its
     /// LastSyncDate (all of them without one) are returned as FetchedEntities, one page of
-    /// PageSize at PageIndex when PageSize is above 0, with the total in TotalItemCount. The dates
+    /// PageSize at PageIndex when PageSize is above 0, with the total in TotalItemCount (0 when not paged). The dates
     /// answered are the service's: LastSyncingDate is the one the client sends back next time.
     /// </summary>
     public static class SyncEndpoints
@@ -111,9 +111,10 @@ namespace RemoteService
                 bool inclusive = info["IncludeLastSyncDateRecords"] is JsonValue include && include.GetValueKind() == JsonValueKind.True;
 
                 List<StoredRecord> changes = store.GetChanges(syncTypes.Select(EntityStore.PlainName), since, inclusive);
-                total = changes.Count;
 
+                // The total is the paging's (the client counts its pages from it): an answer not paged has none.
                 int pageSize = ReadInt(info["PageSize"]);
+                total = pageSize > 0 ? changes.Count : 0;
                 int pageIndex = ReadInt(info["PageIndex"]);
                 IEnumerable<StoredRecord> page = pageSize > 0 ? changes.Skip(pageIndex * pageSize).Take(pageSize) : changes;
 

@@ -877,8 +877,8 @@ namespace Intersoft.Crosslight.Data.EntityModel
 
 		public IList SynchronizeEntities(IEnumerable entities, DateTime lastSyncDate)
 		{
-			// Constraint is the default, so an incoming key that already exists throws.
-			return SynchronizeEntities(entities, lastSyncDate, EntityConflictResolution.Constraint);
+			// Replace is the default: an incoming key that already exists is merged into the held entity.
+			return SynchronizeEntities(entities, lastSyncDate, EntityConflictResolution.Replace);
 		}
 
 		public IList SynchronizeEntities(IEnumerable entities, DateTime lastSyncDate,

@@ -82,10 +82,16 @@ namespace Intersoft.Crosslight.Logging.Android
 			object[] values = data as object[];
 			IDictionary named = data as IDictionary;
 			string text = values != null ? Format(message, values)
-				: named != null ? message + " " + string.Join(", ", named.Keys.Cast<object>().Select(o => o + "=" + named[o]))
+				: named != null ? message + " " + string.Join(", ", named.Keys.Cast<object>().Select(o => o + "=" + Text(named[o])))
 				: data != null ? message + " " + data : message;
 
 			LogRepository.Current.Add(new LogEntry(level, this.Name, text));
+		}
+
+		// a list of values (the messages of a failed sync's exceptions) is written item by item
+		private static object Text(object value)
+		{
+			return value is IEnumerable && !(value is string) ? string.Join(Environment.NewLine, ((IEnumerable)value).Cast<object>()) : value;
 		}
 
 		private static string Format(string format, object[] args)
