@@ -40,16 +40,20 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #modifierTitleLabel_textview \"Full cream\"", cart);
         }
 
+        // The saved cart is uploaded as the outlet's and the cashier's, and comes back (merged by the sync) as it was.
         [Fact]
         public void AParkedCartIsRetrieved()
         {
-            var output = HostRun.Run(HostRun.ToCart + "menu \"Save Cart\"\nscreen\ntap SaveButton\nscreen\n" +
+            var output = HostRun.Run(HostRun.ToCart + "menu \"Save Cart\"\nscreen\ntap SaveButton\nscreen\nmenu home\ntap SyncButton\nback\n" +
                 "tap CartButton\nmenu \"Retrieve Cart\"\nscreen\npick recycler_view 0\nquit\n", service.Url);
 
             Assert.Contains("Button #CartButton \"Cart (0) ¤0.00\"", output.After("tap SaveButton"));
             var retrieved = output.After("pick recycler_view 0");
             Assert.Contains("fragments: CartFragment", retrieved);
             Assert.Contains("TextView #productNameLabel_textview \"Americano\"", retrieved);
+            Assert.Contains("TextView #numberLabel_textview \"1\"", retrieved);
+            var saved = service.Get("api/Order?$filter=Status%20eq%20'saved'");
+            Assert.Contains("\"OutletId\":\"10000000-0000-4000-8000-000000000001\",\"EmployeeId\":\"20000000-0000-4000-8000-000000000001\"", saved);
         }
 
         // The side menu's Tables: a picked table takes the current order (the cart button names it).

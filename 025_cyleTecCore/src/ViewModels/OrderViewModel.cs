@@ -573,6 +573,14 @@ namespace cyleTec.ViewModels
 
             this.Order.Status = Order.SavedStatus;
 
+            // A saved cart is the register's outlet's and the cashier's, as a paid order is (an order started
+            // before the sign-in and the outlet's pick has neither).
+            var employee = Container.Current.Resolve<AppViewModel>().CurrentEmployee;
+            if (this.Order.EmployeeId == null && employee != null)
+                this.Order.EmployeeId = employee.Id;
+            if (this.Order.OutletId == Guid.Empty)
+                this.Order.OutletId = this.CommerceAppSettings.OutletId;
+
             var items = new System.Collections.Generic.List<object> { this.Order };
             items.AddRange(this.Order.Details);
             items.AddRange(this.Order.Properties);

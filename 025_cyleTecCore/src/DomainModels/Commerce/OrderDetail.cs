@@ -247,9 +247,12 @@ namespace cyleTec.DomainModels.Commerce
             get { return this.FulfillmentStatus == CancelStatus ? 0 : this.Quantity * this.UnitPrice - this.DiscountAmount - this.PromotionAmount; }
         }
 
+        /// <summary>
+        /// The quantity without trailing zeros: a line downloaded again holds 1.0 where a new one holds 1.
+        /// </summary>
         public decimal DisplayQuantity
         {
-            get { return this.Quantity; }
+            get { return this.Quantity / 1.000000000000000000000000000000000m; }
         }
 
         public bool VariantVisible
