@@ -28,21 +28,21 @@ namespace cymeTia.Tests
         {
             using (var process = Process.Start(StartInfo(serviceUrl, dataDirectory, device, 0)))
             {
+                var error = process.StandardError.ReadToEndAsync();
                 process.StandardInput.Write(commands);
                 process.StandardInput.Close();
-                var error = process.StandardError.ReadToEndAsync();
-                var output = process.StandardOutput.ReadToEnd();
+                var output = process.StandardOutput.ReadToEndAsync();   // read while waiting, so that a host that hangs is killed
                 if (!process.WaitForExit(240000)) process.Kill(true);
-                return output + error.Result;
+                return output.Result + error.Result;
             }
         }
 
         // Runs the host as Run does, typing the parts one after another as a user would: once the host has answered the
         // last command of a part (its output still for a second), `between` runs with the number of the next part
         // (someone outside the app acting meanwhile), then that part follows.
-        public static string Run(string[] parts, Action<int> between, string serviceUrl)
+        public static string Run(string[] parts, Action<int> between, string serviceUrl, string dataDirectory = null)
         {
-            var host = Start(serviceUrl);
+            var host = new Running(StartInfo(serviceUrl, dataDirectory, null, 0));
             int typed = 0;
             for (int i = 0; i < parts.Length; i++)
             {
