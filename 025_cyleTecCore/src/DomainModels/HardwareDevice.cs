@@ -49,7 +49,8 @@ namespace cyleTec.DomainModels
 
         /// <summary>
         /// The connectivity services' description of the device: the same one each time, so what a
-        /// connect keeps on it (a card reader's native reader) is there when the device is used.
+        /// connect keeps on it (a card reader's native reader) is there when the device is used; a
+        /// card reader's carries the credential of the register's user.
         /// </summary>
         public PeripheralDevice ToPeripheralDevice()
         {
@@ -63,6 +64,13 @@ namespace cyleTec.DomainModels
                         ? new PeripheralDevice(this.Name, this.Address, (string)null)
                         : new PeripheralDevice(this.Name, this.Address, null, this.Port);
                     Peripherals[key] = device;
+                }
+
+                // a card reader logs in to its payment service (and voids) as the register's user: name and PIN
+                if (this.Kind == "card_reader")
+                {
+                    var employee = Intersoft.AppFramework.Container.Current.Resolve<cyleTec.ViewModels.AppViewModel>().CurrentEmployee;
+                    device.Credential = employee == null ? null : new PeripheralDeviceCredential { Username = employee.Name, Password = employee.Pin, VoidUsername = employee.Name, VoidPassword = employee.Pin };
                 }
                 return device;
             }

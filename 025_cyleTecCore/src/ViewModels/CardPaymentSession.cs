@@ -35,16 +35,31 @@ namespace cyleTec.ViewModels
         /// <summary>
         /// Opens a screen of the payment (each is a dialog) over the payment screen. The dialog
         /// presenter takes no second dialog within 0.7 s of the last, so a screen that follows
-        /// another one at once (a reader that answers at once) waits for that time.
+        /// another one at once (a reader that answers at once) waits for that time. The positive button
+        /// reads what the screen does (Start, Try again, Done), else Save.
         /// </summary>
-        public async Task ShowAsync(Type viewModelType, DialogButton buttons)
+        public async Task ShowAsync(Type viewModelType, DialogButton buttons, string positiveButtonText = null)
         {
             await WaitToShowAsync();
             _shown = DateTime.Now;
 
+            var options = new DialogOptions(buttons);
+            if (positiveButtonText != null)
+                options.PositiveButtonText = positiveButtonText;
+
             var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
             presenter.SetOwner(this.Request != null ? this.Request.Transaction : null);
-            presenter.Show(new NavigationTarget(viewModelType, new NavigationParameter(this)), new DialogOptions(buttons));
+            presenter.Show(new NavigationTarget(viewModelType, new NavigationParameter(this)), options);
+        }
+
+        /// <summary>
+        /// Takes the approved payment into the transaction of the payment asked for.
+        /// </summary>
+        public void TakePayment()
+        {
+            var request = this.Request;
+            if (request != null && request.Transaction != null && request.PaymentType != null)
+                this.Payment = request.Transaction.AddPayment(request.PaymentType, this.Amount, this.Reference);
         }
 
         /// <summary>
@@ -57,14 +72,20 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// The reader's reference of the transaction.
+        /// The reader's reference of the transaction (a Jalrania reader's: its approval code).
         /// </summary>
         public string Reference
         {
             get
             {
                 var data = this.Result != null ? this.Result.TransactionData : null;
-                return data != null ? (data.TransactionRef ?? data.TransactionNum) : null;
+                var jalrania = this.Result != null ? this.Result.JalraniaTransactionResult : null;
+                // the data reads a missing reference as empty
+                if (data != null && !string.IsNullOrEmpty(data.TransactionRef))
+                    return data.TransactionRef;
+                if (data != null && !string.IsNullOrEmpty(data.TransactionNum))
+                    return data.TransactionNum;
+                return jalrania != null ? jalrania.ApprovalCode : null;
             }
         }
 

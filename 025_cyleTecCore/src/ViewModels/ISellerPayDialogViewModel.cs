@@ -67,10 +67,16 @@ namespace cyleTec.ViewModels
             get { return TransactionType.Payment; }
         }
 
+        /// <summary>
+        /// The amount, and for a Jalrania reader the kind of card transaction and how the card holder
+        /// confirms it (a credit payment confirmed by signature).
+        /// </summary>
         protected virtual TransactionData CreateTransactionData()
         {
             var data = new TransactionData();
             data.Amount = this.Session.Amount;
+            data.JalraniaTransactionType = "credit";
+            data.JalraniaVerificationMode = "signature";
             return data;
         }
 
@@ -80,7 +86,7 @@ namespace cyleTec.ViewModels
         /// Jalrania service, an ST100 or MP200 reader through the DaltaTia service, any other reader
         /// through the generic one.
         /// </summary>
-        private static ICardReaderService GetReaderService(cyleTec.DomainModels.HardwareDevice reader)
+        internal static ICardReaderService GetReaderService(cyleTec.DomainModels.HardwareDevice reader)
         {
             string name = reader != null && reader.Name != null ? reader.Name : string.Empty;
 
@@ -126,11 +132,11 @@ namespace cyleTec.ViewModels
         {
             if (result != null && result.Success)
             {
-                var request = this.Session.Request;
-                if (request != null && request.Transaction != null && request.PaymentType != null)
-                    this.Session.Payment = request.Transaction.AddPayment(request.PaymentType, this.Session.Amount, this.Session.Reference);
+                // a reader that asks for the signature approves the payment once it has it
+                bool needsSignature = result.TransactionData != null && result.TransactionData.GetRequireSignature();
+                if (!needsSignature)
+                    this.Session.TakePayment();
 
-                bool needsSignature = result.TransactionData != null && "signature".Equals(result.TransactionData.JalraniaVerificationMode, StringComparison.OrdinalIgnoreCase);
                 GoTo(needsSignature ? typeof(ISellerPaySignatureViewModel) : typeof(ISellerPaySuccesfullViewModel));
             }
             else if (result != null && result.IsNetworkAvailable == false)
@@ -144,13 +150,26 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// Closes this dialog and opens the screen of the outcome (a form: Save goes on).
+        /// Closes this dialog and opens the screen of the outcome (a form: its positive button goes on).
         /// </summary>
         protected async void GoTo(Type viewModelType)
         {
             await this.Session.WaitToShowAsync();
             Dismiss();
-            await this.Session.ShowAsync(viewModelType, DialogButton.Save | DialogButton.Cancel);
+            await this.Session.ShowAsync(viewModelType, DialogButton.Save | DialogButton.Cancel, GetButtonText(viewModelType));
+        }
+
+        /// <summary>
+        /// What the positive button of a payment screen does: the failure's tries the reader again, the
+        /// approval's closes it.
+        /// </summary>
+        internal static string GetButtonText(Type viewModelType)
+        {
+            if (viewModelType == typeof(CyleTecPayFailedViewModel))
+                return "Try again";
+            if (viewModelType == typeof(ISellerPaySuccesfullViewModel))
+                return "Done";
+            return null;
         }
 
         private void ExecuteCancel(object parameter)

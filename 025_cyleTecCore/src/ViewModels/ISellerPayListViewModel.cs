@@ -44,7 +44,7 @@ namespace cyleTec.ViewModels
                 return;
 
             _session.Reader = reader;
-            var ignored = _session.ShowAsync(typeof(CyleTecPayInstructionViewModel), DialogButton.Save | DialogButton.Cancel);
+            var ignored = _session.ShowAsync(typeof(CyleTecPayInstructionViewModel), DialogButton.Save | DialogButton.Cancel, "Start");
             OnPropertyChanged("Close");
         }
     }

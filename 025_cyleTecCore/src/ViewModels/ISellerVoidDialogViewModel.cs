@@ -24,7 +24,17 @@ namespace cyleTec.ViewModels
         {
             var data = base.CreateTransactionData();
             if (this.Session.Payment != null)
+            {
                 data.TransactionRef = this.Session.Payment.Reference;
+                // a Jalrania reader voids the payment of its approval code (the payment's reference)
+                data.JalraniaTransactionResult = SimpleJson.SerializeObject(new JalraniaTransactionResult
+                {
+                    ApprovalCode = this.Session.Payment.Reference,
+                    Amount = this.Session.Payment.Amount.ToString(System.Globalization.CultureInfo.InvariantCulture),
+                    TransactionType = data.JalraniaTransactionType,
+                    VerificationMode = data.JalraniaVerificationMode
+                });
+            }
 
             return data;
         }

@@ -1,7 +1,8 @@
 // Stand-in for the Android platform (Mono.Android): the JNI entry points of the binding code, over the stand-in's
 // handle table (JniHandles). There is no Java VM: instances, strings, arrays and references get handles so that
-// peers and values round-trip; every call into a Java method or field has no effect and returns the type's
-// default. Nothing here throws, as these run in the type initializers of the bindings too.
+// peers and values round-trip; a class of a stand-in Java library runs its Java side (JavaSide), and every other
+// call into a Java method or field has no effect and returns the type's default. Nothing here throws for a class
+// without a Java side, as these run in the type initializers of the bindings too.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -12,6 +13,8 @@ namespace Android.Runtime
     {
         static readonly object idGate = new object ();
         static readonly Dictionary<string, IntPtr> ids = new Dictionary<string, IntPtr> ();
+        // what each member id names: its class, name and signature (for the Java side of a stand-in library)
+        static readonly Dictionary<IntPtr, string[]> members = new Dictionary<IntPtr, string[]> ();
         static long nextId = 0x100;
 
         // ---- classes and member ids
@@ -32,8 +35,10 @@ namespace Android.Runtime
         {
             string key = kind + ":" + jclass.ToInt64 () + ":" + name + ":" + sig;
             lock (idGate) {
-                if (!ids.TryGetValue (key, out var id))
+                if (!ids.TryGetValue (key, out var id)) {
                     ids [key] = id = new IntPtr (++nextId);
+                    members [id] = new [] { JniHandles.Get (jclass)?.ToString (), name, sig };
+                }
                 return id;
             }
         }
@@ -85,17 +90,17 @@ namespace Android.Runtime
 
         // ---- instances and references
 
-        public static unsafe IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue* constructorParameters) => JniHandles.AddEmpty ();
+        public static unsafe IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue* constructorParameters) => NewInstance (JavaName (type), jniCtorSignature, constructorParameters, null);
 
-        public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue[] constructorParameters) => JniHandles.AddEmpty ();
+        public static unsafe IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue[] constructorParameters) => NewInstance (JavaName (type), jniCtorSignature, null, constructorParameters);
 
-        public static unsafe IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, JValue* constructorParameters) => JniHandles.AddEmpty ();
+        public static unsafe IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, JValue* constructorParameters) => NewInstance (jniClassName, jniCtorSignature, constructorParameters, null);
 
-        public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue[] constructorParameters) => JniHandles.AddEmpty ();
+        public static unsafe IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue[] constructorParameters) => NewInstance (jniClassName, jniCtorSignature, null, constructorParameters);
 
-        public static unsafe IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) => JniHandles.AddEmpty ();
+        public static unsafe IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) => NewInstance (constructorId, constructorParameters, null);
 
-        public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) => JniHandles.AddEmpty ();
+        public static unsafe IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) => NewInstance (constructorId, null, constructorParameters);
 
         public static unsafe void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters) { }
 
@@ -105,9 +110,9 @@ namespace Android.Runtime
 
         public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) { }
 
-        public static unsafe IntPtr NewObject (IntPtr jclass, IntPtr jmethod, JValue* parms) => JniHandles.AddEmpty ();
+        public static unsafe IntPtr NewObject (IntPtr jclass, IntPtr jmethod, JValue* parms) => NewInstance (jmethod, parms, null);
 
-        public static IntPtr NewObject (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => JniHandles.AddEmpty ();
+        public static unsafe IntPtr NewObject (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => NewInstance (jmethod, null, parms);
 
         public static IntPtr NewGlobalRef (IntPtr jobject) => JniHandles.Alias (jobject);
 
@@ -181,96 +186,130 @@ namespace Android.Runtime
             return null;
         }
 
-        // ---- calls into Java: no Java side, so no effect and default results
+        // ---- calls into Java: a class of a stand-in library runs its Java side (JavaSide); any other has none, so
+        // no effect and default results
 
-        public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) { return default; }
-        public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return default; }
-        public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { return default; }
-        public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return default; }
-        public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return default; }
-        public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return default; }
-        public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod) { return default; }
-        public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return default; }
-        public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return default; }
+        static unsafe IntPtr NewInstance (string className, string signature, JValue* args, JValue[] array)
+        {
+            var java = JavaSide.New (className, signature, args, array);
+            return java != null ? JniHandles.AddJava (java) : JniHandles.AddEmpty ();
+        }
+
+        static unsafe IntPtr NewInstance (IntPtr constructorId, JValue* args, JValue[] array)
+        {
+            string[] m = Member (constructorId);
+            return m != null ? NewInstance (m [0], m [2], args, array) : JniHandles.AddEmpty ();
+        }
+
+        static unsafe object Call (IntPtr target, IntPtr jmethod, bool isStatic, JValue* args, JValue[] array)
+        {
+            string[] m = Member (jmethod);
+            if (m == null || m [1] == null)
+                return null;
+            return JavaSide.TryCall (target, m [0], m [1], m [2], isStatic, args, array, out var result) ? result : null;
+        }
+
+        static string[] Member (IntPtr id)
+        {
+            lock (idGate)
+                return members.TryGetValue (id, out var m) ? m : null;
+        }
+
+        static bool ToBoolean (object value) => value is bool b && b;
+        static int ToInt32 (object value) => value is IConvertible ? Convert.ToInt32 (value) : 0;
+        static long ToInt64 (object value) => value is IConvertible ? Convert.ToInt64 (value) : 0;
+        static float ToSingle (object value) => value is IConvertible ? Convert.ToSingle (value) : 0;
+        static double ToDouble (object value) => value is IConvertible ? Convert.ToDouble (value) : 0;
+        static IntPtr ToHandle (object value) => JavaSide.ToHandle (value);
+
+        public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) { return ToBoolean (Call (jobject, jmethod, false, null, null)); }
+        public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return ToBoolean (Call (jobject, jmethod, false, parms, null)); }
+        public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { return ToBoolean (Call (jobject, jmethod, false, null, parms)); }
+        public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return ToBoolean (Call (jobject, jmethod, false, null, null)); }
+        public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return ToBoolean (Call (jobject, jmethod, false, parms, null)); }
+        public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return ToBoolean (Call (jobject, jmethod, false, null, parms)); }
+        public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod) { return ToBoolean (Call (jclass, jmethod, true, null, null)); }
+        public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return ToBoolean (Call (jclass, jmethod, true, parms, null)); }
+        public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return ToBoolean (Call (jclass, jmethod, true, null, parms)); }
         public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) { return default; }
         public static bool GetStaticBooleanField (IntPtr jclass, IntPtr jfieldID) { return default; }
         public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) { }
         public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, bool val) { }
 
-        public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod) { return default; }
-        public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return default; }
-        public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { return default; }
-        public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return default; }
-        public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return default; }
-        public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return default; }
-        public static unsafe int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod) { return default; }
-        public static unsafe int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return default; }
-        public static unsafe int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return default; }
+        public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod) { return ToInt32 (Call (jobject, jmethod, false, null, null)); }
+        public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return ToInt32 (Call (jobject, jmethod, false, parms, null)); }
+        public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { return ToInt32 (Call (jobject, jmethod, false, null, parms)); }
+        public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return ToInt32 (Call (jobject, jmethod, false, null, null)); }
+        public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return ToInt32 (Call (jobject, jmethod, false, parms, null)); }
+        public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return ToInt32 (Call (jobject, jmethod, false, null, parms)); }
+        public static unsafe int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod) { return ToInt32 (Call (jclass, jmethod, true, null, null)); }
+        public static unsafe int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return ToInt32 (Call (jclass, jmethod, true, parms, null)); }
+        public static unsafe int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return ToInt32 (Call (jclass, jmethod, true, null, parms)); }
         public static int GetIntField (IntPtr jobject, IntPtr jfieldID) { return default; }
         public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID) { return default; }
         public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) { }
         public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, int val) { }
 
-        public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod) { return default; }
-        public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return default; }
-        public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { return default; }
-        public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return default; }
-        public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return default; }
-        public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return default; }
-        public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod) { return default; }
-        public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return default; }
-        public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return default; }
+        public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod) { return ToInt64 (Call (jobject, jmethod, false, null, null)); }
+        public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return ToInt64 (Call (jobject, jmethod, false, parms, null)); }
+        public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { return ToInt64 (Call (jobject, jmethod, false, null, parms)); }
+        public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return ToInt64 (Call (jobject, jmethod, false, null, null)); }
+        public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return ToInt64 (Call (jobject, jmethod, false, parms, null)); }
+        public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return ToInt64 (Call (jobject, jmethod, false, null, parms)); }
+        public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod) { return ToInt64 (Call (jclass, jmethod, true, null, null)); }
+        public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return ToInt64 (Call (jclass, jmethod, true, parms, null)); }
+        public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return ToInt64 (Call (jclass, jmethod, true, null, parms)); }
         public static long GetLongField (IntPtr jobject, IntPtr jfieldID) { return default; }
         public static void SetField (IntPtr jobject, IntPtr jfieldID, long val) { }
         public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, long val) { }
 
-        public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod) { return default; }
-        public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return default; }
-        public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { return default; }
-        public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return default; }
-        public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return default; }
-        public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return default; }
-        public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod) { return default; }
-        public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return default; }
-        public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return default; }
+        public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod) { return ToSingle (Call (jobject, jmethod, false, null, null)); }
+        public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return ToSingle (Call (jobject, jmethod, false, parms, null)); }
+        public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { return ToSingle (Call (jobject, jmethod, false, null, parms)); }
+        public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return ToSingle (Call (jobject, jmethod, false, null, null)); }
+        public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return ToSingle (Call (jobject, jmethod, false, parms, null)); }
+        public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return ToSingle (Call (jobject, jmethod, false, null, parms)); }
+        public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod) { return ToSingle (Call (jclass, jmethod, true, null, null)); }
+        public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return ToSingle (Call (jclass, jmethod, true, parms, null)); }
+        public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return ToSingle (Call (jclass, jmethod, true, null, parms)); }
         public static float GetFloatField (IntPtr jobject, IntPtr jfieldID) { return default; }
         public static void SetField (IntPtr jobject, IntPtr jfieldID, float val) { }
         public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, float val) { }
 
-        public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) { return default; }
-        public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return default; }
-        public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { return default; }
-        public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return default; }
-        public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return default; }
-        public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return default; }
-        public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod) { return default; }
-        public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return default; }
-        public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return default; }
+        public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) { return ToDouble (Call (jobject, jmethod, false, null, null)); }
+        public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return ToDouble (Call (jobject, jmethod, false, parms, null)); }
+        public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { return ToDouble (Call (jobject, jmethod, false, null, parms)); }
+        public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return ToDouble (Call (jobject, jmethod, false, null, null)); }
+        public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return ToDouble (Call (jobject, jmethod, false, parms, null)); }
+        public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return ToDouble (Call (jobject, jmethod, false, null, parms)); }
+        public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod) { return ToDouble (Call (jclass, jmethod, true, null, null)); }
+        public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return ToDouble (Call (jclass, jmethod, true, parms, null)); }
+        public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return ToDouble (Call (jclass, jmethod, true, null, parms)); }
         public static void SetField (IntPtr jobject, IntPtr jfieldID, double val) { }
         public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, double val) { }
 
-        public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) { return IntPtr.Zero; }
-        public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return IntPtr.Zero; }
-        public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { return IntPtr.Zero; }
-        public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return IntPtr.Zero; }
-        public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return IntPtr.Zero; }
-        public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return IntPtr.Zero; }
-        public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) { return IntPtr.Zero; }
-        public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return IntPtr.Zero; }
-        public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return IntPtr.Zero; }
+        public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) { return ToHandle (Call (jobject, jmethod, false, null, null)); }
+        public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return ToHandle (Call (jobject, jmethod, false, parms, null)); }
+        public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { return ToHandle (Call (jobject, jmethod, false, null, parms)); }
+        public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return ToHandle (Call (jobject, jmethod, false, null, null)); }
+        public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return ToHandle (Call (jobject, jmethod, false, parms, null)); }
+        public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return ToHandle (Call (jobject, jmethod, false, null, parms)); }
+        public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) { return ToHandle (Call (jclass, jmethod, true, null, null)); }
+        public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return ToHandle (Call (jclass, jmethod, true, parms, null)); }
+        public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return ToHandle (Call (jclass, jmethod, true, null, parms)); }
         public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) { return IntPtr.Zero; }
-        public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) { return IntPtr.Zero; }
+        public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) { return Member (jfieldID) is string[] f && JavaSide.TryGetStatic (f [0], f [1], out var v) ? JavaSide.ToHandle (v) : IntPtr.Zero; }
         public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) { }
         public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, IntPtr val) { }
 
-        public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod) {  }
-        public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) {  }
-        public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) {  }
-        public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) {  }
-        public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) {  }
-        public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) {  }
-        public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) {  }
-        public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) {  }
-        public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) {  }
+        public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod) { Call (jobject, jmethod, false, null, null); }
+        public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Call (jobject, jmethod, false, parms, null); }
+        public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { Call (jobject, jmethod, false, null, parms); }
+        public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { Call (jobject, jmethod, false, null, null); }
+        public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Call (jobject, jmethod, false, parms, null); }
+        public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { Call (jobject, jmethod, false, null, parms); }
+        public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) { Call (jclass, jmethod, true, null, null); }
+        public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { Call (jclass, jmethod, true, parms, null); }
+        public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { Call (jclass, jmethod, true, null, parms); }
     }
 }

@@ -21,5 +21,13 @@ namespace Android.Runtime
         public JValue (double value) : this () { d = value; }
         public JValue (IntPtr value) : this () { l = value; }
         public JValue (IJavaObject value) : this () { l = value == null ? IntPtr.Zero : value.Handle; }
+
+        // What the Java side of a stand-in library reads (JavaSide).
+        internal bool Z => z;
+        internal int I => i;
+        internal long J => j;
+        internal float F => f;
+        internal double D => d;
+        internal IntPtr L => l;
     }
 }

@@ -15,6 +15,7 @@ namespace Android.Runtime
             public object Strong;
             public WeakReference Weak;
             public bool Own; // the peer's own handle (set through SetHandle), not an alias
+            public JavaObject Java; // the instance on the Java side of a stand-in library (JavaSide), if any
 
             public object Target => Strong ?? Weak?.Target;
         }
@@ -49,6 +50,23 @@ namespace Android.Runtime
             return h;
         }
 
+        // A new reference to an instance on the Java side (its managed peer, if it has one yet, goes with it).
+        public static IntPtr AddJava (JavaObject java)
+        {
+            IntPtr h = NextHandle ();
+            lock (gate)
+                table [h] = new Entry { Java = java, Weak = java.Peer };
+            return h;
+        }
+
+        public static JavaObject GetJava (IntPtr handle)
+        {
+            if (handle == IntPtr.Zero)
+                return null;
+            lock (gate)
+                return table.TryGetValue (handle, out var e) ? e.Java : null;
+        }
+
         public static void SetPeer (IntPtr handle, IJavaObject peer)
         {
             if (handle == IntPtr.Zero)
@@ -61,6 +79,8 @@ namespace Android.Runtime
                 e.Strong = null;
                 e.Weak = new WeakReference (peer);
                 e.Own = true;
+                if (e.Java != null)
+                    e.Java.Peer = e.Weak;
             }
         }
 
@@ -101,6 +121,8 @@ namespace Android.Runtime
             lock (gate) {
                 if (!table.TryGetValue (handle, out var e))
                     return IntPtr.Zero;
+                if (e.Java != null)
+                    return AddJava (e.Java);
                 target = e.Target;
             }
             return target == null ? AddEmpty () : Add (target);

@@ -51,10 +51,21 @@ namespace Java.Lang
         public static object GetObject (IntPtr handle, JniHandleOwnership transfer, Type type)
         {
             object target = JniHandles.Get (handle);
+            // an instance on the Java side of a stand-in library gets its peer on first use
+            var java = JniHandles.GetJava (handle);
+            if (target == null && java != null)
+                target = JavaSide.PeerOf (java, handle, type);
             JniHandles.Transfer (handle, transfer);
             if (target is string s && type.IsAssignableFrom (typeof (Java.Lang.String)))
                 return new Java.Lang.String (s);
             return type.IsInstanceOfType (target) ? target : null;
+        }
+
+        // Java's toString for an instance on the Java side of a stand-in library.
+        public override string ToString ()
+        {
+            var java = JniHandles.GetJava (handle);
+            return java != null ? java.AsString () : base.ToString ();
         }
 
         public void Dispose ()
