@@ -98,7 +98,7 @@ public static class Program
 
     static Action Command(string cmd, string[] p)
     {
-        string Arg(int i) => p.Length > i ? p[i] : throw new UsageException("usage: tap ID | type ID TEXT | pick ID N | long ID | menu ID | back | screen | quit");
+        string Arg(int i) => p.Length > i ? p[i] : throw new UsageException("usage: tap ID | type ID TEXT | pick ID N | long ID | draw ID | menu ID | back | screen | quit");
         switch (cmd)
         {
             case "screen": return null;
@@ -110,6 +110,9 @@ public static class Program
             case "long":
                 var pressed = Find(Arg(1));
                 return () => Say(pressed.PerformLongClick(), "long press");
+            case "draw":
+                var drawn = Find(Arg(1));
+                return () => Stroke(drawn);
             case "type":
                 if (!(Find(Arg(1)) is TextView tv)) throw new UsageException(p[1] + " is not a text field");
                 var text = p.Length > 2 ? p[2] : "";
@@ -252,6 +255,16 @@ public static class Program
         long t = SystemClock.UptimeMillis();
         bool down = v.DispatchTouchEvent(MotionEvent.Obtain(t, t, MotionEventActions.Down, 0, 0, 0));
         return v.DispatchTouchEvent(MotionEvent.Obtain(t, t + 50, MotionEventActions.Up, 0, 0, 0)) && down;
+    }
+
+    // A finger drawing on a view (a signature pad): down, a zigzag across, up.
+    static void Stroke(View v)
+    {
+        long t = SystemClock.UptimeMillis();
+        v.DispatchTouchEvent(MotionEvent.Obtain(t, t, MotionEventActions.Down, 10, 40, 0));
+        for (int i = 1; i <= 6; i++)
+            v.DispatchTouchEvent(MotionEvent.Obtain(t, t + 20 * i, MotionEventActions.Move, 10 + 30 * i, i % 2 == 0 ? 40 : 10, 0));
+        v.DispatchTouchEvent(MotionEvent.Obtain(t, t + 150, MotionEventActions.Up, 200, 25, 0));
     }
 
     // A finger on a list item: down and up at one point, delivered to the item view as the device does.

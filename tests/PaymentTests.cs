@@ -67,22 +67,27 @@ namespace cymeTia.Tests
         // The amount's card payment on the reader (Start), then its outcome.
         private const string OnTheReader = "tap DialogPositiveButton\nscreen\npick recycler_view 0\nscreen\ntap DialogPositiveButton\nscreen\nscreen\n";
 
-        // Approved with the reader's approval code, the order completes and its payment reaches the service with that
-        // code; voiding the order voids the card payment through the reader (no refusal of the void is shown).
+        // Over the reader's signature amount (two Americanos, 58,000) the reader asks for the signature first; signed, it
+        // approves with its approval code, the order completes and its payment reaches the service with that code and
+        // the signature; voiding the order voids the card payment through the reader (no refusal of the void is shown).
         [Fact]
-        public void ACardPaymentOnTheAddedReaderIsApprovedAndVoidedThroughIt()
+        public void ACardPaymentOnTheAddedReaderIsSignedApprovedAndVoidedThroughIt()
         {
-            var output = HostRun.Run(ToCardAmount + OnTheReader + "tap DialogPositiveButton\nscreen\ntap DoneButton\nmenu home\n" +
+            var output = HostRun.Run(ToCardAmount.Replace("tap DoneButton\n", "tap DoneButton\npick recycler_view 0\ntap DoneButton\n") + OnTheReader +
+                "draw SignatureCanvas\ntap DialogPositiveButton\nscreen\ntap DialogPositiveButton\nscreen\ntap DoneButton\nmenu home\n" +
                 "tap SyncButton\nscreen\nmenu home\npick recycler_view 2\nscreen\npick recycler_view 1\nscreen\nmenu Refund\nscreen\n" +
                 "pick recycler_view 2\nscreen\ntype \"Reason\" card test\nscreen\nscreen\ntap DialogPositiveButton\nscreen\nquit\n", service.Url);
 
             Assert.Contains("Button #DialogPositiveButton \"Start\"", output);
+            Assert.Contains("fragments: ISellerPaySignatureFragment", output.After("draw SignatureCanvas"));
             Assert.Contains("fragments: ISellerPaySuccesfullFragment", output);
             Assert.Contains("Button #DialogPositiveButton \"Done\"", output);
             var code = System.Text.RegularExpressions.Regex.Match(output, "Approved, reference (\\d{6})").Groups[1].Value;
             Assert.NotEqual("", code);
             Assert.Contains("fragments: TransactionStatusFragment", output);
-            Assert.Contains("\"Reference\":\"" + code + "\"", service.Get("api/Payment?$orderby=CreatedDate%20desc&$top=1"));
+            var payment = service.Get("api/Payment?$orderby=CreatedDate%20desc&$top=1");
+            Assert.Contains("\"Reference\":\"" + code + "\"", payment);
+            Assert.DoesNotContain("\"Signature\":null", payment);
             var voided = output.After("type \"Reason\" card test");
             Assert.Contains("(voided)", voided);
             Assert.DoesNotContain("Void Card Payment", voided);

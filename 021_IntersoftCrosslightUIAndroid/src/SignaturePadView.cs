@@ -250,9 +250,24 @@ namespace Intersoft.Crosslight.UI.Android
 			
             if (ClearLabel != null)
             {
-                ClearLabel.SetBackgroundResource(ClearIcon);
+                // -1: no clear icon was given (no style sets one)
+                if (ClearIcon != -1)
+                    ClearLabel.SetBackgroundResource(ClearIcon);
                 ClearLabel.Click += OnClearLabelClick;
             }
+
+            // What the finger draws is the pad's signature (bound to the view model through ImageSource).
+            if (CanvasView != null)
+            {
+                CanvasView.Signed += OnCanvasSigned;
+            }
+        }
+
+        private void OnCanvasSigned(object sender, EventArgs e)
+        {
+            SignatureByte = CanvasView.GetSignature();
+            // the pad's value is no view state a binding adapter reads: it is handed to the binding
+            Intersoft.Crosslight.Android.BindingAdapter.UpdateSource(this, BindableProperties.ImageSourceProperty, SignatureByte);
         }
 
         /// <summary>
@@ -301,6 +316,7 @@ namespace Intersoft.Crosslight.UI.Android
         private void OnClearLabelClick(object sender, EventArgs e)
         {
             CanvasView.Clear();
+            SignatureByte = CanvasView.GetSignature();
         }
         #endregion
 		

@@ -8,7 +8,7 @@ namespace cyleTec.Models
     public class SignatureInput
     {
         [Display(Caption = "Signature")]
-        [Editor(EditorType.Custom)]
+        [Editor(EditorType.Custom, CustomEditorIdentifier = "SignaturePad")]
         [SignaturePad(Height = 200)]
         public byte[] Signature { get; set; }
     }
