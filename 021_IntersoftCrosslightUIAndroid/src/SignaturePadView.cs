@@ -316,7 +316,7 @@ namespace Intersoft.Crosslight.UI.Android
         private void OnClearLabelClick(object sender, EventArgs e)
         {
             CanvasView.Clear();
-            SignatureByte = CanvasView.GetSignature();
+            OnCanvasSigned(this, EventArgs.Empty);
         }
         #endregion
 		
