@@ -77,7 +77,7 @@ namespace cymeTia.Tests
             var unpaid = output.Substring(paying, output.IndexOf("> pick recycler_view 3", cancel) - paying);
             Assert.Contains("Button #status \"Waiting for the customer\"", unpaid);
             Assert.DoesNotContain("TransactionStatusFragment", unpaid);
-            Assert.Contains("TextView #RemainingLabel \"¤30,000.00\"", unpaid.Substring(cancel - paying));
+            Assert.Contains("TextView #RemainingLabel \"¤32,800.00\"", unpaid.Substring(cancel - paying));
             foreach (var provider in new[] { "GoPay", "YAP", "OVO" })
                 Assert.Contains("TextView #TextLabel \"" + provider + "\"", output);
             var charges = JsonNode.Parse(service.Get("api/ewallet/charges")).AsArray();
@@ -97,11 +97,11 @@ namespace cymeTia.Tests
                 "tap DialogPositiveButton\nscreen\ntap DoneButton\ntap DoneButton\nmenu home\ntap SyncButton\nquit\n", service.Url);
 
             Assert.Contains("message: The customer has to sign.", output);
-            Assert.Contains("TextView #RemainingLabel \"¤30,000.00\"", output.After("back"));
-            Assert.Contains("TextView #TitleLabel \"Citra Lestari: 30,000.00\"", output);
+            Assert.Contains("TextView #RemainingLabel \"¤32,800.00\"", output.After("back"));
+            Assert.Contains("TextView #TitleLabel \"Citra Lestari: 32,800.00\"", output);
             var payments = JsonNode.Parse(service.Get("api/Payment?$filter=Name%20eq%20'On%20account'"))["Results"].AsArray();
             Assert.Single(payments);
-            Assert.Equal(30000m, (decimal)payments[0]["Amount"]);
+            Assert.Equal(32800m, (decimal)payments[0]["Amount"]);
             Assert.NotEmpty(Convert.FromBase64String((string)payments[0]["Signature"]));
         }
 

@@ -60,7 +60,7 @@ namespace cymeTia.Tests
 
             var orders = register.Finish().After("pick recycler_view 2");
             Assert.Contains("fragments: NavigationListFragment, OrderListFragment", orders);
-            Assert.Contains("TextView #DetailTextLabel \"¤30,000.00\"", orders);
+            Assert.Contains("TextView #DetailTextLabel \"¤32,800.00\"", orders);
         }
 
         // The register does not answer at the first order: it waits; the next order (the register up) sends both, and

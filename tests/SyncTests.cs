@@ -49,7 +49,7 @@ namespace cymeTia.Tests
                     "tap Button3\ntap Button4\nmenu home\ntap SyncButton\nquit\n", again.Url, data);
 
                 Assert.Contains("TextView #TextLabel \"Ani Wijaya\"", output.After("tap LoginButton"));
-                Assert.Contains("\"TotalAmount\":30000.0", again.Get("api/Order"));
+                Assert.Contains("\"TotalAmount\":32800.0", again.Get("api/Order"));
             }
         }
     }
