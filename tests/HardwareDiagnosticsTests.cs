@@ -114,8 +114,8 @@ namespace cymeTia.Tests
             Assert.Contains("Store service: OK (200)", output.After("menu Start"));
         }
 
-        // The store service answers 500 to the check (a proxy passes every other request on): each round, every 5 s
-        // until Pause, shows it FAILED.
+        // Once the register is on the connection check, the store service answers 500 to it (a proxy passes every other
+        // request on): each round, every 5 s until Pause, shows it FAILED.
         [Fact]
         public void TheConnectionCheckRepeatsAndShowsARefusedStatusAsFailed()
         {
@@ -123,6 +123,7 @@ namespace cymeTia.Tests
             var url = "http://127.0.0.1:" + new Random().Next(20000, 30000) + "/";
             listener.Prefixes.Add(url);
             listener.Start();
+            bool failing = false;
             Task.Run(async () =>
             {
                 using (var client = new HttpClient())
@@ -130,7 +131,7 @@ namespace cymeTia.Tests
                     {
                         var context = await listener.GetContextAsync();
                         var request = context.Request;
-                        if (request.HttpMethod == "GET" && request.Url.AbsolutePath == "/api/") { context.Response.StatusCode = 500; context.Response.Close(); continue; }
+                        if (failing && request.HttpMethod == "GET" && request.Url.AbsolutePath == "/api/") { context.Response.StatusCode = 500; context.Response.Close(); continue; }
                         var forward = new HttpRequestMessage(new HttpMethod(request.HttpMethod), service.Url + request.Url.PathAndQuery.TrimStart('/'));
                         if (request.HasEntityBody) forward.Content = new StreamContent(request.InputStream);
                         foreach (var name in request.Headers.AllKeys)
@@ -145,7 +146,8 @@ namespace cymeTia.Tests
             });
             try
             {
-                var output = HostRun.Run(HostRun.ToMainScreen + "menu home\npick recycler_view 7\nscreen\npick recycler_view 10\nscreen\nmenu Start\nwait 7\nmenu Pause\nwait 6\nquit\n", url);
+                var output = HostRun.Run(new[] { HostRun.ToMainScreen + "menu home\npick recycler_view 7\nscreen\npick recycler_view 10\nscreen\n",
+                    "menu Start\nwait 7\nmenu Pause\nwait 6\nquit\n" }, i => failing = true, url);
 
                 var result = output.After("wait 6");
                 Assert.Equal(2, result.Split("Store service: FAILED (500)").Length - 1);
