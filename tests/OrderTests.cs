@@ -38,6 +38,21 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #TextLabel \"R1001\"", output.After("back"));
         }
 
+        // Issue 19.1: a refunded line is not offered again (the Latte, 2 of 2); the order whose lines are all refunded
+        // shows as refunded.
+        [Fact]
+        public void ARefundReturnsOnlyWhatIsStillUnrefunded()
+        {
+            const string RefundFirstItem = "menu Refund\nscreen\npick recycler_view 0\nscreen\npick recycler_view 0\ntap DialogPositiveButton\nscreen\n";
+            var output = HostRun.Run(ToOrder1001 + RefundFirstItem + RefundFirstItem + "quit\n", service.Url);
+
+            var again = output.After("menu Refund");
+            again = again.Substring(0, again.IndexOf("> tap DialogPositiveButton"));
+            Assert.DoesNotContain("Caffe Latte", again);
+            Assert.Contains("TextView #DetailTextLabel \"1 of 1\"", again);
+            Assert.Contains("TextView \"Order 1001 (refunded)\"", output.After("tap DialogPositiveButton"));
+        }
+
         [Fact]
         public void AVoidNeedsAReasonAndThenMarksTheOrderVoided()
         {

@@ -18,12 +18,28 @@ namespace cyleTec.ApplicationServices
         }
 
         /// <summary>
-        /// Refunds quantities of an order's product lines (with their modifier lines): a refund
-        /// order with the lines at negative quantity. An order refunded in full is marked refunded.
+        /// The quantity of each product line of an order still to refund: its quantity less what the
+        /// order's refunds gave back; none of a voided or refunded order.
+        /// </summary>
+        public async Task<Dictionary<OrderDetail, decimal>> GetRefundableAsync(Order order)
+        {
+            var refunds = (await LocalStore.GetAllAsync<Order>()).Where(o => o.RefundedOrderId == order.Id).Select(o => o.Id).ToList();
+            var refunded = (await LocalStore.GetAllAsync<OrderDetail>()).Where(o => o.RefundedDetailId.HasValue && refunds.Contains(o.OrderId)).ToList();
+            bool refundable = order.Status != Order.VoidedStatus && order.Status != Order.RefundedStatus;
+
+            return order.Details.Where(o => o.ParentId == null).ToDictionary(o => o,
+                o => refundable ? Math.Max(0, o.Quantity + refunded.Where(r => r.RefundedDetailId == o.Id).Sum(r => r.Quantity)) : 0);
+        }
+
+        /// <summary>
+        /// Refunds quantities of an order's product lines (with their modifier lines), each at most
+        /// what is still unrefunded: a refund order with the lines at negative quantity. An order
+        /// whose lines are all refunded is marked refunded.
         /// </summary>
         public async Task<Order> RefundAsync(Order order, IDictionary<OrderDetail, decimal> quantities, string reason)
         {
-            if (order == null || quantities == null || quantities.All(o => o.Value <= 0))
+            var refundable = order != null ? await GetRefundableAsync(order) : null;
+            if (order == null || quantities == null || !quantities.Any(o => o.Value > 0 && refundable.ContainsKey(o.Key) && refundable[o.Key] > 0))
                 return null;
 
             var refund = new Order();
@@ -41,7 +57,9 @@ namespace cyleTec.ApplicationServices
 
             foreach (var pair in quantities.Where(o => o.Value > 0 && o.Key.ParentId == null))
             {
-                decimal quantity = Math.Min(pair.Value, pair.Key.Quantity);
+                decimal quantity = Math.Min(pair.Value, refundable.ContainsKey(pair.Key) ? refundable[pair.Key] : 0);
+                if (quantity <= 0)
+                    continue;
                 var parts = order.Details.Where(o => o == pair.Key || o.ParentId == pair.Key.Id).ToList();
                 Guid lineId = Guid.NewGuid();
 
@@ -51,6 +69,7 @@ namespace cyleTec.ApplicationServices
                     line.Id = part == pair.Key ? lineId : Guid.NewGuid();
                     line.OrderId = refund.Id;
                     line.ParentId = part == pair.Key ? (Guid?)null : lineId;
+                    line.RefundedDetailId = part.Id;
                     line.ProductId = part.ProductId;
                     line.ModifierOptionId = part.ModifierOptionId;
                     line.Title = part.Title;
@@ -70,7 +89,7 @@ namespace cyleTec.ApplicationServices
             items.AddRange(refund.Details);
             await LocalStore.InsertAsync(items.ToArray());
 
-            bool fullRefund = order.Details.Where(o => o.ParentId == null).All(o => quantities.ContainsKey(o) && quantities[o] >= o.Quantity);
+            bool fullRefund = refundable.All(o => o.Value <= (quantities.ContainsKey(o.Key) ? quantities[o.Key] : 0));
             if (fullRefund)
             {
                 order.Status = Order.RefundedStatus;

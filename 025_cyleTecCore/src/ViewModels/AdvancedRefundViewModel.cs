@@ -15,11 +15,9 @@ namespace cyleTec.ViewModels
             this.Title = "Refund Quantities";
         }
 
-        public override void Navigated(NavigatedParameter parameter)
+        protected override void OnLinesLoaded(List<RefundLine> lines)
         {
-            base.Navigated(parameter);
-
-            foreach (var line in this.SourceItems)
+            foreach (var line in lines)
                 line.Quantity = 0;
         }
 
@@ -46,7 +44,7 @@ namespace cyleTec.ViewModels
 
                 if (!await form.Saved)
                 {
-                    this.MessagePresenter.Show(string.Format("Enter a quantity from 0 to {0:0.##}.", line.Line.Quantity), "Refund Quantity");
+                    this.MessagePresenter.Show(string.Format("Enter a quantity from 0 to {0:0.##}.", line.Refundable), "Refund Quantity");
                     return;
                 }
 

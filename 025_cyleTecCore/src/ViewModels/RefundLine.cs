@@ -3,17 +3,23 @@ using cyleTec.DomainModels.Commerce;
 namespace cyleTec.ViewModels
 {
     /// <summary>
-    /// A product line of an order with the quantity chosen to refund.
+    /// A product line of an order with the quantity still to refund and the quantity chosen.
     /// </summary>
     public class RefundLine
     {
-        public RefundLine(OrderDetail line)
+        public RefundLine(OrderDetail line, decimal refundable)
         {
             this.Line = line;
-            this.Quantity = line.Quantity;
+            this.Refundable = refundable;
+            this.Quantity = refundable;
         }
 
         public OrderDetail Line { get; private set; }
+
+        /// <summary>
+        /// What is still unrefunded of the line: at most this is refunded.
+        /// </summary>
+        public decimal Refundable { get; private set; }
 
         public string Title
         {
@@ -24,7 +30,7 @@ namespace cyleTec.ViewModels
 
         public string QuantityText
         {
-            get { return string.Format("{0:0.##} of {1:0.##}", this.Quantity, this.Line.Quantity); }
+            get { return string.Format("{0:0.##} of {1:0.##}", this.Quantity, this.Refundable); }
         }
 
         public override string ToString()

@@ -6,7 +6,7 @@ using Intersoft.Crosslight.Forms;
 namespace cyleTec.ViewModels
 {
     /// <summary>
-    /// The quantity of a line to refund (opened with the RefundLine): zero up to the line's quantity.
+    /// The quantity of a line to refund (opened with the RefundLine): zero up to what is still unrefunded of the line.
     /// </summary>
     [FormMetadata(typeof(QuantityInput))]
     public class RefundQuantityViewModel : AppFormViewModelBase<QuantityInput>
@@ -39,7 +39,7 @@ namespace cyleTec.ViewModels
         protected override bool OnSave(QuantityInput item)
         {
             // A quantity out of range is not taken; the owner tells the user (this dialog is gone).
-            if (_line == null || item.Quantity < 0 || item.Quantity > _line.Line.Quantity)
+            if (_line == null || item.Quantity < 0 || item.Quantity > _line.Refundable)
             {
                 _saved.TrySetResult(false);
                 return false;

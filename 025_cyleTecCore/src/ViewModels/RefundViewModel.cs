@@ -9,7 +9,7 @@ namespace cyleTec.ViewModels
 {
     /// <summary>
     /// Refunds whole lines of an order (opened with the order's OrderViewModel): the chosen lines
-    /// are refunded at their full quantity.
+    /// are refunded at what is still unrefunded of them; lines refunded in full are not offered.
     /// </summary>
     public class RefundViewModel : AppListViewModelBase<RefundLine>
     {
@@ -33,15 +33,23 @@ namespace cyleTec.ViewModels
             get { return this.SelectedItems != null ? this.SelectedItems.OfType<RefundLine>() : Enumerable.Empty<RefundLine>(); }
         }
 
-        public override void Navigated(NavigatedParameter parameter)
+        public override async void Navigated(NavigatedParameter parameter)
         {
             base.Navigated(parameter);
 
             this.Order = parameter != null ? parameter.Data as OrderViewModel : null;
-            this.SourceItems = this.Order != null
-                ? this.Order.Order.Details.Where(o => o.ParentId == null && o.Quantity > 0).Select(o => new RefundLine(o)).ToList()
-                : new List<RefundLine>();
             this.SelectedItems = new List<object>();
+            var refundable = this.Order != null ? await new OrderService().GetRefundableAsync(this.Order.Order) : new Dictionary<DomainModels.Commerce.OrderDetail, decimal>();
+            var lines = refundable.Where(o => o.Value > 0).Select(o => new RefundLine(o.Key, o.Value)).ToList();
+            OnLinesLoaded(lines);
+            this.SourceItems = lines;
+        }
+
+        /// <summary>
+        /// The lines to refund, read after the order's earlier refunds, before they are listed.
+        /// </summary>
+        protected virtual void OnLinesLoaded(List<RefundLine> lines)
+        {
         }
 
         protected override string GetFilterText(RefundLine item)

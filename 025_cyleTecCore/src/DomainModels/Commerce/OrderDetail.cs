@@ -148,6 +148,16 @@ namespace cyleTec.DomainModels.Commerce
             set { SetValue(FulfillmentImagePropertyMetadata, value); }
         }
 
+        public static EntityProperty RefundedDetailIdPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<OrderDetail, Guid?>("RefundedDetailId", true));
+        /// <summary>
+        /// For a line of a refund: the line of the refunded order it gives money back for.
+        /// </summary>
+        public Guid? RefundedDetailId
+        {
+            get { return (Guid?)GetValue(RefundedDetailIdPropertyMetadata); }
+            set { SetValue(RefundedDetailIdPropertyMetadata, value); }
+        }
+
         /// <summary>
         /// The fulfilment states a line takes from the cart's swipe actions: held for later, sent
         /// to the kitchen (Fire, again on Refire), fulfilled (Done), voided (struck through in
