@@ -53,6 +53,17 @@ namespace cymeTia.Tests
             Assert.Contains("TextView \"Order 1001 (refunded)\"", output.After("tap DialogPositiveButton"));
         }
 
+        // Issue 19.2: a full refund gives back the order's additional charges too (the Americano's 2,000 packaging).
+        [Fact]
+        public void AFullRefundGivesBackTheCharges()
+        {
+            var output = HostRun.Run(HostRun.ToCart + "tap MakePaymentButton\npick recycler_view 0\ntype \"Amount\" 50000\ntap DialogPositiveButton\n" +
+                "tap DoneButton\nmenu home\npick recycler_view 2\nscreen\npick recycler_view 1\nscreen\nmenu Refund\nscreen\npick recycler_view 0\n" +
+                "screen\npick recycler_view 0\ntap DialogPositiveButton\nscreen\nback\nquit\n", service.Url);
+
+            Assert.Contains("TextView #DetailTextLabel \"(¤30,000.00)\"", output.After("back"));
+        }
+
         [Fact]
         public void AVoidNeedsAReasonAndThenMarksTheOrderVoided()
         {

@@ -33,7 +33,8 @@ namespace cyleTec.ApplicationServices
 
         /// <summary>
         /// Refunds quantities of an order's product lines (with their modifier lines), each at most
-        /// what is still unrefunded: a refund order with the lines at negative quantity. An order
+        /// what is still unrefunded: a refund order with the lines at negative quantity and the
+        /// order's charges on them (see below). An order
         /// whose lines are all refunded is marked refunded.
         /// </summary>
         public async Task<Order> RefundAsync(Order order, IDictionary<OrderDetail, decimal> quantities, string reason)
@@ -83,13 +84,19 @@ namespace cyleTec.ApplicationServices
                 }
             }
 
+            // The order's charges: one by percentage on each refund (of what it gives back), the others
+            // with the refund of the rest of the order.
+            bool fullRefund = refundable.All(o => o.Value <= (quantities.ContainsKey(o.Key) ? quantities[o.Key] : 0));
+            foreach (var property in order.Properties.Where(o => o.AdditionalCharge != null && (fullRefund || o.AdditionalCharge.IsPercentage)))
+                refund.Properties.Add(new OrderProperty { Id = Guid.NewGuid(), OrderId = refund.Id, Type = property.Type, Name = property.Name, AdditionalChargeId = property.AdditionalChargeId, AdditionalCharge = property.AdditionalCharge });
+
             refund.Recalculate();
 
             var items = new List<object> { refund };
             items.AddRange(refund.Details);
+            items.AddRange(refund.Properties);
             await LocalStore.InsertAsync(items.ToArray());
 
-            bool fullRefund = refundable.All(o => o.Value <= (quantities.ContainsKey(o.Key) ? quantities[o.Key] : 0));
             if (fullRefund)
             {
                 order.Status = Order.RefundedStatus;

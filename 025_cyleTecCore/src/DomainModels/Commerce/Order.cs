@@ -293,7 +293,8 @@ namespace cyleTec.DomainModels.Commerce
             foreach (var property in this.Properties.Where(o => o.Type == OrderProperty.AdditionalChargeType && o.AdditionalCharge != null && o.AdditionalCharge.Position == position))
             {
                 var charge = property.AdditionalCharge;
-                property.Amount = charge.IsPercentage ? Math.Round(baseAmount * charge.Value / 100m, 2) : charge.Value;
+                // A refund gives a fixed charge back.
+                property.Amount = charge.IsPercentage ? Math.Round(baseAmount * charge.Value / 100m, 2) : (this.RefundedOrderId.HasValue ? -charge.Value : charge.Value);
                 sum += property.Amount;
             }
 
