@@ -75,6 +75,19 @@ namespace cymeTia.Tests
             Assert.Contains("TextView \"Order 1001 (voided)\"", output.After("tap DialogPositiveButton"));
         }
 
+        // Issue 19.3: a voided order makes no refund: none of its lines is offered.
+        [Fact]
+        public void AVoidedOrderIsNotRefunded()
+        {
+            var output = HostRun.Run(ToOrder1001 + "menu Refund\nscreen\npick recycler_view 2\nscreen\ntype \"Reason\" wrong order\ntap DialogPositiveButton\n" +
+                "screen\nmenu Refund\nscreen\npick recycler_view 0\nscreen\npick recycler_view 0\ntap DialogPositiveButton\nquit\n", service.Url);
+
+            var list = output.After("menu Refund");
+            list = list.Substring(0, list.IndexOf("> tap DialogPositiveButton"));
+            Assert.DoesNotContain("Caffe Latte", list);
+            Assert.Contains("message: Choose what to refund.", output.After("tap DialogPositiveButton"));
+        }
+
         // A fulfilled line is no longer offered to fulfil.
         [Fact]
         public void AFulfilledLineLeavesTheLinesToFulfil()
