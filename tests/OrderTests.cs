@@ -88,6 +88,18 @@ namespace cymeTia.Tests
             Assert.Contains("message: Choose what to refund.", output.After("tap DialogPositiveButton"));
         }
 
+        // Issue 19.4: an edited order that was paid (117,700) is due only the difference (a second Croissant: 27,500).
+        [Fact]
+        public void AnEditedPaidOrderIsDueOnlyTheDifference()
+        {
+            var output = HostRun.Run(ToOrder1001 + "menu \"Edit Order\"\nscreen\npick recycler_view 2\nscreen\npick dialog 0\nscreen\n" +
+                "tap increase_button\ntap DialogPositiveButton\nscreen\ntap MakePaymentButton\nquit\n", service.Url);
+
+            var payment = output.After("tap MakePaymentButton");
+            Assert.Contains("TextView #TotalLabel \"¤145,200.00\"", payment);
+            Assert.Contains("TextView #RemainingLabel \"¤27,500.00\"", payment);
+        }
+
         // A fulfilled line is no longer offered to fulfil.
         [Fact]
         public void AFulfilledLineLeavesTheLinesToFulfil()

@@ -20,6 +20,7 @@ namespace cyleTec.ViewModels
     {
         private ViewMode _viewMode = ViewMode.New;
         private TransactionViewModel _sender;
+        private decimal _paidBefore;
 
         public TransactionViewModel()
         {
@@ -84,9 +85,12 @@ namespace cyleTec.ViewModels
             get { return this.OrderViewModel.Order.TotalAmount; }
         }
 
+        /// <summary>
+        /// What is paid: the payments taken here, and an edited order's payments from before.
+        /// </summary>
         public decimal PaidAmount
         {
-            get { return this.Payments.Sum(o => o.Amount); }
+            get { return _paidBefore + this.Payments.Sum(o => o.Amount); }
         }
 
         /// <summary>
@@ -102,7 +106,7 @@ namespace cyleTec.ViewModels
             get { return this.Payments.Sum(o => o.Change); }
         }
 
-        public override void Navigated(NavigatedParameter parameter)
+        public override async void Navigated(NavigatedParameter parameter)
         {
             base.Navigated(parameter);
 
@@ -110,6 +114,14 @@ namespace cyleTec.ViewModels
             this.ViewMode = this.Sender != null ? ViewMode.Update : ViewMode.New;
             this.OrderViewModel.Refresh();
             RaiseAmounts();
+
+            // An order opened for changes (Edit Order) was paid before: only the difference is due.
+            if (this.OrderViewModel.IsInEditOrderMode)
+            {
+                var order = this.OrderViewModel.Order;
+                _paidBefore = (await LocalStore.GetAllAsync<Payment>()).Where(o => o.OrderId == order.Id).Sum(o => o.Amount);
+                RaiseAmounts();
+            }
         }
 
         /// <summary>
