@@ -1,3 +1,16 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
+using cyleTec.Data;
+using cyleTec.DomainModels;
+using cyleTec.DomainModels.Commerce;
+using cyleTec.ViewModels;
+using Intersoft.AppFramework;
+using Intersoft.AppFramework.ModelServices;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Services.Connectivity.Peripheral;
 using Xunit;
 
 namespace cymeTia.Tests
@@ -98,6 +111,45 @@ namespace cymeTia.Tests
             var payment = output.After("tap MakePaymentButton");
             Assert.Contains("TextView #TotalLabel \"¤145,200.00\"", payment);
             Assert.Contains("TextView #RemainingLabel \"¤27,500.00\"", payment);
+        }
+
+        // Issue 19.5: Print Receipt of a stored order (an Americano with its 2,000 packaging) on a 58 mm network printer,
+        // here a listening socket reached through the app's printer service: a row a line, 32 characters wide, and the
+        // charges, so that the amounts add up. In the test's own device (no printer connects through the host yet).
+        [Fact]
+        public async Task TheReceiptHasARowALineAndTheCharges()
+        {
+            Device.EnsureStarted();
+            Container.Current.RegisterInstance(new AppSettings { LocalDatabaseName = "receipt-" + Guid.NewGuid().ToString("N") + ".db3" });
+            SynchronizationSetup.EnsureRegistered();
+            await Container.Current.Resolve<ILocalDataRepository>().CreateTablesAsync(typeof(Order), typeof(OrderDetail), typeof(OrderProperty), typeof(AdditionalCharge), typeof(ModifierOption));
+            var order = new Order { Id = Guid.NewGuid(), OrderNumber = "2001", Status = Order.CompletedStatus, CreatedDate = DateTime.UtcNow };
+            var charge = new AdditionalCharge { Id = Guid.NewGuid(), Name = "Packaging", Position = "final", Value = 2000 };
+            await LocalStore.InsertAsync(order, charge, new OrderDetail { Id = Guid.NewGuid(), OrderId = order.Id, Title = "Americano", Quantity = 1, UnitPrice = 28000 },
+                new OrderProperty { Id = Guid.NewGuid(), OrderId = order.Id, Type = OrderProperty.AdditionalChargeType, Name = "Packaging", AdditionalChargeId = charge.Id });
+
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var printer = new HardwareDevice { Kind = "printer", Name = "Counter printer", Address = "127.0.0.1", Port = ((IPEndPoint)listener.LocalEndpoint).Port, PaperWidth = 58 };
+            await new HardwareSettings { Devices = { printer } }.SaveAsync();
+            var connected = Device.Run(() => ServiceProvider.GetService<IPrinterService>().ConnectAsync(printer.ToPeripheralDevice()));
+            var socket = await listener.AcceptSocketAsync();
+            Assert.True(await connected);
+
+            var detail = new OrderListDetailViewModel();
+            Device.Run(() => detail.Navigated(new NavigatedParameter { Data = order }));
+            Device.Run(() => detail.ReceiptCommand.Execute(null));
+            var received = new byte[4096];
+            var text = "";
+            while (!text.Contains("Total") && socket.Poll(5000000, System.Net.Sockets.SelectMode.SelectRead))
+                text += Encoding.ASCII.GetString(received, 0, socket.Receive(received));
+            listener.Stop();
+
+            var rows = text.Split('\n');
+            Func<string, string, string> row = (left, right) => left + right.PadLeft(32 - left.Length);
+            Assert.Contains(row("1 x Americano", "28,000.00"), rows);
+            Assert.Contains(row("Packaging", "2,000.00"), rows);
+            Assert.Contains(row("Total", "30,000.00"), rows);
         }
 
         // A fulfilled line is no longer offered to fulfil.

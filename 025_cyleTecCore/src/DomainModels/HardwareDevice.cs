@@ -64,6 +64,7 @@ namespace cyleTec.DomainModels
                         : new PeripheralDevice(this.Name, this.Address, null, this.Port);
                     Peripherals[key] = device;
                 }
+                device.PaperSize = this.PaperWidth == 80 ? PaperSize.Wide : PaperSize.Narrow;
                 return device;
             }
         }

@@ -4,6 +4,7 @@ using cyleTec.DomainModels.Commerce;
 using Intersoft.AppFramework;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Input;
+using Intersoft.Crosslight.Services.Connectivity;
 using Intersoft.Crosslight.Services.Connectivity.Peripheral;
 
 namespace cyleTec.ViewModels
@@ -182,7 +183,7 @@ namespace cyleTec.ViewModels
 
         /// <summary>
         /// Prints the order's receipt again on the register's first printer: the number and date,
-        /// the lines and the totals.
+        /// the lines and the totals with the order's charges, a row a line, as wide as the printer's paper.
         /// </summary>
         private async void ExecuteReceipt(object parameter)
         {
@@ -199,20 +200,37 @@ namespace cyleTec.ViewModels
                 return;
             }
 
-            const int rowWidth = 32;
             var device = printer.ToPeripheralDevice();
+            int rowWidth = device.PaperSize == PaperSize.TWO_INCH ? 32 : 48;
+
+            // The printer's text carries no line feed: each row ends with one.
+            System.Action<string, decimal> row = (caption, amount) =>
+            {
+                printerService.PrintText(device, caption, amount.ToString("N2"), rowWidth);
+                printerService.PrintEnter(device);
+            };
 
             printerService.PrintText(device, "Order " + order.OrderNumber);
+            printerService.PrintEnter(device);
             printerService.PrintText(device, order.CreatedDate.ToLocalTime().ToString("g"));
+            printerService.PrintEnter(device);
             printerService.PrintLine(device);
+            printerService.PrintEnter(device);
 
             foreach (var line in this.OrderViewModel.Items)
-                printerService.PrintText(device, string.Format("{0:0.##} x {1}", line.Quantity, line.Title), line.DisplayPrice.ToString("N2"), rowWidth);
+                row(string.Format("{0:0.##} x {1}", line.Quantity, line.Title), line.DisplayPrice);
 
             printerService.PrintLine(device);
-            printerService.PrintText(device, "Subtotal", order.SubTotal.ToString("N2"), rowWidth);
-            printerService.PrintText(device, this.OrderViewModel.TaxText, order.TotalTaxAmount.ToString("N2"), rowWidth);
-            printerService.PrintText(device, "Total", order.TotalAmount.ToString("N2"), rowWidth);
+            printerService.PrintEnter(device);
+            row("Subtotal", order.SubTotal);
+            if (order.TotalDiscountAmount != 0)
+                row(this.OrderViewModel.DiscountText, -order.TotalDiscountAmount);
+            if (order.PromotionAmount != 0)
+                row("Promotion", -order.PromotionAmount);
+            row(this.OrderViewModel.TaxText, order.TotalTaxAmount);
+            foreach (var property in order.Properties)
+                row(property.Name, property.Amount);
+            row("Total", order.TotalAmount);
             printerService.FeedAndCutPaper(device);
         }
 
