@@ -87,10 +87,30 @@ namespace cyleTec.ApplicationServices
             await LocalStore.InsertAsync(activity);
 
             if (kind != ShiftActivity.OpenKind)
-            {
-                shift.ExpectedCash += activity.CashEffect;
-                await LocalStore.SaveAsync(shift);
-            }
+                await UpdateExpectedCashAsync(shift);
+        }
+
+        /// <summary>
+        /// Works out the open shift's expected cash again from its activities, after a synchronization
+        /// brought those of the outlet's other registers; true when it changed (and is saved).
+        /// </summary>
+        public async Task<bool> UpdateOpenShiftAsync()
+        {
+            var shift = await GetOpenShiftAsync();
+            return shift != null && await UpdateExpectedCashAsync(shift);
+        }
+
+        // The registers of an outlet share its open shift: its figure follows from all its activities, not
+        // from a running total of this register's.
+        private async Task<bool> UpdateExpectedCashAsync(RegisterShift shift)
+        {
+            decimal expected = (await GetActivitiesAsync(shift)).Sum(o => o.CashEffect);
+            if (expected == shift.ExpectedCash)
+                return false;
+
+            shift.ExpectedCash = expected;
+            await LocalStore.SaveAsync(shift);
+            return true;
         }
 
         /// <summary>

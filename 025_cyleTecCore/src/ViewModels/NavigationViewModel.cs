@@ -131,6 +131,11 @@ namespace cyleTec.ViewModels
             try
             {
                 await syncService.SynchronizeDataAsync(SynchronizeAction.SyncDataUserInitiated);
+
+                // The open shift's figure follows its activities, those just downloaded from the outlet's other
+                // registers too: a change goes up at once.
+                if (await new ApplicationServices.ShiftService().UpdateOpenShiftAsync())
+                    await syncService.SynchronizeDataAsync(SynchronizeAction.SyncDataUserInitiated);
             }
             catch (System.Exception ex)
             {

@@ -56,6 +56,7 @@ namespace cyleTec.ViewModels
 
             this.Title = _shift.Name;
             var activities = await new ShiftService().GetActivitiesAsync(_shift);
+            decimal expected = activities.Sum(o => o.CashEffect);
 
             var rows = new List<ShiftSummaryRow>
             {
@@ -63,13 +64,13 @@ namespace cyleTec.ViewModels
                 new ShiftSummaryRow("Cash sales", activities.Where(o => o.Kind == ShiftActivity.SaleKind).Sum(o => o.Amount)),
                 new ShiftSummaryRow("Cash in", activities.Where(o => o.Kind == ShiftActivity.CashInKind).Sum(o => o.Amount)),
                 new ShiftSummaryRow("Cash out", activities.Where(o => o.Kind == ShiftActivity.CashOutKind).Sum(o => o.Amount)),
-                new ShiftSummaryRow("Expected cash", _shift.ExpectedCash)
+                new ShiftSummaryRow("Expected cash", expected)
             };
 
             if (!_shift.IsOpen)
             {
                 rows.Add(new ShiftSummaryRow("Counted cash", _shift.ClosingCash));
-                rows.Add(new ShiftSummaryRow("Difference", _shift.ClosingCash - _shift.ExpectedCash));
+                rows.Add(new ShiftSummaryRow("Difference", _shift.ClosingCash - expected));
             }
 
             this.SourceItems = rows;

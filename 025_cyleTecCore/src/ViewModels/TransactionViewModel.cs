@@ -149,10 +149,15 @@ namespace cyleTec.ViewModels
             this.Payments.Add(payment);
             RaiseAmounts();
 
+            // The order is numbered with its first payment, so that a cash sale is recorded with the number.
+            var order = this.OrderViewModel.Order;
+            if (string.IsNullOrEmpty(order.OrderNumber))
+                order.OrderNumber = order.CreatedDate.ToLocalTime().ToString("yyMMddHHmmss");
+
             // Cash taken goes into the drawer of the open shift.
             if (paymentType.Kind == PaymentType.CashKind)
             {
-                var ignored = new ApplicationServices.ShiftService().RecordCashSaleAsync(applied, this.OrderViewModel.Order.OrderNumber);
+                var ignored = new ApplicationServices.ShiftService().RecordCashSaleAsync(applied, order.OrderNumber);
             }
 
             if (this.RemainingAmount <= 0)
@@ -184,9 +189,6 @@ namespace cyleTec.ViewModels
                 order.EmployeeId = employee.Id;
             if (order.OutletId == Guid.Empty)
                 order.OutletId = this.OrderViewModel.CommerceAppSettings.OutletId;
-
-            if (string.IsNullOrEmpty(order.OrderNumber))
-                order.OrderNumber = order.CreatedDate.ToLocalTime().ToString("yyMMddHHmmss");
 
             var items = new List<object> { order };
             items.AddRange(order.Details);
