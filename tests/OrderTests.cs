@@ -1,3 +1,16 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
+using cyleTec.Data;
+using cyleTec.DomainModels;
+using cyleTec.DomainModels.Commerce;
+using cyleTec.ViewModels;
+using Intersoft.AppFramework;
+using Intersoft.AppFramework.ModelServices;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Services.Connectivity.Peripheral;
 using Xunit;
 
 namespace cymeTia.Tests
@@ -51,6 +64,32 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #TextLabel \"R1001\"", output.After("back"));
         }
 
+        // Issue 19.1: a refunded line is not offered again (the Latte, 2 of 2); the order whose lines are all refunded
+        // shows as refunded.
+        [Fact]
+        public void ARefundReturnsOnlyWhatIsStillUnrefunded()
+        {
+            const string RefundFirstItem = "menu Refund\nscreen\npick recycler_view 0\nscreen\npick recycler_view 0\ntap DialogPositiveButton\nscreen\n";
+            var output = HostRun.Run(ToOrder1001 + RefundFirstItem + RefundFirstItem + "quit\n", service.Url);
+
+            var again = output.After("menu Refund");
+            again = again.Substring(0, again.IndexOf("> tap DialogPositiveButton"));
+            Assert.DoesNotContain("Caffe Latte", again);
+            Assert.Contains("TextView #DetailTextLabel \"1 of 1\"", again);
+            Assert.Contains("TextView \"Order 1001 (refunded)\"", output.After("tap DialogPositiveButton"));
+        }
+
+        // Issue 19.2: a full refund gives back the order's additional charges too (the Americano's 2,000 packaging).
+        [Fact]
+        public void AFullRefundGivesBackTheCharges()
+        {
+            var output = HostRun.Run(HostRun.ToCart + "tap MakePaymentButton\npick recycler_view 0\ntype \"Amount\" 50000\ntap DialogPositiveButton\n" +
+                "tap DoneButton\nmenu home\npick recycler_view 2\nscreen\npick recycler_view 1\nscreen\nmenu Refund\nscreen\npick recycler_view 0\n" +
+                "screen\npick recycler_view 0\ntap DialogPositiveButton\nscreen\nback\nquit\n", service.Url);
+
+            Assert.Contains("TextView #DetailTextLabel \"(¤32,800.00)\"", output.After("back"));
+        }
+
         [Fact]
         public void AVoidNeedsAReasonAndThenMarksTheOrderVoided()
         {
@@ -60,6 +99,70 @@ namespace cymeTia.Tests
             var refused = output.Substring(output.IndexOf("> tap DialogPositiveButton"));
             Assert.Contains("message: Enter the reason.", refused);
             Assert.Contains("TextView \"Order 1001 (voided)\"", output.After("tap DialogPositiveButton"));
+        }
+
+        // Issue 19.3: a voided order makes no refund: none of its lines is offered.
+        [Fact]
+        public void AVoidedOrderIsNotRefunded()
+        {
+            var output = HostRun.Run(ToOrder1001 + "menu Refund\nscreen\npick recycler_view 2\nscreen\ntype \"Reason\" wrong order\ntap DialogPositiveButton\n" +
+                "screen\nmenu Refund\nscreen\npick recycler_view 0\nscreen\npick recycler_view 0\ntap DialogPositiveButton\nquit\n", service.Url);
+
+            var list = output.After("menu Refund");
+            list = list.Substring(0, list.IndexOf("> tap DialogPositiveButton"));
+            Assert.DoesNotContain("Caffe Latte", list);
+            Assert.Contains("message: Choose what to refund.", output.After("tap DialogPositiveButton"));
+        }
+
+        // Issue 19.4: an edited order that was paid (117,700) is due only the difference (a second Croissant: 27,500).
+        [Fact]
+        public void AnEditedPaidOrderIsDueOnlyTheDifference()
+        {
+            var output = HostRun.Run(ToOrder1001 + "menu \"Edit Order\"\nscreen\npick recycler_view 2\nscreen\npick dialog 0\nscreen\n" +
+                "tap increase_button\ntap DialogPositiveButton\nscreen\ntap MakePaymentButton\nquit\n", service.Url);
+
+            var payment = output.After("tap MakePaymentButton");
+            Assert.Contains("TextView #TotalLabel \"¤145,200.00\"", payment);
+            Assert.Contains("TextView #RemainingLabel \"¤27,500.00\"", payment);
+        }
+
+        // Issue 19.5: Print Receipt of a stored order (an Americano with its 2,000 packaging) on a 58 mm network printer,
+        // here a listening socket reached through the app's printer service: a row a line, 32 characters wide, and the
+        // charges, so that the amounts add up. In the test's own device (no printer connects through the host yet).
+        [Fact]
+        public async Task TheReceiptHasARowALineAndTheCharges()
+        {
+            Device.EnsureStarted();
+            Container.Current.RegisterInstance(new AppSettings { LocalDatabaseName = "receipt-" + Guid.NewGuid().ToString("N") + ".db3" });
+            SynchronizationSetup.EnsureRegistered();
+            await Container.Current.Resolve<ILocalDataRepository>().CreateTablesAsync(typeof(Order), typeof(OrderDetail), typeof(OrderProperty), typeof(AdditionalCharge), typeof(ModifierOption));
+            var order = new Order { Id = Guid.NewGuid(), OrderNumber = "2001", Status = Order.CompletedStatus, CreatedDate = DateTime.UtcNow };
+            var charge = new AdditionalCharge { Id = Guid.NewGuid(), Name = "Packaging", Position = "final", Value = 2000 };
+            await LocalStore.InsertAsync(order, charge, new OrderDetail { Id = Guid.NewGuid(), OrderId = order.Id, Title = "Americano", Quantity = 1, UnitPrice = 28000 },
+                new OrderProperty { Id = Guid.NewGuid(), OrderId = order.Id, Type = OrderProperty.AdditionalChargeType, Name = "Packaging", AdditionalChargeId = charge.Id });
+
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var printer = new HardwareDevice { Kind = "printer", Name = "Counter printer", Address = "127.0.0.1", Port = ((IPEndPoint)listener.LocalEndpoint).Port, PaperWidth = 58 };
+            await new HardwareSettings { Devices = { printer } }.SaveAsync();
+            var connected = Device.Run(() => ServiceProvider.GetService<IPrinterService>().ConnectAsync(printer.ToPeripheralDevice()));
+            var socket = await listener.AcceptSocketAsync();
+            Assert.True(await connected);
+
+            var detail = new OrderListDetailViewModel();
+            Device.Run(() => detail.Navigated(new NavigatedParameter { Data = order }));
+            Device.Run(() => detail.ReceiptCommand.Execute(null));
+            var received = new byte[4096];
+            var text = "";
+            while (!text.Contains("Total") && socket.Poll(5000000, System.Net.Sockets.SelectMode.SelectRead))
+                text += Encoding.ASCII.GetString(received, 0, socket.Receive(received));
+            listener.Stop();
+
+            var rows = text.Split('\n');
+            Func<string, string, string> row = (left, right) => left + right.PadLeft(32 - left.Length);
+            Assert.Contains(row("1 x Americano", "28,000.00"), rows);
+            Assert.Contains(row("Packaging", "2,000.00"), rows);
+            Assert.Contains(row("Total", "30,000.00"), rows);
         }
 
         // A fulfilled line is no longer offered to fulfil.

@@ -37,7 +37,7 @@ namespace cymeTia.Tests
         public void ARefusedAdjustmentKeepsItsDialogAndTheNextIsRecorded()
         {
             var output = HostRun.Run(HostRun.ToMainScreen + "menu home\npick recycler_view 3\nscreen\npick recycler_view 0\nscreen\n" +
-                "tap AdjustmentButton\nscreen\ntap DialogPositiveButton\ntap button1\ntype \"Amount\" 25\ntap DialogPositiveButton\nquit\n", service.Url);
+                "tap AdjustmentButton\nscreen\ntap DialogPositiveButton\ntap button1\ntype \"Amount\" 25\ntap DialogPositiveButton\nscreen\nquit\n", service.Url);
 
             var refused = output.After("tap AdjustmentButton");
             refused = refused.Substring(0, refused.IndexOf("> tap button1"));
@@ -46,6 +46,19 @@ namespace cymeTia.Tests
             var detail = output.After("tap DialogPositiveButton");
             Assert.Contains("fragments: NavigationListFragment, RegisterShiftDetailFragment", detail);
             Assert.Contains("TextView #DetailTextLabel \"¤125.00\"", detail);
+        }
+
+        // Issue 19.6: the shift's figures follow from its activities, on the register and on the service, and a cash sale
+        // is recorded with its order number.
+        [Fact]
+        public void ACashSaleIsRecordedInTheShiftWithItsOrderNumber()
+        {
+            var output = HostRun.Run(HostRun.ToCart + "tap MakePaymentButton\npick recycler_view 0\ntype \"Amount\" 50000\ntap DialogPositiveButton\n" +
+                "tap DoneButton\nmenu home\ntap SyncButton\nback\nmenu home\npick recycler_view 3\nscreen\npick recycler_view 0\nquit\n", service.Url);
+
+            Assert.Matches("Expected cash\"\\s+TextView #DetailTextLabel \"¤32,900.00\"", output.After("pick recycler_view 0"));
+            Assert.Contains("\"ExpectedCash\":32900.0", service.Get("api/RegisterShift"));
+            Assert.Matches("\"Kind\":\"sale\",\"Amount\":32800.0,\"Note\":\"\\d{12}\"", service.Get("api/ShiftActivity"));
         }
 
         [Fact]

@@ -65,6 +65,7 @@ namespace cyleTec.DomainModels
                         : new PeripheralDevice(this.Name, this.Address, null, this.Port);
                     Peripherals[key] = device;
                 }
+                device.PaperSize = this.PaperWidth == 80 ? PaperSize.Wide : PaperSize.Narrow;
 
                 // a card reader logs in to its payment service (and voids) as the register's user: name and PIN
                 if (this.Kind == "card_reader")
