@@ -116,19 +116,25 @@ namespace cymeTia.Tests
             Assert.DoesNotContain("TextView #TextLabel \"Voucher\"", vouchers);
         }
 
-        // The reader's model is told by its name (MP200): its own payment service answers, not a generic one.
+        // An MP200 reader (its model told by its name) pays through the Albenix SDK stand-in: the provider logs the
+        // register's user in as its developer and approves with its own reference; the order completes, its payment
+        // reaches the service with that reference, and voiding the order voids it with the provider.
         [Fact]
-        public void ACardPaymentGoesToTheAddedReadersServiceAndShowsItsAnswer()
+        public void AnMp200CardPaymentIsApprovedThroughTheProviderAndVoided()
         {
-            var output = HostRun.Run(HostRun.ToMainScreen + "screen\nmenu home\npick recycler_view 4\nscreen\npick recycler_view 5\n" +
-                "tap AddButton\nscreen\npick recycler_view 2\nscreen\npick recycler_view 0\nscreen\ntype \"Name\" MP200 0042\n" +
-                "type \"Address\" 00:11:22:33:44:55\nmenu Save\nscreen\nmenu home\nmenu home\npick recycler_view 0\nscreen\n" +
-                "pick recycler_view 0\ntap DoneButton\ntap CartButton\ntap MakePaymentButton\nscreen\npick recycler_view 1\nscreen\n" +
-                "pick recycler_view 2\nscreen\ntap DialogPositiveButton\nscreen\npick recycler_view 0\nscreen\n" +
-                "tap DialogPositiveButton\nscreen\nscreen\nquit\n", service.Url);
+            var output = HostRun.Run(ToCardAmount.Replace("CP100S 7781", "MP200 0042") + OnTheReader + "tap DialogPositiveButton\nscreen\n" +
+                "tap DoneButton\nmenu home\ntap SyncButton\nscreen\nmenu home\npick recycler_view 2\nscreen\npick recycler_view 1\nscreen\n" +
+                "menu Refund\nscreen\npick recycler_view 2\nscreen\ntype \"Reason\" card test\nscreen\nscreen\ntap DialogPositiveButton\nscreen\nquit\n", service.Url);
 
-            Assert.Contains("\"MP200 0042\"", output.After("menu Save"));
-            Assert.Contains("The card reader's payment service is not initialized.", output.After("tap DialogPositiveButton"));
+            var code = System.Text.RegularExpressions.Regex.Match(output, "Approved, reference (\\d{6})").Groups[1].Value;
+            Assert.NotEqual("", code);
+            Assert.Contains("fragments: TransactionStatusFragment", output);
+            var payment = service.Get("api/Payment?$orderby=CreatedDate%20desc&$top=1");
+            Assert.Contains("\"Amount\":32800.0", payment);
+            Assert.Contains("\"Reference\":\"" + code + "\"", payment);
+            var voided = output.After("type \"Reason\" card test");
+            Assert.Contains("(voided)", voided);
+            Assert.DoesNotContain("Void Card Payment", voided);
         }
 
         // Issue 22: a CP100 reader added in Settings > Hardware logs in and connects through the Jalrania SDK stand-in

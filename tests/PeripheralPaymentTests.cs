@@ -15,7 +15,7 @@ using Xunit;
 namespace cymeTia.Tests
 {
     // Issue 8: peripherals, card payment and the socket service on the stand-in device, whose Bluetooth is paired
-    // with the stand-in devices only, and no Java side for the payment SDKs (their calls answer the type's default).
+    // with the stand-in devices only; the payment SDKs' Java side is the card readers' stand-in (stubs/CardReaderSdks).
     public class PeripheralPaymentTests
     {
         [Fact]
@@ -36,12 +36,13 @@ namespace cymeTia.Tests
         {
             var payment = new DaltaTiaPaymentService();
             Task<DaltaTiaVerifyStaffPinResponse> pin = null;
-            // the staff PIN check that starts a card payment: a call into the SDK, whose instance is null here
+            // the staff PIN check that starts a card payment: the SDK answers through the listener that no developer
+            // has logged in to its provider here
             Device.Run(() => pin = payment.VerifyStaffPin(new TransactionData()));
 
             Assert.True(pin.Wait(TimeSpan.FromSeconds(10)));
-            Assert.IsType<NullReferenceException>(pin.Result.Exception);
-            Assert.Equal(VerifyPinStatus.Failed, pin.Result.Status);
+            Assert.Null(pin.Result.Exception);
+            Assert.Equal(VerifyPinStatus.Error, pin.Result.Status);
         }
 
         [Fact]

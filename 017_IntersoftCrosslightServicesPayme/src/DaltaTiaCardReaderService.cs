@@ -97,6 +97,10 @@ namespace Intersoft.Crosslight.Services.Payment.Android
                 // one, even when it fails early.
                 this.ConcretePaymentService.Clear();
 
+                // The provider's developer login comes first: the reader's credential (the register's user).
+                if (!this.ConcretePaymentService.IsFgsInitialized && device.Credential != null)
+                    await this.ConcretePaymentService.Initialize(new DaltaTiaSettings { DeveloperId = device.Credential.Username, Secret = device.Credential.Password }, null);
+
                 if (!this.ConcretePaymentService.IsFgsInitialized)
                 {
                     return new TransactionResult

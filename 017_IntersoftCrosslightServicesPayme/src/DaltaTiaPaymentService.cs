@@ -280,6 +280,8 @@ namespace Intersoft.Crosslight.Services.Payment.Android
             if (taskCompletionSource != null)
             {
               transactionResult.Status = TransactionStatus.Voided;
+              // the provider voided it when it answers code 0
+              transactionResult.Success = response.ResponseCode == "0";
               taskCompletionSource.TrySetResult(transactionResult);
               this.Clear();
             }
@@ -301,10 +303,10 @@ namespace Intersoft.Crosslight.Services.Payment.Android
             {
               savedTransactionData.SetDeclinedData(response.Data);
 
-              // If an auto reversal arrives while the reader is still in the capture phase, the
+              // If an auto reversal arrives while the reader still waits for the online answer, the
               // reader is told to continue with empty EMV data and false. The task is not
               // completed on this path.
-              if (reversalType == ReversalType.AutoReversal && (CurrentNativeDevice as ST100Device) != null && (CurrentNativeDevice as ST100Device).TransactionPhase == TransactionPhase.Capture)
+              if (reversalType == ReversalType.AutoReversal && (CurrentNativeDevice as ST100Device) != null && (CurrentNativeDevice as ST100Device).TransactionPhase == TransactionPhase.onMakeTransactionComplete)
               {
                 (CurrentNativeDevice as ST100Device).ContinueTransaction("", "", "", false);
               }
@@ -350,7 +352,8 @@ namespace Intersoft.Crosslight.Services.Payment.Android
                 savedTransactionData.SetDeclinedData(response.Data);
               }
 
-              if ((CurrentNativeDevice as ST100Device).TransactionPhase == TransactionPhase.Capture)
+              // the reader still waits for this online answer (it went online); else it is reversed
+              if ((CurrentNativeDevice as ST100Device).TransactionPhase == TransactionPhase.onMakeTransactionComplete)
               {
                 (CurrentNativeDevice as ST100Device).ContinueTransaction(ARC, IAD, IS);
               }

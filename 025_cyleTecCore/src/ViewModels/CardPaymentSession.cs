@@ -102,6 +102,10 @@ namespace cyleTec.ViewModels
                 if (this.Result.Exception != null)
                     return this.Result.Exception.Message;
 
+                // the reader's provider tells why it declined
+                if (this.Result.ResultData != null && this.Result.ResultData.ContainsKey("transaction_message"))
+                    return this.Result.ResultData["transaction_message"];
+
                 // the reader's service refused before the card was read
                 if (this.Result.Status == TransactionStatus.InitializationFailed)
                     return "The card reader's payment service is not initialized.";

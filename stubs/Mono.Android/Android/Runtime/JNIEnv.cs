@@ -90,9 +90,9 @@ namespace Android.Runtime
 
         // ---- instances and references
 
-        public static unsafe IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue* constructorParameters) => NewInstance (JavaName (type), jniCtorSignature, constructorParameters, null);
+        public static unsafe IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue* constructorParameters) => NewInstance (JavaSide.BaseOf (type) ?? JavaName (type), jniCtorSignature, constructorParameters, null);
 
-        public static unsafe IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue[] constructorParameters) => NewInstance (JavaName (type), jniCtorSignature, null, constructorParameters);
+        public static unsafe IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue[] constructorParameters) => NewInstance (JavaSide.BaseOf (type) ?? JavaName (type), jniCtorSignature, null, constructorParameters);
 
         public static unsafe IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, JValue* constructorParameters) => NewInstance (jniClassName, jniCtorSignature, constructorParameters, null);
 

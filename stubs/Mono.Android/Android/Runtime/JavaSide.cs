@@ -96,6 +96,17 @@ namespace Android.Runtime
                 return classes.TryGetValue (className, out var t) ? t : null;
         }
 
+        // The Java class that an app's subclass of a bound class extends, when that class has a stand-in: an
+        // instance of the subclass is one of it on the Java side.
+        internal static string BaseOf (Type type)
+        {
+            for (Type t = type.BaseType; t != null; t = t.BaseType)
+                foreach (var a in t.GetCustomAttributes<RegisterAttribute> (false))
+                    if (Find (a.Name) != null)
+                        return a.Name;
+            return null;
+        }
+
         // ---- the JNI calls that JNIEnv hands on
 
         // A new instance of a class that has a stand-in: its constructor of as many arguments.
