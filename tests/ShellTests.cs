@@ -37,7 +37,7 @@ namespace cymeTia.Tests
         public void ARefusedAdjustmentKeepsItsDialogAndTheNextIsRecorded()
         {
             var output = HostRun.Run(HostRun.ToMainScreen + "menu home\npick recycler_view 3\nscreen\npick recycler_view 0\nscreen\n" +
-                "tap AdjustmentButton\nscreen\ntap DialogPositiveButton\ntap button1\ntype \"Amount\" 25\ntap DialogPositiveButton\nscreen\nquit\n", service.Url);
+                "tap AdjustmentButton\nscreen\ntap DialogPositiveButton\ntap button1\ntype \"Amount\" 25\ntap DialogPositiveButton\nquit\n", service.Url);
 
             var refused = output.After("tap AdjustmentButton");
             refused = refused.Substring(0, refused.IndexOf("> tap button1"));
@@ -45,7 +45,7 @@ namespace cymeTia.Tests
             Assert.Contains("message: Enter an amount.", refused);
             var detail = output.After("tap DialogPositiveButton");
             Assert.Contains("fragments: NavigationListFragment, RegisterShiftDetailFragment", detail);
-            Assert.Contains("TextView #DetailTextLabel \"¤125.00\"", detail);
+            Assert.Matches("\"Cash in\"\\s+TextView #DetailTextLabel \"¤25.00\"", detail);   // the outlet's shift may hold other tests' sales
         }
 
         // Issue 19.6: the shift's figures follow from its activities, on the register and on the service, and a cash sale
