@@ -38,6 +38,7 @@ namespace cymeTia.Tests
         private const string AddPrinter = "tap AddButton\nscreen\npick recycler_view 0\nscreen\npick recycler_view 1\nscreen\nmenu Save\nscreen\n";
         private const string AddScanner = "tap AddButton\nscreen\npick recycler_view 1\nscreen\npick recycler_view 2\nscreen\nmenu Save\nscreen\n";
         private const string ToSales = "menu home\nmenu home\npick recycler_view 0\nscreen\n";
+        private const string Sale = "tap MakePaymentButton\nscreen\npick recycler_view 0\ntype \"Amount\" 50000\ntap DialogPositiveButton\n";
 
         [Fact]
         public void PairedDevicesAreFoundAddedAndConnected()
@@ -57,15 +58,37 @@ namespace cymeTia.Tests
         [Fact]
         public void ASalePrintsItsReceiptAndTheDrawerOpens()
         {
-            var output = HostRun.Run(ToHardware + AddPrinter + ToSales + "pick recycler_view 0\ntap DoneButton\ntap CartButton\n" +
-                "tap MakePaymentButton\nscreen\npick recycler_view 0\ntype \"Amount\" 50000\ntap DialogPositiveButton\ntap DoneButton\n" +
-                "menu home\npick recycler_view 3\nscreen\nmenu \"Open Cash Drawer\"\nquit\n", service.Url);
+            var output = HostRun.Run(ToHardware + AddPrinter + ToSales + "pick recycler_view 0\ntap DoneButton\ntap CartButton\n" + Sale +
+                "tap DoneButton\nmenu home\npick recycler_view 3\nscreen\nmenu \"Open Cash Drawer\"\nquit\n", service.Url);
 
             var paid = output.After("tap DialogPositiveButton");
             Assert.Contains("device Star Micronics: Order ", paid);
             Assert.Contains("1 x Americano", paid);
             Assert.Contains("device Star Micronics: [cut]", paid);
             Assert.Contains("device Star Micronics: [drawer]", output.After("menu \"Open Cash Drawer\""));
+        }
+
+        // Issue 31.1: on a register whose printer is the Star mPOP, a sale's receipt prints there.
+        [Fact]
+        public void ASalePrintsItsReceiptOnTheMPop()
+        {
+            var output = HostRun.Run(ToHardware + "tap AddButton\nscreen\npick recycler_view 6\nscreen\npick recycler_view 3\nscreen\nmenu Save\nscreen\n" +
+                ToSales + "pick recycler_view 0\ntap DoneButton\ntap CartButton\n" + Sale + "quit\n", service.Url);
+
+            Assert.Contains("device STAR mPOP-21003: Order ", output.After("tap DialogPositiveButton"));
+        }
+
+        // Issue 31.2: the printer and the scanner saved with "Connect automatically" are connected at the next start.
+        [Fact]
+        public void DevicesSavedToConnectAutomaticallyAreConnectedAfterARestart()
+        {
+            var data = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "cymeTia-test-" + Guid.NewGuid().ToString("N"));
+            HostRun.Run(ToHardware + AddPrinter + AddScanner + "quit\n", service.Url, data);
+            var output = HostRun.Run("type PasswordTextField 1234\ntap LoginButton\npick recycler_view 0\ntap Button1\ntap Button2\n" +
+                "tap Button3\ntap Button4\nscan CRO\ntap CartButton\n" + Sale + "quit\n", service.Url, data);
+
+            Assert.Contains("TextView #productNameLabel_textview \"Croissant\"", output.After("tap CartButton"));
+            Assert.Contains("device Star Micronics: Order ", output.After("tap DialogPositiveButton"));
         }
 
         // The scanner sends the code read; the product with that SKU goes into the cart.

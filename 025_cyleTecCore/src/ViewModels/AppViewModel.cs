@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading.Tasks;
 using Intersoft.AppFramework;
 using Intersoft.AppFramework.Identity;
@@ -213,8 +214,9 @@ namespace cyleTec.ViewModels
 
         /// <summary>
         /// Called by the main shell when it is created: starts following the peripheral status,
-        /// applies the saved sync-status setting and (on a register) starts taking the orders of
-        /// point-of-order devices. Later calls do nothing.
+        /// connects the devices saved with "Connect automatically", applies the saved sync-status
+        /// setting and (on a register) starts taking the orders of point-of-order devices. Later
+        /// calls do nothing.
         /// </summary>
         public void Initialize()
         {
@@ -225,10 +227,24 @@ namespace cyleTec.ViewModels
 
             ScannerConnectionService.StatusChanged += OnScannerConnectionStatusChanged;
             ScannerConnectionService.Start();
+            ConnectAutomatically();
 
             SetSyncShowStatus();
             LoadStoreImages();
             var ignored = ApplicationServices.PointOfOrderService.StartAsync();
+        }
+
+        /// <summary>
+        /// Connects the devices saved with "Connect automatically" through the peripheral service, as Connect All does.
+        /// </summary>
+        private static async void ConnectAutomatically()
+        {
+            var peripherals = ServiceProvider.GetService<Intersoft.Crosslight.Services.Connectivity.Peripheral.IPeripheralService>();
+            if (peripherals == null)
+                return;
+
+            foreach (var device in (await Data.HardwareSettings.LoadAsync()).Devices.Where(o => o.AutoConnect))
+                await peripherals.ConnectAsync(device.ToPeripheralDevice());
         }
 
         /// <summary>

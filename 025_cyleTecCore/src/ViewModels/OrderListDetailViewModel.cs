@@ -191,7 +191,7 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// Prints the order's receipt again on the register's first printer: the number and date,
+        /// Prints the order's receipt again on the register's printer or Star mPOP (a connected one first): the number and date,
         /// the lines and the totals with the order's charges, a row a line, as wide as the printer's paper.
         /// </summary>
         private async void ExecuteReceipt(object parameter)
@@ -201,7 +201,7 @@ namespace cyleTec.ViewModels
                 return;
 
             var printerService = ServiceProvider.GetService<IPrinterService>();
-            var printer = (await HardwareSettings.LoadAsync()).Devices.FirstOrDefault(o => o.Kind == "printer");
+            var printer = (await HardwareSettings.LoadAsync()).Devices.Where(o => o.Kind == "printer" || o.Kind == "star_mpop").OrderBy(o => !o.ToPeripheralDevice().IsConnected).FirstOrDefault();
 
             if (printerService == null || printer == null)
             {

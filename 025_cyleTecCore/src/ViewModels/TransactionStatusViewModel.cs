@@ -90,11 +90,11 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// The register's printer, when it is connected, prints the sale's receipt.
+        /// The register's printer (or Star mPOP), when it is connected, prints the sale's receipt.
         /// </summary>
         private async void PrintReceipt()
         {
-            var printer = (await HardwareSettings.LoadAsync()).Devices.FirstOrDefault(o => o.Kind == "printer");
+            var printer = (await HardwareSettings.LoadAsync()).Devices.Where(o => o.Kind == "printer" || o.Kind == "star_mpop").OrderBy(o => !o.ToPeripheralDevice().IsConnected).FirstOrDefault();
             if (printer != null && printer.ToPeripheralDevice().IsConnected)
                 new OrderListDetailViewModel(Container.Current.Resolve<OrderViewModel>()).ReceiptCommand.Execute(null);
         }
