@@ -37,6 +37,16 @@ namespace cymeTia.Tests
             Assert.Contains("(the app has no activity left on the screen)", output.After("back"));
         }
 
+        // Issue 28.1: the data of the session signed out of is loaded again on the next sign-in, without a hang.
+        [Fact]
+        public void AfterSignOutTheNextSignInShowsTheUsers()
+        {
+            var output = HostRun.Run(HostRun.ToMainScreen + "menu home\npick recycler_view 8\ntype PasswordTextField 1234\ntap LoginButton\n" +
+                "screen\nquit\n", service.Url);
+
+            Assert.Contains("TextView #TextLabel \"Ani Wijaya\"", output.After("tap LoginButton"));
+        }
+
         [Fact]
         public void BackFromPendingChangesReturnsToTheDiagnostics()
         {

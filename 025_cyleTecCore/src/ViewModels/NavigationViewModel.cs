@@ -173,6 +173,12 @@ namespace cyleTec.ViewModels
             if (accountService != null)
                 await accountService.SignOutAsync();
 
+            // The next sign-in loads the register's data again into the synchronization service's entities.
+            var syncService = ServiceProvider.GetService<Intersoft.AppFramework.Services.ISynchronizationService>();
+            if (syncService != null)
+                foreach (var type in syncService.EntityContainer.Entities.Keys)
+                    syncService.EntityContainer.Clear(type);
+
             this.AppViewModel.CurrentEmployee = null;
             Container.Current.Resolve<OrderViewModel>().NewOrder();
 
