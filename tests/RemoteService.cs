@@ -56,7 +56,7 @@ namespace cymeTia.Tests
 
         public void Dispose()
         {
-            if (!process.HasExited) process.Kill(true);
+            if (!process.HasExited) { process.Kill(true); process.WaitForExit(); }
             process.Dispose();
         }
     }

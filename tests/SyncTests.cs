@@ -1,11 +1,15 @@
 using System;
 using System.IO;
+using System.Net;
+using System.Text;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace cymeTia.Tests
 {
     // The sync with the remote service: a sync after a sale and one with nothing new end without an error; a sync that
-    // fails (the service stopped) is logged with its message, and the next start signs in and uploads the sale.
+    // fails (the service stopped) is logged with its message, and the next start signs in and uploads the sale; one the
+    // service refuses shows and logs its failure.
     public class SyncTests : IClassFixture<RemoteService>
     {
         private const string Sale = "pick recycler_view 0\ntap DoneButton\ntap CartButton\ntap MakePaymentButton\npick recycler_view 0\n" +
@@ -51,6 +55,40 @@ namespace cymeTia.Tests
                 Assert.Contains("TextView #TextLabel \"Ani Wijaya\"", output.After("tap LoginButton"));
                 Assert.Contains("\"TotalAmount\":32800.0", again.Get("api/Order"));
             }
+        }
+
+        // Issue 28.2: the service answers 500 with a body that is no sync result; the sync shows and logs that failure.
+        [Fact]
+        public void ASyncTheServiceRefusesShowsItsFailure()
+        {
+            var refusing = new RemoteService();
+            var listener = new HttpListener();
+            listener.Prefixes.Add(refusing.Url);
+            try
+            {
+                var output = HostRun.Run(new[] { HostRun.ToMainScreen + "menu home\npick recycler_view 7\nscreen\npick recycler_view 5\nscreen\nmenu \"Show Sync Status\"\nscreen\n",
+                    "menu Synchronize\nscreen\nback\nscreen\npick recycler_view 8\nquit\n" }, i =>
+                {
+                    refusing.Dispose();
+                    listener.Start();
+                    Task.Run(async () =>
+                    {
+                        while (listener.IsListening)
+                        {
+                            var context = await listener.GetContextAsync();
+                            var body = Encoding.UTF8.GetBytes("{\"Message\":\"An error has occurred.\"}");
+                            context.Response.StatusCode = 500;
+                            context.Response.OutputStream.Write(body, 0, body.Length);
+                            context.Response.Close();
+                        }
+                    });
+                }, refusing.Url);
+
+                Assert.Contains("toast: Data Synchronization Error: {\"Message\":\"An error has occurred.\"}", output.After("menu Synchronize"));
+                Assert.DoesNotContain("Object reference", output);
+                Assert.Contains("SynchronizeChanges with status code InternalServerError", output.After("pick recycler_view 8"));
+            }
+            finally { listener.Close(); }
         }
     }
 }

@@ -180,9 +180,9 @@ namespace Intersoft.AppFramework.ModelServices
                 }
                 Intersoft.Crosslight.Data.EntityModel.SynchronizationResult result = response.Data;
 
-                // With no parsed body, the raw content becomes the message; a 401 status is
-                // reported as an authentication error.
-                if (result == null)
+                // With no parsed body, or an error status, the raw content becomes the message; a
+                // 401 status is reported as an authentication error.
+                if (result == null || (int)response.StatusCode >= 400)
                 {
                     Exception error = new Exception(response.Content);
                     if (response.StatusCode == System.Net.HttpStatusCode.Unauthorized)
