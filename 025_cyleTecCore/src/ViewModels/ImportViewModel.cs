@@ -114,6 +114,7 @@ namespace cyleTec.ViewModels
             catch (Exception ex)
             {
                 this.StatusText = ex.Message;
+                this.MessagePresenter.Show(ex.Message, this.Title);
                 Container.Current.Resolve<AppViewModel>().Logger.Error(ex.ToString());
             }
             finally
