@@ -68,13 +68,17 @@ namespace cymeTia.Tests
             Assert.Contains("device Star Micronics: [drawer]", output.After("menu \"Open Cash Drawer\""));
         }
 
-        // The scanner sends the code read; the product with that SKU goes into the cart.
+        // The scanner sends the code read; the product with that SKU goes into the cart, a variant's (the Iced Latte)
+        // without asking for the variant (its milk picked, Done adds it).
         [Fact]
         public void AScannedBarcodeAddsItsProductToTheCart()
         {
-            var output = HostRun.Run(ToHardware + AddScanner + ToSales + "scan CRO\ntap CartButton\nquit\n", service.Url);
+            var output = HostRun.Run(ToHardware + AddScanner + ToSales + "scan CRO\nscan LAT-I\npick recycler_view 0\ntap DoneButton\n" +
+                "tap CartButton\nquit\n", service.Url);
 
-            Assert.Contains("TextView #productNameLabel_textview \"Croissant\"", output.After("tap CartButton"));
+            var cart = output.After("tap CartButton");
+            Assert.Contains("TextView #productNameLabel_textview \"Croissant\"", cart);
+            Assert.Contains("TextView #variantLabel_textview \"Iced\"", cart);
         }
 
         // Deleting a connected network printer disconnects it: its reading thread ends on the socket's Java IOException.

@@ -41,16 +41,27 @@ namespace cymeTia.Tests
         }
 
         // The Americano's Extras allow several: both are picked before Done. The toolbar's collection item names the
-        // collection picked and opens the collections again; the cart keeps its line.
+        // collection shown (the first, Coffee, from the start) and opens the collections again; the cart keeps its line.
         [Fact]
         public void SeveralExtrasArePickedAndTheCollectionItemOpensTheCollections()
         {
             var output = HostRun.Run(HostRun.ToMainScreen + "pick recycler_view 0\npick recycler_view 0\npick recycler_view 1\n" +
-                "tap DoneButton\nmenu All\nscreen\npick recycler_view 2\nscreen\nmenu Sets\nquit\n", service.Url);
+                "tap DoneButton\nmenu Coffee\nscreen\npick recycler_view 2\nscreen\nmenu Sets\nquit\n", service.Url);
 
             Assert.Contains("Button #CartButton \"Cart (1) ¤47,100.00\"", output.After("tap DoneButton"));
+            Assert.Contains("Toolbar #toolbar menu: \"Search\" | \"List\" | \"Coffee\"\n", output.After("tap DoneButton"));
             Assert.Contains("Toolbar #toolbar menu: \"Search\" | \"List\" | \"Sets\"\n", output.After("pick recycler_view 2"));
             Assert.Contains("fragments: CollectionListFragment", output.After("menu Sets"));
+        }
+
+        // Issue 30.1: the product list shown again after the side menu's Orders keeps its cart button up to date.
+        [Fact]
+        public void TheCartButtonFollowsTheOrderAfterAnotherScreen()
+        {
+            var output = HostRun.Run(HostRun.ToMainScreen + "menu home\npick recycler_view 2\nscreen\nmenu home\npick recycler_view 0\n" +
+                "screen\npick recycler_view 0\ntap DoneButton\nquit\n", service.Url);
+
+            Assert.Contains("Button #CartButton \"Cart (1) ¤32,800.00\"", output.After("tap DoneButton"));
         }
 
         // The saved cart is uploaded as the outlet's and the cashier's, and comes back (merged by the sync) as it was.

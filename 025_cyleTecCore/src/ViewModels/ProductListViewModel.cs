@@ -180,6 +180,9 @@ namespace cyleTec.ViewModels
         {
             base.Navigated(parameter);
 
+            // Shown again as the drawer's centre after Dispose: the cart button follows the order again.
+            this.OrderViewModel.PropertyChanged -= OnOrderViewModelPropertyChanged;
+            this.OrderViewModel.PropertyChanged += OnOrderViewModelPropertyChanged;
             LoadProductViewSetting();
         }
 
@@ -197,6 +200,7 @@ namespace cyleTec.ViewModels
             SetActiveCollection(active ?? _catalog.Collections.FirstOrDefault());
 
             OnPropertyChanged("UpdateTab");
+            OnPropertyChanged("UpdateMenuBar");
         }
 
         /// <summary>
@@ -290,10 +294,11 @@ namespace cyleTec.ViewModels
             this.SelectedItem = null;
         }
 
-        private void AddToOrder(Product product)
+        // A scanned SKU names the variant itself (pickVariant false): no variant is asked for.
+        private void AddToOrder(Product product, bool pickVariant = true)
         {
             var variants = _catalog.GetVariants(product);
-            if (variants.Count > 1)
+            if (pickVariant && variants.Count > 1)
             {
                 ShowDialog(typeof(ProductVariantViewModel), variants, result =>
                 {
@@ -376,7 +381,7 @@ namespace cyleTec.ViewModels
 
             var product = _catalog.Products.FirstOrDefault(o => string.Equals(o.SKU, sku, StringComparison.OrdinalIgnoreCase));
             if (product != null)
-                AddToOrder(product);
+                AddToOrder(product, false);
         }
 
         private void ExecuteClear(object parameter)
