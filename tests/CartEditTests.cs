@@ -113,6 +113,19 @@ namespace cymeTia.Tests
             Assert.DoesNotContain("ActionButton \"Later\"", reopened);
         }
 
+        // Issue 30.4: a rate saved in Settings > Payment taxes the open order that has no lines yet.
+        [Fact]
+        public void ASavedRateTaxesTheOpenOrderWithoutLines()
+        {
+            var output = HostRun.Run(HostRun.ToMainScreen + "menu home\npick recycler_view 4\nscreen\npick recycler_view 1\nscreen\n" +
+                "type \"Tax (%)\" 12\nmenu Save\nscreen\nmenu home\nmenu home\npick recycler_view 0\nscreen\n" +
+                "pick recycler_view 0\ntap DoneButton\ntap CartButton\nquit\n", service.Url);
+
+            var cart = output.After("tap CartButton");
+            Assert.Contains("TextView \"Tax (12%)\"\n", cart);
+            Assert.Contains("Button #MakePaymentButton \"Pay ¤33,360.00\"", cart);
+        }
+
         // A line held for later shows in the paid order's fulfilment summary.
         [Fact]
         public void ALineHeldForLaterShowsAfterPayment()

@@ -1,4 +1,5 @@
 using cyleTec.Models;
+using Intersoft.AppFramework;
 using Intersoft.Crosslight.Forms;
 
 namespace cyleTec.ViewModels
@@ -23,6 +24,14 @@ namespace cyleTec.ViewModels
             }
 
             return true;
+        }
+
+        protected override void OnSaved()
+        {
+            // The open order that has no lines yet takes the saved rate.
+            var order = Container.Current.Resolve<OrderViewModel>();
+            if (order.Order.Details.Count == 0)
+                order.SetTax(this.Item.TaxPercent, this.Item.TaxInclusive);
         }
     }
 }
