@@ -113,6 +113,21 @@ namespace cymeTia.Tests
             Assert.DoesNotContain("ActionButton \"Later\"", reopened);
         }
 
+        // Issue 30.2: the first line's actions shown, the second line's discount saved: no row shows its actions (a
+        // row view reused for another line does not keep them open).
+        [Fact]
+        public void ALinesEditSavedLeavesNoRowsActionsOpen()
+        {
+            var output = HostRun.Run(HostRun.ToMainScreen + "pick recycler_view 0\ntap DoneButton\nmenu Coffee\nscreen\n" +
+                "pick recycler_view 1\nscreen\npick recycler_view 0\ntap CartButton\npick recycler_view 0\nback\nscreen\n" +
+                "pick recycler_view 1\nscreen\npick dialog 1\nscreen\ntype \"Discount\" 1000\ntap DialogPositiveButton\nquit\n", service.Url);
+
+            Assert.Contains("ActionButton \"Void\"", output.After("back"));
+            var saved = output.After("tap DialogPositiveButton");
+            Assert.Contains("TextView #productNameLabel_textview \"Croissant\"", saved);
+            Assert.DoesNotContain("ActionButton", saved);
+        }
+
         // Issue 30.4: a rate saved in Settings > Payment taxes the open order that has no lines yet.
         [Fact]
         public void ASavedRateTaxesTheOpenOrderWithoutLines()

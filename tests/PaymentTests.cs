@@ -33,6 +33,18 @@ namespace cymeTia.Tests
             Assert.Contains("\"OutletId\":\"10000000-0000-4000-8000-000000000001\"", uploaded);
         }
 
+        // Issue 30.2: a payment added for part of the amount shows in the list without its actions open.
+        [Fact]
+        public void APaymentAddedShowsWithoutItsActionsOpen()
+        {
+            var output = HostRun.Run(HostRun.ToCart + "tap MakePaymentButton\nscreen\npick recycler_view 0\ntype \"Amount\" 10000\n" +
+                "tap DialogPositiveButton\nquit\n", service.Url);
+
+            var paying = output.After("tap DialogPositiveButton");
+            Assert.Contains("TextView #RemainingLabel \"¤22,800.00\"", paying);
+            Assert.DoesNotContain("ActionButton", paying);
+        }
+
         // Settings > General "Fulfill orders automatically" saved, then a sale after the next start: the payment's
         // switch shows it and the paid order's line is fulfilled.
         [Fact]

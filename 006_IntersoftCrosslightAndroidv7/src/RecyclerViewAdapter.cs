@@ -999,7 +999,6 @@ namespace Intersoft.Crosslight.Android.v7
                     };
                     viewEditingLayout.SetPadding(0, marginTop, 0, marginBottom);
 
-                    ICommand command = this.RecyclerView.GetPropertyValue(BindableProperties.EditActionCommandProperty) as ICommand;
                     foreach (ComponentModels.EditAction action in RecyclerView.EditActions)
                     {
                         var innerLayout = new LinearLayout(parent.Context)
@@ -1022,11 +1021,9 @@ namespace Intersoft.Crosslight.Android.v7
 
                         actionButton.SetTextColor(Color.White);
                         actionButton.SetBackgroundColor(action.Color);
-                        if (command != null)
-                        {
-                            // When an edit action command is bound, the buttons start hidden.
-                            actionButton.Visibility = ViewStates.Gone;
-                        }
+                        // The buttons start hidden: a touch shows those the row allows (all, when no
+                        // edit action command is bound).
+                        actionButton.Visibility = ViewStates.Gone;
                         innerLayout.AddView(actionButton);
                         viewEditingLayout.AddView(innerLayout);
                     }
@@ -1964,6 +1961,9 @@ namespace Intersoft.Crosslight.Android.v7
 
             var item = this[position];
             var itemViewType = GetItemViewType(position);
+            // A holder reused for another row is closed: the actions opened stay with their row.
+            if (viewHolder.Item != item)
+                viewHolder.SwipeTo(RecyclerViewHolder.ContentState.ContentView, 0);
             viewHolder.Item = item;
             viewHolder.ItemView.Tag = viewHolder;
 

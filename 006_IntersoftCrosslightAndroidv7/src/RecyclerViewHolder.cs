@@ -639,10 +639,10 @@ namespace Intersoft.Crosslight.Android.v7
                             // sliding away.
                             Intersoft.Crosslight.IViewServiceExtensions.RunOnUIThread(Intersoft.Crosslight.ServiceProvider.GetService<Intersoft.Crosslight.IViewService>(), () => EditingView.Visibility = ViewStates.Invisible, duration);
                         }
-                        else if (ActionButtons.Count > 0 && ActionButtons[0].RecyclerView.GetPropertyValue(BindableProperties.EditActionCommandProperty) != null)
+                        else if (ActionButtons.Count > 0)
                         {
-                            // Buttons run by a command hide again once closed, as they were made; the
-                            // next touch shows those the item then allows.
+                            // The buttons hide again once closed, as they were made; the next touch
+                            // shows those the item then allows.
                             var buttons = ActionButtons.ToArray();
                             Intersoft.Crosslight.IViewServiceExtensions.RunOnUIThread(Intersoft.Crosslight.ServiceProvider.GetService<Intersoft.Crosslight.IViewService>(), () => { foreach (var button in buttons) button.Visibility = ViewStates.Gone; }, duration);
                         }

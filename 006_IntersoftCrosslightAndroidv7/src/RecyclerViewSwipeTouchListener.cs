@@ -180,6 +180,11 @@ namespace Intersoft.Crosslight.Android.v7
 					}
 				}
 			}
+			else if (ViewHolder != null) {
+				// Without a command every button is allowed.
+				foreach (ActionButton actionButton in ViewHolder.ActionButtons)
+					actionButton.Visibility = ViewStates.Visible;
+			}
 
 			if (action.Action == MotionEventActions.Down)
 			{
