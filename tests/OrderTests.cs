@@ -28,16 +28,19 @@ namespace cymeTia.Tests
             this.service = service;
         }
 
-        // A search emptied shows every order again, and a status filter picked after it is not narrowed by the old text.
+        // A search emptied shows every order again, also back from an order it opens (issue 30.5), and a status filter
+        // picked after it is not narrowed by the old text.
         [Fact]
         public void AnEmptiedSearchShowsTheOrdersAgain()
         {
             var output = HostRun.Run(HostRun.ToMainScreen + "menu home\npick recycler_view 2\nscreen\nmenu Search\n" +
-                "type search_src_text 1002\nscreen\ntype search_src_text \nscreen\nmenu Filter\nscreen\npick recycler_view 1\nquit\n", service.Url);
+                "type search_src_text 1002\nscreen\ntype search_src_text \nscreen\npick recycler_view 1\nscreen\nback\nscreen\n" +
+                "menu Filter\nscreen\npick recycler_view 1\nquit\n", service.Url);
 
             var searched = output.After("type search_src_text 1002");
             Assert.DoesNotContain("\"1001\"", searched.Substring(0, searched.IndexOf("> screen")));
             Assert.Contains("TextView #TextLabel \"1001\"", output.After("type search_src_text"));
+            Assert.Contains("TextView #TextLabel \"1001\"", output.After("back"));
             Assert.Contains("TextView #TextLabel \"1003\"", output.After("pick recycler_view 1"));
         }
 

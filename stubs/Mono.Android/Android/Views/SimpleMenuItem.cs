@@ -39,7 +39,7 @@ namespace Android.Views
         public IMenuItem SetShowAsActionFlags(ShowAsAction actionEnum) { ShowAsAction = actionEnum; return this; }
         public View ActionView { get; private set; }
         public int ActionViewResourceId { get; private set; }
-        public IMenuItem SetActionView(View view) { ActionView = view; return this; }
+        public IMenuItem SetActionView(View view) { ActionView = view; if (view is global::Android.Support.V7.Widget.SearchView search) search.MenuItem = this; return this; }
         public IMenuItem SetActionView(int resId)
         {
             ActionViewResourceId = resId;

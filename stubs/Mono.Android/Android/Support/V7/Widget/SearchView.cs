@@ -54,8 +54,13 @@ namespace Android.Support.V7.Widget
                     if (closeListener != null)
                         closeListener.OnClose();
                 }
+                else if (MenuItem != null && MenuItem.Menu is ToolbarMenu menu)
+                    menu.ShowActionView(MenuItem);   // expanded by the app: the field shows in its toolbar
             }
         }
+
+        // The toolbar menu item whose action view this is.
+        internal global::Android.Views.SimpleMenuItem MenuItem { get; set; }
 
         public void SetIconifiedByDefault(bool iconify)
         {

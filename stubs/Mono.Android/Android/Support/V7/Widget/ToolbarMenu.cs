@@ -23,6 +23,9 @@ namespace Android.Support.V7.Widget
             return item.Invoke() || onItemPerformed(item);
         }
 
+        // Shows the item's action view in the toolbar, as a tap on the item does.
+        internal void ShowActionView(IMenuItem item) { onItemPerformed(item); }
+
         public override bool PerformItemAction(SimpleMenuItem item)
         {
             return item.IsEnabled && (item.Invoke() || onItemPerformed(item));
