@@ -198,6 +198,7 @@ namespace cyleTec.ViewModels
 
             var active = _activeCollectionItem != null ? _catalog.Collections.FirstOrDefault(o => o.Id == _activeCollectionItem.Id) : null;
             SetActiveCollection(active ?? _catalog.Collections.FirstOrDefault());
+            _selectedCollection = _activeCollectionItem;   // the view applies it again when its menu is prepared
 
             OnPropertyChanged("UpdateTab");
             OnPropertyChanged("UpdateMenuBar");
