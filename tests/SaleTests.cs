@@ -1,3 +1,4 @@
+using System;
 using Xunit;
 
 namespace cymeTia.Tests
@@ -67,6 +68,18 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #numberLabel_textview \"1\"", retrieved);
             var saved = service.Get("api/Order?$filter=Status%20eq%20'saved'");
             Assert.Contains("\"OutletId\":\"10000000-0000-4000-8000-000000000001\",\"EmployeeId\":\"20000000-0000-4000-8000-000000000001\"", saved);
+        }
+
+        // Issue 29.1: a saved cart deleted after it went up is deleted on the service too (the class's other carts stay).
+        [Fact]
+        public void ASavedCartDeletedAfterASyncIsDeletedOnTheService()
+        {
+            Func<int> savedCarts = () => service.Get("api/Order?$filter=Status%20eq%20'saved'").Split("\"Status\":\"saved\"").Length;
+            int before = savedCarts();
+            HostRun.Run(HostRun.ToCart + "menu \"Save Cart\"\nscreen\ntap SaveButton\nscreen\nmenu home\ntap SyncButton\nback\ntap CartButton\n" +
+                "menu \"Delete Cart\"\nscreen\npick recycler_view 0\nscreen\nback\nmenu home\nmenu home\ntap SyncButton\nquit\n", service.Url);
+
+            Assert.Equal(before, savedCarts());
         }
 
         // The side menu's Tables: a picked table takes the current order (the cart button names it).

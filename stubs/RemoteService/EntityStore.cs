@@ -119,6 +119,17 @@ namespace RemoteService
             }
         }
 
+        /// <summary>Removes the record of the type (full name) and key, if the store has it.</summary>
+        public void Delete(string fullTypeName, string id)
+        {
+            lock (_sync)
+            {
+                Dictionary<string, StoredRecord> records;
+                if (_records.TryGetValue(PlainName(fullTypeName), out records))
+                    records.Remove(id);
+            }
+        }
+
         /// <summary>Whether the store knows the type (from the data file or an upload).</summary>
         public bool HasType(string typeName)
         {

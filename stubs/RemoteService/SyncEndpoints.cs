@@ -14,7 +14,7 @@ namespace RemoteService
     /// <summary>
     /// Takes a SynchronizationRequest (Entities, SaveOptions, SynchronizationInfo) and answers a
     /// SynchronizationResult. In the modes "TwoWay" and "FromClient" the uploaded entities (each
-    /// with its "$type") are stored, replacing those with the same Id. In "TwoWay" and
+    /// with its "$type") are stored, replacing those with the same Id (removed when sent deleted). In "TwoWay" and
     /// "FromServer" the records of SynchronizationInfo.SyncTypes that changed since its
     /// LastSyncDate (all of them without one) are returned as FetchedEntities, one page of
     /// PageSize at PageIndex when PageSize is above 0, with the total in TotalItemCount (0 when not paged). The dates
@@ -86,6 +86,14 @@ namespace RemoteService
 
                 foreach (JsonObject entity in uploads)
                 {
+                    // An entity deleted on the device comes with its state (its "EntityAspect"): it is removed.
+                    if ((string)(entity["EntityAspect"] as JsonObject)?["EntityState"] == "Deleted")
+                    {
+                        store.Delete(TypeNameOf(entity), entity["Id"].ToString());
+                        savedCount++;
+                        continue;
+                    }
+
                     var record = store.Save(TypeNameOf(entity), entity, DateTime.UtcNow);
                     savedCount++;
                     if (returnSaved)

@@ -194,12 +194,15 @@ namespace Intersoft.Crosslight.RestClient
             return message;
         }
 
+        private static readonly CustomSerializerContractResolver ContractResolver = new CustomSerializerContractResolver();
+
         private JsonSerializerSettings CreateSerializerSettings()
         {
             JsonSerializerSettings settings = new JsonSerializerSettings
             {
                 NullValueHandling = NullValueHandling.Include,
-                ReferenceLoopHandling = ReferenceLoopHandling.Ignore
+                ReferenceLoopHandling = ReferenceLoopHandling.Ignore,
+                ContractResolver = ContractResolver
             };
 
             if (this.TypeResolver != null)

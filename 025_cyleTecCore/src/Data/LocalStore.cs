@@ -75,7 +75,7 @@ namespace cyleTec.Data
         }
 
         /// <summary>
-        /// Deletes an item locally.
+        /// Deletes an item locally; one that went up is kept as a pending deletion for the next upload.
         /// </summary>
         public static async Task DeleteAsync(object item)
         {
