@@ -114,7 +114,13 @@ namespace cyleTec.ViewModels
 
             try
             {
-                this.Session.Result = await service.StartTransaction(this.Session.Reader.ToPeripheralDevice(), this.Command, CreateTransactionData());
+                // a reader connects when it is added: after a restart it connects before its first payment or void
+                var device = this.Session.Reader.ToPeripheralDevice();
+                var peripherals = ServiceProvider.GetService<IPeripheralService>();
+                if (!device.IsConnected && peripherals != null)
+                    await peripherals.ConnectAsync(device);
+
+                this.Session.Result = await service.StartTransaction(device, this.Command, CreateTransactionData());
             }
             catch (Exception ex)
             {

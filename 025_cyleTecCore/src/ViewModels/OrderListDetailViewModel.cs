@@ -158,6 +158,8 @@ namespace cyleTec.ViewModels
                 this.MessagePresenter.Show(FulfillViewModel.NothingChosen, "Fulfill");
             else if (result.ViewModel is VoidViewModel && !(changed = await ((VoidViewModel)result.ViewModel).Voided))
                 this.MessagePresenter.Show("Enter the reason.", "Void");
+            else if (result.ViewModel is VoidViewModel && (changed = await VoidCardPaymentsAsync()))
+                await new ApplicationServices.OrderService().VoidAsync(this.OrderViewModel.Order, ((VoidViewModel)result.ViewModel).Reason);
 
             if (changed)
                 Refresh();
@@ -165,16 +167,14 @@ namespace cyleTec.ViewModels
             // The order list shows the change (a refund order, a status) when the user goes back.
             if (changed && _orderList != null)
                 await _orderList.ReloadAsync();
-
-            if (changed && result.ViewModel is VoidViewModel)
-                await VoidCardPaymentsAsync();
         }
 
         /// <summary>
-        /// A voided order's payments taken on a card reader are voided on the reader too: each
-        /// opens the card void dialog with the register's card reader.
+        /// A voided order's payments taken on a card reader are voided on the reader first: each
+        /// opens the card void dialog with the register's card reader, one after the other. False
+        /// once one is not voided (the reader refused it): the order is then left as it was.
         /// </summary>
-        private async System.Threading.Tasks.Task VoidCardPaymentsAsync()
+        private async System.Threading.Tasks.Task<bool> VoidCardPaymentsAsync()
         {
             var order = this.OrderViewModel.Order;
             var cardTypes = (await LocalStore.GetAllAsync<PaymentType>()).Where(o => o.Kind == PaymentType.IntegratedCardKind).Select(o => o.Id).ToList();
@@ -185,9 +185,18 @@ namespace cyleTec.ViewModels
             foreach (var payment in payments)
             {
                 var session = new CardPaymentSession(null, payment.Amount) { Payment = payment, Reader = reader };
+                var closed = new System.Threading.Tasks.TaskCompletionSource<bool>();
+
+                // the void's form is gone first, and the presenter takes no dialog within 0.7 s of the last (the void before)
+                await System.Threading.Tasks.Task.Delay(payments.IndexOf(payment) == 0 ? 1 : 750);
                 presenter.SetOwner(this);
-                presenter.Show(new NavigationTarget(typeof(ISellerVoidDialogViewModel), new NavigationParameter(session)), new DialogOptions(DialogButton.Cancel));
+                presenter.Show(new NavigationTarget(typeof(ISellerVoidDialogViewModel), new NavigationParameter(session)), new DialogOptions(DialogButton.Cancel),
+                    o => closed.TrySetResult(session.Result != null && session.Result.Success));
+                if (!await closed.Task)
+                    return false;
             }
+
+            return true;
         }
 
         /// <summary>

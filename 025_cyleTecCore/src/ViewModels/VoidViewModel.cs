@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using cyleTec.ApplicationServices;
 using cyleTec.Models;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Forms;
@@ -7,7 +6,7 @@ using Intersoft.Crosslight.Forms;
 namespace cyleTec.ViewModels
 {
     /// <summary>
-    /// Voids an order with a reason (opened with the order's OrderViewModel), or a line of the
+    /// Takes the reason to void an order (opened with the order's OrderViewModel; its owner voids it), or voids a line of the
     /// current sale (opened with the line).
     /// </summary>
     [FormMetadata(typeof(VoidInput))]
@@ -30,13 +29,16 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// True once this form voided the order, when it is saved. The form shows in
-        /// a dialog that closes itself, so its owner waits on this instead of a navigation result.
+        /// True once this form voided the line, or took the order's reason (Reason), when it is saved. The form
+        /// shows in a dialog that closes itself, so its owner waits on this instead of a navigation result, then
+        /// voids the order once its card payments are voided.
         /// </summary>
         public Task<bool> Voided
         {
             get { return _voided.Task; }
         }
+
+        public string Reason { get; private set; }
 
         protected override bool OnSave(VoidInput item)
         {
@@ -54,14 +56,9 @@ namespace cyleTec.ViewModels
                 return false;
             }
 
-            VoidAsync(item.Reason.Trim());
-            return false;
-        }
-
-        private async void VoidAsync(string reason)
-        {
-            await new OrderService().VoidAsync(_order.Order, reason);
+            this.Reason = item.Reason.Trim();
             _voided.TrySetResult(true);
+            return false;
         }
     }
 }
