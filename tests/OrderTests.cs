@@ -90,6 +90,19 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #DetailTextLabel \"(¤32,800.00)\"", output.After("back"));
         }
 
+        // Issue 29.3: a refund takes back the order discount's share of what it gives back: the Americano (28,000) of an
+        // order with a Caffe Latte (35,000) and 10 % off gives back 25,200 and its tax.
+        [Fact]
+        public void ARefundTakesBackTheOrderDiscountsShare()
+        {
+            var output = HostRun.Run(HostRun.ToMainScreen + "pick recycler_view 0\ntap DoneButton\npick recycler_view 1\nscreen\npick recycler_view 0\nscreen\n" +
+                "pick recycler_view 0\nscreen\ntap CartButton\ntap Discount\nscreen\ntype \"Discount\" 10\ntap \"In percent\"\ntap DialogPositiveButton\nscreen\n" +
+                "tap MakePaymentButton\npick recycler_view 0\ntype \"Amount\" 80000\ntap DialogPositiveButton\ntap DoneButton\nmenu home\npick recycler_view 2\n" +
+                "screen\npick recycler_view 1\nscreen\nmenu Refund\nscreen\npick recycler_view 0\nscreen\npick recycler_view 0\ntap DialogPositiveButton\nscreen\nback\nquit\n", service.Url);
+
+            Assert.Contains("TextView #DetailTextLabel \"(¤27,720.00)\"", output.After("back"));
+        }
+
         [Fact]
         public void AVoidNeedsAReasonAndThenMarksTheOrderVoided()
         {

@@ -33,8 +33,8 @@ namespace cyleTec.ApplicationServices
 
         /// <summary>
         /// Refunds quantities of an order's product lines (with their modifier lines), each at most
-        /// what is still unrefunded: a refund order with the lines at negative quantity and the
-        /// order's charges on them (see below). An order
+        /// what is still unrefunded: a refund order with the lines at negative quantity, the order
+        /// discount's share of them and the order's charges on them (see below). An order
         /// whose lines are all refunded is marked refunded.
         /// </summary>
         public async Task<Order> RefundAsync(Order order, IDictionary<OrderDetail, decimal> quantities, string reason)
@@ -83,6 +83,10 @@ namespace cyleTec.ApplicationServices
                     refund.Details.Add(line);
                 }
             }
+
+            // The order's discount: the refunded lines' share of it.
+            decimal refunded = refund.Details.Sum(o => o.Quantity * o.UnitPrice - o.DiscountAmount);
+            refund.DiscountValue = order.SubTotal != 0 ? Math.Round(order.TotalDiscountAmount * refunded / order.SubTotal, 2) : 0;
 
             // The order's charges: one by percentage on each refund (of what it gives back), the others
             // with the refund of the rest of the order.

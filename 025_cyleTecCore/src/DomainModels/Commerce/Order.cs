@@ -225,7 +225,8 @@ namespace cyleTec.DomainModels.Commerce
             decimal promotion = lines.Sum(o => o.PromotionAmount);
 
             decimal discount = this.DiscountIsPercentage ? Math.Round(subTotal * this.DiscountValue / 100m, 2) : this.DiscountValue;
-            discount = Math.Max(0, Math.Min(discount, subTotal));
+            // a refund's (its subtotal below zero) is below zero too
+            discount = subTotal < 0 ? Math.Min(0, Math.Max(discount, subTotal)) : Math.Max(0, Math.Min(discount, subTotal));
 
             decimal afterDiscount = subTotal - discount - promotion;
 
