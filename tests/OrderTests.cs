@@ -65,18 +65,19 @@ namespace cymeTia.Tests
         }
 
         // Issue 19.1: a refunded line is not offered again (the Latte, 2 of 2); the order whose lines are all refunded
-        // shows as refunded.
+        // shows as refunded. Issue 29.4: the second refund has a number of its own.
         [Fact]
         public void ARefundReturnsOnlyWhatIsStillUnrefunded()
         {
             const string RefundFirstItem = "menu Refund\nscreen\npick recycler_view 0\nscreen\npick recycler_view 0\ntap DialogPositiveButton\nscreen\n";
-            var output = HostRun.Run(ToOrder1001 + RefundFirstItem + RefundFirstItem + "quit\n", service.Url);
+            var output = HostRun.Run(ToOrder1001 + RefundFirstItem + RefundFirstItem + "back\nquit\n", service.Url);
 
             var again = output.After("menu Refund");
             again = again.Substring(0, again.IndexOf("> tap DialogPositiveButton"));
             Assert.DoesNotContain("Caffe Latte", again);
             Assert.Contains("TextView #DetailTextLabel \"1 of 1\"", again);
             Assert.Contains("TextView \"Order 1001 (refunded)\"", output.After("tap DialogPositiveButton"));
+            Assert.Contains("TextView #TextLabel \"R1001-2\"", output.After("back"));
         }
 
         // Issue 19.2: a full refund gives back the order's additional charges too (the Americano's 2,000 packaging).

@@ -47,7 +47,9 @@ namespace cyleTec.ApplicationServices
             refund.Id = Guid.NewGuid();
             refund.Status = Order.RefundStatus;
             refund.RefundedOrderId = order.Id;
-            refund.OrderNumber = "R" + order.OrderNumber;
+            // each refund of the order has a number of its own: R1001, then R1001-2, R1001-3...
+            int earlier = (await LocalStore.GetAllAsync<Order>()).Count(o => o.RefundedOrderId == order.Id);
+            refund.OrderNumber = "R" + order.OrderNumber + (earlier > 0 ? "-" + (earlier + 1) : string.Empty);
             refund.CreatedDate = DateTime.UtcNow;
             refund.OutletId = order.OutletId;
             refund.EmployeeId = order.EmployeeId;
