@@ -129,15 +129,19 @@ namespace cymeTia.Tests
         }
 
         // Issue 19.4: an edited order that was paid (117,700) is due only the difference (a second Croissant: 27,500).
-        [Fact]
-        public void AnEditedPaidOrderIsDueOnlyTheDifference()
+        // Issue 29.5: an edit that lowers its total (the Croissant removed: 90,200) completes at once and gives the
+        // difference back as change.
+        [Theory]
+        [InlineData("increase_button", "TotalLabel \"¤145,200.00\"", "RemainingLabel \"¤27,500.00\"")]
+        [InlineData("decrease_button", "TotalLabel \"¤90,200.00\"", "ChangeLabel \"¤27,500.00\"")]
+        public void AnEditedPaidOrderIsDueOrGivesBackOnlyTheDifference(string button, string total, string difference)
         {
             var output = HostRun.Run(ToOrder1001 + "menu \"Edit Order\"\nscreen\npick recycler_view 2\nscreen\npick dialog 0\nscreen\n" +
-                "tap increase_button\ntap DialogPositiveButton\nscreen\ntap MakePaymentButton\nquit\n", service.Url);
+                "tap " + button + "\ntap DialogPositiveButton\nscreen\ntap MakePaymentButton\nquit\n", service.Url);
 
             var payment = output.After("tap MakePaymentButton");
-            Assert.Contains("TextView #TotalLabel \"¤145,200.00\"", payment);
-            Assert.Contains("TextView #RemainingLabel \"¤27,500.00\"", payment);
+            Assert.Contains("TextView #" + total, payment);
+            Assert.Contains("TextView #" + difference, payment);
         }
 
         // Issue 19.5: Print Receipt of a stored order (an Americano with its 2,000 packaging) on a 58 mm network printer,

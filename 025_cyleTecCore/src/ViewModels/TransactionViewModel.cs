@@ -121,19 +121,28 @@ namespace cyleTec.ViewModels
                 var order = this.OrderViewModel.Order;
                 _paidBefore = (await LocalStore.GetAllAsync<Payment>()).Where(o => o.OrderId == order.Id).Sum(o => o.Amount);
                 RaiseAmounts();
+
+                // Nothing is due after an edit that kept or lowered the total: what was paid over it is given back as
+                // change in cash, and the order completes.
+                var cash = (await LocalStore.GetAllAsync<PaymentType>()).FirstOrDefault(o => o.Kind == PaymentType.CashKind);
+                if (this.RemainingAmount <= 0 && AddPayment(cash, 0, null) == null)
+                    Complete();
             }
         }
 
         /// <summary>
         /// Takes a payment: at most what is due is applied to the order, the rest of what was
-        /// tendered is change; a signed payment keeps the signature. Returns the payment, or null when nothing is due.
+        /// tendered is change; a signed payment keeps the signature. Nothing tendered on an edited order paid over its
+        /// total gives the difference back (a payment below zero, its change). Returns the payment, or null when
+        /// nothing is due.
         /// </summary>
         public Payment AddPayment(PaymentType paymentType, decimal tendered, string reference, byte[] signature = null)
         {
-            if (paymentType == null || tendered <= 0 || this.RemainingAmount <= 0)
+            decimal due = this.TotalAmount - this.PaidAmount;
+            if (paymentType == null || tendered < 0 || (tendered > 0 ? due <= 0 : due >= 0))
                 return null;
 
-            decimal applied = Math.Min(tendered, this.RemainingAmount);
+            decimal applied = Math.Min(tendered, due);
 
             var payment = new Payment();
             payment.Id = Guid.NewGuid();
@@ -195,6 +204,15 @@ namespace cyleTec.ViewModels
             items.AddRange(order.Properties);
             items.AddRange(this.Payments);
             await LocalStore.InsertAsync(items.ToArray());
+
+            // an edited order's lines and charges removed in the edit are deleted
+            if (this.OrderViewModel.IsInEditOrderMode)
+            {
+                foreach (var line in (await LocalStore.GetAllAsync<OrderDetail>()).Where(o => o.OrderId == order.Id && !order.Details.Any(d => d.Id == o.Id)))
+                    await LocalStore.DeleteAsync(line);
+                foreach (var property in (await LocalStore.GetAllAsync<OrderProperty>()).Where(o => o.OrderId == order.Id && !order.Properties.Any(p => p.Id == o.Id)))
+                    await LocalStore.DeleteAsync(property);
+            }
             // a point-of-order device sends the order to its register
             var ignored = ApplicationServices.PointOfOrderService.SendPendingAsync();
 
