@@ -105,15 +105,18 @@ namespace cymeTia.Tests
             Assert.NotEmpty(Convert.FromBase64String((string)payments[0]["Signature"]));
         }
 
-        // Each group of custom payment types lists its own types only.
-        [Fact]
-        public void ACustomPaymentGroupListsOnlyItsOwnTypes()
+        // Each group of custom payment types lists its own types only; so does the Debit group (issue 29.6: not the Card
+        // group's "Debit card").
+        [Theory]
+        [InlineData("pick recycler_view 5", "CustomPaymentTypeListFragment", "Gift card", "Voucher")]
+        [InlineData("pick recycler_view 4", "DebitCardListFragment", "Mandiri debit", "Debit card")]
+        public void APaymentGroupListsOnlyItsOwnTypes(string group, string list, string own, string other)
         {
-            var vouchers = HostRun.Run(HostRun.ToCart + "tap MakePaymentButton\nscreen\npick recycler_view 5\nquit\n", service.Url).After("pick recycler_view 5");
+            var types = HostRun.Run(HostRun.ToCart + "tap MakePaymentButton\nscreen\n" + group + "\nquit\n", service.Url).After(group);
 
-            Assert.Contains("fragments: CustomPaymentTypeListFragment", vouchers);
-            Assert.Contains("TextView #TextLabel \"Gift card\"", vouchers);
-            Assert.DoesNotContain("TextView #TextLabel \"Voucher\"", vouchers);
+            Assert.Contains("fragments: " + list, types);
+            Assert.Contains("TextView #TextLabel \"" + own + "\"", types);
+            Assert.DoesNotContain("TextView #TextLabel \"" + other + "\"", types);
         }
 
         // An MP200 reader (its model told by its name) pays through the Albenix SDK stand-in: the provider logs the

@@ -3,7 +3,7 @@ using cyleTec.DomainModels.Commerce;
 namespace cyleTec.ViewModels.CheckOut
 {
     /// <summary>
-    /// The debit cards the store accepts; picking one opens its input.
+    /// The debit cards of a group the store accepts; picking one opens its input.
     /// </summary>
     public class DebitCardListViewModel : PaymentTypeListViewModel
     {
@@ -13,7 +13,7 @@ namespace cyleTec.ViewModels.CheckOut
 
         protected override bool Includes(PaymentType paymentType)
         {
-            return paymentType.Kind == PaymentType.DebitCardKind;
+            return paymentType.Kind == PaymentType.DebitCardKind && base.Includes(paymentType);
         }
     }
 }
