@@ -68,18 +68,19 @@ namespace cymeTia.Tests
         }
 
         // Issue 19.1: a refunded line is not offered again (the Latte, 2 of 2); the order whose lines are all refunded
-        // shows as refunded.
+        // shows as refunded. Issue 29.4: the second refund has a number of its own.
         [Fact]
         public void ARefundReturnsOnlyWhatIsStillUnrefunded()
         {
             const string RefundFirstItem = "menu Refund\nscreen\npick recycler_view 0\nscreen\npick recycler_view 0\ntap DialogPositiveButton\nscreen\n";
-            var output = HostRun.Run(ToOrder1001 + RefundFirstItem + RefundFirstItem + "quit\n", service.Url);
+            var output = HostRun.Run(ToOrder1001 + RefundFirstItem + RefundFirstItem + "back\nquit\n", service.Url);
 
             var again = output.After("menu Refund");
             again = again.Substring(0, again.IndexOf("> tap DialogPositiveButton"));
             Assert.DoesNotContain("Caffe Latte", again);
             Assert.Contains("TextView #DetailTextLabel \"1 of 1\"", again);
             Assert.Contains("TextView \"Order 1001 (refunded)\"", output.After("tap DialogPositiveButton"));
+            Assert.Contains("TextView #TextLabel \"R1001-2\"", output.After("back"));
         }
 
         // Issue 19.2: a full refund gives back the order's additional charges too (the Americano's 2,000 packaging).
@@ -91,6 +92,19 @@ namespace cymeTia.Tests
                 "screen\npick recycler_view 0\ntap DialogPositiveButton\nscreen\nback\nquit\n", service.Url);
 
             Assert.Contains("TextView #DetailTextLabel \"(¤32,800.00)\"", output.After("back"));
+        }
+
+        // Issue 29.3: a refund takes back the order discount's share of what it gives back: the Americano (28,000) of an
+        // order with a Caffe Latte (35,000) and 10 % off gives back 25,200 and its tax.
+        [Fact]
+        public void ARefundTakesBackTheOrderDiscountsShare()
+        {
+            var output = HostRun.Run(HostRun.ToMainScreen + "pick recycler_view 0\ntap DoneButton\npick recycler_view 1\nscreen\npick recycler_view 0\nscreen\n" +
+                "pick recycler_view 0\nscreen\ntap CartButton\ntap Discount\nscreen\ntype \"Discount\" 10\ntap \"In percent\"\ntap DialogPositiveButton\nscreen\n" +
+                "tap MakePaymentButton\npick recycler_view 0\ntype \"Amount\" 80000\ntap DialogPositiveButton\ntap DoneButton\nmenu home\npick recycler_view 2\n" +
+                "screen\npick recycler_view 1\nscreen\nmenu Refund\nscreen\npick recycler_view 0\nscreen\npick recycler_view 0\ntap DialogPositiveButton\nscreen\nback\nquit\n", service.Url);
+
+            Assert.Contains("TextView #DetailTextLabel \"(¤27,720.00)\"", output.After("back"));
         }
 
         [Fact]
@@ -118,15 +132,19 @@ namespace cymeTia.Tests
         }
 
         // Issue 19.4: an edited order that was paid (117,700) is due only the difference (a second Croissant: 27,500).
-        [Fact]
-        public void AnEditedPaidOrderIsDueOnlyTheDifference()
+        // Issue 29.5: an edit that lowers its total (the Croissant removed: 90,200) completes at once and gives the
+        // difference back as change.
+        [Theory]
+        [InlineData("increase_button", "TotalLabel \"¤145,200.00\"", "RemainingLabel \"¤27,500.00\"")]
+        [InlineData("decrease_button", "TotalLabel \"¤90,200.00\"", "ChangeLabel \"¤27,500.00\"")]
+        public void AnEditedPaidOrderIsDueOrGivesBackOnlyTheDifference(string button, string total, string difference)
         {
             var output = HostRun.Run(ToOrder1001 + "menu \"Edit Order\"\nscreen\npick recycler_view 2\nscreen\npick dialog 0\nscreen\n" +
-                "tap increase_button\ntap DialogPositiveButton\nscreen\ntap MakePaymentButton\nquit\n", service.Url);
+                "tap " + button + "\ntap DialogPositiveButton\nscreen\ntap MakePaymentButton\nquit\n", service.Url);
 
             var payment = output.After("tap MakePaymentButton");
-            Assert.Contains("TextView #TotalLabel \"¤145,200.00\"", payment);
-            Assert.Contains("TextView #RemainingLabel \"¤27,500.00\"", payment);
+            Assert.Contains("TextView #" + total, payment);
+            Assert.Contains("TextView #" + difference, payment);
         }
 
         // Issue 19.5: Print Receipt of a stored order (an Americano with its 2,000 packaging) on a 58 mm network printer,

@@ -117,15 +117,18 @@ namespace cymeTia.Tests
             Assert.NotEmpty(Convert.FromBase64String((string)payments[0]["Signature"]));
         }
 
-        // Each group of custom payment types lists its own types only.
-        [Fact]
-        public void ACustomPaymentGroupListsOnlyItsOwnTypes()
+        // Each group of custom payment types lists its own types only; so does the Debit group (issue 29.6: not the Card
+        // group's "Debit card").
+        [Theory]
+        [InlineData("pick recycler_view 5", "CustomPaymentTypeListFragment", "Gift card", "Voucher")]
+        [InlineData("pick recycler_view 4", "DebitCardListFragment", "Mandiri debit", "Debit card")]
+        public void APaymentGroupListsOnlyItsOwnTypes(string group, string list, string own, string other)
         {
-            var vouchers = HostRun.Run(HostRun.ToCart + "tap MakePaymentButton\nscreen\npick recycler_view 5\nquit\n", service.Url).After("pick recycler_view 5");
+            var types = HostRun.Run(HostRun.ToCart + "tap MakePaymentButton\nscreen\n" + group + "\nquit\n", service.Url).After(group);
 
-            Assert.Contains("fragments: CustomPaymentTypeListFragment", vouchers);
-            Assert.Contains("TextView #TextLabel \"Gift card\"", vouchers);
-            Assert.DoesNotContain("TextView #TextLabel \"Voucher\"", vouchers);
+            Assert.Contains("fragments: " + list, types);
+            Assert.Contains("TextView #TextLabel \"" + own + "\"", types);
+            Assert.DoesNotContain("TextView #TextLabel \"" + other + "\"", types);
         }
 
         // An MP200 reader (its model told by its name) pays through the Albenix SDK stand-in: the provider logs the
@@ -147,6 +150,23 @@ namespace cymeTia.Tests
             var voided = output.After("type \"Reason\" card test");
             Assert.Contains("(voided)", voided);
             Assert.DoesNotContain("Void Card Payment", voided);
+        }
+
+        // Issue 29.2: after a restart the MP200 reader connects and logs in for a void as for a payment: the void reaches
+        // the provider, which refuses it (the SDK stand-in's approvals live while the app runs); the refused void leaves
+        // the order as it was, on the screen and on the service.
+        [Fact]
+        public void ACardVoidRefusedAfterARestartLeavesTheOrder()
+        {
+            var data = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "cymeTia-test-" + Guid.NewGuid().ToString("N"));
+            HostRun.Run(ToCardAmount.Replace("CP100S 7781", "MP200 0042") + OnTheReader + "tap DialogPositiveButton\nscreen\ntap DoneButton\nquit\n", service.Url, data);
+            var output = HostRun.Run("type PasswordTextField 1234\ntap LoginButton\npick recycler_view 0\ntap Button1\ntap Button2\ntap Button3\n" +
+                "tap Button4\nmenu home\npick recycler_view 2\nscreen\npick recycler_view 1\nscreen\nmenu Refund\nscreen\npick recycler_view 2\nscreen\n" +
+                "type \"Reason\" card test\nscreen\nscreen\ntap DialogPositiveButton\nscreen\ntap button1\ntap DialogNegativeButton\nback\nmenu home\ntap SyncButton\nquit\n", service.Url, data);
+
+            Assert.Contains("message: No approved payment with that reference.", output.After("tap DialogPositiveButton"));
+            Assert.DoesNotContain("(voided)", output.After("tap DialogNegativeButton"));
+            Assert.Contains("\"Status\":\"completed\"", service.Get("api/Order?$orderby=CreatedDate%20desc&$top=1"));
         }
 
         // Issue 22: a CP100 reader added in Settings > Hardware logs in and connects through the Jalrania SDK stand-in
