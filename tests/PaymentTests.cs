@@ -152,21 +152,40 @@ namespace cymeTia.Tests
             Assert.DoesNotContain("Void Card Payment", voided);
         }
 
-        // Issue 29.2: after a restart the MP200 reader connects and logs in for a void as for a payment: the void reaches
-        // the provider, which refuses it (the SDK stand-in's approvals live while the app runs); the refused void leaves
-        // the order as it was, on the screen and on the service.
+        // Issue 29.2: after a restart the MP200 reader connects and logs in for a void as for a payment: the provider voids
+        // the payment it approved in the run before, and the order is voided on the screen and on the service.
+        [Fact]
+        public void ACardVoidAfterARestartGoesThroughTheReader()
+        {
+            var output = VoidAfterARestart(false);
+
+            Assert.Contains("(voided)", output.After("tap DialogPositiveButton"));
+            Assert.Contains("\"Status\":\"voided\"", service.Get("api/Order?$orderby=CreatedDate%20desc&$top=1"));
+        }
+
+        // Issue 29.2: a void the provider refuses (it no longer knows the payment) leaves the order as it was, on the
+        // screen and on the service.
         [Fact]
         public void ACardVoidRefusedAfterARestartLeavesTheOrder()
         {
-            var data = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "cymeTia-test-" + Guid.NewGuid().ToString("N"));
-            HostRun.Run(ToCardAmount.Replace("CP100S 7781", "MP200 0042") + OnTheReader + "tap DialogPositiveButton\nscreen\ntap DoneButton\nquit\n", service.Url, data);
-            var output = HostRun.Run("type PasswordTextField 1234\ntap LoginButton\npick recycler_view 0\ntap Button1\ntap Button2\ntap Button3\n" +
-                "tap Button4\nmenu home\npick recycler_view 2\nscreen\npick recycler_view 1\nscreen\nmenu Refund\nscreen\npick recycler_view 2\nscreen\n" +
-                "type \"Reason\" card test\nscreen\nscreen\ntap DialogPositiveButton\nscreen\ntap button1\ntap DialogNegativeButton\nback\nmenu home\ntap SyncButton\nquit\n", service.Url, data);
+            var output = VoidAfterARestart(true);
 
             Assert.Contains("message: No approved payment with that reference.", output.After("tap DialogPositiveButton"));
             Assert.DoesNotContain("(voided)", output.After("tap DialogNegativeButton"));
             Assert.Contains("\"Status\":\"completed\"", service.Get("api/Order?$orderby=CreatedDate%20desc&$top=1"));
+        }
+
+        // A card sale on an MP200 reader; at the next start (the provider having lost its approvals, when FORGOTTEN) the
+        // order is voided from its detail, and the side menu's Sync follows.
+        private string VoidAfterARestart(bool forgotten)
+        {
+            var data = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "cymeTia-test-" + Guid.NewGuid().ToString("N"));
+            HostRun.Run(ToCardAmount.Replace("CP100S 7781", "MP200 0042") + OnTheReader + "tap DialogPositiveButton\nscreen\ntap DoneButton\nquit\n", service.Url, data);
+            if (forgotten)
+                System.IO.File.Delete(System.IO.Path.Combine(data, "albenix", "approved.json"));
+            return HostRun.Run("type PasswordTextField 1234\ntap LoginButton\npick recycler_view 0\ntap Button1\ntap Button2\ntap Button3\n" +
+                "tap Button4\nmenu home\npick recycler_view 2\nscreen\npick recycler_view 1\nscreen\nmenu Refund\nscreen\npick recycler_view 2\nscreen\n" +
+                "type \"Reason\" card test\nscreen\nscreen\ntap DialogPositiveButton\nscreen\ntap button1\ntap DialogNegativeButton\nback\nmenu home\ntap SyncButton\nquit\n", service.Url, data);
         }
 
         // Issue 22: a CP100 reader added in Settings > Hardware logs in and connects through the Jalrania SDK stand-in

@@ -1,18 +1,23 @@
 // Stand-in for the Java side of the Albenix card reader SDK (part 003 binds it): the payment provider behind the
 // SDK as this process sees it. It knows which developer logged in, reads the card that the reader sent encrypted,
-// keeps the payments it approved (by transaction reference) and voids or reverses them. An amount whose last two
-// digits are 51 is declined by the card's issuer (insufficient funds).
+// keeps the payments it approved (by transaction reference; across the app's starts, in the data folder's albenix/)
+// and voids or reverses them. An amount whose last two digits are 51 is declined by the card's issuer (insufficient funds).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Text;
+using System.Text.Json;
 
 namespace CardReaderSdks.Albenix
 {
     internal static class AlbenixHost
     {
         static readonly object gate = new object ();
-        static readonly Dictionary<string, Dictionary<string, string>> approved = new Dictionary<string, Dictionary<string, string>> ();
+        static string ApprovedFile => Path.Combine (global::Android.App.ActivityThread.DataDirectory, "albenix", "approved.json");
+        static readonly Dictionary<string, Dictionary<string, string>> approved = File.Exists (ApprovedFile)
+            ? JsonSerializer.Deserialize<Dictionary<string, Dictionary<string, string>>> (File.ReadAllText (ApprovedFile))
+            : new Dictionary<string, Dictionary<string, string>> ();
         static readonly Random random = new Random ();
         static int nextTransaction = 1;
 
@@ -61,6 +66,7 @@ namespace CardReaderSdks.Albenix
                 result ["cc_name"] = request.TryGetValue ("ccname", out var name) ? name : string.Empty;
                 result ["card_type"] = "MASTERCARD";
                 approved [result ["transaction_ref"]] = result;
+                Keep ();
             }
             return result;
         }
@@ -90,12 +96,19 @@ namespace CardReaderSdks.Albenix
                     return Result ("-4", "No approved payment with that reference.");
                 var payment = approved [found];
                 approved.Remove (found);
+                Keep ();
                 var result = Result ("0", message);
                 result ["transaction_ref"] = found;
                 result ["order_info"] = payment ["order_info"];
                 result ["amount"] = payment ["amount"];
                 return result;
             }
+        }
+
+        static void Keep ()
+        {
+            Directory.CreateDirectory (Path.GetDirectoryName (ApprovedFile));
+            File.WriteAllText (ApprovedFile, JsonSerializer.Serialize (approved));
         }
 
         static Dictionary<string, string> Result (string code, string message) => new Dictionary<string, string> {
