@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using cyleTec.DomainModels;
 using Intersoft.AppFramework;
@@ -17,6 +18,14 @@ namespace cyleTec.Data
         }
 
         public List<HardwareDevice> Devices { get; set; }
+
+        /// <summary>
+        /// The register's printer: a receipt printer or a Star mPOP, a connected one first; null when none is added.
+        /// </summary>
+        public HardwareDevice GetPrinter()
+        {
+            return this.Devices.Where(o => o.Kind == "printer" || o.Kind == "star_mpop").OrderBy(o => !o.ToPeripheralDevice().IsConnected).FirstOrDefault();
+        }
 
         public static async Task<HardwareSettings> LoadAsync()
         {

@@ -210,7 +210,7 @@ namespace cyleTec.ViewModels
                 return;
 
             var printerService = ServiceProvider.GetService<IPrinterService>();
-            var printer = (await HardwareSettings.LoadAsync()).Devices.Where(o => o.Kind == "printer" || o.Kind == "star_mpop").OrderBy(o => !o.ToPeripheralDevice().IsConnected).FirstOrDefault();
+            var printer = (await HardwareSettings.LoadAsync()).GetPrinter();
 
             if (printerService == null || printer == null)
             {

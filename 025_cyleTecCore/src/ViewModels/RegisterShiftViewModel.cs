@@ -75,7 +75,7 @@ namespace cyleTec.ViewModels
         private async void ExecuteOpenCashDrawer(object parameter)
         {
             var printerService = ServiceProvider.GetService<IPrinterService>();
-            var printer = (await HardwareSettings.LoadAsync()).Devices.Where(o => o.Kind == "printer" || o.Kind == "star_mpop").OrderBy(o => !o.ToPeripheralDevice().IsConnected).FirstOrDefault();
+            var printer = (await HardwareSettings.LoadAsync()).GetPrinter();
 
             if (printerService == null || printer == null)
             {

@@ -94,7 +94,7 @@ namespace cyleTec.ViewModels
         /// </summary>
         private async void PrintReceipt()
         {
-            var printer = (await HardwareSettings.LoadAsync()).Devices.Where(o => o.Kind == "printer" || o.Kind == "star_mpop").OrderBy(o => !o.ToPeripheralDevice().IsConnected).FirstOrDefault();
+            var printer = (await HardwareSettings.LoadAsync()).GetPrinter();
             if (printer != null && printer.ToPeripheralDevice().IsConnected)
                 new OrderListDetailViewModel(Container.Current.Resolve<OrderViewModel>()).ReceiptCommand.Execute(null);
         }
