@@ -47,6 +47,22 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #TextLabel \"Ani Wijaya\"", output.After("tap LoginButton"));
         }
 
+        // Issue 34: signing out while another user's account is still stored (budi's, of the run before) shows the
+        // sign-in screen at once, and budi then signs in.
+        [Fact]
+        public void SignOutWithAnotherUsersAccountStoredShowsTheSignIn()
+        {
+            var data = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "cymeTia-test-" + System.Guid.NewGuid().ToString("N"));
+            const string SignOutToBudi = "menu home\npick recycler_view 8\nscreen\ntype UsernameTextField budi\ntype PasswordTextField 5678\n" +
+                "tap LoginButton\nscreen\nquit\n";
+            HostRun.Run(HostRun.ToMainScreen + SignOutToBudi, service.Url, data);
+            var output = HostRun.Run("type UsernameTextField ani\ntype PasswordTextField 1234\ntap LoginButton\npick recycler_view 0\n" +
+                "tap Button1\ntap Button2\ntap Button3\ntap Button4\n" + SignOutToBudi, service.Url, data);
+
+            Assert.Contains("activity: HomeActivity", output.After("pick recycler_view 8"));
+            Assert.Contains("activity: ChangeUserActivity", output.After("tap LoginButton"));
+        }
+
         [Fact]
         public void BackFromPendingChangesReturnsToTheDiagnostics()
         {

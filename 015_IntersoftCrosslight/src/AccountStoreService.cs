@@ -41,6 +41,9 @@ namespace Intersoft.Crosslight
 				if (list.RemoveAll(o => IsSame(o, account)) > 0)
 					this.Write(list);
 			}
+
+			// The account's "deleted" property marks it deleted (IAccount.IsDeleted) for those that still hold it.
+			account.Properties["deleted"] = "true";
 		}
 
 		public IAccount FindAccount(string serviceId)
