@@ -44,6 +44,24 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #TextLabel \"1003\"", output.After("pick recycler_view 1"));
         }
 
+        // Issue 35: back from a search's results shows the Orders list itself (every order, no search text, the side menu
+        // opens), and a later search left with its text does not narrow a status filter picked after it.
+        [Fact]
+        public void BackFromASearchShowsTheOrdersUnsearched()
+        {
+            var output = HostRun.Run(HostRun.ToMainScreen + "menu home\npick recycler_view 2\nscreen\nmenu Search\n" +
+                "type search_src_text 1003\nscreen\ntype search_src_text \nscreen\npick recycler_view 1\nscreen\nback\nscreen\nback\nscreen\n" +
+                "menu home\nscreen\nback\nmenu Search\ntype search_src_text 1002\nscreen\nback\nback\nmenu Filter\nscreen\npick recycler_view 1\nquit\n", service.Url);
+
+            var home = output.After("menu home");
+            var orders = output.Substring(0, output.Length - home.Length);
+            orders = orders.Substring(orders.LastIndexOf("> back"));
+            Assert.DoesNotContain("search_src_text", orders);
+            Assert.Contains("TextView #TextLabel \"1001\"", orders);
+            Assert.Contains("TextView #TextLabel \"Sales\"", home.Substring(0, home.IndexOf("> back")));
+            Assert.Contains("TextView #TextLabel \"1001\"", output.After("pick recycler_view 1"));
+        }
+
         [Fact]
         public void TheOrderHistoryIsGroupedByDayAndOpensAnOrder()
         {

@@ -229,13 +229,14 @@ namespace Android.App
             foreach (var x in all) x.Finish();
         }
 
-        /// <summary>The BACK key: ends a contextual action mode, else cancels the top showing dialog (if cancelable), else OnBackPressed of the top activity.</summary>
+        /// <summary>The BACK key: ends a contextual action mode, else cancels the top showing dialog (if cancelable), else collapses the action bar's expanded action view, else OnBackPressed of the top activity.</summary>
         public static void Back()
         {
             if (global::Android.Views.ActionMode.Current is global::Android.Views.ActionMode mode) { mode.Finish(); return; }
             var d = ShowingDialogs.LastOrDefault();
             if (d != null) { d.OnBackPressed(); return; }
             if (TopActivity?.Window != null && global::Android.Support.V4.Widget.DrawerLayout.CloseOpenDrawers(TopActivity.Window.DecorView)) return;
+            if (TopActivity is global::Android.Support.V7.App.AppCompatActivity compat && compat.SupportActionBar != null && compat.SupportActionBar.CollapseActionView()) return;
             TopActivity?.OnBackPressed();
         }
 

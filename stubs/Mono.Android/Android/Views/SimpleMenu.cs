@@ -25,8 +25,8 @@ namespace Android.Views
             items.Insert(i, item);
             return item;
         }
-        // As on a device, an item's action view (an open search field) leaves the bar with its item.
-        public void Clear() { foreach (var i in items) if (i.ActionView != null && i.ActionView.Parent is ViewGroup bar) bar.RemoveView(i.ActionView); items.Clear(); }
+        // As on a device, an expanded item's action view (an open search field) collapses first, then leaves the bar with its item.
+        public void Clear() { foreach (var i in items.ToArray()) { i.CollapseActionView(); if (i.ActionView != null && i.ActionView.Parent is ViewGroup bar) bar.RemoveView(i.ActionView); } items.Clear(); }
         public IMenuItem FindItem(int id) { return items.FirstOrDefault(i => i.ItemId == id); }
         public IMenuItem GetItem(int index) { return items[index]; }
         public int Size() { return items.Count; }

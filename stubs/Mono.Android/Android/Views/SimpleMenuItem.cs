@@ -59,6 +59,7 @@ namespace Android.Views
             if (!IsActionViewExpanded) return true;
             if (expandListener != null && !expandListener.OnMenuItemActionCollapse(this)) return false;
             IsActionViewExpanded = false;
+            if (ActionView is global::Android.Support.V7.Widget.SearchView search) search.OnActionViewCollapsed();
             return true;
         }
         public IMenuItem SetOnMenuItemClickListener(IMenuItemOnMenuItemClickListener menuItemClickListener) { clickListener = menuItemClickListener; return this; }

@@ -28,6 +28,20 @@ namespace Android.Support.V7.App
         {
         }
 
+        // Back collapses an expanded action view first (an open search field leaves the bar), as AppCompat does.
+        internal bool CollapseActionView()
+        {
+            foreach (var item in ((global::Android.Views.SimpleMenu)toolbar.Menu).Items)
+            {
+                if (item.IsActionViewExpanded && item.CollapseActionView())
+                {
+                    toolbar.RemoveView(item.ActionView);
+                    return true;
+                }
+            }
+            return false;
+        }
+
         public bool InvalidateOptionsMenu()
         {
             activity.InvalidateOptionsMenu();

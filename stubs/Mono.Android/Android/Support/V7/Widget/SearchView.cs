@@ -62,6 +62,13 @@ namespace Android.Support.V7.Widget
         // The toolbar menu item whose action view this is.
         internal global::Android.Views.SimpleMenuItem MenuItem { get; set; }
 
+        // Its menu item collapsed: as a device's SearchView, the query is emptied (the listener told) and the field iconified, with no close.
+        public virtual void OnActionViewCollapsed()
+        {
+            SetQuery(string.Empty, false);
+            iconified = true;
+        }
+
         public void SetIconifiedByDefault(bool iconify)
         {
             iconified = iconify;
