@@ -61,6 +61,20 @@ namespace cymeTia.Tests
             Assert.Matches("\"Kind\":\"sale\",\"Amount\":32800.0,\"Note\":\"\\d{12}\"", service.Get("api/ShiftActivity"));
         }
 
+        // Issue 36: a cash payment left by going back from the payment screen adds nothing to the shift; the sale paid
+        // again is recorded with its full amount.
+        [Fact]
+        public void ACashPaymentLeftByGoingBackIsNotRecordedInTheShift()
+        {
+            var output = HostRun.Run(HostRun.ToCart + "tap MakePaymentButton\npick recycler_view 0\ntype \"Amount\" 12345\ntap DialogPositiveButton\n" +
+                "back\nback\ntap CartButton\ntap MakePaymentButton\npick recycler_view 0\ntype \"Amount\" 50000\ntap DialogPositiveButton\n" +
+                "tap DoneButton\nmenu home\npick recycler_view 3\nscreen\npick recycler_view 0\nquit\n", service.Url);
+
+            var shift = output.After("pick recycler_view 0");
+            Assert.Matches("Cash sale\"\\s+TextView #DetailTextLabel \"¤32,800.00\"", shift);
+            Assert.DoesNotContain("¤12,345.00", shift);   // the outlet's shift may hold other tests' sales
+        }
+
         [Fact]
         public void APaymentSettingIsSavedAndReadBack()
         {

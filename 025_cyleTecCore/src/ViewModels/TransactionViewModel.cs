@@ -163,12 +163,6 @@ namespace cyleTec.ViewModels
             var order = this.OrderViewModel.Order;
             NumberOrder(order);
 
-            // Cash taken goes into the drawer of the open shift.
-            if (paymentType.Kind == PaymentType.CashKind)
-            {
-                var ignored = new ApplicationServices.ShiftService().RecordCashSaleAsync(applied, order.OrderNumber);
-            }
-
             if (this.RemainingAmount <= 0)
                 Complete();
 
@@ -204,6 +198,11 @@ namespace cyleTec.ViewModels
             items.AddRange(order.Properties);
             items.AddRange(this.Payments);
             await LocalStore.InsertAsync(items.ToArray());
+
+            // The cash taken for the stored order goes into the drawer of the open shift.
+            var cash = (await LocalStore.GetAllAsync<PaymentType>()).Where(o => o.Kind == PaymentType.CashKind).Select(o => o.Id).ToList();
+            foreach (var payment in this.Payments.Where(o => cash.Contains(o.PaymentTypeId)))
+                await new ApplicationServices.ShiftService().RecordCashSaleAsync(payment.Amount, order.OrderNumber);
 
             // an edited order's lines and charges removed in the edit are deleted
             if (this.OrderViewModel.IsInEditOrderMode)
