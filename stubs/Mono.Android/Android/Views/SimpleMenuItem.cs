@@ -59,7 +59,9 @@ namespace Android.Views
             if (!IsActionViewExpanded) return true;
             if (expandListener != null && !expandListener.OnMenuItemActionCollapse(this)) return false;
             IsActionViewExpanded = false;
+            // As on a device, a search field empties its query, and the collapsed action view leaves its bar.
             if (ActionView is global::Android.Support.V7.Widget.SearchView search) search.OnActionViewCollapsed();
+            if (ActionView?.Parent is ViewGroup bar) bar.RemoveView(ActionView);
             return true;
         }
         public IMenuItem SetOnMenuItemClickListener(IMenuItemOnMenuItemClickListener menuItemClickListener) { clickListener = menuItemClickListener; return this; }

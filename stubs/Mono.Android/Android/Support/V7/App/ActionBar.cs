@@ -1,4 +1,5 @@
 // Stand-in for the Android platform (Mono.Android): a plain replacement of the host program, see README.
+using System.Linq;
 namespace Android.Support.V7.App
 {
     /// <summary>The support action bar of an activity, shown by the toolbar given to SetSupportActionBar.</summary>
@@ -31,15 +32,7 @@ namespace Android.Support.V7.App
         // Back collapses an expanded action view first (an open search field leaves the bar), as AppCompat does.
         internal bool CollapseActionView()
         {
-            foreach (var item in ((global::Android.Views.SimpleMenu)toolbar.Menu).Items)
-            {
-                if (item.IsActionViewExpanded && item.CollapseActionView())
-                {
-                    toolbar.RemoveView(item.ActionView);
-                    return true;
-                }
-            }
-            return false;
+            return ((global::Android.Views.SimpleMenu)toolbar.Menu).Items.Any(o => o.IsActionViewExpanded && o.CollapseActionView());
         }
 
         public bool InvalidateOptionsMenu()
