@@ -165,6 +165,19 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #" + difference, payment);
         }
 
+        // Issue 39: back from Edit Order of a paid order (32,800) leaves it as it was, and the cart holds again the sale open
+        // before (two Americanos), not the paid order to be paid again.
+        [Fact]
+        public void BackFromEditOrderGivesTheCartTheSaleOpenBefore()
+        {
+            var output = HostRun.Run(HostRun.ToCart + "tap MakePaymentButton\npick recycler_view 0\ntype \"Amount\" 40000\ntap DialogPositiveButton\n" +
+                "tap DoneButton\npick recycler_view 0\ntap DoneButton\npick recycler_view 0\ntap DoneButton\nmenu home\npick recycler_view 2\nscreen\n" +
+                "pick recycler_view 1\nscreen\nmenu \"Edit Order\"\nscreen\nback\nscreen\nmenu home\nmenu home\npick recycler_view 0\nquit\n", service.Url);
+
+            Assert.Matches("TextView \"Total\"\\s+TextView \"¤32,800.00\"", output.After("back"));
+            Assert.Contains("Button #CartButton \"Cart (2) ¤63,600.00\"", output.After("pick recycler_view 0"));
+        }
+
         // Issue 19.5: Print Receipt of a stored order (an Americano with its 2,000 packaging) on a 58 mm network printer,
         // here a listening socket reached through the app's printer service: a row a line, 32 characters wide, and the
         // charges, so that the amounts add up. In the test's own device (no printer connects through the host yet).

@@ -678,14 +678,16 @@ namespace cyleTec.ViewModels
 
         /// <summary>
         /// Opens a completed order for changes: it becomes the current order in edit mode, and
-        /// RejectEditModeChanges puts it back as it was.
+        /// RejectEditModeChanges puts back the open sale it replaced (a new one when there was none).
         /// </summary>
         public void EditOrder(Order order)
         {
             if (order == null)
                 return;
 
-            _orderBeforeEdit = Copy(order);
+            if (this.Order.Status != Order.OpenStatus)
+                NewOrder();
+            _orderBeforeEdit = this.Order;
             this.Order = Copy(order);
             _isInEditOrderMode = true;
             OnPropertyChanged("IsInEditOrderMode");
@@ -738,7 +740,7 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// Leaves the edit mode of a saved order and puts its lines back as they were.
+        /// Leaves the edit mode of a completed order, its changes dropped, and puts back the open sale it replaced.
         /// </summary>
         public void RejectEditModeChanges()
         {
