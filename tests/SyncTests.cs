@@ -57,6 +57,22 @@ namespace cymeTia.Tests
             }
         }
 
+        // Issue 40.1: Settings > Tools > Synchronize now says a sync that failed (the service stopped) failed, with its
+        // message, as a good one is said to be done.
+        [Fact]
+        public void SynchronizeNowThatFailsSaysItsError()
+        {
+            var stopped = new RemoteService();
+            var output = HostRun.Run(new[] { HostRun.ToMainScreen + "menu home\npick recycler_view 4\nscreen\npick recycler_view 6\nscreen\ntap \"Synchronize now\"\nscreen\n",
+                "tap \"Synchronize now\"\nscreen\nquit\n" }, i => stopped.Dispose(), stopped.Url);
+
+            var good = output.Substring(output.IndexOf("> tap \"Synchronize now\""));
+            Assert.Contains("toast: Tools Synchronized.", good.Substring(0, good.IndexOf("> screen")));
+            var failed = output.After("tap \"Synchronize now\"");
+            Assert.Contains("message: Connection refused", failed);
+            Assert.DoesNotContain("Synchronized.", failed);
+        }
+
         // Issue 28.2: the service answers 500 with a body that is no sync result; the sync shows and logs that failure.
         [Fact]
         public void ASyncTheServiceRefusesShowsItsFailure()

@@ -1,6 +1,7 @@
 using System;
 using cyleTec.Models;
 using Intersoft.AppFramework;
+using Intersoft.AppFramework.Identity;
 using Intersoft.AppFramework.Services;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Forms;
@@ -38,6 +39,10 @@ namespace cyleTec.ViewModels
             {
                 this.ActivityPresenter.Show("Synchronizing", ActivityStyle.Default);
                 await syncService.SynchronizeDataAsync(action);
+                // a failed sync does not throw: its channel records the failure with the error's message (and stack)
+                var channel = (await syncService.GetSynchronizationInfoAsync()).GetChannelSyncInfo(ServiceProvider.GetService<IUserService>().GetCurrentUser().Id, string.Empty);
+                if (channel.State == SynchronizationState.LastSyncFailed)
+                    throw new Exception(channel.LastSyncErrorMessage.Split('\r', '\n')[0]);
                 this.ToastPresenter.Show("Synchronized.", this.Title);
             }
             catch (Exception ex)
