@@ -215,5 +215,18 @@ namespace cymeTia.Tests
             Assert.DoesNotContain("TextView #TextLabel \"Caffe Latte\"", again);
             Assert.Contains("TextView #TextLabel \"Croissant\"", again);
         }
+
+        // Issue 40.2: a fulfilled line takes its modifier lines with it: the Latte's Oat milk goes up fulfilled too. On a
+        // service of its own, as the sync changes order 1001 there.
+        [Fact]
+        public void AFulfilledLineTakesItsModifierLines()
+        {
+            using (var own = new RemoteService())
+            {
+                HostRun.Run(ToOrder1001 + "menu Fulfill\nscreen\npick recycler_view 0\ntap DialogPositiveButton\nscreen\nback\nmenu home\ntap SyncButton\nquit\n", own.Url);
+
+                Assert.Matches("\"Title\":\"Oat milk\",[^}]*\"FulfillmentStatus\":\"fulfilled\"", own.Get("api/OrderDetail"));
+            }
+        }
     }
 }

@@ -126,11 +126,11 @@ namespace cyleTec.ApplicationServices
         }
 
         /// <summary>
-        /// Marks lines fulfilled (served or handed over).
+        /// Marks lines fulfilled (served or handed over), with their modifier lines.
         /// </summary>
         public async Task FulfillAsync(IEnumerable<OrderDetail> lines)
         {
-            foreach (var line in lines)
+            foreach (var line in lines.Concat((await LocalStore.GetAllAsync<OrderDetail>()).Where(o => lines.Any(l => l.Id == o.ParentId))))
             {
                 line.FulfillmentStatus = "fulfilled";
                 await LocalStore.SaveAsync(line);
