@@ -20,6 +20,21 @@ namespace cymeTia.Tests
             Assert.Contains("toast: Synchronization Last synced: ", output.After("long SyncButton"));
         }
 
+        // Issue 40.3: the side menu's entry of the screen shown (Orders) picked again closes the menu; another entry
+        // opens its screen.
+        [Fact]
+        public void PickingTheShownScreensEntryClosesTheMenu()
+        {
+            var output = HostRun.Run(HostRun.ToMainScreen + "menu home\npick recycler_view 2\nmenu home\npick recycler_view 2\nscreen\n" +
+                "menu home\npick recycler_view 3\nquit\n", service.Url);
+
+            var again = output.After("pick recycler_view 2");
+            again = again.Substring(0, again.IndexOf("> menu home"));
+            Assert.Contains("fragments: NavigationListFragment, OrderListFragment", again);
+            Assert.DoesNotContain("#left_navdrawer", again);
+            Assert.Contains("fragments: NavigationListFragment, RegisterShiftFragment", output.After("pick recycler_view 3"));
+        }
+
         // The shift's detail (from the side menu's Register) closes it; with no shift open the register shows closed.
         [Fact]
         public void ClosingTheShiftShowsTheRegisterClosed()

@@ -84,6 +84,8 @@ namespace cymeTia.Phone.Android.Fragments
         protected override void OnViewCreated()
         {
             base.OnViewCreated();
+            // the item of the screen shown, picked again, is passed to the view model again (the menu closes)
+            RecyclerView.EnableReselect = true;
 
             // The button sits in the side menu header, so it may be absent in layouts without it,
             // hence the null check.

@@ -74,7 +74,7 @@ namespace cyleTec.ViewModels
             }
         }
 
-        public object SelectedItem
+        public virtual object SelectedItem
         {
             get { return _selectedItem; }
             set

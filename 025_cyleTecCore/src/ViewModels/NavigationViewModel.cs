@@ -63,6 +63,22 @@ namespace cyleTec.ViewModels
             return item.Title;
         }
 
+        /// <summary>
+        /// The item picked; the item already selected (the shown screen's) picked again is passed on
+        /// too, as the list passes it, so that the menu closes.
+        /// </summary>
+        public override object SelectedItem
+        {
+            get { return base.SelectedItem; }
+            set
+            {
+                if (value != null && value == base.SelectedItem)
+                    OnSelectedItemChanged(value as NavigationItem);
+                else
+                    base.SelectedItem = value;
+            }
+        }
+
         protected override void OnSelectedItemChanged(NavigationItem item)
         {
             // The drawer clears the menu's selection when it goes back to its centre (the sale).
