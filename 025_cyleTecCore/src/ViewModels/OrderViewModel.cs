@@ -792,9 +792,6 @@ namespace cyleTec.ViewModels
 
         private void UpdateEditMode()
         {
-            if (_isInEditOrderMode && _orderBeforeEdit == null && this.Order != null)
-                _orderBeforeEdit = Copy(this.Order);
-
             bool editable = this.Order != null && (this.Order.Status == Order.OpenStatus || _isInEditOrderMode);
 
             if (this.Order != null)
