@@ -125,6 +125,19 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #DetailTextLabel \"(¤27,720.00)\"", output.After("back"));
         }
 
+        // Issue 43: an order paid with a promotion (an Americano with Happy Hour, 10 % off: 29,720) keeps it when Orders
+        // opens it: its detail and then the list show what was paid, not 32,800.
+        [Fact]
+        public void AnOrderReadBackKeepsItsPromotion()
+        {
+            var output = HostRun.Run(HostRun.ToCart + "menu Promotion\nscreen\npick recycler_view 0\ntap DialogPositiveButton\nscreen\n" +
+                "tap MakePaymentButton\npick recycler_view 0\ntype \"Amount\" 30000\ntap DialogPositiveButton\ntap DoneButton\nmenu home\n" +
+                "pick recycler_view 2\nscreen\npick recycler_view 1\nscreen\nback\nquit\n", service.Url);
+
+            Assert.Matches("TextView \"Total\"\\s+TextView \"¤29,720.00\"", output.After("pick recycler_view 1"));
+            Assert.Contains("TextView #DetailTextLabel \"¤29,720.00\"", output.After("back"));
+        }
+
         [Fact]
         public void AVoidNeedsAReasonAndThenMarksTheOrderVoided()
         {
@@ -187,7 +200,7 @@ namespace cymeTia.Tests
             Device.EnsureStarted();
             Container.Current.RegisterInstance(new AppSettings { LocalDatabaseName = "receipt-" + Guid.NewGuid().ToString("N") + ".db3" });
             SynchronizationSetup.EnsureRegistered();
-            await Container.Current.Resolve<ILocalDataRepository>().CreateTablesAsync(typeof(Order), typeof(OrderDetail), typeof(OrderProperty), typeof(AdditionalCharge), typeof(ModifierOption));
+            await Container.Current.Resolve<ILocalDataRepository>().CreateTablesAsync(typeof(Order), typeof(OrderDetail), typeof(OrderProperty), typeof(AdditionalCharge), typeof(ModifierOption), typeof(Promotion));
             var order = new Order { Id = Guid.NewGuid(), OrderNumber = "2001", Status = Order.CompletedStatus, CreatedDate = DateTime.UtcNow };
             var charge = new AdditionalCharge { Id = Guid.NewGuid(), Name = "Packaging", Position = "final", Value = 2000 };
             await LocalStore.InsertAsync(order, charge, new OrderDetail { Id = Guid.NewGuid(), OrderId = order.Id, Title = "Americano", Quantity = 1, UnitPrice = 28000 },

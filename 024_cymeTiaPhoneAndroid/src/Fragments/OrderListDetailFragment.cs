@@ -1069,11 +1069,11 @@ namespace cymeTia.Phone.Android.Fragments
 						currencyConverter.Convert(ViewModel.OrderViewModel.Order.TotalTaxAmount, false, false);
 				}
 
-				// The visibility flags below come from the container-resolved OrderViewModel,
-				// while the values come from ViewModel.OrderViewModel.
+				// The visibility flags below (but the promotion's) come from the container-resolved
+				// OrderViewModel, while the values come from ViewModel.OrderViewModel.
 				if (PromotionTextLayout != null)
                 {
-                    PromotionTextLayout.Visibility = OrderViewModel.PromotionLabelVisible
+                    PromotionTextLayout.Visibility = ViewModel.OrderViewModel.PromotionLabelVisible
                         ? ViewStates.Visible
                         : ViewStates.Gone;
 

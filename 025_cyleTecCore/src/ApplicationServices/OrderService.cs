@@ -33,8 +33,9 @@ namespace cyleTec.ApplicationServices
 
         /// <summary>
         /// Refunds quantities of an order's product lines (with their modifier lines), each at most
-        /// what is still unrefunded: a refund order with the lines at negative quantity, the order
-        /// discount's share of them and the order's charges on them (see below). An order
+        /// what is still unrefunded: a refund order with the lines at negative quantity (each with its
+        /// share of the line's promotions), the order discount's share of them and the order's charges
+        /// on them (see below). An order
         /// whose lines are all refunded is marked refunded.
         /// </summary>
         public async Task<Order> RefundAsync(Order order, IDictionary<OrderDetail, decimal> quantities, string reason)
@@ -82,6 +83,8 @@ namespace cyleTec.ApplicationServices
                     line.UnitPrice = part.UnitPrice;
                     line.OriginalPrice = part.OriginalPrice;
                     line.DiscountAmount = part.Quantity != 0 ? -part.DiscountAmount * quantity / part.Quantity : 0;
+                    line.PromotionAmount = part.Quantity != 0 ? Math.Round(-part.PromotionAmount * quantity / part.Quantity, 2) : 0;
+                    line.PromotionDetail = part.PromotionDetail;
                     refund.Details.Add(line);
                 }
             }

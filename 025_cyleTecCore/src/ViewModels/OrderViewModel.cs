@@ -143,7 +143,7 @@ namespace cyleTec.ViewModels
 
         public bool PromotionLabelVisible
         {
-            get { return this.Order.PromotionAmount > 0; }
+            get { return this.Order.PromotionAmount != 0; }
         }
 
         public decimal RoundingValue
@@ -632,7 +632,7 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// Makes a stored order (with its lines, charges and customer read from the local
+        /// Makes a stored order (with its lines, charges, promotions and customer read from the local
         /// database) the order of this view model.
         /// </summary>
         public async System.Threading.Tasks.Task LoadAsync(Order storedOrder)
@@ -662,6 +662,11 @@ namespace cyleTec.ViewModels
                 if (property.AdditionalChargeId.HasValue && charges.TryGetValue(property.AdditionalChargeId.Value, out charge))
                     property.AdditionalCharge = charge;
             }
+
+            // The promotions applied are not stored: the lines' PromotionDetail names them, read back from the store's.
+            var promotions = await LocalStore.GetAllAsync<Promotion>();
+            storedOrder.AppliedPromotions = storedOrder.Details.Where(o => o.PromotionDetail != null).SelectMany(o => o.PromotionDetail.Split(new[] { ", " }, StringSplitOptions.None))
+                .Distinct().Select(name => promotions.FirstOrDefault(o => o.Name == name)).Where(o => o != null).ToList();
 
             Customer customer = null;
             if (storedOrder.CustomerId.HasValue)

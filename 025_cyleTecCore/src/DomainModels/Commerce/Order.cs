@@ -254,6 +254,10 @@ namespace cyleTec.DomainModels.Commerce
         /// </summary>
         private void ApplyPromotions()
         {
+            // A refund's lines keep the share of the refunded lines' promotions they were given (OrderService.RefundAsync).
+            if (this.RefundedOrderId.HasValue)
+                return;
+
             foreach (var voided in this.Details.Where(o => o.FulfillmentStatus == OrderDetail.CancelStatus))
             {
                 voided.PromotionAmount = 0;
