@@ -128,6 +128,20 @@ namespace cymeTia.Tests
             Assert.DoesNotContain("ActionButton", saved);
         }
 
+        // Issue 44.3: two Croissants (50,000) with a line discount of 40,000, then a quantity of 1: the discount is lowered to
+        // the line's price, so the line is nothing and Pay the charge alone, not below zero.
+        [Fact]
+        public void ALowerQuantityLowersTheLinesDiscountToItsPrice()
+        {
+            var output = HostRun.Run(HostRun.ToMainScreen + "menu Coffee\nscreen\npick recycler_view 1\npick recycler_view 0\npick recycler_view 0\n" +
+                "tap CartButton\npick recycler_view 0\nscreen\npick dialog 1\nscreen\ntype \"Discount\" 40000\ntap DialogPositiveButton\nscreen\n" +
+                "pick recycler_view 0\nscreen\npick dialog 0\nscreen\ntap decrease_button\ntap DialogPositiveButton\nquit\n", service.Url);
+
+            var cart = output.After("tap DialogPositiveButton");
+            Assert.Contains("TextView #totalPriceLabel_textview \"¤0.00\"", cart);
+            Assert.Contains("Button #MakePaymentButton \"Pay ¤2,000.00\"", cart);
+        }
+
         // Issue 30.4: a rate saved in Settings > Payment taxes the open order that has no lines yet.
         [Fact]
         public void ASavedRateTaxesTheOpenOrderWithoutLines()

@@ -178,6 +178,19 @@ namespace cymeTia.Tests
             Assert.Contains("Button #CartButton \"Cart (2) ¤63,600.00\"", output.After("pick recycler_view 0"));
         }
 
+        // Issue 44.1: a Croissant in the cart (29,500), then order 1001 edited (a second Croissant) and paid: New Sale gives the
+        // cart the Croissant sale again, not an empty one.
+        [Fact]
+        public void NewSaleAfterAPaidEditGivesTheCartTheSaleOpenBefore()
+        {
+            var output = HostRun.Run(HostRun.ToMainScreen + "menu Coffee\nscreen\npick recycler_view 1\npick recycler_view 0\nmenu home\npick recycler_view 2\n" +
+                "screen\npick recycler_view 4\nscreen\nmenu \"Edit Order\"\nscreen\npick recycler_view 2\nscreen\npick dialog 0\nscreen\n" +
+                "tap increase_button\ntap DialogPositiveButton\nscreen\ntap MakePaymentButton\npick recycler_view 0\ntype \"Amount\" 27500\n" +
+                "tap DialogPositiveButton\ntap DoneButton\nquit\n", service.Url);
+
+            Assert.Contains("Button #CartButton \"Cart (1) ¤29,500.00\"", output.After("tap DoneButton"));
+        }
+
         // Issue 19.5: Print Receipt of a stored order (an Americano with its 2,000 packaging) on a 58 mm network printer,
         // here a listening socket reached through the app's printer service: a row a line, 32 characters wide, and the
         // charges, so that the amounts add up. In the test's own device (no printer connects through the host yet).

@@ -303,7 +303,8 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// Changes the quantity of a product line and its modifier lines; zero removes them.
+        /// Changes the quantity of a product line and its modifier lines; zero removes them. A discount above a
+        /// line's new price is lowered to that price.
         /// </summary>
         public void SetQuantity(OrderDetail line, decimal quantity)
         {
@@ -317,7 +318,10 @@ namespace cyleTec.ViewModels
             }
 
             foreach (var item in this.Order.Details.Where(o => o == line || o.ParentId == line.Id))
+            {
                 item.Quantity = quantity;
+                item.DiscountAmount = Math.Min(item.DiscountAmount, item.Quantity * item.UnitPrice);
+            }
 
             RebuildItems();
             this.FocusedCart = line;
@@ -369,7 +373,10 @@ namespace cyleTec.ViewModels
                 newParts.Add(CopyLine(modifierLine, Guid.NewGuid(), newLine.Id, quantity));
 
             foreach (var part in parts)
+            {
                 part.Quantity -= quantity;
+                part.DiscountAmount = Math.Min(part.DiscountAmount, part.Quantity * part.UnitPrice);
+            }
 
             this.Order.Details.InsertRange(index, newParts);
 
@@ -678,7 +685,8 @@ namespace cyleTec.ViewModels
 
         /// <summary>
         /// Opens a completed order for changes: it becomes the current order in edit mode, and
-        /// RejectEditModeChanges puts back the open sale it replaced (a new one when there was none).
+        /// RejectEditModeChanges (back, or New Sale once it is paid) puts back the open sale it replaced (a new one when
+        /// there was none).
         /// </summary>
         public void EditOrder(Order order)
         {

@@ -10,7 +10,8 @@ namespace cyleTec.ViewModels
     /// <summary>
     /// The result of a completed payment: the order's total, what was paid and the change, with
     /// the payments as the list, and its items by fulfilment state above them; a connected printer
-    /// prints its receipt. "New Sale" starts the next order and goes back to the products.
+    /// prints its receipt. "New Sale" starts the next order (after a paid edit, the sale open before Edit Order) and goes
+    /// back to the products.
     /// </summary>
     public class TransactionStatusViewModel : AppListViewModelBase<Payment>
     {
@@ -111,7 +112,12 @@ namespace cyleTec.ViewModels
 
         private void ExecuteNewSale(object parameter)
         {
-            Container.Current.Resolve<OrderViewModel>().NewOrder();
+            // after a paid edit (Edit Order) the sale open before it comes back
+            var orderViewModel = Container.Current.Resolve<OrderViewModel>();
+            if (orderViewModel.IsInEditOrderMode)
+                orderViewModel.RejectEditModeChanges();
+            else
+                orderViewModel.NewOrder();
             this.NavigationService.Navigate(new NavigationTarget(typeof(DrawerViewModel)));
         }
     }
