@@ -35,6 +35,15 @@ namespace cymeTia.Tests
             Assert.Contains("fragments: NavigationListFragment, RegisterShiftFragment", output.After("pick recycler_view 3"));
         }
 
+        // Issue 44.2: Change User, closed with back, opens again when picked again.
+        [Fact]
+        public void ChangeUserOpensAgainAfterBack()
+        {
+            var output = HostRun.Run(HostRun.ToMainScreen + "menu home\npick recycler_view 5\nback\nmenu home\npick recycler_view 5\nquit\n", service.Url);
+
+            Assert.Contains("activity: ChangeUserActivity", output.After("pick recycler_view 5"));
+        }
+
         // The shift's detail (from the side menu's Register) closes it; with no shift open the register shows closed.
         [Fact]
         public void ClosingTheShiftShowsTheRegisterClosed()

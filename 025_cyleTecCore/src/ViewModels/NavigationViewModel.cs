@@ -27,7 +27,7 @@ namespace cyleTec.ViewModels
                 new NavigationItem("Orders", new NavigationTarget(typeof(OrderListViewModel))),
                 new NavigationItem("Register", new NavigationTarget(typeof(RegisterShiftViewModel))),
                 new NavigationItem("Settings", new NavigationTarget(typeof(SettingsListViewModel))),
-                new NavigationItem("Change User", new NavigationTarget(typeof(ChangeUserViewModel))),
+                new NavigationItem("Change User") { Command = new DelegateCommand(o => this.NavigationService.Navigate(new NavigationTarget(typeof(ChangeUserViewModel)))) },
                 new NavigationItem("Change PIN") { Command = new DelegateCommand(o => this.NavigationService.Navigate(new NavigationTarget(typeof(ChangeUserPinViewModel)))) },
                 new NavigationItem("Diagnostic") { Command = new DelegateCommand(o => this.NavigationService.Navigate(new NavigationTarget(typeof(DiagnosticViewModel), NavigationMode.Modal))) },
                 new NavigationItem("Sign Out") { Command = this.SignOutCommand },
