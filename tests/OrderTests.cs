@@ -75,6 +75,17 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #TextLabel \"Oat milk\"", detail);
         }
 
+        // Issue 44.4: a day's header picked opens no (empty) order; the list stays.
+        [Fact]
+        public void ADayHeaderOpensNoOrder()
+        {
+            var output = HostRun.Run(HostRun.ToMainScreen + "menu home\npick recycler_view 2\nscreen\npick recycler_view 0\nquit\n", service.Url);
+
+            var picked = output.After("pick recycler_view 0");
+            Assert.Contains("fragments: NavigationListFragment, OrderListFragment", picked);
+            Assert.DoesNotContain("OrderListDetailFragment", picked);
+        }
+
         [Fact]
         public void RefundedItemsMakeARefundOrder()
         {

@@ -2076,7 +2076,7 @@ namespace Intersoft.Crosslight.Android.v7
 			}
 
             var viewHolder = ((View)sender).Tag as RecyclerViewHolder;
-			if (viewHolder != null && viewHolder.State == RecyclerViewHolder.ContentState.ContentView && !this.IsSelectorShown())
+			if (viewHolder != null && viewHolder.State == RecyclerViewHolder.ContentState.ContentView && !this.IsSelectorShown() && !(viewHolder.Item is IGroupItem))
 			{
 
                 var interactionMode = RecyclerView.InteractionMode;
