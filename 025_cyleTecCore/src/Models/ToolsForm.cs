@@ -12,11 +12,6 @@ namespace cyleTec.Models
         [Binding(Path = "SyncCommand", SourceType = BindingSourceType.View)]
         public object Synchronize { get; set; }
 
-        [Display(Caption = "Download all data again")]
-        [Editor(EditorType.Button)]
-        [Binding(Path = "ReloadCommand", SourceType = BindingSourceType.View)]
-        public object Reload { get; set; }
-
         [Display(Caption = "Change outlet")]
         [Editor(EditorType.Button)]
         [Binding(Path = "OutletCommand", SourceType = BindingSourceType.View)]

@@ -10,7 +10,7 @@ using Intersoft.Crosslight.Input;
 namespace cyleTec.ViewModels
 {
     /// <summary>
-    /// The tools page: synchronize now, download all data again, change the outlet.
+    /// The tools page: synchronize now, change the outlet.
     /// </summary>
     [FormMetadata(typeof(ToolsForm))]
     public class ToolsViewModel : AppFormViewModelBase<ToolsForm>
@@ -19,13 +19,10 @@ namespace cyleTec.ViewModels
         {
             this.Title = "Tools";
             this.SyncCommand = new DelegateCommand(o => Synchronize(SynchronizeAction.SyncDataUserInitiated));
-            this.ReloadCommand = new DelegateCommand(o => Synchronize(SynchronizeAction.SyncData));
             this.OutletCommand = new DelegateCommand(o => this.NavigationService.Navigate(new NavigationTarget(typeof(OutletListViewModel), NavigationMode.Modal)));
         }
 
         public DelegateCommand SyncCommand { get; private set; }
-
-        public DelegateCommand ReloadCommand { get; private set; }
 
         public DelegateCommand OutletCommand { get; private set; }
 
