@@ -149,6 +149,22 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #DetailTextLabel \"¤29,720.00\"", output.After("back"));
         }
 
+        // Issue 47.1: Member Deal (5,000 off) takes off exactly 5,000 from a cart of 118,000 (paid 130,000: change 3,700)
+        // and from one of 66,000 (Pay 69,100), not a cent more or less.
+        [Fact]
+        public void AFixedPromotionTakesOffExactlyItsValue()
+        {
+            const string memberDeal = "tap CartButton\nmenu \"Change Customer\"\nscreen\npick recycler_view 0\nscreen\npick recycler_view 0\nscreen\n";
+            var output = HostRun.Run(HostRun.ToMainScreen + "pick recycler_view 0\npick recycler_view 1\ntap DoneButton\npick recycler_view 1\nscreen\n" +
+                "pick recycler_view 0\nscreen\npick recycler_view 0\nscreen\nmenu Coffee\nscreen\npick recycler_view 1\npick recycler_view 0\n" +
+                "pick recycler_view 0\n" + memberDeal + "tap MakePaymentButton\npick recycler_view 0\ntype \"Amount\" 130000\ntap DialogPositiveButton\n" +
+                "tap DoneButton\npick recycler_view 1\nscreen\npick recycler_view 0\nscreen\npick recycler_view 1\nmenu Coffee\nscreen\n" +
+                "pick recycler_view 1\npick recycler_view 0\n" + memberDeal + "quit\n", service.Url);
+
+            Assert.Contains("TextView #ChangeLabel \"¤3,700.00\"", output);
+            Assert.Contains("Button #MakePaymentButton \"Pay ¤69,100.00\"", output.After("screen"));
+        }
+
         [Fact]
         public void AVoidNeedsAReasonAndThenMarksTheOrderVoided()
         {

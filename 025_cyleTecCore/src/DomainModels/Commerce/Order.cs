@@ -250,7 +250,8 @@ namespace cyleTec.DomainModels.Commerce
 
         /// <summary>
         /// Spreads the applied promotions over the product lines: a percentage off each line, an
-        /// amount split by the lines' share of the subtotal; a line never goes below zero.
+        /// amount split by the lines' share of the subtotal (the cents its rounded shares leave on the
+        /// largest line); a line never goes below zero.
         /// </summary>
         private void ApplyPromotions()
         {
@@ -266,6 +267,9 @@ namespace cyleTec.DomainModels.Commerce
 
             var lines = this.Details.Where(o => o.FulfillmentStatus != OrderDetail.CancelStatus).ToList();
             decimal gross = lines.Sum(o => o.Quantity * o.UnitPrice - o.DiscountAmount);
+            // A fixed amount's rounded share of a line; the largest line takes what the shares leave, so they add up to it.
+            Func<OrderDetail, Promotion, decimal> share = (o, item) => Math.Max(0, Math.Round(item.Value * (o.Quantity * o.UnitPrice - o.DiscountAmount) / gross, 2));
+            var largest = lines.OrderByDescending(o => o.Quantity * o.UnitPrice - o.DiscountAmount).FirstOrDefault();
 
             foreach (var line in lines)
             {
@@ -277,7 +281,7 @@ namespace cyleTec.DomainModels.Commerce
                 {
                     decimal amount = item.IsPercentage
                         ? lineGross * item.Value / 100m
-                        : (gross > 0 ? item.Value * lineGross / gross : 0);
+                        : (gross > 0 ? share(line, item) + (line == largest ? item.Value - lines.Sum(o => share(o, item)) : 0) : 0);
 
                     if (amount > 0)
                     {
