@@ -163,6 +163,7 @@ namespace cymeTia.Tests
 
             Assert.Contains("TextView #ChangeLabel \"¤3,700.00\"", output);
             Assert.Contains("Button #MakePaymentButton \"Pay ¤69,100.00\"", output.After("screen"));
+            Assert.Contains("TextView #promotionLabel_textview \"Member Deal\"", output.After("screen"));   // issue 47.4: the rows show it at once
         }
 
         [Fact]

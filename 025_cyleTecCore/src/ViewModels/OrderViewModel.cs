@@ -533,6 +533,7 @@ namespace cyleTec.ViewModels
                 this.Order.AppliedPromotions = this.Order.AppliedPromotions.Where(o => !o.ForCustomersOnly).ToList();
 
             Refresh();
+            RebuildItems();
         }
 
         /// <summary>
@@ -568,6 +569,7 @@ namespace cyleTec.ViewModels
         {
             this.Order.AppliedPromotions = promotions != null ? promotions.ToList() : null;
             Refresh();
+            RebuildItems();
         }
 
         /// <summary>
