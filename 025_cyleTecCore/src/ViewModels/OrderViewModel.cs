@@ -357,7 +357,7 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// Moves the given quantity of a product line (with its modifiers) to a new line.
+        /// Moves the given quantity of a product line (with its modifiers) to a new line, with its share of the discount.
         /// </summary>
         public OrderDetail SplitLine(OrderDetail line, decimal quantity)
         {
@@ -374,8 +374,8 @@ namespace cyleTec.ViewModels
 
             foreach (var part in parts)
             {
+                part.DiscountAmount -= Math.Round(part.DiscountAmount * quantity / part.Quantity, 2);
                 part.Quantity -= quantity;
-                part.DiscountAmount = Math.Min(part.DiscountAmount, part.Quantity * part.UnitPrice);
             }
 
             this.Order.Details.InsertRange(index, newParts);
@@ -445,6 +445,7 @@ namespace cyleTec.ViewModels
             copy.Details = line.Details;
             copy.Quantity = quantity;
             copy.UnitPrice = line.UnitPrice;
+            copy.DiscountAmount = Math.Round(line.DiscountAmount * quantity / line.Quantity, 2);
             copy.OriginalPrice = line.OriginalPrice;
             copy.IsTakeAway = line.IsTakeAway;
             copy.Note = line.Note;
