@@ -1,3 +1,4 @@
+using System;
 using cyleTec.DomainModels.Commerce;
 using cyleTec.Models;
 using Intersoft.Crosslight.Forms;
@@ -5,7 +6,8 @@ using Intersoft.Crosslight.Forms;
 namespace cyleTec.ViewModels
 {
     /// <summary>
-    /// Overrides the unit price of a cart line (the original price stays shown).
+    /// Overrides the unit price of a cart line (the original price stays shown); a discount above the line's new price
+    /// is lowered to that price.
     /// </summary>
     [FormMetadata(typeof(PriceInput))]
     public class OveerridePriceViewModel : CartLineFormViewModelBase<PriceInput>
@@ -31,6 +33,7 @@ namespace cyleTec.ViewModels
             // Saved as its dialog closes (the dialog's Save), so it raises no "Close" of its own:
             // that would finish the dialog again and save again.
             line.UnitPrice = item.Price;
+            line.DiscountAmount = Math.Min(line.DiscountAmount, line.Quantity * line.UnitPrice);
             return true;
         }
     }
