@@ -142,6 +142,21 @@ namespace cymeTia.Tests
             Assert.Contains("Button #MakePaymentButton \"Pay ¤2,000.00\"", cart);
         }
 
+        // Issue 47.2 and 47.3: a split shares a line's discount between the two lines; a new price lowers it to that price.
+        [Theory]
+        [InlineData("tap Split\nscreen\n", "¤3,000.00", "Pay ¤8,600.00")]
+        [InlineData("pick recycler_view 0\nscreen\npick dialog 2\nscreen\ntype \"Price\" 15000\n", "¤0.00", "Pay ¤2,000.00")]
+        public void ASplitOrANewPriceKeepsTheLinesDiscountWithinItsPrice(string action, string line, string pay)
+        {
+            var output = HostRun.Run(HostRun.ToCart + "pick recycler_view 0\nscreen\npick dialog 0\nscreen\ntap increase_button\ntap DialogPositiveButton\n" +
+                "screen\npick recycler_view 0\nscreen\npick dialog 1\nscreen\ntype \"Discount\" 50000\ntap DialogPositiveButton\nscreen\n" + action +
+                "tap DialogPositiveButton\nquit\n", service.Url);
+
+            var cart = output.After("tap DialogPositiveButton");
+            Assert.Contains("TextView #totalPriceLabel_textview \"" + line + "\"", cart);
+            Assert.Contains("Button #MakePaymentButton \"" + pay + "\"", cart);
+        }
+
         // Issue 30.4: a rate saved in Settings > Payment taxes the open order that has no lines yet.
         [Fact]
         public void ASavedRateTaxesTheOpenOrderWithoutLines()
