@@ -225,6 +225,22 @@ namespace cymeTia.Tests
             Assert.DoesNotContain("Void Card Payment", voided);
         }
 
+        // Issue 48.2: an MP200 reader saved first, then a CP100: a payment on the CP100 is voided through the CP100.
+        [Fact]
+        public void ACardPaymentOnTheSecondReaderIsVoidedThroughIt()
+        {
+            var output = HostRun.Run(ToCardAmount.Replace("tap AddButton\n", "tap AddButton\nscreen\npick recycler_view 2\nscreen\npick recycler_view 0\n" +
+                "screen\ntype \"Name\" MP200 0042\ntype \"Address\" 00:11:22:33:44:56\nmenu Save\nscreen\ntap AddButton\n") +
+                OnTheReader.Replace("pick recycler_view 0", "pick recycler_view 1") + "tap DialogPositiveButton\nscreen\ntap DoneButton\nmenu home\n" +
+                "pick recycler_view 2\nscreen\npick recycler_view 1\nscreen\nmenu Refund\nscreen\npick recycler_view 2\nscreen\n" +
+                "type \"Reason\" card test\nscreen\nscreen\ntap DialogPositiveButton\nscreen\nquit\n", service.Url);
+
+            Assert.Contains("Processing on CP100S 7781", output);
+            var voided = output.After("type \"Reason\" card test");
+            Assert.Contains("(voided)", voided);
+            Assert.DoesNotContain("Void Card Payment", voided);
+        }
+
         // An amount the reader's issuer declines shows the failure with the reader's reason; its button tries again.
         [Fact]
         public void ACardPaymentTheIssuerDeclinesShowsTheReadersReason()

@@ -59,7 +59,7 @@ namespace cyleTec.ViewModels
         {
             var request = this.Request;
             if (request != null && request.Transaction != null && request.PaymentType != null)
-                this.Payment = request.Transaction.AddPayment(request.PaymentType, this.Amount, this.Reference);
+                this.Payment = request.Transaction.AddPayment(request.PaymentType, this.Amount, this.Reference, null, this.Reader != null ? this.Reader.Name : null);
         }
 
         /// <summary>

@@ -171,7 +171,7 @@ namespace cyleTec.ViewModels
 
         /// <summary>
         /// A voided order's payments taken on a card reader are voided on the reader first: each
-        /// opens the card void dialog with the register's card reader, one after the other. False
+        /// opens the card void dialog with the card reader that took it, one after the other. False
         /// once one is not voided (the reader refused it): the order is then left as it was.
         /// </summary>
         private async System.Threading.Tasks.Task<bool> VoidCardPaymentsAsync()
@@ -179,12 +179,13 @@ namespace cyleTec.ViewModels
             var order = this.OrderViewModel.Order;
             var cardTypes = (await LocalStore.GetAllAsync<PaymentType>()).Where(o => o.Kind == PaymentType.IntegratedCardKind).Select(o => o.Id).ToList();
             var payments = (await LocalStore.GetAllAsync<Payment>()).Where(o => o.OrderId == order.Id && cardTypes.Contains(o.PaymentTypeId)).ToList();
-            var reader = (await HardwareSettings.LoadAsync()).Devices.FirstOrDefault(o => o.Kind == "card_reader");
+            var readers = (await HardwareSettings.LoadAsync()).Devices.Where(o => o.Kind == "card_reader").ToList();
 
             var presenter = ServiceProvider.GetService<IPresenterService>().GetPresenter<IDialogPresenter>();
             foreach (var payment in payments)
             {
-                var session = new CardPaymentSession(null, payment.Amount) { Payment = payment, Reader = reader };
+                // a payment that names no reader of the settings (taken before readers were kept) goes to the first
+                var session = new CardPaymentSession(null, payment.Amount) { Payment = payment, Reader = readers.FirstOrDefault(o => o.Name == payment.Reader) ?? readers.FirstOrDefault() };
                 var closed = new System.Threading.Tasks.TaskCompletionSource<bool>();
 
                 // the void's form is gone first, and the presenter takes no dialog within 0.7 s of the last (the void before)

@@ -132,11 +132,11 @@ namespace cyleTec.ViewModels
 
         /// <summary>
         /// Takes a payment: at most what is due is applied to the order, the rest of what was
-        /// tendered is change; a signed payment keeps the signature. Nothing tendered on an edited order paid over its
+        /// tendered is change; a signed payment keeps the signature, a card reader's the reader. Nothing tendered on an edited order paid over its
         /// total gives the difference back (a payment below zero, its change). Returns the payment, or null when
         /// nothing is due.
         /// </summary>
-        public Payment AddPayment(PaymentType paymentType, decimal tendered, string reference, byte[] signature = null)
+        public Payment AddPayment(PaymentType paymentType, decimal tendered, string reference, byte[] signature = null, string reader = null)
         {
             decimal due = this.TotalAmount - this.PaidAmount;
             if (paymentType == null || tendered < 0 || (tendered > 0 ? due <= 0 : due >= 0))
@@ -154,6 +154,7 @@ namespace cyleTec.ViewModels
             payment.Change = tendered - applied;
             payment.Reference = reference;
             payment.Signature = signature;
+            payment.Reader = reader;
             payment.CreatedDate = DateTime.UtcNow;
 
             this.Payments.Add(payment);

@@ -88,6 +88,16 @@ namespace cyleTec.DomainModels.Commerce
             set { SetValue(SignaturePropertyMetadata, value); }
         }
 
+        public static EntityProperty ReaderPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<Payment, string>("Reader", true));
+        /// <summary>
+        /// The card reader that took a card payment (its name in the hardware settings): the payment is voided on it.
+        /// </summary>
+        public string Reader
+        {
+            get { return (string)GetValue(ReaderPropertyMetadata); }
+            set { SetValue(ReaderPropertyMetadata, value); }
+        }
+
         public override string ToString()
         {
             return this.Name;
