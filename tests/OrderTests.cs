@@ -2,6 +2,7 @@ using System;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using cyleTec.Data;
 using cyleTec.DomainModels;
@@ -213,6 +214,31 @@ namespace cymeTia.Tests
                 "tap DialogPositiveButton\ntap DoneButton\nquit\n", service.Url);
 
             Assert.Contains("Button #CartButton \"Cart (1) ¤29,500.00\"", output.After("tap DoneButton"));
+        }
+
+        // Issue 48.1: a sale (Americano, Croissant: 60,300) synced, then two paid edits with no Sync between (a second Americano,
+        // then the Croissant removed) and a Sync: the service's order has no Croissant line and the device shows 63,600. On a
+        // service of its own, as the sync adds an order there.
+        [Fact]
+        public void ALineRemovedInASecondPaidEditIsDeletedOnTheService()
+        {
+            using (var own = new RemoteService())
+            {
+                const string toOrder = "menu home\npick recycler_view 2\nscreen\npick recycler_view 1\nscreen\nmenu \"Edit Order\"\nscreen\n";
+                var output = HostRun.Run(HostRun.ToMainScreen + "pick recycler_view 0\ntap DoneButton\nmenu Coffee\nscreen\npick recycler_view 1\n" +
+                    "pick recycler_view 0\ntap CartButton\ntap MakePaymentButton\npick recycler_view 0\ntype \"Amount\" 60300\ntap DialogPositiveButton\n" +
+                    "tap DoneButton\nmenu home\ntap SyncButton\n" + toOrder + "pick recycler_view 0\nscreen\npick dialog 0\nscreen\ntap increase_button\n" +
+                    "tap DialogPositiveButton\nscreen\ntap MakePaymentButton\npick recycler_view 0\ntype \"Amount\" 30800\ntap DialogPositiveButton\n" +
+                    "tap DoneButton\n" + toOrder + "pick recycler_view 1\nscreen\npick dialog 0\nscreen\ntap decrease_button\ntap DialogPositiveButton\n" +
+                    "screen\ntap MakePaymentButton\ntap DoneButton\nmenu home\ntap SyncButton\nmenu home\npick recycler_view 2\nscreen\npick recycler_view 1\n" +
+                    "screen\nquit\n", own.Url);
+
+                var id = Regex.Match(own.Get("api/Order?$orderby=CreatedDate%20desc&$top=1"), "\"Id\":\"([^\"]+)\"").Groups[1].Value;
+                var lines = own.Get("api/OrderDetail?$filter=OrderId%20eq%20guid'" + id + "'");
+                Assert.Contains("\"Title\":\"Americano\"", lines);
+                Assert.DoesNotContain("Croissant", lines);
+                Assert.Matches("TextView \"Total\"\\s+TextView \"¤63,600.00\"", output.After("pick recycler_view 1"));
+            }
         }
 
         // Issue 19.5: Print Receipt of a stored order (an Americano with its 2,000 packaging) on a 58 mm network printer,

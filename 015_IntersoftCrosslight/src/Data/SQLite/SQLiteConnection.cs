@@ -97,11 +97,19 @@ namespace Intersoft.Crosslight.Data.SQLite
         }
 
         /// <summary>
-        /// Inserts an object (a deleted-pending row of the same key is replaced). Returns the number of rows written.
+        /// Inserts an object (a deleted-pending row of the same key is replaced); with synchronization on, a row of the key
+        /// that is not a pending addition (the server has it) is written again as modified. Returns the number of rows written.
         /// </summary>
         public int Insert(object item, SqliteConflictResolution conflictResolution)
         {
-            return this.Write(item, conflictResolution, EntityState.Added, this.EnableSynchronization);
+            TableMapping mapping = TableMapping.Get(item.GetType());
+            lock (this._lock)
+            {
+                bool known = this.EnableSynchronization && mapping.Keys.Count > 0 && this._connection.ExecuteScalar<int>("SELECT COUNT(*) FROM " + TableMapping.Quote(mapping.TableName) +
+                    " WHERE " + KeyCondition(mapping) + " AND NOT (" + TableMapping.Quote(TableMapping.PendingColumn) + " = 1 AND " + TableMapping.Quote(TableMapping.StateColumn) + " = ?)",
+                    mapping.Keys.Select(o => TableMapping.ToStored(o.GetValue(item))).Concat(new object[] { (long)EntityState.Added }).ToArray()) > 0;
+                return this.Write(item, conflictResolution, known ? EntityState.Modified : EntityState.Added, this.EnableSynchronization);
+            }
         }
 
         /// <summary>
