@@ -350,9 +350,9 @@ namespace cyleTec.ViewModels
         /// </summary>
         public void LineChanged(OrderDetail line)
         {
-            RebuildItems();
             this.FocusedCart = line;
             Refresh();
+            RebuildItems();
             OnPropertyChanged("ScrollToFocused");
         }
 
