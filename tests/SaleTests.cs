@@ -55,6 +55,16 @@ namespace cymeTia.Tests
             Assert.Contains("fragments: CollectionListFragment", output.After("menu Sets"));
         }
 
+        // Issue 52.2: the extra picked for the last product, picked again for the next, is added to it too.
+        [Fact]
+        public void TheSameExtraPickedForTheNextProductIsAdded()
+        {
+            var output = HostRun.Run(HostRun.ToMainScreen + "pick recycler_view 0\npick recycler_view 1\ntap DoneButton\n" +
+                "pick recycler_view 0\npick recycler_view 1\ntap DoneButton\nquit\n", service.Url);
+
+            Assert.Contains("Button #CartButton \"Cart (2) ¤74,600.00\"", output.After("tap DoneButton"));
+        }
+
         // Issue 30.1: the product list shown again after the side menu's Orders keeps its cart button up to date.
         [Fact]
         public void TheCartButtonFollowsTheOrderAfterAnotherScreen()

@@ -75,6 +75,7 @@ namespace cyleTec.ViewModels
         protected void Load(Product product, IEnumerable<ModifierGroup> groups)
         {
             _chosen.Clear();
+            this.SelectedItem = null;
             _product = product;
             this.ModifierGroups = groups != null ? groups.ToList() : new List<ModifierGroup>();
             LoadModifier(0);
