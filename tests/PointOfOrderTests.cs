@@ -86,12 +86,18 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #TextLabel \"Poo Orders\"", output.After("pick recycler_view 6"));
         }
 
+        // The kitchen display stand-in listening on PORT.
+        private static Process StartKitchenDisplay(int port)
+        {
+            var dll = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../stubs/KitchenDisplay/bin/Debug/net10.0/KitchenDisplay.dll"));
+            return Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" --port " + port) { RedirectStandardOutput = true, UseShellExecute = false });
+        }
+
         [Fact]
         public void FiredItemsReachTheKitchenDisplay()
         {
             int port = FreePort();
-            var dll = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../stubs/KitchenDisplay/bin/Debug/net10.0/KitchenDisplay.dll"));
-            using (var kitchen = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" --port " + port) { RedirectStandardOutput = true, UseShellExecute = false }))
+            using (var kitchen = StartKitchenDisplay(port))
             {
                 HostRun.Run(HostRun.ToMainScreen + AddHardware(4, "Kitchen", port) +
                     "pick recycler_view 0\ntap DoneButton\ntap CartButton\npick recycler_view 0\nback\ntap Fire\nscreen\nquit\n", service.Url);
@@ -100,6 +106,23 @@ namespace cymeTia.Tests
 
                 var shown = kitchen.StandardOutput.ReadToEnd();
                 Assert.Contains("== FIRE\n1 x Americano", shown);
+            }
+        }
+
+        // Issue 52.3: a kitchen display saved with "Connect automatically" is connected at the next start.
+        [Fact]
+        public void AKitchenDisplayIsConnectedAfterARestart()
+        {
+            int port = FreePort();
+            var data = Path.Combine(Path.GetTempPath(), "cymeTia-test-" + Guid.NewGuid().ToString("N"));
+            using (var kitchen = StartKitchenDisplay(port))
+            {
+                HostRun.Run(HostRun.ToMainScreen + AddHardware(4, "Hot Bar Screen", port) + "quit\n", service.Url, data);
+                var output = HostRun.Run("type PasswordTextField 1234\ntap LoginButton\npick recycler_view 0\ntap Button1\ntap Button2\n" +
+                    "tap Button3\ntap Button4\ntap StatusButton\nquit\n", service.Url, data);
+                kitchen.Kill(true);
+
+                Assert.Contains("TextView #TextLabel \"Hot Bar Screen\"\n                      TextView #DetailTextLabel \"Connected\"", output.After("tap StatusButton"));
             }
         }
     }

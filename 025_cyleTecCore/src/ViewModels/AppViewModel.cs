@@ -235,16 +235,25 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// Connects the devices saved with "Connect automatically" through the peripheral service, as Connect All does.
+        /// Connects the devices saved with "Connect automatically" through the peripheral service, as Connect All does;
+        /// a kitchen display through the socket service (the peripheral service has no adapter for its name), as Fire
+        /// does: one that does not answer (the socket service throws) stays not connected.
         /// </summary>
-        private static async void ConnectAutomatically()
+        private async void ConnectAutomatically()
         {
             var peripherals = ServiceProvider.GetService<Intersoft.Crosslight.Services.Connectivity.Peripheral.IPeripheralService>();
             if (peripherals == null)
                 return;
 
             foreach (var device in (await Data.HardwareSettings.LoadAsync()).Devices.Where(o => o.AutoConnect))
-                await peripherals.ConnectAsync(device.ToPeripheralDevice());
+                try
+                {
+                    await (device.Kind == ApplicationServices.PointOfOrderService.KitchenDisplayKind ? ServiceProvider.GetService<Intersoft.Crosslight.Services.Connectivity.Peripheral.ISocketService>() : peripherals).ConnectAsync(device.ToPeripheralDevice());
+                }
+                catch (Exception ex)
+                {
+                    this.Logger.Error(ex.ToString());
+                }
         }
 
         /// <summary>
