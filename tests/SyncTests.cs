@@ -9,7 +9,7 @@ namespace cymeTia.Tests
 {
     // The sync with the remote service: a sync after a sale and one with nothing new end without an error; a sync that
     // fails (the service stopped) is logged with its message, and the next start signs in and uploads the sale; one the
-    // service refuses shows and logs its failure.
+    // service refuses shows and logs its failure; a deletion it sent is no longer pending.
     public class SyncTests : IClassFixture<RemoteService>
     {
         private const string Sale = "pick recycler_view 0\ntap DoneButton\ntap CartButton\ntap MakePaymentButton\npick recycler_view 0\n" +
@@ -71,6 +71,21 @@ namespace cymeTia.Tests
             var failed = output.After("tap \"Synchronize now\"");
             Assert.Contains("message: Connection refused", failed);
             Assert.DoesNotContain("Synchronized.", failed);
+        }
+
+        // Issue 51: a deletion (a saved cart deleted after it went up) is no longer pending after the Sync that sent it, and
+        // the deleted cart stays deleted on the device.
+        [Fact]
+        public void ADeletionIsNoLongerPendingAfterTheSyncThatSentIt()
+        {
+            var output = HostRun.Run(HostRun.ToCart + "menu \"Save Cart\"\nscreen\ntap SaveButton\nscreen\nmenu home\ntap SyncButton\nback\ntap CartButton\n" +
+                "menu \"Delete Cart\"\nscreen\npick recycler_view 0\nscreen\nback\nmenu home\nmenu home\ntap SyncButton\nmenu home\npick recycler_view 7\nscreen\n" +
+                "pick recycler_view 0\nback\nback\ntap CartButton\nmenu \"Retrieve Cart\"\nquit\n", service.Url);
+
+            var pending = output.After("pick recycler_view 0");
+            Assert.Contains("fragments: PendingChangesFragment", pending);
+            Assert.DoesNotContain("#TextLabel \"Order", pending);
+            Assert.DoesNotContain("#TextLabel", output.After("menu \"Retrieve Cart\""));
         }
 
         // Issue 28.2: the service answers 500 with a body that is no sync result; the sync shows and logs that failure.

@@ -80,15 +80,7 @@ namespace RemoteService
             fullTypeName = fullTypeName.Split(',')[0].Trim();
             string typeName = PlainName(fullTypeName);
 
-            var values = new JsonObject();
-            foreach (var property in entity)
-            {
-                if (property.Key.StartsWith("$", StringComparison.Ordinal))
-                    continue;
-                if (property.Value == null || property.Value is JsonValue)
-                    values[property.Key] = property.Value == null ? null : property.Value.DeepClone();
-            }
-
+            var values = PlainValues(entity);
             string id = values["Id"] != null ? values["Id"].ToString() : null;
             if (string.IsNullOrEmpty(id))
                 throw new InvalidDataException("An entity of type " + typeName + " has no Id.");
@@ -117,6 +109,21 @@ namespace RemoteService
 
                 return record;
             }
+        }
+
+        /// <summary>An uploaded entity's plain values (no type name, no nested objects or lists).</summary>
+        public static JsonObject PlainValues(JsonObject entity)
+        {
+            var values = new JsonObject();
+            foreach (var property in entity)
+            {
+                if (property.Key.StartsWith("$", StringComparison.Ordinal))
+                    continue;
+                if (property.Value == null || property.Value is JsonValue)
+                    values[property.Key] = property.Value == null ? null : property.Value.DeepClone();
+            }
+
+            return values;
         }
 
         /// <summary>Removes the record of the type (full name) and key, if the store has it.</summary>

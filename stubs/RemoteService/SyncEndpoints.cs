@@ -14,8 +14,9 @@ namespace RemoteService
     /// <summary>
     /// Takes a SynchronizationRequest (Entities, SaveOptions, SynchronizationInfo) and answers a
     /// SynchronizationResult. In the modes "TwoWay" and "FromClient" the uploaded entities (each
-    /// with its "$type") are stored, replacing those with the same Id (removed when sent deleted). In "TwoWay" and
-    /// "FromServer" the records of SynchronizationInfo.SyncTypes that changed since its
+    /// with its "$type") are stored, replacing those with the same Id (removed when sent deleted, and then answered back
+    /// with its values as sent among the FetchedEntities of a fetch: the client ends its pending deletion). In "TwoWay"
+    /// and "FromServer" the records of SynchronizationInfo.SyncTypes that changed since its
     /// LastSyncDate (all of them without one) are returned as FetchedEntities, one page of
     /// PageSize at PageIndex when PageSize is above 0, with the total in TotalItemCount (0 when not paged). The dates
     /// answered are the service's: LastSyncingDate is the one the client sends back next time.
@@ -69,6 +70,7 @@ namespace RemoteService
             DateTime syncing = new DateTime(started.Ticks - started.Ticks % TimeSpan.TicksPerSecond, DateTimeKind.Utc).AddSeconds(-1);
 
             var saved = new JsonArray();
+            var deleted = new List<JsonObject>();
             int savedCount = 0;
             DateTime savedDate = started;
             if (save)
@@ -90,6 +92,7 @@ namespace RemoteService
                     if ((string)(entity["EntityAspect"] as JsonObject)?["EntityState"] == "Deleted")
                     {
                         store.Delete(TypeNameOf(entity), entity["Id"].ToString());
+                        deleted.Add(store.ToJson(new StoredRecord { FullTypeName = TypeNameOf(entity), Values = EntityStore.PlainValues(entity) }, true));
                         savedCount++;
                         continue;
                     }
@@ -134,6 +137,9 @@ namespace RemoteService
 
                     paged.Add(new JsonObject { ["Type"] = group.Key, ["Count"] = group.Count() });
                 }
+
+                foreach (var entity in deleted)
+                    fetched.Add(entity);
             }
 
             return new JsonObject

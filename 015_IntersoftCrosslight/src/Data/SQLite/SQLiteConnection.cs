@@ -16,7 +16,7 @@ namespace Intersoft.Crosslight.Data.SQLite
     /// <remarks>
     /// When <see cref="EnableSynchronization"/> is on, every row that is written is kept as a pending change (with the entity
     /// state it was written in) until <see cref="FinalizeSynchronization"/> replaces the pending rows with the synchronized ones;
-    /// a deleted row stays as a pending deletion until then.
+    /// a deleted row stays as a pending deletion until then (the synchronized item of its key then removes it).
     /// </remarks>
     public class SQLiteConnection : IDisposable
     {
@@ -241,8 +241,8 @@ namespace Intersoft.Crosslight.Data.SQLite
         }
 
         /// <summary>
-        /// Ends a synchronization: removes the pending rows that were sent and stores the items that the server gave back as synchronized rows.
-        /// Returns the number of rows written.
+        /// Ends a synchronization: removes the pending rows that were sent and stores the items that the server gave back as synchronized rows;
+        /// an item given back deleted, or for a pending deletion (the deletion went up), removes its row. Returns the number of rows written.
         /// </summary>
         public int FinalizeSynchronization(IEnumerable pendingChanges, IEnumerable finalItems)
         {
@@ -269,9 +269,12 @@ namespace Intersoft.Crosslight.Data.SQLite
                         foreach (object item in finalItems)
                         {
                             IEntity entity = item as IEntity;
-                            if (entity != null && entity.EntityAspect.EntityState == EntityState.Deleted)
-                                count += this._connection.Execute("DELETE FROM " + TableMapping.Quote(TableMapping.Get(item.GetType()).TableName) + " WHERE " + KeyCondition(TableMapping.Get(item.GetType())),
-                                    TableMapping.Get(item.GetType()).Keys.Select(o => TableMapping.ToStored(o.GetValue(item))).ToArray());
+                            TableMapping mapping = TableMapping.Get(item.GetType());
+                            object[] keys = mapping.Keys.Select(o => TableMapping.ToStored(o.GetValue(item))).ToArray();
+                            if ((entity != null && entity.EntityAspect.EntityState == EntityState.Deleted) || (keys.Length > 0 && this._connection.ExecuteScalar<int>("SELECT COUNT(*) FROM " +
+                                    TableMapping.Quote(mapping.TableName) + " WHERE " + KeyCondition(mapping) + " AND " + TableMapping.Quote(TableMapping.StateColumn) + " = ?",
+                                    keys.Concat(new object[] { (long)EntityState.Deleted }).ToArray()) > 0))
+                                count += this._connection.Execute("DELETE FROM " + TableMapping.Quote(mapping.TableName) + " WHERE " + KeyCondition(mapping), keys);
                             else
                                 count += this.Write(item, SqliteConflictResolution.Replace, EntityState.Unchanged, false);
                         }
