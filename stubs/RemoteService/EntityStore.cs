@@ -80,7 +80,15 @@ namespace RemoteService
             fullTypeName = fullTypeName.Split(',')[0].Trim();
             string typeName = PlainName(fullTypeName);
 
-            var values = PlainValues(entity);
+            var values = new JsonObject();
+            foreach (var property in entity)
+            {
+                if (property.Key.StartsWith("$", StringComparison.Ordinal))
+                    continue;
+                if (property.Value == null || property.Value is JsonValue)
+                    values[property.Key] = property.Value == null ? null : property.Value.DeepClone();
+            }
+
             string id = values["Id"] != null ? values["Id"].ToString() : null;
             if (string.IsNullOrEmpty(id))
                 throw new InvalidDataException("An entity of type " + typeName + " has no Id.");
@@ -109,21 +117,6 @@ namespace RemoteService
 
                 return record;
             }
-        }
-
-        /// <summary>An uploaded entity's plain values (no type name, no nested objects or lists).</summary>
-        public static JsonObject PlainValues(JsonObject entity)
-        {
-            var values = new JsonObject();
-            foreach (var property in entity)
-            {
-                if (property.Key.StartsWith("$", StringComparison.Ordinal))
-                    continue;
-                if (property.Value == null || property.Value is JsonValue)
-                    values[property.Key] = property.Value == null ? null : property.Value.DeepClone();
-            }
-
-            return values;
         }
 
         /// <summary>Removes the record of the type (full name) and key, if the store has it.</summary>

@@ -15,7 +15,7 @@ namespace RemoteService
     /// Takes a SynchronizationRequest (Entities, SaveOptions, SynchronizationInfo) and answers a
     /// SynchronizationResult. In the modes "TwoWay" and "FromClient" the uploaded entities (each
     /// with its "$type") are stored, replacing those with the same Id (removed when sent deleted, and then answered back
-    /// with its values as sent among the FetchedEntities of a fetch: the client ends its pending deletion). In "TwoWay"
+    /// as sent, deleted, among the FetchedEntities of a fetch: the client ends its pending deletion). In "TwoWay"
     /// and "FromServer" the records of SynchronizationInfo.SyncTypes that changed since its
     /// LastSyncDate (all of them without one) are returned as FetchedEntities, one page of
     /// PageSize at PageIndex when PageSize is above 0, with the total in TotalItemCount (0 when not paged). The dates
@@ -92,7 +92,7 @@ namespace RemoteService
                     if ((string)(entity["EntityAspect"] as JsonObject)?["EntityState"] == "Deleted")
                     {
                         store.Delete(TypeNameOf(entity), entity["Id"].ToString());
-                        deleted.Add(store.ToJson(new StoredRecord { FullTypeName = TypeNameOf(entity), Values = EntityStore.PlainValues(entity) }, true));
+                        deleted.Add((JsonObject)entity.DeepClone());
                         savedCount++;
                         continue;
                     }
