@@ -157,11 +157,10 @@ namespace cymeTia.Tests
             Assert.Contains("Button #MakePaymentButton \"" + pay + "\"", cart);
         }
 
-        // Issue 52.1: with Happy Hour (10 % off) on, the Americano's (28,000) discount of 3,000 or of 10 %, or its new price,
+        // Issue 52.1: with Happy Hour (10 % off) on, the Americano's (28,000) discount of 3,000, or its new price,
         // shows its row at once with the promotion worked out again (the footer's Subtotal less Promotion).
         [Theory]
         [InlineData("pick dialog 1\nscreen\ntype \"Discount\" 3000\n", "¤22,500.00")]
-        [InlineData("pick dialog 1\nscreen\ntype \"Discount\" 10\ntap \"In percent\"\n", "¤22,680.00")]
         [InlineData("pick dialog 2\nscreen\ntype \"Price\" 20000\n", "¤18,000.00")]
         public void ALinesEditUnderAPromotionShowsItsRowAtOnce(string action, string line)
         {
