@@ -105,9 +105,8 @@ namespace Intersoft.Crosslight.Data.SQLite
             TableMapping mapping = TableMapping.Get(item.GetType());
             lock (this._lock)
             {
-                bool known = this.EnableSynchronization && mapping.Keys.Count > 0 && this._connection.ExecuteScalar<int>("SELECT COUNT(*) FROM " + TableMapping.Quote(mapping.TableName) +
-                    " WHERE " + KeyCondition(mapping) + " AND NOT (" + TableMapping.Quote(TableMapping.PendingColumn) + " = 1 AND " + TableMapping.Quote(TableMapping.StateColumn) + " = ?)",
-                    mapping.Keys.Select(o => TableMapping.ToStored(o.GetValue(item))).Concat(new object[] { (long)EntityState.Added }).ToArray()) > 0;
+                bool known = this.EnableSynchronization && HasRow(mapping, KeyValues(mapping, item),
+                    "NOT (" + TableMapping.Quote(TableMapping.PendingColumn) + " = 1 AND " + TableMapping.Quote(TableMapping.StateColumn) + " = ?)", EntityState.Added);
                 return this.Write(item, conflictResolution, known ? EntityState.Modified : EntityState.Added, this.EnableSynchronization);
             }
         }
@@ -136,7 +135,7 @@ namespace Intersoft.Crosslight.Data.SQLite
             if (set.Length == 0)
                 return 0;
 
-            args.AddRange(mapping.Keys.Select(o => TableMapping.ToStored(o.GetValue(item))));
+            args.AddRange(KeyValues(mapping, item));
             lock (this._lock)
                 return this._connection.Execute("UPDATE " + TableMapping.Quote(mapping.TableName) + " SET " + set + " WHERE " + KeyCondition(mapping), args.ToArray());
         }
@@ -149,7 +148,7 @@ namespace Intersoft.Crosslight.Data.SQLite
         {
             TableMapping mapping = TableMapping.Get(item.GetType());
             RequireKey(mapping);
-            object[] keys = mapping.Keys.Select(o => TableMapping.ToStored(o.GetValue(item))).ToArray();
+            object[] keys = KeyValues(mapping, item);
 
             lock (this._lock)
             {
@@ -259,8 +258,7 @@ namespace Intersoft.Crosslight.Data.SQLite
                             TableMapping mapping = TableMapping.Get(item.GetType());
                             RequireKey(mapping);
                             this._connection.Execute("DELETE FROM " + TableMapping.Quote(mapping.TableName) + " WHERE " + KeyCondition(mapping) + " AND " +
-                                TableMapping.Quote(TableMapping.PendingColumn) + " = 1",
-                                mapping.Keys.Select(o => TableMapping.ToStored(o.GetValue(item))).ToArray());
+                                TableMapping.Quote(TableMapping.PendingColumn) + " = 1", KeyValues(mapping, item));
                         }
                     }
 
@@ -270,10 +268,9 @@ namespace Intersoft.Crosslight.Data.SQLite
                         {
                             IEntity entity = item as IEntity;
                             TableMapping mapping = TableMapping.Get(item.GetType());
-                            object[] keys = mapping.Keys.Select(o => TableMapping.ToStored(o.GetValue(item))).ToArray();
-                            if ((entity != null && entity.EntityAspect.EntityState == EntityState.Deleted) || (keys.Length > 0 && this._connection.ExecuteScalar<int>("SELECT COUNT(*) FROM " +
-                                    TableMapping.Quote(mapping.TableName) + " WHERE " + KeyCondition(mapping) + " AND " + TableMapping.Quote(TableMapping.StateColumn) + " = ?",
-                                    keys.Concat(new object[] { (long)EntityState.Deleted }).ToArray()) > 0))
+                            object[] keys = KeyValues(mapping, item);
+                            if ((entity != null && entity.EntityAspect.EntityState == EntityState.Deleted) ||
+                                HasRow(mapping, keys, TableMapping.Quote(TableMapping.StateColumn) + " = ?", EntityState.Deleted))
                                 count += this._connection.Execute("DELETE FROM " + TableMapping.Quote(mapping.TableName) + " WHERE " + KeyCondition(mapping), keys);
                             else
                                 count += this.Write(item, SqliteConflictResolution.Replace, EntityState.Unchanged, false);
@@ -413,6 +410,23 @@ namespace Intersoft.Crosslight.Data.SQLite
         private static string KeyCondition(TableMapping mapping)
         {
             return string.Join(" AND ", mapping.Keys.Select(o => TableMapping.Quote(o.Name) + " = ?"));
+        }
+
+        /// <summary>
+        /// The stored values of an object's key, in the order of <see cref="KeyCondition"/>.
+        /// </summary>
+        private static object[] KeyValues(TableMapping mapping, object item)
+        {
+            return mapping.Keys.Select(o => TableMapping.ToStored(o.GetValue(item))).ToArray();
+        }
+
+        /// <summary>
+        /// Whether a row of the key is stored that meets the condition, whose one parameter is the state.
+        /// </summary>
+        private bool HasRow(TableMapping mapping, object[] keys, string condition, EntityState state)
+        {
+            return keys.Length > 0 && this._connection.ExecuteScalar<int>("SELECT COUNT(*) FROM " + TableMapping.Quote(mapping.TableName) + " WHERE " +
+                KeyCondition(mapping) + " AND " + condition, keys.Concat(new object[] { (long)state }).ToArray()) > 0;
         }
 
         private static string NotDeleted()
