@@ -43,8 +43,7 @@ namespace cymeTia.Tests
             var data = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "cymeTia-test-" + System.Guid.NewGuid().ToString("N"));
             var first = HostRun.Run(HostRun.ToCart + "menu home\nmenu home\npick recycler_view 4\nscreen\n" +
                 "pick recycler_view 1\nscreen\ntype \"Tax (%)\" 5\nmenu Save\nscreen\nquit\n", service.Url, data);
-            var output = HostRun.Run("type PasswordTextField 1234\ntap LoginButton\npick recycler_view 0\ntap Button1\ntap Button2\n" +
-                "tap Button3\ntap Button4\npick recycler_view 0\ntap DoneButton\ntap CartButton\nquit\n", service.Url, data);
+            var output = HostRun.Run(HostRun.SignInAgain + "pick recycler_view 0\ntap DoneButton\ntap CartButton\nquit\n", service.Url, data);
 
             Assert.Contains("TextView \"Tax (10%)\"\n", first.After("tap CartButton"));
             var cart = output.After("tap CartButton");

@@ -84,8 +84,7 @@ namespace cymeTia.Tests
         {
             var data = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "cymeTia-test-" + Guid.NewGuid().ToString("N"));
             HostRun.Run(ToHardware + AddPrinter + AddScanner + "quit\n", service.Url, data);
-            var output = HostRun.Run("type PasswordTextField 1234\ntap LoginButton\npick recycler_view 0\ntap Button1\ntap Button2\n" +
-                "tap Button3\ntap Button4\nscan CRO\ntap CartButton\n" + Sale + "quit\n", service.Url, data);
+            var output = HostRun.Run(HostRun.SignInAgain + "scan CRO\ntap CartButton\n" + Sale + "quit\n", service.Url, data);
 
             Assert.Contains("TextView #productNameLabel_textview \"Croissant\"", output.After("tap CartButton"));
             Assert.Contains("device Star Micronics: Order ", output.After("tap DialogPositiveButton"));

@@ -18,6 +18,9 @@ namespace cymeTia.Tests
             "tap LoginButton\npick recycler_view 0\npick recycler_view 0\ntap Button1\ntap Button2\ntap Button3\ntap Button4\n" +
             "tap OpenShiftButton\ntype \"Cash in drawer\" 100\ntap DialogPositiveButton\n";
 
+        // A start again on the same data (the shift still open): the password, the first user, the PIN.
+        public const string SignInAgain = "type PasswordTextField 1234\ntap LoginButton\npick recycler_view 0\ntap Button1\ntap Button2\ntap Button3\ntap Button4\n";
+
         // The first product in the cart (Americano), then the cart open.
         public const string ToCart = ToMainScreen + "pick recycler_view 0\ntap DoneButton\ntap CartButton\n";
 

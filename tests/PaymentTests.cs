@@ -53,8 +53,7 @@ namespace cymeTia.Tests
             var data = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "cymeTia-test-" + System.Guid.NewGuid().ToString("N"));
             HostRun.Run(HostRun.ToMainScreen + "menu home\npick recycler_view 4\nscreen\npick recycler_view 0\nscreen\n" +
                 "tap \"Fulfill orders automatically\"\nmenu Save\nscreen\nquit\n", service.Url, data);
-            var output = HostRun.Run("type PasswordTextField 1234\ntap LoginButton\npick recycler_view 0\ntap Button1\ntap Button2\n" +
-                "tap Button3\ntap Button4\npick recycler_view 0\ntap DoneButton\ntap CartButton\ntap MakePaymentButton\nscreen\n" +
+            var output = HostRun.Run(HostRun.SignInAgain + "pick recycler_view 0\ntap DoneButton\ntap CartButton\ntap MakePaymentButton\nscreen\n" +
                 "pick recycler_view 0\nscreen\ntype \"Amount\" 50000\ntap DialogPositiveButton\nquit\n", service.Url, data);
 
             Assert.Contains("\"Fulfill Order\" [x]", output.After("tap MakePaymentButton"));
@@ -183,8 +182,7 @@ namespace cymeTia.Tests
             HostRun.Run(ToCardAmount.Replace("CP100S 7781", "MP200 0042") + OnTheReader + "tap DialogPositiveButton\nscreen\ntap DoneButton\nquit\n", service.Url, data);
             if (forgotten)
                 System.IO.File.Delete(System.IO.Path.Combine(data, "albenix", "approved.json"));
-            return HostRun.Run("type PasswordTextField 1234\ntap LoginButton\npick recycler_view 0\ntap Button1\ntap Button2\ntap Button3\n" +
-                "tap Button4\nmenu home\npick recycler_view 2\nscreen\npick recycler_view 1\nscreen\nmenu Refund\nscreen\npick recycler_view 2\nscreen\n" +
+            return HostRun.Run(HostRun.SignInAgain + "menu home\npick recycler_view 2\nscreen\npick recycler_view 1\nscreen\nmenu Refund\nscreen\npick recycler_view 2\nscreen\n" +
                 "type \"Reason\" card test\nscreen\nscreen\ntap DialogPositiveButton\nscreen\ntap button1\ntap DialogNegativeButton\nback\nmenu home\ntap SyncButton\nquit\n", service.Url, data);
         }
 

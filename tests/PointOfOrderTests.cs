@@ -118,8 +118,7 @@ namespace cymeTia.Tests
             using (var kitchen = StartKitchenDisplay(port))
             {
                 HostRun.Run(HostRun.ToMainScreen + AddHardware(4, "Hot Bar Screen", port) + "quit\n", service.Url, data);
-                var output = HostRun.Run("type PasswordTextField 1234\ntap LoginButton\npick recycler_view 0\ntap Button1\ntap Button2\n" +
-                    "tap Button3\ntap Button4\ntap StatusButton\nquit\n", service.Url, data);
+                var output = HostRun.Run(HostRun.SignInAgain + "tap StatusButton\nquit\n", service.Url, data);
                 kitchen.Kill(true);
 
                 Assert.Contains("TextView #TextLabel \"Hot Bar Screen\"\n                      TextView #DetailTextLabel \"Connected\"", output.After("tap StatusButton"));
