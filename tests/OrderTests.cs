@@ -191,6 +191,20 @@ namespace cymeTia.Tests
             Assert.Contains("message: Choose what to refund.", output.After("tap DialogPositiveButton"));
         }
 
+        // Issue 55.2: a line voided in the cart (the Americano) is not offered for refund; the order's other line is.
+        [Fact]
+        public void AVoidedLineIsNotOfferedForRefund()
+        {
+            var output = HostRun.Run(HostRun.ToMainScreen + "pick recycler_view 0\ntap DoneButton\nmenu Coffee\nscreen\npick recycler_view 1\n" +
+                "screen\npick recycler_view 0\ntap CartButton\npick recycler_view 0\nback\ntap Void\nscreen\ntype \"Reason\" spilled\n" +
+                "tap DialogPositiveButton\ntap MakePaymentButton\npick recycler_view 0\ntype \"Amount\" 50000\ntap DialogPositiveButton\n" +
+                "tap DoneButton\nmenu home\npick recycler_view 2\nscreen\npick recycler_view 1\nscreen\nmenu Refund\nscreen\npick recycler_view 0\nscreen\nquit\n", service.Url);
+
+            var list = output.After("menu Refund");
+            Assert.Contains("Croissant", list);
+            Assert.DoesNotContain("Americano", list);
+        }
+
         // Issue 19.4: an edited order that was paid (117,700) is due only the difference (a second Croissant: 27,500).
         // Issue 29.5: an edit that lowers its total (the Croissant removed: 90,200) completes at once and gives the
         // difference back as change.

@@ -109,6 +109,27 @@ namespace cymeTia.Tests
             }
         }
 
+        // Issue 55.1: Connect All connects a kitchen display (saved without "Connect automatically"), after one where
+        // nothing listens, which stays not connected.
+        [Fact]
+        public void ConnectAllConnectsAKitchenDisplay()
+        {
+            int port = FreePort();
+            const string Add = "tap AddButton\npick recycler_view 4\npick recycler_view 0\ntype \"Name\" {0}\ntype \"Address\" {1}\n" +
+                "type \"Port\" {2}\ntap \"Connect automatically\"\nmenu Save\n";
+            using (var kitchen = StartKitchenDisplay(port))
+            {
+                var output = HostRun.Run(HostRun.ToMainScreen + "menu home\npick recycler_view 4\npick recycler_view 5\n" +
+                    string.Format(Add, "Grill Line Screen", "127.0.0.1", port) + string.Format(Add, "Cold Line Screen", "127.0.0.2", FreePort()) +
+                    "menu \"Connect All\"\nwait 2\nmenu home\nmenu home\npick recycler_view 0\ntap StatusButton\nquit\n", service.Url);
+                kitchen.Kill(true);
+
+                var status = output.After("tap StatusButton");
+                Assert.Contains("TextView #TextLabel \"Grill Line Screen\"\n                      TextView #DetailTextLabel \"Connected\"", status);
+                Assert.Contains("TextView #TextLabel \"Cold Line Screen\"\n                      TextView #DetailTextLabel \"Not connected\"", status);
+            }
+        }
+
         // Issue 52.3: a kitchen display saved with "Connect automatically" is connected at the next start.
         [Fact]
         public void AKitchenDisplayIsConnectedAfterARestart()

@@ -19,7 +19,7 @@ namespace cyleTec.ApplicationServices
 
         /// <summary>
         /// The quantity of each product line of an order still to refund: its quantity less what the
-        /// order's refunds gave back; none of a voided or refunded order.
+        /// order's refunds gave back; none of a voided or refunded order, nor of a voided line.
         /// </summary>
         public async Task<Dictionary<OrderDetail, decimal>> GetRefundableAsync(Order order)
         {
@@ -28,7 +28,7 @@ namespace cyleTec.ApplicationServices
             bool refundable = order.Status != Order.VoidedStatus && order.Status != Order.RefundedStatus;
 
             return order.Details.Where(o => o.ParentId == null).ToDictionary(o => o,
-                o => refundable ? Math.Max(0, o.Quantity + refunded.Where(r => r.RefundedDetailId == o.Id).Sum(r => r.Quantity)) : 0);
+                o => refundable && o.FulfillmentStatus != OrderDetail.CancelStatus ? Math.Max(0, o.Quantity + refunded.Where(r => r.RefundedDetailId == o.Id).Sum(r => r.Quantity)) : 0);
         }
 
         /// <summary>

@@ -1,5 +1,9 @@
+using System;
 using System.Collections.Generic;
+using System.Threading.Tasks;
+using Intersoft.Crosslight;
 using Intersoft.Crosslight.Services.Connectivity;
+using Intersoft.Crosslight.Services.Connectivity.Peripheral;
 
 namespace cyleTec.DomainModels
 {
@@ -75,6 +79,45 @@ namespace cyleTec.DomainModels
                 }
                 return device;
             }
+        }
+
+        /// <summary>
+        /// The service that connects the device: a kitchen display's is the socket service, as Fire sends to it (the
+        /// peripheral service has no adapter for its name); any other device's the peripheral service.
+        /// </summary>
+        private IPeripheralService Service
+        {
+            get
+            {
+                return this.Kind == ApplicationServices.PointOfOrderService.KitchenDisplayKind
+                    ? ServiceProvider.GetService<ISocketService>() : ServiceProvider.GetService<IPeripheralService>();
+            }
+        }
+
+        /// <summary>
+        /// Connects the device through its service; false when it is not connected (a kitchen display that does not
+        /// answer makes the socket service throw: that is logged).
+        /// </summary>
+        public async Task<bool> ConnectAsync()
+        {
+            var service = this.Service;
+            try
+            {
+                return service != null && await service.ConnectAsync(ToPeripheralDevice());
+            }
+            catch (Exception ex)
+            {
+                var logService = ServiceProvider.GetService<ILogService>();
+                if (logService != null)
+                    logService.GetLogger(typeof(HardwareDevice)).Error(ex.ToString());
+                return false;
+            }
+        }
+
+        public async Task<bool> DisconnectAsync()
+        {
+            var service = this.Service;
+            return service != null && await service.DisconnectAsync(ToPeripheralDevice());
         }
 
         public override string ToString()

@@ -235,25 +235,12 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// Connects the devices saved with "Connect automatically" through the peripheral service, as Connect All does;
-        /// a kitchen display through the socket service (the peripheral service has no adapter for its name), as Fire
-        /// does: one that does not answer (the socket service throws) stays not connected.
+        /// Connects the devices saved with "Connect automatically", each through its service, as Connect All does.
         /// </summary>
-        private async void ConnectAutomatically()
+        private static async void ConnectAutomatically()
         {
-            var peripherals = ServiceProvider.GetService<Intersoft.Crosslight.Services.Connectivity.Peripheral.IPeripheralService>();
-            if (peripherals == null)
-                return;
-
             foreach (var device in (await Data.HardwareSettings.LoadAsync()).Devices.Where(o => o.AutoConnect))
-                try
-                {
-                    await (device.Kind == ApplicationServices.PointOfOrderService.KitchenDisplayKind ? ServiceProvider.GetService<Intersoft.Crosslight.Services.Connectivity.Peripheral.ISocketService>() : peripherals).ConnectAsync(device.ToPeripheralDevice());
-                }
-                catch (Exception ex)
-                {
-                    this.Logger.Error(ex.ToString());
-                }
+                await device.ConnectAsync();
         }
 
         /// <summary>

@@ -40,9 +40,8 @@ namespace cyleTec.ViewModels
             if (item == null)
                 return;
 
-            var peripherals = ServiceProvider.GetService<Intersoft.Crosslight.Services.Connectivity.Peripheral.IPeripheralService>();
-            if (peripherals != null && !item.IsConnected)
-                await peripherals.ConnectAsync(item.Device.ToPeripheralDevice());
+            if (!item.IsConnected)
+                await item.Device.ConnectAsync();
 
             OnPropertyChanged("Close");
         }

@@ -76,11 +76,7 @@ namespace cyleTec.Core.ViewModels
             await settings.SaveAsync();
 
             if (device.AutoConnect)
-            {
-                var peripherals = ServiceProvider.GetService<IPeripheralService>();
-                if (peripherals != null)
-                    await peripherals.ConnectAsync(device.ToPeripheralDevice());
-            }
+                await device.ConnectAsync();
         }
     }
 }

@@ -79,22 +79,17 @@ namespace cyleTec.Core.ViewModels
 
         private async void ExecuteConnectAll(object parameter)
         {
-            var peripherals = ServiceProvider.GetService<IPeripheralService>();
-            if (peripherals == null)
-                return;
-
             foreach (var device in this.SourceItems.ToList())
-                await peripherals.ConnectAsync(device.ToPeripheralDevice());
+                await device.ConnectAsync();
         }
 
         private async void ExecuteConnect(object parameter)
         {
             var device = parameter as HardwareDevice ?? this.SelectedItem as HardwareDevice;
-            var peripherals = ServiceProvider.GetService<IPeripheralService>();
 
-            if (device != null && peripherals != null)
+            if (device != null)
             {
-                bool connected = await peripherals.ConnectAsync(device.ToPeripheralDevice());
+                bool connected = await device.ConnectAsync();
                 if (!connected)
                     this.MessagePresenter.Show(string.Format("{0} could not be connected.", device.Name), this.Title);
             }
@@ -106,9 +101,7 @@ namespace cyleTec.Core.ViewModels
             if (device == null)
                 return;
 
-            var peripherals = ServiceProvider.GetService<IPeripheralService>();
-            if (peripherals != null)
-                await peripherals.DisconnectAsync(device.ToPeripheralDevice());
+            await device.DisconnectAsync();
 
             var settings = await HardwareSettings.LoadAsync();
             settings.Devices.RemoveAll(o => o.Kind == device.Kind && o.Address == device.Address && o.Port == device.Port);
