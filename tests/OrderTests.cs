@@ -137,6 +137,27 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #DetailTextLabel \"(¤27,720.00)\"", output.After("back"));
         }
 
+        // Issue 59: the refund that completes an order refunded in parts takes what is left of its discount, tax and
+        // promotions: Americano × 3 less 10,000 (83,400) refunded one at a time (27,133.34 twice, then 29,133.32), and
+        // Americano × 2 and a Croissant with Member Deal (85,600) refunded an Americano (28,898.76), then the rest (56,701.24).
+        private const string RefundOneAmericano = "menu Refund\nscreen\npick recycler_view 1\nscreen\npick recycler_view 0\nscreen\n" +
+            "tap increase_button\ntap DialogPositiveButton\nscreen\ntap DialogPositiveButton\nscreen\n";
+
+        [Theory]
+        [InlineData("pick recycler_view 0\ntap DoneButton\npick recycler_view 0\ntap DoneButton\ntap CartButton\ntap Discount\nscreen\n" +
+            "type \"Discount\" 10000\ntap DialogPositiveButton\n", "83400", RefundOneAmericano + RefundOneAmericano + RefundOneAmericano, "(¤29,133.32)")]
+        [InlineData("pick recycler_view 0\ntap DoneButton\nmenu Coffee\nscreen\npick recycler_view 1\npick recycler_view 0\ntap CartButton\n" +
+            "menu \"Change Customer\"\nscreen\npick recycler_view 0\nscreen\npick recycler_view 0\n", "85600",
+            RefundOneAmericano + "menu Refund\nscreen\npick recycler_view 0\nscreen\npick recycler_view 0\npick recycler_view 1\ntap DialogPositiveButton\nscreen\n", "(¤56,701.24)")]
+        public void RefundsInPartsAddUpToWhatTheOrderCharged(string cart, string paid, string refunds, string last)
+        {
+            var output = HostRun.Run(HostRun.ToMainScreen + "pick recycler_view 0\ntap DoneButton\n" + cart + "screen\ntap MakePaymentButton\npick recycler_view 0\n" +
+                "type \"Amount\" " + paid + "\ntap DialogPositiveButton\ntap DoneButton\nmenu home\npick recycler_view 2\nscreen\npick recycler_view 1\nscreen\n" +
+                refunds + "back\nquit\n", service.Url);
+
+            Assert.Contains("TextView #DetailTextLabel \"" + last + "\"", output.After("back"));
+        }
+
         // Issue 43: an order paid with a promotion (an Americano with Happy Hour, 10 % off: 29,720) keeps it when Orders
         // opens it: its detail and then the list show what was paid, not 32,800.
         [Fact]

@@ -49,8 +49,8 @@ namespace cyleTec.ApplicationServices
             refund.Status = Order.RefundStatus;
             refund.RefundedOrderId = order.Id;
             // each refund of the order has a number of its own: R1001, then R1001-2, R1001-3...
-            int earlier = (await LocalStore.GetAllAsync<Order>()).Count(o => o.RefundedOrderId == order.Id);
-            refund.OrderNumber = "R" + order.OrderNumber + (earlier > 0 ? "-" + (earlier + 1) : string.Empty);
+            var earlier = (await LocalStore.GetAllAsync<Order>()).Where(o => o.RefundedOrderId == order.Id).ToList();
+            refund.OrderNumber = "R" + order.OrderNumber + (earlier.Count > 0 ? "-" + (earlier.Count + 1) : string.Empty);
             refund.CreatedDate = DateTime.UtcNow;
             refund.OutletId = order.OutletId;
             refund.EmployeeId = order.EmployeeId;
@@ -58,6 +58,8 @@ namespace cyleTec.ApplicationServices
             refund.TaxInclusive = order.TaxInclusive;
             refund.TaxPercent = order.TaxPercent;
             refund.Note = reason;
+            // the refund of the last of a line takes what the earlier refunds left of its discount and promotion
+            var before = (await LocalStore.GetAllAsync<OrderDetail>()).Where(o => earlier.Any(r => r.Id == o.OrderId)).ToList();
 
             foreach (var pair in quantities.Where(o => o.Value > 0 && o.Key.ParentId == null))
             {
@@ -66,6 +68,7 @@ namespace cyleTec.ApplicationServices
                     continue;
                 var parts = order.Details.Where(o => o == pair.Key || o.ParentId == pair.Key.Id).ToList();
                 Guid lineId = Guid.NewGuid();
+                bool last = quantity == refundable[pair.Key];
 
                 foreach (var part in parts)
                 {
@@ -82,24 +85,31 @@ namespace cyleTec.ApplicationServices
                     line.Quantity = -quantity;
                     line.UnitPrice = part.UnitPrice;
                     line.OriginalPrice = part.OriginalPrice;
-                    line.DiscountAmount = part.Quantity != 0 ? -part.DiscountAmount * quantity / part.Quantity : 0;
-                    line.PromotionAmount = part.Quantity != 0 ? Math.Round(-part.PromotionAmount * quantity / part.Quantity, 2) : 0;
+                    line.DiscountAmount = last ? -part.DiscountAmount - before.Where(o => o.RefundedDetailId == part.Id).Sum(o => o.DiscountAmount) : part.Quantity != 0 ? -part.DiscountAmount * quantity / part.Quantity : 0;
+                    line.PromotionAmount = last ? -part.PromotionAmount - before.Where(o => o.RefundedDetailId == part.Id).Sum(o => o.PromotionAmount) : part.Quantity != 0 ? Math.Round(-part.PromotionAmount * quantity / part.Quantity, 2) : 0;
                     line.PromotionDetail = part.PromotionDetail;
                     refund.Details.Add(line);
                 }
             }
 
-            // The order's discount: the refunded lines' share of it.
+            // The order's discount: the refunded lines' share of it; the refund of the rest of the order takes what is left of it
+            bool fullRefund = refundable.All(o => o.Value <= (quantities.ContainsKey(o.Key) ? quantities[o.Key] : 0));
             decimal refunded = refund.Details.Sum(o => o.Quantity * o.UnitPrice - o.DiscountAmount);
-            refund.DiscountValue = order.SubTotal != 0 ? Math.Round(order.TotalDiscountAmount * refunded / order.SubTotal, 2) : 0;
+            refund.DiscountValue = fullRefund ? -order.TotalDiscountAmount - earlier.Sum(o => o.TotalDiscountAmount) : order.SubTotal != 0 ? Math.Round(order.TotalDiscountAmount * refunded / order.SubTotal, 2) : 0;
 
             // The order's charges: one by percentage on each refund (of what it gives back), the others
             // with the refund of the rest of the order.
-            bool fullRefund = refundable.All(o => o.Value <= (quantities.ContainsKey(o.Key) ? quantities[o.Key] : 0));
             foreach (var property in order.Properties.Where(o => o.AdditionalCharge != null && (fullRefund || o.AdditionalCharge.IsPercentage)))
                 refund.Properties.Add(new OrderProperty { Id = Guid.NewGuid(), OrderId = refund.Id, Type = property.Type, Name = property.Name, AdditionalChargeId = property.AdditionalChargeId, AdditionalCharge = property.AdditionalCharge });
 
             refund.Recalculate();
+            // and what is left of its tax
+            if (fullRefund)
+            {
+                decimal tax = -order.TotalTaxAmount - earlier.Sum(o => o.TotalTaxAmount);
+                refund.TotalAmount += refund.TaxInclusive ? 0 : tax - refund.TotalTaxAmount;
+                refund.TotalTaxAmount = tax;
+            }
 
             var items = new List<object> { refund };
             items.AddRange(refund.Details);
