@@ -29,7 +29,7 @@ namespace cymeTia.Tests
 
         private const string PooPending = "menu home\npick recycler_view 7\nscreen\npick recycler_view 1\nscreen\n";
 
-        private static int FreePort()
+        internal static int FreePort()
         {
             var listener = new TcpListener(System.Net.IPAddress.Loopback, 0);
             listener.Start();
@@ -87,7 +87,7 @@ namespace cymeTia.Tests
         }
 
         // The kitchen display stand-in listening on PORT.
-        private static Process StartKitchenDisplay(int port)
+        internal static Process StartKitchenDisplay(int port)
         {
             var dll = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../stubs/KitchenDisplay/bin/Debug/net10.0/KitchenDisplay.dll"));
             return Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" --port " + port) { RedirectStandardOutput = true, UseShellExecute = false });

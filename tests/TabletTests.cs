@@ -76,6 +76,24 @@ namespace cymeTia.Tests
             Assert.Contains("fragments: UserDetailFragment", account);
         }
 
+        // Issue 58.3: Settings > Hardware beside the Settings list: a kitchen display added (Connect automatically off) is
+        // listed right after Save, and Connect All connects it.
+        [Fact]
+        public void ADeviceAddedBesideTheSettingsIsListedAndConnectAllConnectsIt()
+        {
+            int port = PointOfOrderTests.FreePort();
+            using (var kitchen = PointOfOrderTests.StartKitchenDisplay(port))
+            {
+                var output = HostRun.Run(HostRun.ToMainScreen + "menu home\npick recycler_view 4\npick recycler_view 5\ntap AddButton\npick recycler_view 4\n" +
+                    "pick recycler_view 0\ntype \"Name\" Grill Line Screen\ntype \"Address\" 127.0.0.1\ntype \"Port\" " + port + "\ntap \"Connect automatically\"\n" +
+                    "menu Save\nmenu \"Connect All\"\nwait 2\nmenu home\nmenu home\npick recycler_view 0\ntap StatusButton\nquit\n", service.Url, device: Tablet);
+                kitchen.Kill(true);
+
+                Assert.Contains("TextView #TextLabel \"Grill Line Screen\"", Nth(output, "menu Save", 1));
+                Assert.Contains("TextView #TextLabel \"Grill Line Screen\"\n                      TextView #DetailTextLabel \"Connected\"", output.After("tap StatusButton"));
+            }
+        }
+
         // Diagnostic: the entries beside the picked one; Pending Changes opens its split, the kinds beside a kind's records,
         // which its Mail action hands to the mail app.
         [Fact]

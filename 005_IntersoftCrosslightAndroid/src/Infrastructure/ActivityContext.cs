@@ -470,6 +470,13 @@ namespace Intersoft.Crosslight.Android.Infrastructure
                     if (navigable != null)
                         OnActivityResult(navigable, resultCode, data);
 
+                    // A hosted master-detail (a tablet's split) reports it to its detail's view model too, which may have
+                    // opened the modal.
+                    IMasterDetailFragment masterDetail = this.IFragmentActivity != null ? this.IFragmentActivity.Fragment as IMasterDetailFragment : null;
+                    INavigable detail = masterDetail != null && masterDetail.DetailFragment != null ? masterDetail.DetailFragment.ViewModel as INavigable : null;
+                    if (detail != null && detail != navigable)
+                        OnActivityResult(detail, resultCode, data);
+
                     // The static result is reset after each handled return so it does not leak
                     // into the next modal navigation.
                     NavigationService.ModalNavigationResult = null;
