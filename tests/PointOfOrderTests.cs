@@ -130,6 +130,19 @@ namespace cymeTia.Tests
             }
         }
 
+        // Issue 58.1: a point of order saved with "Connect automatically" while its register answers is connected.
+        [Fact]
+        public void APointOfOrderIsConnectedToItsRegister()
+        {
+            int port = FreePort();
+            var register = StartRegister(service.Url, port);
+            var output = HostRun.Run(HostRun.ToMainScreen + AddHardware(5, "Front Register", port) + "tap StatusButton\nquit\n", service.Url);
+            register.Write("quit\n");
+            register.Finish();
+
+            Assert.Contains("TextView #TextLabel \"Front Register\"\n                      TextView #DetailTextLabel \"Connected\"", output.After("tap StatusButton"));
+        }
+
         // Issue 52.3: a kitchen display saved with "Connect automatically" is connected at the next start.
         [Fact]
         public void AKitchenDisplayIsConnectedAfterARestart()

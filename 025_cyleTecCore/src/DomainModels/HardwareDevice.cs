@@ -82,20 +82,21 @@ namespace cyleTec.DomainModels
         }
 
         /// <summary>
-        /// The service that connects the device: a kitchen display's is the socket service, as Fire sends to it (the
-        /// peripheral service has no adapter for its name); any other device's the peripheral service.
+        /// The service that connects the device: a kitchen display's and a point of order's (its register) is the socket
+        /// service, as Fire and the order send go through it (the peripheral service has no adapter for their names); any
+        /// other device's the peripheral service.
         /// </summary>
         private IPeripheralService Service
         {
             get
             {
-                return this.Kind == ApplicationServices.PointOfOrderService.KitchenDisplayKind
+                return this.Kind == ApplicationServices.PointOfOrderService.KitchenDisplayKind || this.Kind == ApplicationServices.PointOfOrderService.PointOfOrderKind
                     ? ServiceProvider.GetService<ISocketService>() : ServiceProvider.GetService<IPeripheralService>();
             }
         }
 
         /// <summary>
-        /// Connects the device through its service; false when it is not connected (a kitchen display that does not
+        /// Connects the device through its service; false when it is not connected (a kitchen display or register that does not
         /// answer makes the socket service throw: that is logged).
         /// </summary>
         public async Task<bool> ConnectAsync()
