@@ -130,6 +130,26 @@ namespace cymeTia.Tests
             }
         }
 
+        // Issue 58.2: a connected kitchen display that stops answering: a Fire to it ends with the failure in the Logs, and
+        // after the row's Connect fails the status list shows it not connected.
+        [Fact]
+        public void AKitchenDisplayThatStopsAnsweringFailsAndIsNotConnected()
+        {
+            int port = FreePort();
+            var kitchen = StartKitchenDisplay(port);
+            var output = HostRun.Run(new[] { HostRun.ToMainScreen + AddHardware(4, "Kitchen", port) + "tap StatusButton\nback\n",
+                "pick recycler_view 0\ntap DoneButton\ntap CartButton\npick recycler_view 0\nback\ntap Fire\nscreen\ntap MakePaymentButton\n" +
+                "pick recycler_view 0\ntype \"Amount\" 50000\ntap DialogPositiveButton\ntap DoneButton\nmenu home\npick recycler_view 7\n" +
+                "pick recycler_view 8\nback\nback\nmenu home\npick recycler_view 4\npick recycler_view 5\npick recycler_view 0\ntap Connect\n" +
+                "tap button1\nmenu home\nmenu home\npick recycler_view 0\ntap StatusButton\nquit\n" }, part => kitchen.Kill(true), service.Url);
+            kitchen.Dispose();
+
+            var saved = output.Substring(output.IndexOf("> tap StatusButton"));
+            Assert.Contains("TextView #DetailTextLabel \"Connected\"", saved.Substring(0, saved.IndexOf("> back")));
+            Assert.Matches("Connection refused.*\n.*Error cyleTec.ApplicationServices.PointOfOrderService", output.After("pick recycler_view 8"));
+            Assert.Contains("TextView #TextLabel \"Kitchen\"\n                      TextView #DetailTextLabel \"Not connected\"", output.After("tap StatusButton"));
+        }
+
         // Issue 52.3: a kitchen display saved with "Connect automatically" is connected at the next start.
         [Fact]
         public void AKitchenDisplayIsConnectedAfterARestart()

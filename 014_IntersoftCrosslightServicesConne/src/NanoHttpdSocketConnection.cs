@@ -170,10 +170,14 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.NanoHttpd.Androi
                 {
                     var cancellationTokenSource = new CancellationTokenSource(timeout);
                     var response = await client.ExecuteAsync<SocketResponse>(request, cancellationTokenSource.Token);
+                    if (response.ErrorException != null)
+                        throw response.ErrorException;
                     return response.Data;
                 }
 
                 var response2 = await client.ExecuteAsync<SocketResponse>(request);
+                if (response2.ErrorException != null)
+                    throw response2.ErrorException;
                 return response2.Data;
             }
             catch (Exception ex)
