@@ -106,8 +106,8 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
 
         /// <summary>
         /// The previous connect thread is cancelled only while Connecting. Any connected thread is
-        /// always cancelled. A new connect thread is then resolved and started before the state
-        /// becomes Connecting.
+        /// always cancelled. A new connect thread is then resolved, the state becomes Connecting,
+        /// and the thread is started, so its Connected or None comes after Connecting.
         /// </summary>
         protected virtual void Connect(Intersoft.Crosslight.Services.Connectivity.PeripheralDevice device)
         {
@@ -129,11 +129,8 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
             // Subclasses build the socket during thread construction, so resolving the thread can
             // already create the socket.
             this.ConnectThread = this.ResolveConnectThread(device);
-            this.ConnectThread.Start();
-
-            // The state changes after Start, so a fast failure may set None first and Connecting
-            // afterwards. If that happens, nothing moves the state on from Connecting.
             this.SetState(ConnectivityState.Connecting);
+            this.ConnectThread.Start();
         }
 
         /// <summary>
