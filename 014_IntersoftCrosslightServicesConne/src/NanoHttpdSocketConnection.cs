@@ -166,19 +166,12 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.NanoHttpd.Androi
 
                 // A timeout of zero or less means no cancellation token, so the request waits as
                 // long as the client allows.
-                if (timeout > 0)
-                {
-                    var cancellationTokenSource = new CancellationTokenSource(timeout);
-                    var response = await client.ExecuteAsync<SocketResponse>(request, cancellationTokenSource.Token);
-                    if (response.ErrorException != null)
-                        throw response.ErrorException;
-                    return response.Data;
-                }
-
-                var response2 = await client.ExecuteAsync<SocketResponse>(request);
-                if (response2.ErrorException != null)
-                    throw response2.ErrorException;
-                return response2.Data;
+                var response = timeout > 0
+                    ? await client.ExecuteAsync<SocketResponse>(request, new CancellationTokenSource(timeout).Token)
+                    : await client.ExecuteAsync<SocketResponse>(request);
+                if (response.ErrorException != null)
+                    throw response.ErrorException;
+                return response.Data;
             }
             catch (Exception ex)
             {

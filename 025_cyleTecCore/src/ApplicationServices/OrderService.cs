@@ -24,7 +24,12 @@ namespace cyleTec.ApplicationServices
         public async Task<Dictionary<OrderDetail, decimal>> GetRefundableAsync(Order order)
         {
             var refunds = (await LocalStore.GetAllAsync<Order>()).Where(o => o.RefundedOrderId == order.Id).Select(o => o.Id).ToList();
-            var refunded = (await LocalStore.GetAllAsync<OrderDetail>()).Where(o => o.RefundedDetailId.HasValue && refunds.Contains(o.OrderId)).ToList();
+            return GetRefundable(order, (await LocalStore.GetAllAsync<OrderDetail>()).Where(o => o.RefundedDetailId.HasValue && refunds.Contains(o.OrderId)).ToList());
+        }
+
+        // The same, from the lines of the order's refunds.
+        private static Dictionary<OrderDetail, decimal> GetRefundable(Order order, List<OrderDetail> refunded)
+        {
             bool refundable = order.Status != Order.VoidedStatus && order.Status != Order.RefundedStatus;
 
             return order.Details.Where(o => o.ParentId == null).ToDictionary(o => o,
@@ -40,7 +45,10 @@ namespace cyleTec.ApplicationServices
         /// </summary>
         public async Task<Order> RefundAsync(Order order, IDictionary<OrderDetail, decimal> quantities, string reason)
         {
-            var refundable = order != null ? await GetRefundableAsync(order) : null;
+            // the order's earlier refunds and their lines: what is left to refund, and of a line's discount and promotion
+            var earlier = order != null ? (await LocalStore.GetAllAsync<Order>()).Where(o => o.RefundedOrderId == order.Id).ToList() : null;
+            var before = order != null ? (await LocalStore.GetAllAsync<OrderDetail>()).Where(o => earlier.Any(r => r.Id == o.OrderId)).ToList() : null;
+            var refundable = order != null ? GetRefundable(order, before) : null;
             if (order == null || quantities == null || !quantities.Any(o => o.Value > 0 && refundable.ContainsKey(o.Key) && refundable[o.Key] > 0))
                 return null;
 
@@ -49,7 +57,6 @@ namespace cyleTec.ApplicationServices
             refund.Status = Order.RefundStatus;
             refund.RefundedOrderId = order.Id;
             // each refund of the order has a number of its own: R1001, then R1001-2, R1001-3...
-            var earlier = (await LocalStore.GetAllAsync<Order>()).Where(o => o.RefundedOrderId == order.Id).ToList();
             refund.OrderNumber = "R" + order.OrderNumber + (earlier.Count > 0 ? "-" + (earlier.Count + 1) : string.Empty);
             refund.CreatedDate = DateTime.UtcNow;
             refund.OutletId = order.OutletId;
@@ -58,8 +65,6 @@ namespace cyleTec.ApplicationServices
             refund.TaxInclusive = order.TaxInclusive;
             refund.TaxPercent = order.TaxPercent;
             refund.Note = reason;
-            // the refund of the last of a line takes what the earlier refunds left of its discount and promotion
-            var before = (await LocalStore.GetAllAsync<OrderDetail>()).Where(o => earlier.Any(r => r.Id == o.OrderId)).ToList();
 
             foreach (var pair in quantities.Where(o => o.Value > 0 && o.Key.ParentId == null))
             {
@@ -72,6 +77,8 @@ namespace cyleTec.ApplicationServices
 
                 foreach (var part in parts)
                 {
+                    // the refund of the last of a line takes what the earlier refunds left of its discount and promotion
+                    var taken = before.Where(o => o.RefundedDetailId == part.Id).ToList();
                     var line = new OrderDetail();
                     line.Id = part == pair.Key ? lineId : Guid.NewGuid();
                     line.OrderId = refund.Id;
@@ -85,8 +92,8 @@ namespace cyleTec.ApplicationServices
                     line.Quantity = -quantity;
                     line.UnitPrice = part.UnitPrice;
                     line.OriginalPrice = part.OriginalPrice;
-                    line.DiscountAmount = last ? -part.DiscountAmount - before.Where(o => o.RefundedDetailId == part.Id).Sum(o => o.DiscountAmount) : part.Quantity != 0 ? -part.DiscountAmount * quantity / part.Quantity : 0;
-                    line.PromotionAmount = last ? -part.PromotionAmount - before.Where(o => o.RefundedDetailId == part.Id).Sum(o => o.PromotionAmount) : part.Quantity != 0 ? Math.Round(-part.PromotionAmount * quantity / part.Quantity, 2) : 0;
+                    line.DiscountAmount = last ? -part.DiscountAmount - taken.Sum(o => o.DiscountAmount) : part.Quantity != 0 ? -part.DiscountAmount * quantity / part.Quantity : 0;
+                    line.PromotionAmount = last ? -part.PromotionAmount - taken.Sum(o => o.PromotionAmount) : part.Quantity != 0 ? Math.Round(-part.PromotionAmount * quantity / part.Quantity, 2) : 0;
                     line.PromotionDetail = part.PromotionDetail;
                     refund.Details.Add(line);
                 }
