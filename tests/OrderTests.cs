@@ -140,6 +140,7 @@ namespace cymeTia.Tests
         // Issue 59: the refund that completes an order refunded in parts takes what is left of its discount, tax and
         // promotions: Americano × 3 less 10,000 (83,400) refunded one at a time (27,133.34 twice, then 29,133.32), and
         // Americano × 2 and a Croissant with Member Deal (85,600) refunded an Americano (28,898.76), then the rest (56,701.24).
+        // Issue 62: the last refund opened keeps them, in its detail and then in the list.
         private const string RefundOneAmericano = "menu Refund\nscreen\npick recycler_view 1\nscreen\npick recycler_view 0\nscreen\n" +
             "tap increase_button\ntap DialogPositiveButton\nscreen\ntap DialogPositiveButton\nscreen\n";
 
@@ -153,8 +154,9 @@ namespace cymeTia.Tests
         {
             var output = HostRun.Run(HostRun.ToMainScreen + "pick recycler_view 0\ntap DoneButton\n" + cart + "screen\ntap MakePaymentButton\npick recycler_view 0\n" +
                 "type \"Amount\" " + paid + "\ntap DialogPositiveButton\ntap DoneButton\nmenu home\npick recycler_view 2\nscreen\npick recycler_view 1\nscreen\n" +
-                refunds + "back\nquit\n", service.Url);
+                refunds + "back\npick recycler_view 1\nback\nquit\n", service.Url);
 
+            Assert.Matches("TextView \"Total\"\\s+TextView \"" + Regex.Escape(last) + "\"", output.After("pick recycler_view 1"));
             Assert.Contains("TextView #DetailTextLabel \"" + last + "\"", output.After("back"));
         }
 
