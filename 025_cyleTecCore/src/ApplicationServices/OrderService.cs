@@ -109,14 +109,10 @@ namespace cyleTec.ApplicationServices
             foreach (var property in order.Properties.Where(o => o.AdditionalCharge != null && (fullRefund || o.AdditionalCharge.IsPercentage)))
                 refund.Properties.Add(new OrderProperty { Id = Guid.NewGuid(), OrderId = refund.Id, Type = property.Type, Name = property.Name, AdditionalChargeId = property.AdditionalChargeId, AdditionalCharge = property.AdditionalCharge });
 
-            refund.Recalculate();
-            // and what is left of its tax
+            // and what is left of its tax, which Recalculate keeps (and works the total out from)
             if (fullRefund)
-            {
-                decimal tax = -order.TotalTaxAmount - earlier.Sum(o => o.TotalTaxAmount);
-                refund.TotalAmount += refund.TaxInclusive ? 0 : tax - refund.TotalTaxAmount;
-                refund.TotalTaxAmount = tax;
-            }
+                refund.TotalTaxAmount = -order.TotalTaxAmount - earlier.Sum(o => o.TotalTaxAmount);
+            refund.Recalculate();
 
             var items = new List<object> { refund };
             items.AddRange(refund.Details);

@@ -236,7 +236,7 @@ namespace cyleTec.DomainModels.Commerce
             decimal taxable = afterDiscount + subtotalCharges + orderCharges;
             decimal rate = this.TaxPercent / 100m;
             decimal tax = this.TaxInclusive ? taxable - taxable / (1 + rate) : taxable * rate;
-            // A refund read back keeps the tax it was given: the one that completes its order took what was left of the order's (OrderService.RefundAsync).
+            // A refund keeps the tax it was given: the one that completes its order is given what is left of the order's (OrderService.RefundAsync).
             tax = this.RefundedOrderId.HasValue && this.TotalTaxAmount != 0 ? this.TotalTaxAmount : Math.Round(tax, 2);
 
             decimal withTax = this.TaxInclusive ? taxable : taxable + tax;
