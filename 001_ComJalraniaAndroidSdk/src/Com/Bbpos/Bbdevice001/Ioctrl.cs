@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Bbpos.Bbdevice001
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.bbpos.bbdevice001']/class[@name='Ioctrl']"
-    [global::Android.Runtime.Register("com/bbpos/bbdevice001/ioctrl", DoNotGenerateAcw=true)]
+    [global::Android.Runtime.Register("com/bbpos/bbdevice001/Ioctrl", DoNotGenerateAcw=true)]
     public class Ioctrl : global::Java.Lang.Object
     {
         /// <summary>
@@ -13,7 +13,7 @@ namespace Com.Bbpos.Bbdevice001
         /// </summary>
         internal static IntPtr java_class_handle;
         internal static IntPtr class_ref {
-            get { return JNIEnv.FindClass ("com/bbpos/bbdevice001/ioctrl", ref java_class_handle); }
+            get { return JNIEnv.FindClass ("com/bbpos/bbdevice001/Ioctrl", ref java_class_handle); }
         }
 
         /// <summary>
