@@ -2,13 +2,13 @@ using System;
 using Android.Runtime;
 
 namespace Com.Jalrania.Android.Sdk.Paymenthistory {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.jalrania.android.sdk.paymenthistory']/interface[@name='ICLPaymentHistoryHandlerCallback']"
-	[global::Android.Runtime.Register ("com/jalrania/android/sdk/paymenthistory/ICLPaymentHistoryHandlerCallback", "", "Com.Jalrania.Android.Sdk.Paymenthistory.ICLPaymentHistoryHandlerCallbackInvoker")]
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.jalrania.android.sdk.paymenthistory']/interface[@name='CLPaymentHistoryHandlerCallback']"
+	[global::Android.Runtime.Register ("com/jalrania/android/sdk/paymenthistory/CLPaymentHistoryHandlerCallback", "", "Com.Jalrania.Android.Sdk.Paymenthistory.ICLPaymentHistoryHandlerCallbackInvoker")]
 	public partial interface ICLPaymentHistoryHandlerCallback : IJavaObject {
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.jalrania.android.sdk.paymenthistory']/interface[@name='ICLPaymentHistoryHandlerCallback']/method[@name='onTransHistoryError' and count(parameter)=1 and parameter[1][@type='com.jalrania.android.sdk.CLErrorResponse']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.jalrania.android.sdk.paymenthistory']/interface[@name='CLPaymentHistoryHandlerCallback']/method[@name='onTransHistoryError' and count(parameter)=1 and parameter[1][@type='com.jalrania.android.sdk.CLErrorResponse']]"
 		void OnTransHistoryError (Com.Jalrania.Android.Sdk.CLErrorResponse p0);
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.jalrania.android.sdk.paymenthistory']/interface[@name='ICLPaymentHistoryHandlerCallback']/method[@name='onTransHistorySuccess' and count(parameter)=1 and parameter[1][@type='com.jalrania.android.sdk.paymenthistory.CLPaymentHistoryResponse']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.jalrania.android.sdk.paymenthistory']/interface[@name='CLPaymentHistoryHandlerCallback']/method[@name='onTransHistorySuccess' and count(parameter)=1 and parameter[1][@type='com.jalrania.android.sdk.paymenthistory.CLPaymentHistoryResponse']]"
 		void OnTransHistorySuccess (Com.Jalrania.Android.Sdk.Paymenthistory.CLPaymentHistoryResponse p0);
 
 	}
