@@ -16,10 +16,11 @@ namespace Intersoft.AppFramework
         public static TimerToken ExecuteTimeout(this IApplicationService service, Action<object> callback, TimeSpan dueTime, object state = null)
         {
             var token = new TimerToken(callback);
-            // The timer may fire before Timer is assigned on the next line if dueTime is zero or
-            // very short, in which case Finish sees a null Timer.
-            var t = new Timer(new TimerCallback(token.Finish), state, dueTime, dueTime);
+            // The timer is created stopped and only started once Timer is assigned, so Finish
+            // always sees a non-null Timer even if dueTime is zero or very short.
+            var t = new Timer(new TimerCallback(token.Finish), state, Timeout.Infinite, Timeout.Infinite);
             token.Timer = t;
+            t.Change(dueTime, dueTime);
 
             return token; 
         }
