@@ -80,10 +80,9 @@ namespace Intersoft.AppFramework.Identity
 
         /// <summary>
         /// With no ImageUrl this falls back to a bundled placeholder image, so bound views always
-        /// get a source. A value starting with "http:" is used as is; anything else is treated as a
-        /// file name under UserFilesPath, e.g. "a.jpg" becomes BaseAppUrl + "/userfiles/a.jpg". A
-        /// value starting with "https:" does not match the prefix test and gets the path prepended
-        /// too.
+        /// get a source. A value starting with "http:" or "https:" is used as is; anything else is
+        /// treated as a file name under UserFilesPath, e.g. "a.jpg" becomes BaseAppUrl +
+        /// "/userfiles/a.jpg".
         /// </summary>
         [IgnoreDataMember]
         public string ResolvedImageUrl
@@ -94,7 +93,7 @@ namespace Intersoft.AppFramework.Identity
                     return "square_placeholder.png";
                 else
                 {
-                    if (ImageUrl.StartsWith("http:"))
+                    if (ImageUrl.StartsWith("http:") || ImageUrl.StartsWith("https:"))
                         return ImageUrl;
                     else
                         return UserFilesPath + ImageUrl;
@@ -115,7 +114,7 @@ namespace Intersoft.AppFramework.Identity
                     return null;
                 else
                 {
-                    if (ImageUrl.StartsWith("http:"))
+                    if (ImageUrl.StartsWith("http:") || ImageUrl.StartsWith("https:"))
                         return ImageUrl;
                     else
                         return UserFilesPath + ImageUrl;
