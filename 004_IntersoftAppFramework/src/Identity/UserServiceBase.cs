@@ -190,10 +190,11 @@ namespace Intersoft.AppFramework.Identity
 
 		public virtual async Task<T> GetUserAsync(IAccount account)
 		{
-			// Accounts from this app's own account service, or every account when
+			// When an account service is registered, accounts from it, or every account when
 			// SupportLoginProviders is false, are looked up by user name. Other accounts are
 			// looked up as an external login keyed by the authenticator id and user name.
-			if (account.ServiceId == AccountService.AccountServiceId || !SupportLoginProviders)
+			var accountService = AccountService;
+			if (accountService != null && (account.ServiceId == accountService.AccountServiceId || !SupportLoginProviders))
 			{
 				return await GetUserAsync(account.Username);
 			}
