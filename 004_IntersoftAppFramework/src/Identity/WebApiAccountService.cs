@@ -171,7 +171,12 @@ namespace Intersoft.AppFramework.Identity
                 {
                     foreach (var item in SupportedSocialServices)
                     {
-                        var authenticators = SocialNetworkService.GetSocialNetwork(item).GetAuthenticators();
+                        var network = SocialNetworkService.GetSocialNetwork(item);
+
+                        if (network == null)
+                            continue;
+
+                        var authenticators = network.GetAuthenticators();
 
                         foreach (var item2 in authenticators)
                         {
@@ -377,7 +382,7 @@ namespace Intersoft.AppFramework.Identity
                 registrationData.UserLogins.Add(serviceId, provider.Username);
 
                 // The account is cached and saved before RegisterAsync runs. If registration
-                // returns false, it stays stored and GetAccount keeps returning it.
+                // returns false, it is deleted and the cache is cleared.
                 _account = provider;
 
                 AccountStoreService.Save(_account);
@@ -389,6 +394,11 @@ namespace Intersoft.AppFramework.Identity
                     await InitializeUser();
 
                     return true;
+                }
+                else
+                {
+                    AccountStoreService.Delete(_account);
+                    _account = null;
                 }
             }
 
