@@ -230,6 +230,7 @@ namespace Intersoft.AppFramework.ModelServices
                 {
                     EventSource.OnError(RestClient, request, result, result.ErrorException);
                     OnError(result.ErrorException, DataAction.SaveChanges);
+                    return null;
                 }
 
                 var savedata = result.Data;
@@ -242,6 +243,7 @@ namespace Intersoft.AppFramework.ModelServices
 
                     EventSource.OnError(RestClient, request, result, exception);
                     OnError(exception, DataAction.SaveChanges);
+                    return null;
                 }
 
                 // Notifies the successful request
