@@ -153,7 +153,7 @@ namespace Intersoft.AppFramework.ModelServices
 
                 // An insert whose response has no deserialized data is treated as a failure, with
                 // the raw response content used as the error message.
-                if (response.Data == null)
+                else if (response.Data == null)
                 {
                     Exception ex = new Exception(response.Content);
 

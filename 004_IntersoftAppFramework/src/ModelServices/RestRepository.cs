@@ -222,7 +222,7 @@ namespace Intersoft.AppFramework.ModelServices
 
                 // A GET whose body deserialized to null counts as a failure even without
                 // ErrorException. The raw Content becomes the exception message.
-                if (response.Data == null)
+                else if (response.Data == null)
                 {
                     Exception error = new Exception(response.Content);
                     EventSource.OnError(RestClient, request, response, error);
