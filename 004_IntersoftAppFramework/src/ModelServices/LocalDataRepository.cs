@@ -55,10 +55,20 @@ namespace Intersoft.AppFramework.ModelServices
 
             // The total count is taken only when a page size is set, so the caller can work out
             // the page count; with no paging ItemCount stays 0 rather than the number of items
-            // returned. The count runs on the whole table without the query's filters, so with
-            // filters it can exceed the number of matching rows.
+            // returned. The count applies the query's filters but not its paging.
             if (queryDescriptor != null && queryDescriptor.PageDescriptor.PageSize > 0)
-                itemCount = await connection.GetTable(entityType).CountAsync();
+            {
+                int pageSize = queryDescriptor.PageDescriptor.PageSize;
+                queryDescriptor.PageDescriptor.PageSize = 0;
+                try
+                {
+                    itemCount = (await connection.GetTable(entityType).ToArrayAsync(queryDescriptor)).Length;
+                }
+                finally
+                {
+                    queryDescriptor.PageDescriptor.PageSize = pageSize;
+                }
+            }
 
             ISelectResult selectResult = new SelectResult()
             {
@@ -85,12 +95,23 @@ namespace Intersoft.AppFramework.ModelServices
 
             int itemCount = 0;
 
-            // Same rule as the non-generic overload: the count comes from the unfiltered table and
-            // only when paging is on. queryDescriptor is dereferenced here with no null check, so
+            // Same rule as the non-generic overload: the count applies the filters without paging
+            // and only when paging is on. queryDescriptor is dereferenced here with no null check, so
             // callers must always pass one; the parameterless overload passes a new
             // SelectParameter for this reason.
             if (queryDescriptor.PageDescriptor.PageSize > 0)
-                itemCount = await connection.Table<TEntity>().CountAsync();
+            {
+                int pageSize = queryDescriptor.PageDescriptor.PageSize;
+                queryDescriptor.PageDescriptor.PageSize = 0;
+                try
+                {
+                    itemCount = await connection.Table<TEntity>().Parse(queryDescriptor).CountAsync();
+                }
+                finally
+                {
+                    queryDescriptor.PageDescriptor.PageSize = pageSize;
+                }
+            }
 
             ISelectResult<TEntity> selectResult = new Models.SelectResult<TEntity>()
             {
@@ -357,9 +378,10 @@ namespace Intersoft.AppFramework.ModelServices
 
             foreach (var property in metadata.KeyProperties)
             {
-                // Key names missing from the dictionary are skipped without an error. If none
-                // match, the query has no filters and the first row of the table is returned
-                // instead of null.
+                // Every key property must be present in the dictionary.
+                if (!keys.ContainsKey(property.Name))
+                    throw new Exception(String.Format("Key {0} of entity with type {1} is not specified.", property.Name, entityType));
+
                 if (keys.ContainsKey(property.Name))
                 {
                     queryDescriptor.FilterDescriptors.Add(new FilterDescriptor()

@@ -303,9 +303,10 @@ namespace Intersoft.AppFramework.ModelServices
             QueryDescriptor queryDescriptor = new QueryDescriptor();
             foreach (var property in metadata.KeyProperties)
             {
-                // Key properties missing from the dictionary are skipped, not rejected. With no
-                // matching keys at all the query has no filter, and the first item of the
-                // unfiltered result is returned.
+                // Every key property must be present in the dictionary.
+                if (!keys.ContainsKey(property.Name))
+                    throw new Exception(string.Format("Key {0} of entity with type {1} is not specified.", property.Name, type));
+
                 if (keys.ContainsKey(property.Name))
                 {
                     queryDescriptor.FilterDescriptors.Add(new FilterDescriptor()
