@@ -16,13 +16,13 @@ namespace Intersoft.AppFramework.ModelServices
         public RestRepository() : base()
         {
             // By default the resource path is the entity's type name, for example "Customer" for
-            // TEntity Customer. The baseUrl constructor leaves ResourceName unset, so it must be
-            // assigned before querying.
+            // TEntity Customer. The baseUrl constructor applies the same default.
             this.ResourceName = typeof(TEntity).Name;
         }
 
         public RestRepository(string baseUrl) : base(baseUrl)
         {
+            this.ResourceName = typeof(TEntity).Name;
         }
         #endregion
         #region Properties
