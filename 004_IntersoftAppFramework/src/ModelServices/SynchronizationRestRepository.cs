@@ -161,17 +161,21 @@ namespace Intersoft.AppFramework.ModelServices
                     }, SynchronizationTimeOut, requestData);
 
                 IRestResponse<Intersoft.Crosslight.Data.EntityModel.SynchronizationResult> response;
-                using (var tracer = EventSource.TraceRequest(RestClient, request))
+                try
                 {
-                    EventSource.LogRequestBody(RestClient, request);
-                    response =
-                        await RestClient.ExecuteAsync<Intersoft.Crosslight.Data.EntityModel.SynchronizationResult>(request,
-                        cancelSource.Token);
+                    using (var tracer = EventSource.TraceRequest(RestClient, request))
+                    {
+                        EventSource.LogRequestBody(RestClient, request);
+                        response =
+                            await RestClient.ExecuteAsync<Intersoft.Crosslight.Data.EntityModel.SynchronizationResult>(request,
+                            cancelSource.Token);
+                    }
                 }
-
-                // Only reached when the request returns without throwing; a thrown error skips
-                // this line and goes to the catch below.
-                timerToken.Dispose();
+                finally
+                {
+                    // The timer is released whether the request returns or throws.
+                    timerToken.Dispose();
+                }
 
                 if (response.ErrorException != null)
                 {
@@ -189,6 +193,7 @@ namespace Intersoft.AppFramework.ModelServices
                         error = new AuthenticationException(response.Content);
                     EventSource.OnError(RestClient, request, response, error);
                     OnError(error, DataAction.SaveChanges);
+                    return null;
                 }
 
                 // Server-reported errors are prefixed with the channel name, e.g. "Orders channel
