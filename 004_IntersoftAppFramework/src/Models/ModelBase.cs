@@ -221,8 +221,8 @@ namespace Intersoft.AppFramework.Models
         /// <returns>Returns value of the specified property from the internal memory.</returns>
         public object GetProperty(string propertyName, object defaultValue = null)
         {
-            // A name never set yields null, and so does a name explicitly set to null.
-            return _propertyBags.ContainsKey(propertyName) ? _propertyBags[propertyName] : null;
+            // A name never set yields the default value; a name explicitly set to null yields null.
+            return _propertyBags.ContainsKey(propertyName) ? _propertyBags[propertyName] : defaultValue;
         }
 
         /// <summary>
