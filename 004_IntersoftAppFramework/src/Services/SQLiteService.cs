@@ -67,16 +67,16 @@ namespace Intersoft.AppFramework.Services
                 foreach (var type in tableDefinitions)
                 {
                     if (!connection.Connection.TableExists(type))
-                        connection.CreateTableAsync(type, true);
+                        connection.CreateTableAsync(type, true).GetAwaiter().GetResult();
                 }
             }
             else
             {
                 var connection = OpenConnection(dbName);
 
-                // Also not awaited; callers must not assume the tables are ready when this method
-                // returns.
-                connection.CreateTablesAsync(tableDefinitions);
+                // Waited on, so the tables are ready when this method returns and any failure is
+                // thrown to the caller.
+                connection.CreateTablesAsync(tableDefinitions).GetAwaiter().GetResult();
             }
         }
 
