@@ -176,7 +176,7 @@ namespace Intersoft.AppFramework.Services
                 await LocalDataRepository.ResetSyncInfoAsync(syncInfo);
 
                 // Each retry attempt swallows an AggregateException and still returns a value, so
-                // a failed timestamp fetch reaches the caller as DateTime.Now with a default
+                // a failed timestamp fetch reaches the caller as DateTime.MinValue with a default
                 // result rather than as an exception.
                 var fetchServerTimestampResult = await fetchLocalChanges.WithRetry<Tuple<IRepositoryOperationResult, DateTime>>(
                     retryOperation: async () =>
@@ -218,7 +218,7 @@ namespace Intersoft.AppFramework.Services
                             hasExceptionOccured = true;
                             exceptions.Add(flattenException);
 
-                            return Tuple.Create<IRepositoryOperationResult, DateTime>(new RepositoryOperationResult(), DateTime.Now);
+                            return Tuple.Create<IRepositoryOperationResult, DateTime>(new RepositoryOperationResult(), DateTime.MinValue);
                         }
                     });
 
