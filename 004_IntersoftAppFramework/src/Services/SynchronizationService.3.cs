@@ -444,6 +444,11 @@ namespace Intersoft.AppFramework.Services
 
                 ISynchronizationResult result = syncTask.Result;
 
+                if (result == null || result.FetchedEntities.Count == 0)
+                {
+                    break;
+                }
+
                 // Only a Chunk 0 pass adds to updateChunk, and Chunk is 0 on the first pass only,
                 // so updateChunk ends up as the first page's count.
                 if (syncInfo.Chunk == 0)
@@ -469,12 +474,9 @@ namespace Intersoft.AppFramework.Services
                     readChunk += result.FetchedEntities.Count;
                 }
 
-                // Because the first page is in both counters, the progress count runs ahead. For
-                // example, with PageSize 50 and 120 rows, page one gives read 50 and update 50, so
-                // FetchedEntities is 100. Page two uses Skip 50 and gives read 100, so
-                // FetchedEntities is 150 and the loop ends. A page that returns no rows leaves the
-                // count where it was, so the loop only ends once the totals are reached.
-                typeSyncInfo.FetchedEntities = readChunk + updateChunk;
+                // Progress follows readChunk, which already includes the first page. A page that
+                // returns no rows or fails ends the loop above.
+                typeSyncInfo.FetchedEntities = readChunk;
             }
         }
 #endif
@@ -500,9 +502,9 @@ namespace Intersoft.AppFramework.Services
             while (typeSyncInfo.FetchedEntities.Value < typeSyncInfo.TotalEntities.Value)
             {
                 syncInfo.Chunk = 0;
-                // The first page starts at 0. Each later page skips FetchedEntities + 1. For
-                // example, with PageSize 50, the second request uses Skip 51.
-                syncInfo.Skip = (typeSyncInfo.FetchedEntities.Value == 0) ? typeSyncInfo.FetchedEntities.Value : typeSyncInfo.FetchedEntities.Value + 1;
+                // The first page starts at 0. Each later page skips FetchedEntities. For
+                // example, with PageSize 50, the second request uses Skip 50.
+                syncInfo.Skip = typeSyncInfo.FetchedEntities.Value;
                 syncInfo.Take = synchronizationChannel.PageSize;
 
                 Task<ISynchronizationResult> syncTask = ExecuteSynchronizeDataCoreAsync(synchronizationChannel, action, synchronizationInfo, channelSyncInfo,
@@ -511,8 +513,13 @@ namespace Intersoft.AppFramework.Services
 
                 ISynchronizationResult result = syncTask.Result;
 
-                // Progress counts only the rows actually returned. An empty page leaves
-                // FetchedEntities unchanged, and the loop goes on asking for the same window.
+                if (result == null || result.FetchedEntities.Count == 0)
+                {
+                    break;
+                }
+
+                // Progress counts only the rows actually returned. An empty or failed page ends
+                // the loop above.
                 typeSyncInfo.FetchedEntities = typeSyncInfo.FetchedEntities.Value + result.FetchedEntities.Count;
             }
         }
