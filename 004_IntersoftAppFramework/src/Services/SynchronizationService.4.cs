@@ -40,14 +40,14 @@ namespace Intersoft.AppFramework.Services
                 syncInfo.SyncTypes = new List<string> { type.Name };
                 
                 // A null page index means the previous run finished this type, so the channel-wide
-                // server date is the starting point. Otherwise the run resumes from this type's
-                // own server date, and includes records stamped exactly at that date so rows
+                // server date is the starting point. Otherwise the run resumes from the date of
+                // the last record fetched for this type, and includes records stamped exactly at that date so rows
                 // sharing the boundary timestamp are not skipped.
                 if (typeSyncInfo.LastSyncingPageIndex == null)
                     syncInfo.LastSyncDate = channelSyncInfo.LastServerSyncingDate;
                 else
                 {
-                    syncInfo.LastSyncDate = typeSyncInfo.LastServerSyncingDate;
+                    syncInfo.LastSyncDate = typeSyncInfo.LastDataSyncedDate;
                     syncInfo.IncludeLastSyncDateRecords = true;
                 }
 
@@ -219,15 +219,29 @@ namespace Intersoft.AppFramework.Services
                     syncResult.DeletedEntities.AddRange(pagedSynchronizationResult.DeletedEntities);
                 }
 
+                bool merged = true;
                 try
                 {
-                    // A failure of the local merge is recorded in exceptions, but the channel
-                    // state stays LastSyncSuccess and the event is still published.
+                    // A failure of the local merge is recorded in exceptions, and the channel
+                    // is then marked as failed and the failed result is published.
                     await LocalDataRepository.FinalizeSynchronizationAsync(localEntities, syncResult.FetchedEntities);
                 }
                 catch(Exception e)
                 {
                     exceptions.Add(e);
+                    merged = false;
+                }
+
+                if (!merged)
+                {
+                    channelSyncInfo.State = SynchronizationState.LastSyncFailed;
+                    channelSyncInfo.LastSyncErrorMessage = AggregateErrorMessage(exceptions);
+                    await StoreSynchronizationInfoAsync(synchronizationInfo);
+
+                    syncResult.Exception = new AggregateException("One or more errors have occurred during data synchronization.", exceptions.AsEnumerable());
+                    ShowSynchronizationStatus(synchronizationChannel, "Error: " + syncResult.Exception.InnerExceptions[0].Message, syncResult.Exception);
+                    PublishEvent(syncResult);
+                    return;
                 }
 
                 // A successful run resets the retry counter of an auto-retrying channel.
