@@ -105,7 +105,6 @@ public partial class SynchronizationService : ISynchronizationService, IService
         catch (Exception ex)
         {
             LogSynchronizationError(ex, "RunSynchronizationQueueCore");
-            throw ex;
         }
     }
 
