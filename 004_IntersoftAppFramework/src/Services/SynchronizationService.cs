@@ -498,8 +498,8 @@ namespace Intersoft.AppFramework.Services
 					}
 				}
 				
-				// Each pass adds syncInfo.ProcessedEntities to the channel total. The loop exits
-				// once that count reaches the number of pending entities, or when there are none.
+				// The pass adds syncInfo.ProcessedEntities to the channel total once, since nothing
+				// in the loop requests further entities.
 				if(save)
 				{
 					do
@@ -509,7 +509,7 @@ namespace Intersoft.AppFramework.Services
                         if (entities == null || (syncInfo.ProcessedEntities >= entities.LongCount()))
 							break;
                     }
-					while (true);
+					while (false);
 				}
             }
             catch (Exception ex)
@@ -603,9 +603,10 @@ namespace Intersoft.AppFramework.Services
 						
 			// Fetched rows are deleted before the store is refreshed, so the refresh does not pick
 			// them up again.
-			if (synchronizationResult.PendingChanges.FetchedCount != null && synchronizationResult.PendingChanges.FetchedCount > 0)
+			if (synchronizationResult.PendingChanges != null && synchronizationResult.PendingChanges.FetchedCount != null && synchronizationResult.PendingChanges.FetchedCount > 0)
 				await LocalDataRepository.DeleteFetchedDataAsync(synchronizationResult.PendingChanges.FetchedEntities);
-			await LocalDataRepository.RefreshDataStoreAsync(synchronizationResult.PendingChanges.PendingChanges);
+			if (synchronizationResult.PendingChanges != null)
+				await LocalDataRepository.RefreshDataStoreAsync(synchronizationResult.PendingChanges.PendingChanges);
 
 			if (synchronizationResult.PendingChanges != null && synchronizationResult.PendingChanges.FetchedEntities != null)
 				FinalizePendingChanges(synchronizationResult.PendingChanges.PendingChanges, synchronizationResult.PendingChanges.FetchedEntities);
@@ -1114,10 +1115,7 @@ namespace Intersoft.AppFramework.Services
 					}
 					else
 					{
-						if (!RunningChannels.Contains(synchronizationChannel))
-							RunningChannels.Add(synchronizationChannel);
-
-						if (!PendingChannels.Contains(synchronizationChannel))
+						if (!RunningChannels.Contains(synchronizationChannel) && !PendingChannels.Contains(synchronizationChannel))
 							PendingChannels.Add(synchronizationChannel);
 					}
                     }
