@@ -149,9 +149,9 @@ namespace Intersoft.AppFramework.ViewModels
                 Repository.Delete(modelItems);
                 if (await SaveDataAsync(DataAction.Delete))
                 {
-                    // The published event carries the current Item, not modelItems, so for a
-                    // multi-item delete subscribers are told about Item only.
-                    EventAggregator.Default.Publish<DataRemovedEvent<TModel>, IEnumerable<TModel>>(new TModel[] { Item }.AsEnumerable());
+                    // The published event carries modelItems, so subscribers are told about
+                    // every item that was deleted.
+                    EventAggregator.Default.Publish<DataRemovedEvent<TModel>, IEnumerable<TModel>>(modelItems.AsEnumerable());
 
                     // Closing happens only after a successful save, so a failed delete keeps the
                     // view open.
