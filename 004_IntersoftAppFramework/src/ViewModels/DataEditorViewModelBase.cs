@@ -497,6 +497,7 @@ namespace Intersoft.AppFramework.ViewModels
                     // exception thrown before this point leaves the editor dirty, so Save tries
                     // again instead of closing.
                     IsDirty = false;
+                    ShouldRetrySave = false;
                     OnDataOperationCompleted(result, DataAction.SaveChanges);
                 }
                 catch (Exception exception)
