@@ -1111,14 +1111,15 @@ namespace Intersoft.AppFramework.ViewModels
             }
 
             // Async filtering cancels any in-flight REST request first, so a stale result cannot
-            // overwrite a newer one. This branch assumes FilterQuery is not null.
+            // overwrite a newer one. No data query is sent when FilterQuery is null.
             if (base.EnableAsyncFilter)
             {
                 // Cancel the previous filter query operations
                 this.Cancel();
 
                 // perform data queries
-                this.LoadDataCore(this.FilterQuery.GetQueryDescriptor(), DataLoadingMode.Filter);
+                if (this.FilterQuery != null)
+                    this.LoadDataCore(this.FilterQuery.GetQueryDescriptor(), DataLoadingMode.Filter);
             }
             else
             {
