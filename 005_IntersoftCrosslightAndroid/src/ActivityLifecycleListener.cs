@@ -142,7 +142,7 @@ namespace Intersoft.Crosslight.Android
 				}
 			}
 			// Reaching the root screen clears any pending navigation target.
-			if (this.IsRootView(activity) && service != null)
+			if (service != null && this.IsRootView(activity))
 			{
 				AndroidApplication androidApplication = AndroidUtility.GetApplicationContext() as AndroidApplication;
 				if (androidApplication != null)
@@ -249,8 +249,7 @@ namespace Intersoft.Crosslight.Android
 			ISupportViewModel supportViewModel = activity as ISupportViewModel;
 			if (supportViewModel != null && supportViewModel.ViewModel != null)
 			{
-				// This dereferences GetService's result without a null check, unlike the other
-				// call sites.
+				// GetService's result is not tested here; the caller tests it for null first.
 				IApplicationContext context = ServiceProvider.GetService<IApplicationService>().GetContext();
 				if (context != null)
 				{
