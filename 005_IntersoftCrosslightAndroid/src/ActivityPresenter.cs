@@ -90,7 +90,10 @@ namespace Intersoft.Crosslight.Android
 			{
 				// If the exception happens before any dialog was created, activityDialog is null
 				// here.
-				this.activityDialog.Cancel();
+				if (this.activityDialog != null)
+				{
+					this.activityDialog.Cancel();
+				}
 			}
 		}
 	}

@@ -117,8 +117,9 @@ namespace Intersoft.Crosslight.Android.v7
             }
             catch (Exception)
             {
-                // This throws if the failure happened before any dialog was created.
-                ProgressDialog.Cancel();
+                // No dialog is there to cancel when the failure happened before one was created.
+                if (ProgressDialog != null)
+                    ProgressDialog.Cancel();
             }
         }
 
