@@ -110,8 +110,13 @@ namespace Intersoft.Crosslight.Android
 		{
 			OnTransitionFinished = onTransitionFinished;
 
-			// A new timer replaces the field on every call, and any earlier timer is not cancelled
-			// here.
+			// A new timer replaces the field on every call; any earlier timer is cancelled and
+			// disposed first.
+			if (Timer != null)
+			{
+				Timer.Cancel();
+				Timer.Dispose();
+			}
 			Timer = new CountDownTimerEx(duration, OnTimerFinished);
 			Timer.Start();
 
