@@ -285,9 +285,11 @@ namespace Intersoft.Crosslight.Android.BindingAdapters {
                             // The position is shifted down by one for other list types, presumably
                             // for a header row. Grid views and the framework's own list use the
                             // raw position.
-                            object item = listAccessor[e.Position - 1];
+                            object item;
                             if (target is GridView || target is Controls.ListView) {
                                 item = listAccessor[e.Position];
+                            } else {
+                                item = listAccessor[e.Position - 1];
                             }
                             // Failures while setting the selected item are swallowed, so the tap
                             // handling goes on.
@@ -350,7 +352,7 @@ namespace Intersoft.Crosslight.Android.BindingAdapters {
                                         }
 
                                         if (openPageFlag) {
-                                            // A page can be opened only when an activity context
+                                            // A page can be opened only when a fragment context
                                             // type exists for the target. Otherwise fragment
                                             // navigation is not flagged for it.
                                             Type targetContextType = ApplicationManager.FindViewContextType(navigationTarget, typeof(global::Android.App.Activity), false);
