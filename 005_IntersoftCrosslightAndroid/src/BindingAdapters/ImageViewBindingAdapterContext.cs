@@ -48,9 +48,9 @@ namespace Intersoft.Crosslight.Android.BindingAdapters
                     if (imageLoaderSettings == null)
                         imageLoaderSettings = new ImageLoaderSettings() { CacheToDisk = true, CacheToMemory = true };
 
-                    ImageSettings imageSettings = null;
+                    ImageSettings imageSettings = widget.GetPropertyValue(UIProperties.ImageSettingsProperty) as ImageSettings;
 
-                    if (widget is RoundedImageView)
+                    if (imageSettings == null && widget is RoundedImageView)
                     {
                         imageSettings = new ImageSettings() { CornerRadius = (widget as RoundedImageView).CornerRadius };
                     }
