@@ -93,9 +93,11 @@ namespace Intersoft.Crosslight.Android.BindingAdapters
                 // and text, for example [2, "Medium"] for the third button.
                 if (parameter == null)
                 {
-                    // CheckedId is -1 when the selection is cleared, and nothing then checks the
-                    // lookup result for null.
+                    // CheckedId is -1 when the selection is cleared, and the lookup then
+                    // returns null.
                     RadioButton radioItem = view.FindViewById<RadioButton>(e.CheckedId);
+                    if (radioItem == null)
+                        return;
 
                     int index = view.IndexOfChild(radioItem);
                     string text = radioItem.Text;
