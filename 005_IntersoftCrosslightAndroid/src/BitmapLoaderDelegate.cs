@@ -39,11 +39,14 @@ namespace Intersoft.Crosslight.Android
 			base.Completed(context, resultData);
 
 			// The view's stored context is compared by URL so that a completed load for a recycled
-			// view whose URL has since changed is not applied, unless the context has a cache.
+			// view whose URL has since changed is not applied; a context with a cache is still filled.
+			// A load from the cache runs no Initializing, so it is the current one when the view
+			// waits for no other load.
 			ImageView imageView = context.UserData as ImageView;
 			IImageLoaderContext currentContext = imageView.GetPropertyValue<IImageLoaderContext>(BindableProperties.ImageLoaderContextProperty);
+			bool isCurrent = currentContext != null ? currentContext.Url == context.Url : context.Cache != null;
 
-			if ((currentContext != null && currentContext.Url == context.Url) || context.Cache != null)
+			if (isCurrent || context.Cache != null)
 			{
 				Drawable drawable = null;
 				Bitmap bitmap = null;
@@ -57,6 +60,12 @@ namespace Intersoft.Crosslight.Android
 				if (context.Cache != null && context.Cache.NativeObject != null)
 				{
 					drawable = context.Cache.NativeObject as Drawable;
+
+					BitmapDrawable cachedBitmap = drawable as BitmapDrawable;
+					if (cachedBitmap != null)
+					{
+						bitmap = cachedBitmap.Bitmap;
+					}
 				}
 
 				// A cached drawable skips decoding, and the bitmap is decoded at the view's
@@ -80,7 +89,7 @@ namespace Intersoft.Crosslight.Android
 					context.Cache.NativeObject = drawable;
 				}
 
-				if (imageView != null)
+				if (imageView != null && isCurrent)
 				{
 					if (this.Loader == null)
 					{
@@ -95,8 +104,9 @@ namespace Intersoft.Crosslight.Android
 			}
 
 			// Runs whether or not the image was applied, so the view no longer points at a
-			// finished load.
-			imageView.SetPropertyValue(BindableProperties.ImageLoaderContextProperty, null);
+			// finished load; a newer load of another URL keeps its context.
+			if (currentContext == null || currentContext.Url == context.Url)
+				imageView.SetPropertyValue(BindableProperties.ImageLoaderContextProperty, null);
 		}
 
 		public override void Failed(IImageLoaderContext context, Exception error)
