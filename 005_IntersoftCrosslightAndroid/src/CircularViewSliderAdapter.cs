@@ -195,7 +195,14 @@ namespace Intersoft.Crosslight.Android
 
         public override int GetItemPosition(Object @object)
         {
-            return ViewPagerAdapter != null ? ViewPagerAdapter.GetItemPosition(@object) : base.GetItemPosition(@object);
+            if (ViewPagerAdapter == null)
+            {
+                return base.GetItemPosition(@object);
+            }
+
+            // the inner adapter reports a folded index, so let the pager recreate the page at its own position
+            int position = ViewPagerAdapter.GetItemPosition(@object);
+            return position >= 0 ? PositionNone : position;
         }
 
         #endregion
