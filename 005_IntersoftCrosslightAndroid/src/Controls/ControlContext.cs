@@ -47,7 +47,7 @@ namespace Intersoft.Crosslight.Android.Controls
 				return result;	
 			}
 
-			set { ManagedPropertyBag.SetValue(IView, "CurrentValues", value); }
+			set { ManagedPropertyBag.SetValueStrong(IView, "CurrentValues", value); }
 		}
 
 		internal IView IView
@@ -100,10 +100,9 @@ namespace Intersoft.Crosslight.Android.Controls
 
 		internal virtual void DisposePropertyBag()
 		{
-			// Clears entries under key 0 rather than under this view.
-			const int itemId = 0;
-			ManagedPropertyBag.ClearValue(itemId, "OriginalValues");
-			ManagedPropertyBag.ClearValue(itemId, "CurrentValues");
+			// Clears the entries stored under this view.
+			ManagedPropertyBag.ClearValue(IView, "OriginalValues");
+			ManagedPropertyBag.ClearValue(IView, "CurrentValues");
 
 			IView = null;
 		}
