@@ -138,9 +138,9 @@ namespace Intersoft.Crosslight.Android.Controls
         {
             base.Dispose(disposing);
             // ControlContext is only assigned in Initialize, so an instance built from a JNI
-            // handle has a null context here, and disposal then throws after the base has already
-            // released the handle.
-            ControlContext.DisposePropertyBag();
+            // handle has a null context here and has no property bag to release.
+            if (ControlContext != null)
+                ControlContext.DisposePropertyBag();
         }
 
         private void Initialize(Context context, IAttributeSet attrs, int[] attributes = null, 
