@@ -127,8 +127,11 @@ namespace Intersoft.Crosslight.Android.Controls
             // The Java-side dispose runs first; the property bag and the element change handlers
             // are released after it.
             base.Dispose(disposing);
-            ControlContext.DisposePropertyBag();
-            ControlContext.DisposeElementPropertyChanged();
+            if (disposing && ControlContext != null)
+            {
+                ControlContext.DisposePropertyBag();
+                ControlContext.DisposeElementPropertyChanged();
+            }
         }
 
         /// <summary>
