@@ -55,7 +55,7 @@ namespace Intersoft.Crosslight.Android.Controls
 
 		/// <summary>
 		/// Only the attribute-set constructors call Initialize; with the other two, ControlContext
-		/// stays null and GetValue, SetValue and Dispose throw until Initialize is called.
+		/// stays null and GetValue and SetValue throw until Initialize is called.
 		/// </summary>
 		public ListView(Context context, IAttributeSet attrs)
 			: base(context, attrs)
@@ -161,7 +161,8 @@ namespace Intersoft.Crosslight.Android.Controls
 		{
 			base.Dispose(disposing);
 
-			ControlContext.DisposePropertyBag();
+			if (ControlContext != null)
+				ControlContext.DisposePropertyBag();
 		}
 
 		/// <summary>
