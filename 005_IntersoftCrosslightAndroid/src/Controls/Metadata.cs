@@ -135,7 +135,7 @@ namespace Intersoft.Crosslight.Android.Controls
                             // This is null when the control never registered a Property with this
                             // member's name.
                             var itemProperty = metadata.Properties.FirstOrDefault(o => o.Value.Name == itemInfo.Name).Value;
-                            if (templateControlChildProperty != null)
+                            if (templateControlChildProperty != null && itemProperty != null)
                             {
                                 TemplateBinding templateBinding = new TemplateBinding(elementName, templateControlChildProperty, itemProperty);
 
