@@ -123,7 +123,8 @@ namespace Intersoft.Crosslight.Android.Controls
         {
             base.Dispose(disposing);
             // Only the property bag is released. This class registers no element change handlers.
-            ControlContext.DisposePropertyBag();
+            if (ControlContext != null)
+                ControlContext.DisposePropertyBag();
         }
 
         /// <summary>
