@@ -191,8 +191,8 @@ namespace Intersoft.Crosslight.Android
                 this.Fragment.SetViewModel(this.DialogData.DialogViewModel);
 
                 // An empty navigation stack means a first launch. After a rotation the stack is
-                // already filled, so its top fragment is reused instead of pushing a second
-                // context.
+                // already filled, so its top context takes the new fragment instead of pushing a
+                // second context.
                 if (this.NavigationStack.Count == 0)
                 {
                     var navigationTarget = new NavigationTarget(this.DialogData.DialogViewModel.GetType());
@@ -205,7 +205,7 @@ namespace Intersoft.Crosslight.Android
                 }
                 else
                 {
-                    this.Fragment = this.NavigationStack.Peek().Fragment;
+                    this.NavigationStack.Peek().Fragment = this.Fragment;
                 }
             }
 
