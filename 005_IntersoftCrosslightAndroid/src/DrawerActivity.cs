@@ -864,7 +864,7 @@ namespace Intersoft.Crosslight.Android
         {
             if (Intent.ActionSearch.Equals(intent.Action))
             {
-                LastQuery = Intent.GetStringExtra(SearchManager.Query);
+                LastQuery = intent.GetStringExtra(SearchManager.Query);
                 Filter();
             }
         }
