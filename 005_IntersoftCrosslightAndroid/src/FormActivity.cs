@@ -278,8 +278,11 @@ namespace Intersoft.Crosslight.Android
         {
             base.OnCreate (savedInstanceState);
 
-            // Form is dereferenced without a null check, so this assumes metadata was found during
-            // view initialization; otherwise it throws.
+            // When no metadata was found during view initialization, Form is null and there is
+            // nothing to bind.
+            if (this.Form == null)
+                return;
+
             foreach (var section in this.Form.Sections)
             {
                 IComponentView radioGroup = null;
