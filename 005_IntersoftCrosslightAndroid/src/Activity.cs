@@ -431,6 +431,8 @@ namespace Intersoft.Crosslight.Android
             this.UnregisterBindings();
             this.NamedViewCache.Clear();
             MenuCommandManager.Unregister(this);
+            if (locationManager != null)
+                locationManager.RemoveUpdates(this);
             this.OnViewDisposed();
             // Releases the managed peer, which sets IsDisposed through Dispose(bool).
             base.Dispose();

@@ -252,6 +252,9 @@ namespace Intersoft.Crosslight.Android
 			
 			MenuCommandManager.Unregister(this);
 			
+			if (locationManager != null)
+				locationManager.RemoveUpdates(this);
+			
 			this.OnViewDisposed();
 			
 			// Dispose releases the Java peer, so nothing may touch this instance after this line.
