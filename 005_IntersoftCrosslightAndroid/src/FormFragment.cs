@@ -170,8 +170,10 @@ namespace Intersoft.Crosslight.Android
         {
             base.OnViewCreated();
 
-            // Form is used without a null check, so this throws when no metadata was found during
-            // view initialization.
+            // Nothing is bound when no metadata was found during view initialization.
+            if (this.Form == null)
+                return;
+
             foreach (var section in this.Form.Sections)
             {
                 IComponentView radioGroup = null;
