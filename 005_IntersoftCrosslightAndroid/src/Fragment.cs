@@ -272,6 +272,9 @@ namespace Intersoft.Crosslight.Android
         public override void OnDestroy()
         {
             base.OnDestroy();
+
+            if (locationManager != null)
+                locationManager.RemoveUpdates(this);
         }
 
         /// <summary>
@@ -555,7 +558,7 @@ namespace Intersoft.Crosslight.Android
                                 // fragments. For a self navigation with no positive id, the id of
                                 // this fragment's parent view is used, so the new fragment
                                 // replaces this one in place.
-                                int resId = NestedFragments[navigationTarget.Type];
+                                int resId = NestedFragments.ContainsKey(navigationTarget.Type) ? NestedFragments[navigationTarget.Type] : 0;
 
                                 if (resId <= 0 && navigationOptions != null && navigationOptions.IsSelfNavigation && View != null && View.Parent != null)
                                 {
@@ -569,6 +572,7 @@ namespace Intersoft.Crosslight.Android
                                 {
                                     fTransaction.Replace(resId, view as global::Android.Support.V4.App.Fragment);
                                     fTransaction.SetCustomAnimations(Resource.Animation.transition_leftright, Resource.Animation.transition_rightleft);
+                                    fTransaction.Commit();
                                     nested = true;
                                 }
                             }

@@ -645,7 +645,7 @@ namespace Intersoft.Crosslight.Android
                             {
                                 // A type with no registered container yields an id of 0 or less.
                                 // For self navigation, the parent view's Id is used instead.
-                                var id = NestedFragments[navigationTarget.Type];
+                                var id = NestedFragments.ContainsKey(navigationTarget.Type) ? NestedFragments[navigationTarget.Type] : 0;
 
                                 if (id <= 0 && navigationOptions != null &&
                                     navigationOptions.IsSelfNavigation &&

@@ -1778,9 +1778,8 @@ namespace Intersoft.Crosslight.Android {
                                 activity.Navigate(sender, navigationTarget, navigationOptions);
                             }
                         } else if (NestedFragments != null) {
-							// The indexer throws when the target type is not a key in
-							// NestedFragments.
-							var frameId = NestedFragments[navigationTarget.Type];
+							// A target type that is not a key in NestedFragments gives no frame id.
+							var frameId = NestedFragments.ContainsKey(navigationTarget.Type) ? NestedFragments[navigationTarget.Type] : 0;
                             // If the fragment whose navigation being made is not a list fragment and uses its containing view as the placeholder for the nested fragments
                             // it should find the existing placeholder id and replace the nested fragment in order to perform a self navigation in that fragment.
                             if (frameId <= 0 && navigationOptions != null && navigationOptions.IsSelfNavigation && this.View != null && this.View.Parent != null) {

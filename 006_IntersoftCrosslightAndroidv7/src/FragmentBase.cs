@@ -1049,6 +1049,9 @@ namespace Intersoft.Crosslight.Android.v7 {
             }
 
             IsNavigating = false;
+
+            if (locationManager != null)
+                locationManager.RemoveUpdates(this);
         }
 
         /// <summary>
