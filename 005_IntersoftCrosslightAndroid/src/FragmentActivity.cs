@@ -113,14 +113,15 @@ namespace Intersoft.Crosslight.Android
             ServiceProvider.GetService<IApplicationService>();
 
             // When the assembly version check fails, the app is relaunched from its launch intent
-            // with ClearTop and this instance finishes. base.OnCreate is deliberately not reached,
-            // so nothing below runs for this instance.
+            // with ClearTop and this instance finishes. base.OnCreate is still called as the
+            // platform requires, but nothing below runs for this instance.
             if (!AppRuntime.CheckAssemblyVersion())
             {
                 Intent launchIntent = BaseContext.PackageManager.GetLaunchIntentForPackage(this.BaseContext.PackageName);
                 launchIntent.AddFlags(ActivityFlags.ClearTop);
                 StartActivity(launchIntent);
 
+                base.OnCreate (savedInstanceState);
                 this.Finish();
                 return;
             }
@@ -228,6 +229,9 @@ namespace Intersoft.Crosslight.Android
         {
             State = ActivityState.Destroying;
             base.OnDestroy ();
+
+            if (locationManager != null)
+                locationManager.RemoveUpdates(this);
 
             OnViewModelDisposed();
 
@@ -696,7 +700,7 @@ namespace Intersoft.Crosslight.Android
             if (supportViewModel != null)
             {
                 navigable = supportViewModel.ViewModel as INavigable;
-                if (navigable.GetType() == typeof(EmptyViewModel))
+                if (navigable != null && navigable.GetType() == typeof(EmptyViewModel))
                     navigable = ViewModel as INavigable;
             }
 
