@@ -471,7 +471,13 @@ namespace Intersoft.Crosslight.Android
                     // as false.
                     if (this.ImageLoadingMode == ImageLoadingMode.Forced)
                     {
-                        await service.LoadImageAsync(imageSource, imagePlaceholder, imageView, Delegate, imageLoaderSettings);
+                        try
+                        {
+                            await service.LoadImageAsync(imageSource, imagePlaceholder, imageView, Delegate, imageLoaderSettings);
+                        }
+                        catch (Exception)
+                        {
+                        }
                     }
                     else
                     {
@@ -525,7 +531,7 @@ namespace Intersoft.Crosslight.Android
                 {
                     oldParent.RemoveViewAt(index);
                     index++;
-                    oldParent.AddView(imageView, index);
+                    oldParent.AddView(imageView, Math.Min(index, oldParent.ChildCount));
                 }
             }
         }
