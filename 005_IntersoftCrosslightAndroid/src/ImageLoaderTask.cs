@@ -72,12 +72,12 @@ namespace Intersoft.Crosslight.Android
 
         /// <summary>
         /// Only the file name without extension is used as the drawable resource name, so
-        /// "images/photo.png" resolves to the drawable named "photo".
+        /// "images/photo.png" resolves to the drawable named "photo". A name of no drawable gives null.
         /// </summary>
         internal static Drawable CreateDrawable(ImageView imageView, string resourcePath, bool useCornerRadius, bool useAnimation, ImageSettings imageSettings)
         {
             int resourceId = AndroidUtility.GetResourceIdFromResourceString(global::Android.App.Application.Context, System.IO.Path.GetFileNameWithoutExtension(resourcePath), "drawable");
-            return CreateDrawable(imageView, resourceId, useCornerRadius, useAnimation, imageSettings);
+            return resourceId != 0 ? CreateDrawable(imageView, resourceId, useCornerRadius, useAnimation, imageSettings) : null;
         }
 
         internal static Drawable CreateDrawable(ImageView imageView, int resourceId, bool useCornerRadius, bool useAnimation, ImageSettings imageSettings)
