@@ -43,9 +43,8 @@ namespace Intersoft.Crosslight.Android.Infrastructure
             if (coreDisposable != null)
                 coreDisposable.Dispose();
             
-            // Unlike the core, the view is cast directly, so a view context that is not
-            // IDisposable throws InvalidCastException here.
-            IDisposable viewDisposable = (IDisposable)this.View;
+            // Like the core, the view is disposed only when it implements IDisposable.
+            IDisposable viewDisposable = this.View as IDisposable;
             
             if (viewDisposable != null)
                 viewDisposable.Dispose();
