@@ -132,7 +132,7 @@ namespace Intersoft.Crosslight.Android.Infrastructure
                         {
                             // A replaced fragment still showing the center view type is kept,
                             // since it may be shown again.
-                            if (((ISupportViewModel)activeFragment).ViewModel.GetType() != viewModel.CenterViewModel.GetType())
+                            if (viewModel != null && ((ISupportViewModel)activeFragment).ViewModel.GetType() != viewModel.CenterViewModel.GetType())
                                 activeFragment.DisposeFragment();
                         }
                     }
