@@ -200,7 +200,8 @@ namespace Intersoft.Crosslight.Android.Infrastructure
 						if (sender != null && !navigationOptions.DoNotAddToNavigationStack)
 							NavigationStack.Push(navigationContext);
 
-						navigationContext.NavigationTarget = navigationTarget;
+						if (navigationTarget != null)
+							navigationContext.NavigationTarget = navigationTarget;
 
 						// A container id of zero or less falls back to the activity's own fragment
 						// container. The options object is changed in place.
@@ -227,7 +228,7 @@ namespace Intersoft.Crosslight.Android.Infrastructure
 							fragment.SetViewModel(((ISupportViewModel)IFragmentActivity).ViewModel);
 					}
 
-					fragment.NavigationTarget = navigationTarget;
+					fragment.NavigationTarget = navigationTarget ?? navigationContext.NavigationTarget;
 
 					if (IDrawerActivity != null)
 					{
