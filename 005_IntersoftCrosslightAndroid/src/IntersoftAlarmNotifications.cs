@@ -20,9 +20,9 @@ namespace Intersoft.Crosslight.Android
         Priority = 1000)]
     public class AlarmManagerBroadcastReceiver : BroadcastReceiver
     {
-        // Per instance counter; a receiver created by the system for each broadcast starts again
-        // from zero.
-        private int lastUsedNotificationId;
+        // Counter shared by all receiver instances, so a receiver created by the system for each
+        // broadcast continues from the last id used in this process.
+        private static int lastUsedNotificationId;
 
         // Copies each user info entry into the launch intent with the matching PutExtra overload;
         // entries of any other type are dropped.
