@@ -212,6 +212,9 @@ namespace Intersoft.Crosslight.Android {
 
 		public override void OnDestroy() {
 			base.OnDestroy();
+
+			if (this.locationManager != null)
+				this.locationManager.RemoveUpdates(this);
 		}
 
         /// <summary>
@@ -853,6 +856,7 @@ namespace Intersoft.Crosslight.Android {
 		/// <param name="viewModel">The view model to be assigned as data context.</param>
 		protected ListFragment(TViewModel viewModel) : this() {
 			this.viewModelInstance = viewModel;
+			this.ViewModel = viewModel;
 			this.Initialize();
 		}
 
@@ -1035,8 +1039,11 @@ namespace Intersoft.Crosslight.Android {
 				return;
 				
 			var fragmentTransaction = this.ChildFragmentManager.BeginTransaction();
-			foreach (var fragmentViewModel in NestedFragments)
+			foreach (var fragmentViewModel in NestedFragments) {
+				if (this.ChildFragmentManager.FindFragmentById(fragmentViewModel.Value) != null)
+					continue;
 				fragmentTransaction.Add(fragmentViewModel.Value, Activator.CreateInstance(fragmentViewModel.Key) as global::Android.Support.V4.App.Fragment);
+			}
 			
 			fragmentTransaction.Commit();
 		}
@@ -1453,8 +1460,11 @@ namespace Intersoft.Crosslight.Android {
                     return;
                 } else {
                     var supportIncremental = ViewModel as ISupportIncrementalLoading;
-                    if (supportIncremental == null)
+                    if (supportIncremental == null) {
+                        if (ViewModel.Items != null && ViewModel.Items.Cast<object>().Any())
+                            this.MakeFooterVisible(this.footerView);
                         return;
+                    }
 
 			        // Both footers are hidden first, so an empty list shows neither the progress
 			        // view nor the footer view.
