@@ -14,15 +14,15 @@ namespace Intersoft.Crosslight.Android
 		}
 		
 		/// <summary>
-		/// Only the end of the replaced range is checked against the limit. Input at an offset
-		/// below maxLength is accepted whole, so a paste near the limit can exceed it; otherwise
-		/// everything is rejected.
+		/// Input is trimmed so that the resulting text does not exceed maxLength; when no room
+		/// remains, everything is rejected.
 		/// </summary>
 		public Java.Lang.ICharSequence FilterFormatted( Java.Lang.ICharSequence source, int start, int end, ISpanned dest, int dstart, int dend )
 		{
-		    if (dend < maxLength)
+		    int keep = maxLength - (dest.Length() - (dend - dstart));
+		    if (keep > 0)
 		    {
-		        return new Java.Lang.String( source.ToString() );
+		        return new Java.Lang.String( source.ToString().Substring( start, System.Math.Min( keep, end - start ) ) );
 			}
 			else
 		    {
