@@ -150,7 +150,7 @@ namespace Intersoft.Crosslight.Android
                 return;
 
             // check and create commands
-            for (int i = 0; i < menu.Size(); ++i)
+            for (int i = 0; contexts != null && i < menu.Size(); ++i)
             {
                 var item = menu.GetItem(i);
                 var context = GetContext(viewContext);
