@@ -322,7 +322,7 @@ namespace Intersoft.Crosslight.Android
         {
             var inputManager = (InputMethodManager)Context.GetSystemService(global::Android.Content.Context.InputMethodService);
             if (inputManager != null)
-                inputManager.ShowSoftInputFromInputMethod(this.WindowToken, global::Android.Views.InputMethods.ShowFlags.Forced);
+                inputManager.ShowSoftInput(MessageBox ?? (View)this, global::Android.Views.InputMethods.ShowFlags.Forced);
         }
 
 
