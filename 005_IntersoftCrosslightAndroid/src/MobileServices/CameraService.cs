@@ -191,6 +191,13 @@ namespace Intersoft.Crosslight.Android.MobileServices
 
 										if (thumbFile.Exists () == false) return;
 
+										if (thumbFile.Length () == 0)
+										{
+											resultCallback.Invoke (new MediaPickerResult (true));
+											DeleteTempFiles ();
+											return;
+										}
+
 										resultCallback.Invoke (new MediaPickerResult (AndroidUtility.ReadFile (thumbFile)));
 
 										break;
