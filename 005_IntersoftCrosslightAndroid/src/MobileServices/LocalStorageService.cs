@@ -157,9 +157,8 @@ namespace Intersoft.Crosslight.Android.MobileServices
                 case LocalFolderKind.ExternalCache:
                     return GetExternalCacheFolderIfAny();
                 case LocalFolderKind.TempFiles:
-                    // TempFiles yields an empty folder path, so Path.Combine then gives back the
-                    // bare file name.
-                    return String.Empty;
+                    // TempFiles maps to the temporary folder of the platform.
+                    return IO.Path.GetTempPath();
                 default:
                     throw new NotSupportedException("Unsupported folder kind '" + folderKind.ToString() + "'");
             }
