@@ -243,10 +243,11 @@ namespace Intersoft.Crosslight.Android.MobileServices
 		/// </param>
 		public void GetPlacemark(PlacemarkAddress address, Action<PlacemarkResult> resultCallback)
 		{
-			// Every failure path here returns without invoking resultCallback.
+			// Every failure path here reports an error through resultCallback.
 			if (!IsSupported() || Owner == null)
 			{
 				ShowToast("Please add INTERNET permissions in AndroidManifest.xml");
+				resultCallback(new PlacemarkResult(new Exception("Device is not supported.")));
 				return;
 			}
 
@@ -263,36 +264,61 @@ namespace Intersoft.Crosslight.Android.MobileServices
 			knownTypes.Add(typeof(GooglePlacesReviews));
 
 			if (address == null)
+			{
+				resultCallback(new PlacemarkResult(new Exception("Address is not specified.")));
 				return;
+			}
 
-			// The query has its spaces encoded by BuildQuery, but other reserved characters such
-			// as '&' or '#' pass through unescaped.
+			// The query parts are percent-encoded by BuildQuery, so reserved characters such as
+			// '&' or '#' are escaped.
 			var requestUrl = new Java.Net.URL("https://maps.googleapis.com/maps/api/geocode/json?address=" + BuildQuery(address) + "&sensor=true");
 			var response = AndroidUtility.PerformRequest<GooglePlacesResponse>(requestUrl, knownTypes);
 
 			if (response == null || response.Results == null)
+			{
+				resultCallback(new PlacemarkResult(new Exception("No geocoding result was found.")));
 				return;
+			}
 
 			var place = response.Results.FirstOrDefault();
 			var geocoder = new Geocoder(context, context.Resources.Configuration.Locale);
 
 			if (place == null)
+			{
+				resultCallback(new PlacemarkResult(new Exception("No geocoding result was found.")));
 				return;
+			}
 
 			// The reverse lookup uses the coordinates returned by the Geocoding API, not the
 			// device position, to fill in the address fields.
-			var addresses = geocoder.GetFromLocation(place.Geometry.Location.Latitude, place.Geometry.Location.Longitude, 1);
+			IList<Address> addresses;
+
+			try
+			{
+				addresses = geocoder.GetFromLocation(place.Geometry.Location.Latitude, place.Geometry.Location.Longitude, 1);
+			}
+			catch (Java.IO.IOException)
+			{
+				addresses = new List<Address>();
+			}
+
 			var current = addresses.FirstOrDefault();
 
 			if (current == null)
+			{
+				resultCallback(new PlacemarkResult(new Exception("No address was found.")));
 				return;
+			}
 
 			// The placemark's location is the device's last fix, not the geocoded place; without a
-			// cached fix no result is produced.
+			// cached fix an error is reported.
 			var lastKnownLocation = AndroidLocationManager.GetLastKnownLocation(BestProvider);
 
 			if (lastKnownLocation == null)
+			{
+				resultCallback(new PlacemarkResult(new Exception("No device location is available.")));
 				return;
+			}
 
 			var location = new Location
 			{
@@ -342,7 +368,16 @@ namespace Intersoft.Crosslight.Android.MobileServices
 				var geocoder = new Geocoder(context, context.Resources.Configuration.Locale);
 				// Up to 3 candidate addresses are requested; the result list is empty when none
 				// are found or the geocoder is absent.
-				var addresses = geocoder.GetFromLocation(location.Coordinate.Latitude, location.Coordinate.Longitude, 3);
+				IList<Address> addresses;
+
+				try
+				{
+					addresses = geocoder.GetFromLocation(location.Coordinate.Latitude, location.Coordinate.Longitude, 3);
+				}
+				catch (Java.IO.IOException)
+				{
+					addresses = new List<Address>();
+				}
 
 				foreach (Address address in addresses)
 				{
@@ -437,7 +472,7 @@ namespace Intersoft.Crosslight.Android.MobileServices
 			if (!string.IsNullOrEmpty(query.ToString()))
 				query.Append("%20");
 
-			query.Append(appendString.Replace(" ", "%20"));
+			query.Append(Uri.EscapeDataString(appendString));
 		}
 
 		// Updates the location data.

@@ -136,7 +136,7 @@ namespace Intersoft.Crosslight.Android.MobileServices
 			if (!string.IsNullOrEmpty (query.ToString ()))
 				query.Append ("%20");
 
-			query.Append (appendString.Replace(" ", "%20"));
+			query.Append (Uri.EscapeDataString (appendString));
 		}
 
 		protected override void OnInitialize()
