@@ -24,8 +24,8 @@ namespace Intersoft.Crosslight.Android.MobileServices
 				global::Android.Content.Context context = this.DispatchContext(this.Owner);
 
 				// The geo URI has the form "geo:lat,lng?z=zoom", for example geo:1.5,103.8?z=14.
-				this.intent.SetData (global::Android.Net.Uri.Parse ("geo:" + placemark.Location.Coordinate.Latitude + "," +
-				                                            placemark.Location.Coordinate.Longitude + "?z=" + zoomScale));
+				this.intent.SetData (global::Android.Net.Uri.Parse (string.Format (System.Globalization.CultureInfo.InvariantCulture, "geo:{0},{1}?z={2}",
+				                                            placemark.Location.Coordinate.Latitude, placemark.Location.Coordinate.Longitude, zoomScale)));
 				context.StartActivity(this.intent);
 			}
 		}
@@ -64,7 +64,7 @@ namespace Intersoft.Crosslight.Android.MobileServices
 				// Coordinates are preferred over the address when both exist, because they give an
 				// exact point.
 				if (from.Location != null && from.Location.Coordinate != null) {
-					startingAddress = from.Location.Coordinate.Latitude + "," + from.Location.Coordinate.Longitude;
+					startingAddress = string.Format (System.Globalization.CultureInfo.InvariantCulture, "{0},{1}", from.Location.Coordinate.Latitude, from.Location.Coordinate.Longitude);
 				} else {
 					startingAddress = BuildQuery (from.Address);
 				}
@@ -72,7 +72,7 @@ namespace Intersoft.Crosslight.Android.MobileServices
 				string destinationAddress;
 
 				if (to.Location != null && to.Location.Coordinate != null) {
-					destinationAddress = to.Location.Coordinate.Latitude + "," + to.Location.Coordinate.Longitude;
+					destinationAddress = string.Format (System.Globalization.CultureInfo.InvariantCulture, "{0},{1}", to.Location.Coordinate.Latitude, to.Location.Coordinate.Longitude);
 				} else {
 					destinationAddress = BuildQuery (to.Address);
 				}
