@@ -38,15 +38,18 @@ namespace Intersoft.Crosslight.Android.MobileServices
 				switch (settings.MediaType) {
 				case CameraMediaType.Image:
 					this.intent.SetType("image/*");
+					this.intent.RemoveExtra(Intent.ExtraMimeTypes);
 					break;
 
 				case CameraMediaType.Video:
 					this.intent.SetType("video/*");
+					this.intent.RemoveExtra(Intent.ExtraMimeTypes);
 					break;
 
 				case CameraMediaType.Default:
 				case CameraMediaType.Image | CameraMediaType.Video:
-					this.intent.SetType("video/*,image/*");
+					this.intent.SetType("*/*");
+					this.intent.PutExtra(Intent.ExtraMimeTypes, new string[] { "video/*", "image/*" });
 					break;
 				}
 			}

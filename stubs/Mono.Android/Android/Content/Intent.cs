@@ -23,6 +23,7 @@ namespace Android.Content
         public const string ExtraBcc = "android.intent.extra.BCC";
         public const string ExtraCc = "android.intent.extra.CC";
         public const string ExtraEmail = "android.intent.extra.EMAIL";
+        public const string ExtraMimeTypes = "android.intent.extra.MIME_TYPES";
         public const string ExtraStream = "android.intent.extra.STREAM";
         public const string ExtraSubject = "android.intent.extra.SUBJECT";
         public const string ExtraText = "android.intent.extra.TEXT";
