@@ -47,7 +47,8 @@ namespace Intersoft.Crosslight.Android.MobileServices
 
 		protected override void OnInitialize()
 		{
-			_musicIntent = new Intent("android.intent.category.APP_MUSIC");
+			_musicIntent = new Intent(Intent.ActionMain);
+			_musicIntent.AddCategory("android.intent.category.APP_MUSIC");
             _videoIntent = new Intent().SetType("video/*");
 			_youtubeIntent = new Intent(Intent.ActionView);
 		}
@@ -133,12 +134,10 @@ namespace Intersoft.Crosslight.Android.MobileServices
 					{
                         presenter.SetOwner(owner);
 
-						// Index 0 of launchables never gets a title, so the list shows packages 1
-						// onward; with zero matching packages the length here is -1 and array
-						// creation throws.
-						String[] titles = new String[launchables.Length - 1];
+						// Each entry of launchables gets the title at the same index.
+						String[] titles = new String[launchables.Length];
 
-						for (int i = 1; i < launchables.Length; i++)
+						for (int i = 0; i < launchables.Length; i++)
 						{
 							Intent pIntent = launchables[i] as Intent;
 
@@ -149,17 +148,16 @@ namespace Intersoft.Crosslight.Android.MobileServices
 								String label = info.LoadLabel(owner.PackageManager);
 
 								if (String.IsNullOrEmpty(label))
-									titles[i - 1] = info.ResolvePackageName;
+									titles[i] = info.ResolvePackageName;
 								else
-									titles[i - 1] = label;
+									titles[i] = label;
 							}
 						}
 
 						presenter.Show("Open Video App", titles, i =>
                         {
-                            // The presenter index is offset by one to map back from titles to
-                            // launchables, matching the skip of entry 0 above.
-                            Intent pIntent = launchables[i + 1] as Intent;
+                            // The presenter index maps directly from titles to launchables.
+                            Intent pIntent = launchables[i] as Intent;
 
 							if (pIntent != null)
 								owner.StartActivity(pIntent);
