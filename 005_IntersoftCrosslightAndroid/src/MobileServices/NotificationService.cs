@@ -129,8 +129,6 @@ namespace Intersoft.Crosslight.Android.MobileServices
 				// This stops the whole alarm service, so other pending notifications are stopped
 				// too, not only this identifier.
 				context.StopService(alarmIntent);
-
-				base.Dispose();
 			}
 		}
 
