@@ -473,7 +473,7 @@ namespace Intersoft.Crosslight.Android.MobileServices
                                     // Every byte-array image is decoded before any insert takes
                                     // place. The gallery title for each one is the bitmap's hash
                                     // code.
-                                    var imagesBitmap = images.OfType<byte[]>().Select(obj => obj).Select((byteArray) => BitmapUtility.LoadAndResizeBitmap(byteArray, 0, 0)).ToList();
+                                    var imagesBitmap = images.OfType<byte[]>().Select(obj => obj).Select((byteArray) => BitmapUtility.LoadAndResizeBitmap(byteArray, 0, 0)).Where(bitmap => bitmap != null).ToList();
 
                                     foreach (var item in imagesBitmap)
                                     {
@@ -539,8 +539,8 @@ namespace Intersoft.Crosslight.Android.MobileServices
 
                             // Every additional image is written to the cache and added as a file
                             // URI after the main image. A null return from WriteBitmapToCache is
-                            // not filtered here.
-                            images.AddRange(additionalImages.Select((additionalImage) => WriteBitmapToCache(useContext, additionalImage, true)).Select(global::Android.Net.Uri.FromFile).Cast<IParcelable>());
+                            // skipped here.
+                            images.AddRange(additionalImages.Select((additionalImage) => WriteBitmapToCache(useContext, additionalImage, true)).Where(file => file != null).Select(global::Android.Net.Uri.FromFile).Cast<IParcelable>());
 
                             facebookIntent.PutParcelableArrayListExtra(Intent.ExtraStream, images);
                         }
