@@ -36,10 +36,6 @@ namespace Intersoft.Crosslight.Android.MobileServices
 					if (((TelephonyManager)owner.GetSystemService(Context.TelephonyService)).PhoneType == PhoneType.None)
 						return false;
 
-					// A null line number is treated as having no usable SIM line.
-					if (((TelephonyManager)owner.GetSystemService(Context.TelephonyService)).Line1Number == null)
-						return false;
-
 					if (_messagingIntent == null)
 						Initialize();
 

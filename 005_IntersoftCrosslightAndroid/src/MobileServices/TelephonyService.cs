@@ -63,9 +63,9 @@ namespace Intersoft.Crosslight.Android.MobileServices
                         if (telephoneManager.PhoneType == Telephony.PhoneType.None)
                             return false;
 
-                        // Support also requires the line number to be readable; a null value is
-                        // treated as no usable line.
-                        return telephoneManager.Line1Number != null;
+                        // The line number is not required; many SIMs do not expose it even though
+                        // the device can place calls.
+                        return true;
                     }
                 }
                 catch (Java.Lang.SecurityException)
