@@ -1362,12 +1362,12 @@ namespace Intersoft.Crosslight.Android
                     // stored Java objects.
                     if (!sections.Contains(gItem.Title))
                     {
-                        // Titles of 3 or more characters are cut to fastScrollLetters characters,
-                        // which must not exceed the title length. Shorter non-empty titles are
+                        // Titles of 3 or more characters are cut to at most fastScrollLetters
+                        // characters. Shorter non-empty titles are
                         // used whole.
                         if (gItem.Title.Length >= 3)
                         {
-                            sections.Add(gItem.Title.Substring(0, fastScrollLetters));
+                            sections.Add(gItem.Title.Substring(0, Math.Min(fastScrollLetters, gItem.Title.Length)));
                         }
                         else
                         {
