@@ -481,6 +481,9 @@ namespace Intersoft.Crosslight.Android
                         }
                     }
                     return true;
+                case MotionEventActions.Cancel:
+                    OnCheckedChanged (Checked, Checked);
+                    return true;
                 case MotionEventActions.Move:
                     {
                         var x = e.GetX();
