@@ -70,13 +70,14 @@ namespace Intersoft.Crosslight.Android
         #region Methods
 
         /// <summary>
-        /// ControlContext is read after base disposal, so it must be non-null at this point.
+        /// ControlContext is read after base disposal and may be null for JNI-handle instances.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
             base.Dispose(disposing);
 
-            ControlContext.DisposePropertyBag();
+            if (ControlContext != null)
+                ControlContext.DisposePropertyBag();
         }
 
         /// <summary>
