@@ -22,14 +22,14 @@ namespace Intersoft.Crosslight.Android
 		
 		/// <summary>
 		/// Speed is counted in items per second. It is updated only when the first visible item
-		/// changes, for example 1000 / 250 ms = 4. The time source is thread CPU time, and if no
+		/// changes, for example 1000 / 250 ms = 4. The time source is system uptime, and if no
 		/// time has elapsed the division by zero yields infinity.
 		/// </summary>
 		public void OnScroll(AbsListView view, int firstVisibleItem, int visibleItemCount, int totalItemCount)
 		{
 			if( this.firstVisibleItem != firstVisibleItem )
 			{
-				currentTimeMillis = SystemClock.CurrentThreadTimeMillis();
+				currentTimeMillis = SystemClock.UptimeMillis();
 				elapsed = (currentTimeMillis - previousTimeMillis);
 				speed = ((double) 1/elapsed) * 1000;
 				this.firstVisibleItem = firstVisibleItem;
