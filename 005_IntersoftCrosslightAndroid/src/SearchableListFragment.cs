@@ -249,7 +249,7 @@ namespace Intersoft.Crosslight.Android
                         if (searchView != null)
                         {
                             _searchView = searchView;
-                            _searchView.DisposeDialogOnRemoveAllViews = false;
+                            searchView.DisposeDialogOnRemoveAllViews = false;
 
                             SearchManager searchManager = Activity.GetSystemService(Context.SearchService) as SearchManager;
 
