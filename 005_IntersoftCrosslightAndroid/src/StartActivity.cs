@@ -32,7 +32,7 @@ namespace Intersoft.Crosslight.Android
         }
         Type IApplicationHost.ApplicationType
         {
-            get { return typeof(StartActivity); }
+            get { return this.GetType(); }
         }
         IEnumerable<Assembly> IApplicationHost.GetLoadedAssemblies()
         {
