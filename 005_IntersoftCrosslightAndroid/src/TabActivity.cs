@@ -468,7 +468,10 @@ namespace Intersoft.Crosslight.Android
 
                         // The transaction is committed after Fragment is assigned; the attach
                         // callbacks run right after the call to Commit.
-                        transaction.Replace(TabContainerId, containerFragment);
+                        if (containerFragment != null)
+                        {
+                            transaction.Replace(TabContainerId, containerFragment);
+                        }
 
                         this.Fragment = containerFragment as IFragment;
 
