@@ -74,8 +74,8 @@ namespace Intersoft.Crosslight.Android {
             if ((this.Activity != null) && (((global::Android.App.Activity)(this.Activity)).ActionBar != null)) {
                 ((global::Android.App.Activity)(this.Activity)).ActionBar.NavigationMode = global::Android.App.ActionBarNavigationMode.Tabs;
             }
-            // The tabs are built here, before OnViewCreated, because SelectTab only accepts an
-            // index below the action bar's TabCount.
+            // The tabs are built here, before OnViewCreated, because SelectTab only selects a tab
+            // that the action bar already holds.
             this.InitializeTabItems();
         }
         
@@ -312,12 +312,13 @@ namespace Intersoft.Crosslight.Android {
             if (((this.Activity != null) 
                         && (((global::Android.App.Activity)(this.Activity)).ActionBar != null))
                         && (selectedIndex >= 0)
-                        && (selectedIndex < ((global::Android.App.Activity)(this.Activity)).ActionBar.TabCount)) {
-                global::Android.App.ActionBar.Tab tab = ((global::Android.App.Activity)(this.Activity)).ActionBar.GetTabAt(selectedIndex);
+                        && (this.ViewModel != null) && (this.ViewModel.Items != null)
+                        && (selectedIndex < this.ViewModel.Items.Length)) {
+                global::Android.App.ActionBar.Tab tab = this.FindTab(selectedIndex);
                 if (tab != null) {
                     ((global::Android.App.Activity)(this.Activity)).ActionBar.SelectTab(tab);
-                    // This assumes that the action bar tabs and ViewModel.Items line up index for
-                    // index, as they do when InitializeTabItems builds them.
+                    // The tab's tag holds the index of its item in ViewModel.Items, so the item is
+                    // read at that same index.
                     NavigationItem navigationItem = this.ViewModel.Items[selectedIndex];
                     global::Android.Support.V4.App.FragmentTransaction transaction = this.ChildFragmentManager.BeginTransaction();
                     global::Android.Support.V4.App.Fragment fragment = null;
@@ -349,7 +350,9 @@ namespace Intersoft.Crosslight.Android {
                     }
                     // Replace swaps the visible page inside the container, so only one child page
                     // is shown at a time.
-                    transaction.Replace(this.TabContainerId, fragment);
+                    if (fragment != null) {
+                        transaction.Replace(this.TabContainerId, fragment);
+                    }
                     this._currentFragment = (fragment as Intersoft.Crosslight.Android.IFragment);
                     transaction.Commit();
                     if ((this._currentFragment != null)) {
@@ -359,6 +362,17 @@ namespace Intersoft.Crosslight.Android {
                     }
                 }
             }
+        }
+        
+        private global::Android.App.ActionBar.Tab FindTab(int itemIndex) {
+            global::Android.App.ActionBar actionBar = ((global::Android.App.Activity)(this.Activity)).ActionBar;
+            for (int tabIndex = 0; (tabIndex < actionBar.TabCount); tabIndex++) {
+                global::Android.App.ActionBar.Tab tab = actionBar.GetTabAt(tabIndex);
+                if ((tab != null) && (tab.Tag != null) && (((int)(tab.Tag)) == itemIndex)) {
+                    return tab;
+                }
+            }
+            return null;
         }
         
         private Type ResolveFragmentType(NavigationTarget navigationTarget) {
