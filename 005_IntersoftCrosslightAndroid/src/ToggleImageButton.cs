@@ -64,11 +64,13 @@ namespace Intersoft.Crosslight.Android
 
         public ToggleImageButton(Context context, IAttributeSet attrs)
             : base(context, attrs)
-        { }
+        {
+            InitAttr(context, attrs, 0);
+        }
 
         /// <summary>
-        /// Only this constructor reads the layout's checked attribute; the other constructors start
-        /// unchecked.
+        /// This constructor and the two-argument one read the layout's checked attribute; the other
+        /// constructors start unchecked.
         /// </summary>
         public ToggleImageButton(Context context, IAttributeSet attrs, int defStyle)
             : base(context, attrs, defStyle)
