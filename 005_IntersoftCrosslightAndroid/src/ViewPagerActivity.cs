@@ -74,7 +74,7 @@ namespace Intersoft.Crosslight.Android
 							// A restored fragment replaces the cached one only when both exist for
 							// that position, and the cached fragment's view model is moved onto it
 							// first, so the page keeps its state across the rotation.
-							if (fragments.ContainsKey(i) && this.CachedFragments[item] is IFragment ifragment)
+							if (fragments.ContainsKey(i) && this.CachedFragments.TryGetValue(item, out var cachedFragment) && cachedFragment is IFragment ifragment)
 							{
 								var fragment = fragments[i];
 								if (fragment is IFragment f)
