@@ -108,9 +108,10 @@ namespace Intersoft.Crosslight.Android
 					
 						var nameFragment = (fragment as IFragment);
 					
-						// This cast is not null-checked, so a fragment type that does not
-						// implement IFragment throws here.
-						nameFragment.OnAttached(ViewModel as INavigable);
+						// A fragment type that does not implement IFragment is not notified
+						// of the attachment.
+						if (nameFragment != null)
+							nameFragment.OnAttached(ViewModel as INavigable);
 					}
 				}
 					
