@@ -231,6 +231,7 @@ namespace Intersoft.Crosslight.Android
 
 		/// <summary>Creates a new instance of Android.Views.View with data marshaled from Java</summary>
 		protected ViewPagerActivity(IntPtr intPtr, JniHandleOwnership jniHandleOwnership)
+			: base(intPtr, jniHandleOwnership)
 		{
 		}
 

@@ -29,7 +29,7 @@ namespace Intersoft.Crosslight.Android
         /// <summary>
         /// Provides a constructor that takes a native handle.
         /// </summary>
-        protected ViewPagerFragment(IntPtr intPtr, JniHandleOwnership jniHandleOwnership) { }
+        protected ViewPagerFragment(IntPtr intPtr, JniHandleOwnership jniHandleOwnership) : base(intPtr, jniHandleOwnership) { }
 
 		#region Members
 
