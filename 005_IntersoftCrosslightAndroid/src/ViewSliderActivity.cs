@@ -688,6 +688,11 @@ namespace Intersoft.Crosslight.Android
                             index = 0;
                         }
 
+                        if (IsCircular)
+                        {
+                            index = GetVirtualIndex(index);
+                        }
+
                         var autoSlideIndex = 0;
                         var itemsEnd = 0;
 
