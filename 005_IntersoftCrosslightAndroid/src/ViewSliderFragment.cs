@@ -371,8 +371,11 @@ namespace Intersoft.Crosslight.Android
                         if (selectedIndex < 0)
                             selectedIndex = 0;
 
-                        // Unlike OnViewCreated, the index is not turned into a virtual index here.
-                        // In circular mode the next slide therefore targets a real-range position.
+                        // As in OnViewCreated, the index is turned into a virtual index in circular
+                        // mode, so the next slide stays in the middle range of the virtual pages.
+                        if (IsCircular)
+                            selectedIndex = GetVirtualIndex(selectedIndex);
+
                         int nextIndex = 0;
 
                         int itemsCount = 0;
