@@ -82,7 +82,15 @@ namespace Intersoft.Crosslight.Android.Views
 		/// </summary>
 		private static void OnDialogDismissed(object sender, EventArgs e)
 		{
-			_overlayLayout.StartAnimation(_exitAnimation);
+			if (_overlayLayout != null && _exitAnimation != null)
+				_overlayLayout.StartAnimation(_exitAnimation);
+			else if (_overlayLayout != null)
+			{
+				if (_enterAnimation != null)
+					_enterAnimation.AnimationStart -= OnEnterAnimationStart;
+				_overlayLayout.ClearAnimation();
+				_overlayLayout.Visibility = ViewStates.Gone;
+			}
 			_dialog.DismissEvent -= OnDialogDismissed;
 		}
 
@@ -187,6 +195,7 @@ namespace Intersoft.Crosslight.Android.Views
 
 					activity.AddContentView(_overlayLayout, overlayLayoutParams);
 					_overlayLayout.Visibility = ViewStates.Visible;
+					_exitAnimation = null;
 					_enterAnimation = AnimationUtils.LoadAnimation(context, Resource.Animation.toast_enter);
 					_enterAnimation.AnimationStart += OnEnterAnimationStart;
 					_overlayLayout.StartAnimation(_enterAnimation);
