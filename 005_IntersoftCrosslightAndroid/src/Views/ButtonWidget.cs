@@ -100,7 +100,7 @@ namespace Intersoft.Crosslight.Android.Views
                 // when the attribute gives no fixed Parameter, so a fixed value set below is not
                 // overwritten by a binding.
                 ConfigureBinding(button, BindableProperties.CommandProperty);
-                if ((ButtonAttribute != null) && (ButtonAttribute.Parameter == null))
+                if ((ButtonAttribute == null) || (ButtonAttribute.Parameter == null))
                 {
                     ConfigureBinding(button, BindableProperties.CommandParameterProperty);
                 }
