@@ -1298,15 +1298,16 @@ namespace Intersoft.Crosslight.Android.Views
 
             if (disposing)
             {
+                // textView may be the same object as Editor, so the handler is detached before
+                // either is disposed, and the same object may then be disposed a second time.
+                if (textView != null)
+                    textView.TextChanged -= TextField_TextChanged;
+
                 if (Editor != null)
                     Editor.Dispose();
 
-                // textView may be the same object as Editor, in which case it is disposed a second
-                // time after the handler is detached.
                 if (textView != null)
                 {
-                    textView.TextChanged -= TextField_TextChanged;
-
                     textView.Dispose();
                 }
 
