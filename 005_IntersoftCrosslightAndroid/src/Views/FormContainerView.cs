@@ -190,9 +190,8 @@ namespace Intersoft.Crosslight.Android.Views
         /// <returns>The child view instance.</returns>
         public virtual IComponentView GetViewAt(int index)
         {
-            // Indexes this view's direct children, which is the root layout, not the views added
-            // to the container layout; non-component children give null.
-            return GetChildAt(index) as IComponentView;
+            // Indexes the views added to the container layout; non-component children give null.
+            return ContainerLayout != null ? ContainerLayout.GetChildAt(index) as IComponentView : null;
         }
 
         /// <summary>
@@ -220,10 +219,10 @@ namespace Intersoft.Crosslight.Android.Views
         /// <returns>The flat collection with the children.</returns>
         public virtual IEnumerable<IComponentView> GetViews()
         {
-            // Counts and lists direct children only, matching GetViewsCount.
+            // Lists the container layout children, matching GetViewsCount.
             List<IComponentView> views = new List<IComponentView>();
 
-            int count = ChildCount;
+            int count = GetViewsCount();
             for (int i = 0; i < count; ++i)
             {
                 views.Add(GetViewAt(i));
@@ -238,7 +237,7 @@ namespace Intersoft.Crosslight.Android.Views
         /// <returns>The views count.</returns>
         public virtual int GetViewsCount()
         {
-            return ChildCount;
+            return ContainerLayout != null ? ContainerLayout.ChildCount : 0;
         }
 
         /// <summary>
