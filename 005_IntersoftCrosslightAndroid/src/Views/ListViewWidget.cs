@@ -17,6 +17,7 @@ namespace Intersoft.Crosslight.Android.Views
     public class ListViewWidget : FormComponentBase
     {
         private ListViewWidgetFragment listFragment;
+        private INotifyPropertyChanged subscribedItem;
 
         public ListViewWidget(Context context, PropertyDefinition property, WidgetSettings widgetSettings = null) : base(context, property, widgetSettings) 
         {
@@ -106,24 +107,30 @@ namespace Intersoft.Crosslight.Android.Views
         }
 
         /// <summary>
-        /// Rebuilds the list fragment for the current binding source. Each call subscribes
-        /// OnItemChanged again without removing earlier subscriptions.
+        /// Rebuilds the list fragment for the current binding source. Each call removes the
+        /// earlier OnItemChanged subscriptions before subscribing again.
         /// </summary>
         private void InvalidateListFragment()
         {
             var binding = this.CreateBindingDescription(this.BindingAttribute);
             IEnumerable<Object> items = null;
 
+            if (this.subscribedItem != null)
+                this.subscribedItem.PropertyChanged -= OnItemChanged;
+            this.subscribedItem = null;
+            (ViewModel as INotifyPropertyChanged).PropertyChanged -= OnItemChanged;
+
             if (BindingAttribute.SourceType == BindingSourceType.ViewModel)
             {
                 items = ViewModel.GetPropertyPathValue<IEnumerable<object>>(binding);
                 (ViewModel as INotifyPropertyChanged).PropertyChanged += OnItemChanged;
             }
-            else
+            else if (ViewModel.Item != null)
             {
                 items = ViewModel.Item.GetPropertyPathValue<IEnumerable<object>>(binding);
                 INotifyPropertyChanged itemsChanged = ViewModel.Item as INotifyPropertyChanged;
                 itemsChanged.PropertyChanged += OnItemChanged;
+                this.subscribedItem = itemsChanged;
             }
 
             var listAttr = this.GetAttribute<ListViewAttribute>();
