@@ -198,7 +198,7 @@ namespace Intersoft.Crosslight.Android.Views
             // Android refuses to add a view that already has a parent, so any existing parent is
             // dealt with first.
             if (((View)view).Parent != null)
-                RemoveView((View)((View)view).Parent);
+                ((ViewGroup)((View)view).Parent).RemoveView((View)view);
 
             // Wrappers are stretched to fill their slot in both directions. Other views keep the
             // default layout parameters.
@@ -529,12 +529,15 @@ namespace Intersoft.Crosslight.Android.Views
             if (enabledAttribute != null)
             {
                 _enabledBindingDescription = _enabledAttribute.ToBindingDescription(null);
-                bool value;
+                bool value = true;
 
                 // ItemViewModel sources read from the current item. Every other source type reads
                 // from the view model itself.
                 if (_enabledAttribute.SourceType == BindingSourceType.ItemViewModel)
-                    value = ViewModel.Item.GetPropertyPathValue<bool>(_enabledBindingDescription);
+                {
+                    if (ViewModel.Item != null)
+                        value = ViewModel.Item.GetPropertyPathValue<bool>(_enabledBindingDescription);
+                }
                 else
                     value = ViewModel.GetPropertyPathValue<bool>(_enabledBindingDescription);
 
