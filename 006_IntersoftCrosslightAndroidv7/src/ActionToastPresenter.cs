@@ -47,8 +47,8 @@ namespace Intersoft.Crosslight.Android.v7
         /// <param name="message">The message.</param>
         public void Show(string message)
         {
-            // The default display time is 3000, but the snackbar length picked further down ends
-            // up short whatever the duration.
+            // The default display time is 3000, which selects the long snackbar length further
+            // down.
             this.Show(message, new ToastSettings { DisplayDuration = 3000 });
         }
 
@@ -98,12 +98,11 @@ namespace Intersoft.Crosslight.Android.v7
 
                     if (currentFragment != null)
                     {
-                        // Both branches assign LengthShort, so DisplayDuration does not change the
-                        // snackbar length.
+                        // A long DisplayDuration selects the long snackbar length.
                         int duration = Snackbar.LengthShort;
 
                         if (settings != null && settings.DisplayDuration >= 2.75)
-                            duration = Snackbar.LengthShort;
+                            duration = Snackbar.LengthLong;
 
                         // In a master-detail screen, the snackbar goes to the pane whose view
                         // model is the owner. If neither pane matches, nothing is shown. When both

@@ -10,6 +10,7 @@ namespace Android.Support.Design.Widget
     public partial class Snackbar : global::Java.Lang.Object
     {
         public const int LengthShort = -1;
+        public const int LengthLong = 0;
 
         private static readonly List<Snackbar> shown = new List<Snackbar>();
         private static readonly List<Snackbar> untaken = new List<Snackbar>();
