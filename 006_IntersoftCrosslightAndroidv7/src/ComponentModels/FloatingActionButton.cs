@@ -88,13 +88,13 @@ namespace Intersoft.Crosslight.Android.v7.ComponentModels
                     case FloatingActionButtonPosition.BottomCenter:
                         return (int)(global::Android.Views.GravityFlags.End | global::Android.Views.GravityFlags.Bottom);
                     case FloatingActionButtonPosition.BottomLeft:
-                        return (int)(global::Android.Views.GravityFlags.Start | global::Android.Views.GravityFlags.End | global::Android.Views.GravityFlags.Bottom);
+                        return (int)(global::Android.Views.GravityFlags.Start | global::Android.Views.GravityFlags.Bottom);
                     case FloatingActionButtonPosition.BottomRight:
                         return (int)(global::Android.Views.GravityFlags.End | global::Android.Views.GravityFlags.Bottom);
                     case FloatingActionButtonPosition.TopCenter:
                         return (int)(global::Android.Views.GravityFlags.End | global::Android.Views.GravityFlags.Top);
                     case FloatingActionButtonPosition.TopLeft:
-                        return (int)(global::Android.Views.GravityFlags.Start | global::Android.Views.GravityFlags.End | global::Android.Views.GravityFlags.Top);
+                        return (int)(global::Android.Views.GravityFlags.Start | global::Android.Views.GravityFlags.Top);
                     case FloatingActionButtonPosition.TopRight:
                         return (int)(global::Android.Views.GravityFlags.End | global::Android.Views.GravityFlags.Top);
                     default:
