@@ -101,6 +101,7 @@ namespace Intersoft.Crosslight.Android.v7.Controls {
                 if (OffDrawerIndicatorAnimation == null) {
                     OffDrawerIndicatorAnimation = ValueAnimator.OfFloat(1, 0);
                     OffDrawerIndicatorAnimation.Update += UpdateDrawerIndicator;
+                    OffDrawerIndicatorAnimation.AnimationEnd += OnDrawerIndicatorAnimationEnd;
                 }
                 OffDrawerIndicatorAnimation.Start();
             }
