@@ -237,6 +237,9 @@ namespace Intersoft.Crosslight.Android.v7
 			public static int[] SegmentedButton = new int[] { 16842754, 2130772394 };
 			public static int[] SegmentedGroup = new int[] { 2130772394 };
 			public const int CollapsingContent_ElementEndFadingPosition = 0;
+			public const int CollapsingContent_ElementStartFadingPosition = 1;
+			public const int CollapsingContent_TitleEndFadingPosition = 2;
+			public const int CollapsingContent_TitleStartFadingPosition = 3;
 			public const int ListView_GroupItemLayoutId = 1;
 			public const int ListView_InteractionMode = 2;
 			public const int ListView_ItemLayoutId = 0;

@@ -108,10 +108,10 @@ namespace Intersoft.Crosslight.Android.v7.Controls
 		static CollapsingContent()
 		{
 			ElementEndFadingPositionProperty = global::Intersoft.Crosslight.Android.Controls.Metadata.Register(new global::Intersoft.Crosslight.Android.Controls.Property(typeof(CollapsingContent), "ElementEndFadingPosition", typeof(float), 0.6f, Resource.Styleable.CollapsingContent_ElementEndFadingPosition));
-			// All four properties are bound to the ElementEndFadingPosition styleable attribute.
-			ElementStartFadingPositionProperty = global::Intersoft.Crosslight.Android.Controls.Metadata.Register(new global::Intersoft.Crosslight.Android.Controls.Property(typeof(CollapsingContent), "ElementStartFadingPosition", typeof(float), 0.2f, Resource.Styleable.CollapsingContent_ElementEndFadingPosition));
-			TitleEndFadingPositionProperty = global::Intersoft.Crosslight.Android.Controls.Metadata.Register(new global::Intersoft.Crosslight.Android.Controls.Property(typeof(CollapsingContent), "TitleEndFadingPosition", typeof(float), 0.8f, Resource.Styleable.CollapsingContent_ElementEndFadingPosition));
-			TitleStartFadingPositionProperty = global::Intersoft.Crosslight.Android.Controls.Metadata.Register(new global::Intersoft.Crosslight.Android.Controls.Property(typeof(CollapsingContent), "TitleStartFadingPosition", typeof(float), 0.4f, Resource.Styleable.CollapsingContent_ElementEndFadingPosition));
+			// Each property is bound to its own styleable attribute.
+			ElementStartFadingPositionProperty = global::Intersoft.Crosslight.Android.Controls.Metadata.Register(new global::Intersoft.Crosslight.Android.Controls.Property(typeof(CollapsingContent), "ElementStartFadingPosition", typeof(float), 0.2f, Resource.Styleable.CollapsingContent_ElementStartFadingPosition));
+			TitleEndFadingPositionProperty = global::Intersoft.Crosslight.Android.Controls.Metadata.Register(new global::Intersoft.Crosslight.Android.Controls.Property(typeof(CollapsingContent), "TitleEndFadingPosition", typeof(float), 0.8f, Resource.Styleable.CollapsingContent_TitleEndFadingPosition));
+			TitleStartFadingPositionProperty = global::Intersoft.Crosslight.Android.Controls.Metadata.Register(new global::Intersoft.Crosslight.Android.Controls.Property(typeof(CollapsingContent), "TitleStartFadingPosition", typeof(float), 0.4f, Resource.Styleable.CollapsingContent_TitleStartFadingPosition));
 		}
 	}
 }
