@@ -82,7 +82,10 @@ namespace Intersoft.Crosslight.Android.v7.Controls
 			// Uses the first TextView found under this layout as the title and hides it until
 			// scrolling fades it in.
 			scrollView.Title = this.FindDescendantView<TextView>();
-			scrollView.Title.Alpha = 0f;
+			if (scrollView.Title != null)
+			{
+				scrollView.Title.Alpha = 0f;
+			}
 		}
 		
 		protected virtual void Initialize()

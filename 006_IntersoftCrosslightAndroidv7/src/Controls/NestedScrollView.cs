@@ -107,7 +107,8 @@ namespace Intersoft.Crosslight.Android.v7.Controls
 		}
         
 		/// <summary>
-		/// Fading runs only after FindCollapsingContent has linked content, which also sets Title.
+		/// Fading runs only after FindCollapsingContent has linked content, which also sets Title
+		/// when the layout has a text view.
 		/// </summary>
 		protected override void OnScrollChanged(int l, int t, int oldl, int oldt)
 		{
@@ -118,7 +119,8 @@ namespace Intersoft.Crosslight.Android.v7.Controls
 				var relativePosition = this.CollapsingContent.GetRelativePosition(this);
 			
 				this.FadeElement(relativePosition);
-				this.FadeTitle(relativePosition);
+				if (this.Title != null)
+					this.FadeTitle(relativePosition);
 			}
 		}
 	}
