@@ -43,12 +43,12 @@ namespace Intersoft.Crosslight.Android.v7.Controls
         }
 
         /// <summary>
-        /// The Java-reference constructor skips the ControlContext setup, so property access and
-        /// Dispose depend on a context created by the other constructors.
+        /// The Java-reference constructor runs the same ControlContext setup as the other
+        /// constructors, so property access and Dispose have a context to work with.
         /// </summary>
         public NavigationView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
-            Initialize();
+            Initialize(Context, null);
         }
 
         public NavigationView(Context context, IAttributeSet attrs) : base(context, attrs)
