@@ -488,13 +488,13 @@ namespace Intersoft.Crosslight.Android.v7.Controls
         }
 
         /// <summary>
-        /// The JNI constructor skips ControlContext, so GetValue, SetValue and Dispose need it to
-        /// have been set up another way.
+        /// The JNI constructor runs the same setup with no attributes, so GetValue, SetValue and
+        /// Dispose work on default property values.
         /// </summary>
         public RecyclerView(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer)
             : base(javaReference, transfer)
         {
-            Initialize();
+            Initialize(Context, null);
         }
 
         public RecyclerView(Context context, IAttributeSet attrs)
