@@ -315,14 +315,16 @@ namespace Intersoft.Crosslight.Android.v7.Controls
 
             if (Icon > 0) {
                 // Mutate gives each state its own drawable, so changing the gravity of one does
-                // not touch the other or the shared resource; the cast yields null for non-bitmap
-                // icons.
-                var selectedIcon = Resources.GetDrawable(Icon).Mutate() as BitmapDrawable;
-                selectedIcon.Gravity = global::Android.Views.GravityFlags.Center;
+                // not touch the other or the shared resource; only bitmap icons take a
+                // gravity.
+                var selectedIcon = Resources.GetDrawable(Icon).Mutate();
+                if (selectedIcon is BitmapDrawable)
+                    ((BitmapDrawable)selectedIcon).Gravity = global::Android.Views.GravityFlags.Center;
                 selectedList.Add(selectedIcon);
 
-                var unselectedIcon = Resources.GetDrawable(Icon).Mutate() as BitmapDrawable;
-                unselectedIcon.Gravity = global::Android.Views.GravityFlags.Center;
+                var unselectedIcon = Resources.GetDrawable(Icon).Mutate();
+                if (unselectedIcon is BitmapDrawable)
+                    ((BitmapDrawable)unselectedIcon).Gravity = global::Android.Views.GravityFlags.Center;
                 unselectedList.Add(unselectedIcon);
             }
 
