@@ -419,9 +419,9 @@ namespace Intersoft.Crosslight.Android.v7.Controls
                     width = -1;
                 }
 
-                // When the group is not wrap_content wide, buttons get width 0 and weight 1 and
-                // share the width equally. The group's LayoutParameters must already be set.
-                if (this.LayoutParameters.Width != -2)
+                // When a horizontal group is not wrap_content wide, buttons get width 0 and weight 1
+                // and share the width equally. The group's LayoutParameters must already be set.
+                if (this.Orientation == Orientation.Horizontal && this.LayoutParameters.Width != -2)
                 {
                     width = 0;
                     weight = 1;
