@@ -645,8 +645,8 @@ namespace Intersoft.Crosslight.Android.v7.Controls
         public FloatingActionButton(IntPtr javaReference, JniHandleOwnership transfer)
             : base(javaReference, transfer)
         {
-            // This constructor skips ControlContext creation, so GetValue, SetValue and a
-            // disposing Dispose need a ControlContext assigned through the internal setter.
+            // This constructor skips ControlContext creation, so GetValue and SetValue need a
+            // ControlContext assigned through the internal setter.
             Initialize();
         }
 
@@ -676,7 +676,7 @@ namespace Intersoft.Crosslight.Android.v7.Controls
             Click -= OnClick;
 
             base.Dispose(disposing);
-            if (disposing)
+            if (disposing && ControlContext != null)
                 ControlContext.DisposePropertyBag();
         }
 

@@ -64,7 +64,7 @@ namespace Intersoft.Crosslight.Android.v7.Controls
 
         /// <summary>
         /// Taking over an existing native handle skips the property bag setup, so ControlContext
-        /// stays null and GetValue, SetValue and Dispose would throw on such an instance.
+        /// stays null and GetValue and SetValue would throw on such an instance.
         /// </summary>
         public SegmentedButton(IntPtr javaReference, JniHandleOwnership transfer)
             : base(javaReference, transfer)
@@ -105,7 +105,7 @@ namespace Intersoft.Crosslight.Android.v7.Controls
             // disposal, never during finalization.
             base.Dispose(disposing);
 
-            if (disposing)
+            if (disposing && ControlContext != null)
                 ControlContext.DisposePropertyBag();
         }
 

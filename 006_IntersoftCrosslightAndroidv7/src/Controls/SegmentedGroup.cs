@@ -207,7 +207,7 @@ namespace Intersoft.Crosslight.Android.v7.Controls
             // Unhooked on both dispose paths so the handler cannot run against a disposing view.
             base.CheckedChange -= OnCheckedChanged;
 
-            if (disposing)
+            if (disposing && this.ControlContext != null)
             {
                 this.ControlContext.DisposePropertyBag();
             }

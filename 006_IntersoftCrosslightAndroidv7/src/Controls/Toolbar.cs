@@ -441,7 +441,7 @@ namespace Intersoft.Crosslight.Android.v7.Controls
             // The base view is disposed first, and the property bag is released only when
             // disposing explicitly.
             base.Dispose(disposing);
-            if (disposing)
+            if (disposing && ControlContext != null)
                 ControlContext.DisposePropertyBag();
         }
 
