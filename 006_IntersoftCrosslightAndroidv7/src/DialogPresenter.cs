@@ -204,8 +204,8 @@ namespace Intersoft.Crosslight.Android.v7
                     if (target == null)
                         return;
 
-                    // Only view types that are activities are accepted. If no matching view
-                    // exists, nothing is pushed and the call does nothing.
+                    // Activities are excluded, so only a fragment view is found. If no matching
+                    // view exists, nothing is pushed and the call does nothing.
                     Type viewType = AndroidUtility.FindViewContextType(target, new Type[] { typeof(Activity) }, true);
                     if (viewType != null)
                     {
