@@ -455,9 +455,10 @@ namespace Intersoft.Crosslight.Android.v7
 
         public override bool OnOptionsItemSelected(IMenuItem item)
         {
-            // Menu items are handled only while the drawer indicator is visible; otherwise this
-            // returns false without calling base.
-            return DrawerToggle.IsDrawerIndicatorVisible && base.OnOptionsItemSelected(item);
+            // Menu items are handled here only while the drawer indicator is visible (or there is
+            // no toggle); otherwise this returns false without calling base, so the fragment
+            // handles them and home goes back.
+            return (DrawerToggle == null || DrawerToggle.IsDrawerIndicatorVisible) && base.OnOptionsItemSelected(item);
         }
 
         protected override void OnPostCreate(Bundle savedInstanceState)
