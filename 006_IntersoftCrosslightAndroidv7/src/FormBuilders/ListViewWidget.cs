@@ -29,6 +29,7 @@ namespace Intersoft.Crosslight.Android.v7.FormBuilders
     public class ListViewWidget : FormComponentBase
     {
         private ListViewWidgetFragment _listFragment;
+        private INotifyPropertyChanged _subscribedItem;
 
         public ListViewWidget(Context context) : base(context)
         {
@@ -245,8 +246,8 @@ namespace Intersoft.Crosslight.Android.v7.FormBuilders
 
         /// <summary>
         /// A ViewContext source reads the path from the view model itself. Any other source reads
-        /// from ViewModel.Item, which must implement INotifyPropertyChanged here. OnItemChanged
-        /// later re-reads the same source.
+        /// from ViewModel.Item; an Item with change notification is watched in place of the one
+        /// watched before. OnItemChanged later re-reads the same source.
         /// </summary>
         private void InitializeSourceItems()
         {
@@ -260,11 +261,17 @@ namespace Intersoft.Crosslight.Android.v7.FormBuilders
             }
             else
             {
+                if (_subscribedItem != null)
+                    _subscribedItem.PropertyChanged -= OnItemChanged;
+
                 SourceItems = ViewModel.Item.GetPropertyPathValue<IEnumerable<object>>(bindingDescription);
 
                 var viewModelItem = ViewModel.Item as INotifyPropertyChanged;
 
-                viewModelItem.PropertyChanged += OnItemChanged;
+                _subscribedItem = viewModelItem;
+
+                if (viewModelItem != null)
+                    viewModelItem.PropertyChanged += OnItemChanged;
             }
         }
 
@@ -335,8 +342,8 @@ namespace Intersoft.Crosslight.Android.v7.FormBuilders
         }
             
         /// <summary>
-        /// Only the Item current at disposal is unsubscribed. Removing a handler that was never
-        /// added is a no-op, so all three removals are unconditional.
+        /// The last subscribed Item and the Item current at disposal are unsubscribed. Removing a
+        /// handler that was never added is a no-op.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
@@ -348,6 +355,9 @@ namespace Intersoft.Crosslight.Android.v7.FormBuilders
 
                     if (viewModelItem != null)
                         viewModelItem.PropertyChanged -= OnItemChanged;
+
+                    if (_subscribedItem != null)
+                        _subscribedItem.PropertyChanged -= OnItemChanged;
 
                     ViewModel.PropertyChanged -= OnItemChanged;
                     ViewModel.PropertyChanged -= OnViewModelPropertyChanged;
