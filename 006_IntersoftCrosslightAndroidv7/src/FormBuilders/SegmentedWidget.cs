@@ -136,7 +136,7 @@ namespace Intersoft.Crosslight.Android.v7.FormBuilders
                     BindingManager.Register(this.GetViewContext(), selectedValueBinding);
                 }
 
-                if (this.EditorAttribute != null)
+                if (this.EditorAttribute != null && this.SegmentedGroup != null)
                     this.SegmentedGroup.Enabled = this.EditorAttribute.IsEnabled;
 
                 if (this.EnabledBinding != null)
