@@ -1969,9 +1969,12 @@ namespace Intersoft.Crosslight.Android.v7 {
             // Marks the fragment so OnDestroy does not dispose its context while it is re-created.
             IsRecreating = true;
 
-            // A new GUID per save keys the static store; a second save adds a new entry rather
-            // than overwriting one.
+            // A new GUID per save keys the static store; a second save drops the entry of the
+            // earlier one before adding its own.
             String uuid = Guid.NewGuid().ToString();
+            if (!String.IsNullOrEmpty(nonConfigurationFragmentId))
+                NonConfigurationInstanceStore.Remove(nonConfigurationFragmentId);
+            nonConfigurationFragmentId = uuid;
             outState.PutString(FragmentBase.CrosslightFragmentId, uuid);
 
             // Dictionary.Add throws on a duplicate key; GUIDs make a clash practically impossible.
