@@ -189,9 +189,11 @@ namespace Intersoft.Crosslight.Android.v7
                         }
                         newActivity.InitializeToolbar(newToolbar);
                         newCollapsingToolbarLayout = newActivity.CollapsingToolbarLayout;
-                        newCollapsingToolbarLayout.Reset();
                         if (newCollapsingToolbarLayout != null)
+                        {
+                            newCollapsingToolbarLayout.Reset();
                             newAppBar.AttachCollapsingToolbar(newCollapsingToolbarLayout, newToolbar, newToolbarSettings, viewContext);
+                        }
                     }
 
                     // Search activities turn off the toolbar's background animation.
