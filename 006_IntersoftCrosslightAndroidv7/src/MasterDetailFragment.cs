@@ -178,9 +178,8 @@ namespace Intersoft.Crosslight.Android.v7 {
 		/// <param name="navigationTarget"></param>
 		/// <param name="navigationOptions"></param>
 		internal override void Navigate(INavigable sender, NavigationTarget navigationTarget, NavigationOptions navigationOptions) {
-			// Reads navigationTarget.Parameter before the null check below, so a null target or
-			// parameter throws here.
-			if (navigationTarget.Parameter.NavigationTargetKind == NavigationTargetKind.Detail)
+			// A null target, parameter or options skips the detail back stack setting.
+			if (navigationTarget != null && navigationTarget.Parameter != null && navigationOptions != null && navigationTarget.Parameter.NavigationTargetKind == NavigationTargetKind.Detail)
 				navigationOptions.DoNotAddToNavigationStack = this.DoNotAddChildNavigationToBackStack;
 
 			if (navigationTarget != null && navigationOptions != null)
