@@ -1627,7 +1627,7 @@ namespace Intersoft.Crosslight.Android.v7
                         if (cardView != null)
                         {
                             selected = true;
-                            cardView.SetCardBackgroundColor((int)Color.White);
+                            cardView.SetCardBackgroundColor(containsItem ? (int)ContextExtensions.GetSelectionBackground(this.RecyclerView.Context) : (int)Color.White);
                         }
                     }
                     
@@ -2477,7 +2477,7 @@ namespace Intersoft.Crosslight.Android.v7
         /// </summary>
         internal void SynchronizeCheckAllState()
         {
-            if (this.RecyclerView != null && this.Items != null)
+            if (this.RecyclerView != null && this.Items != null && this.SelectedItems != null)
             {
                 this.IsSynchronizingIsAllItemChecked = true;
                 this.IsAllItemChecked = !this.Items.OfType<object>().Except(this.SelectedItems.OfType<object>()).Any();
@@ -2720,7 +2720,7 @@ namespace Intersoft.Crosslight.Android.v7
                     this.CurrentViewHolders.Add(viewHolder);
 
                 viewHolder.ItemView.LongClick += OnItemLongClick;
-                if (viewHolder.SwipeTouchListener == null)
+                if (viewHolder.SwipeTouchListener == null && this.Fragment is IRecyclerViewFragment)
                 {
                     var fragment = this.Fragment as IRecyclerViewFragment;
                     var swipeTouch = fragment.InitializeSwipeTouchListener();
