@@ -425,6 +425,7 @@ namespace Intersoft.Crosslight.Android.v7
                 // is visible.
                 if (!isSelectorVisible)
                 {
+                    IsAnimatingShowSelector = false;
                     return;
                 }
 
