@@ -53,7 +53,8 @@ namespace Intersoft.Crosslight.Android.v7
 
         protected override void InitializeViewModel()
         {
-            ViewModel = CreateViewModel();
+            if (ViewModel == null)
+                ViewModel = CreateViewModel();
         }
 
         protected override void OnCreate(global::Android.OS.Bundle bundle)
