@@ -202,8 +202,8 @@ namespace Intersoft.Crosslight.Android.v7.Services
 				this.Cancel(imageView);
 
 				// Any source that is not a content URI, including local and assembly ones, is
-				// treated as FromUri and sent to the image loader service. Content URIs match
-				// neither case below and start no load.
+				// treated as FromUri and sent to the image loader service. Content URIs are
+				// loaded through the background task.
 				bool isContentUri = imageUri.StartsWith("content://", StringComparison.OrdinalIgnoreCase);
 
 				ImageLoaderData imageLoaderData = new ImageLoaderData()
@@ -223,6 +223,7 @@ namespace Intersoft.Crosslight.Android.v7.Services
 						this.LoadFromUri(imageView, imageLoaderData);
 						break;
 					case ImageLoadType.FromResourceString:
+					case ImageLoadType.FromContent:
 						this.LoadFromResource(imageView, imageLoaderData);
 						break;
 				}
@@ -310,14 +311,14 @@ namespace Intersoft.Crosslight.Android.v7.Services
 				{
 					imageView.SetImageDrawable(drawable);
 
-					AnimationDrawable animationDrawable = drawable as AnimationDrawable;
+					TransitionDrawable transitionDrawable = drawable as TransitionDrawable;
 
-					if (animationDrawable != null)
+					if (transitionDrawable != null)
 					{
 						// A cached transition is started with zero duration and jumped to its end
 						// state, so a cache hit appears at once without replaying the fade.
-						animationDrawable.StartTransition(0);
-						animationDrawable.JumpToCurrentState();
+						transitionDrawable.StartTransition(0);
+						transitionDrawable.JumpToCurrentState();
 					}
 					
 					return true;
