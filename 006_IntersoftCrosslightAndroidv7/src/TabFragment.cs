@@ -313,7 +313,7 @@ namespace Intersoft.Crosslight.Android.v7
                 {
                     // Selecting the tab raises TabSelected, which writes the same SelectedIndex
                     // back; the position check keeps that from looping.
-                    if (TabLayout.SelectedTabPosition != ViewModel.SelectedIndex && TabLayout.TabCount > ViewModel.SelectedIndex)
+                    if (TabLayout != null && ViewModel.SelectedIndex >= 0 && TabLayout.SelectedTabPosition != ViewModel.SelectedIndex && TabLayout.TabCount > ViewModel.SelectedIndex)
                         TabLayout.GetTabAt(ViewModel.SelectedIndex).Select();
                     
                     // Runs even when the tab was already selected, so the selected view model and
@@ -409,7 +409,7 @@ namespace Intersoft.Crosslight.Android.v7
             var fragment = ResolveFragment(item);
             // A page already visible is left alone, so reselecting the current index commits no
             // transaction.
-            if (!fragment.IsVisible)
+            if (fragment != null && !fragment.IsVisible)
             {
                 var fragment2 = fragment as FragmentBase;
                 // Marked for recreation because a cached page can be attached again after its view
