@@ -17,6 +17,7 @@ namespace Intersoft.Crosslight.Android.v7
 		public ViewPagerAdapter (global::Android.Support.V4.App.FragmentManager fragmentManager, Intersoft.Crosslight.IMultiPageViewModel viewModel) : base (fragmentManager)
 		{
 			ViewModel = viewModel;
+			CachedFragments = new System.Collections.Generic.Dictionary<Intersoft.Crosslight.NavigationItem, global::Android.Support.V4.App.Fragment>();
 		}
 		protected ViewPagerAdapter (System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
@@ -71,8 +72,8 @@ namespace Intersoft.Crosslight.Android.v7
 			{
 				Intersoft.Crosslight.NavigationItem navigationItem = ViewModel.Items[position];
 				global::Android.Support.V4.App.Fragment fragment;
-				// CachedFragments is never assigned in this class, so it must be set before the
-				// first page is requested or this lookup fails.
+				// CachedFragments is created by the constructor and may be replaced through its
+				// internal setter before the first page is requested.
 				if (CachedFragments.ContainsKey(navigationItem))
 				{
 					fragment = CachedFragments[navigationItem];
