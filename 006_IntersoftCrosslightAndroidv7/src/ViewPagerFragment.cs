@@ -352,6 +352,7 @@ namespace Intersoft.Crosslight.Android.v7
 						// The page's fragment or its view model is not ready yet; retry on the UI
 						// thread until it is.
 						ServiceProvider.GetService<IViewService>().RunOnUIThread(() => OnViewPagerPageSelected(position));
+						return;
 					}
 
 					ActiveFragment = result;
