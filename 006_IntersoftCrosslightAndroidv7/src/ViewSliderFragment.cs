@@ -560,9 +560,11 @@ namespace Intersoft.Crosslight.Android.v7
 						if (selectedIndex < 0)
 							selectedIndex = 0;
 
-						// Unlike the OnViewCreated path, selectedIndex is not turned into a
-						// virtual index here, so in circular mode the slide goes toward a low real
-						// index.
+						// As in the OnViewCreated path, selectedIndex is turned into a virtual
+						// index in circular mode, so the slide stays in the middle range.
+						if (this.IsCircular)
+							selectedIndex = this.GetVirtualIndex(selectedIndex);
+
 						int end;
 						if (this.IsCircular)
 							end = Int32.MaxValue;
