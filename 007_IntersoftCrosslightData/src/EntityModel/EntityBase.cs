@@ -760,6 +760,9 @@ namespace Intersoft.Crosslight.Data.EntityModel
 		    if (EntityAspect.IsLocked)
 		        return;
 
+			if (IsEditing)
+				return;
+
 			StateBeforeEdit = EntityAspect.EntityState;
 
 			// Beginning an edit marks a non-Added entity as Modified right away. CancelEdit
@@ -1383,10 +1386,9 @@ namespace Intersoft.Crosslight.Data.EntityModel
 					i++;
 				}
 
-				// Unlike the other key builders, this one calls ToString on each value without a
-				// null check, so a null foreign key value throws here. Empty strings are not used
-				// as a substitute.
-				var key = String.Join(",", entityId.Select(o => o.Value.ToString()).ToArray());
+				// Like the other key builders, this one writes a null foreign key value as an
+				// empty string.
+				var key = String.Join(",", entityId.Select(o => o.Value == null ? "" : o.Value.ToString()).ToArray());
 				EntityBase other = null;
 
 				if (containers.ContainsKey(key))
