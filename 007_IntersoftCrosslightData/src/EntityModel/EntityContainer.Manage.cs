@@ -581,7 +581,7 @@ namespace Intersoft.Crosslight.Data.EntityModel
 
 						                foreach (KeyValuePair<EntityProperty, Object> fkv in foreignKeyValue)
 						                {
-						                    if(!entityOfRelation.GetValue(fkv.Key).Equals(fkv.Value))
+						                    if(!Object.Equals(entityOfRelation.GetValue(fkv.Key), fkv.Value))
 						                    {
 						                        isFound = false;
 						                        break;
