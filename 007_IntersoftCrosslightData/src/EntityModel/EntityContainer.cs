@@ -109,12 +109,16 @@ namespace Intersoft.Crosslight.Data.EntityModel
 				
 				foreach (Type type in types)
 				{
-					var container = Entities[type];
+					Dictionary<String, IEntity> container;
+					if (!Entities.TryGetValue(type, out container))
+						continue;
 					IList<String> keys = container.Keys.ToList();
 					
 					foreach(String key in keys)
 					{
-						yield return container[key];
+						IEntity entity;
+						if (container.TryGetValue(key, out entity))
+							yield return entity;
 					}
 				}
 			}
