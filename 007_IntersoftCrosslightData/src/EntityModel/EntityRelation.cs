@@ -48,8 +48,8 @@ namespace Intersoft.Crosslight.Data.EntityModel
             PrincipalKeyProperties = principalKeys.OfType<DataEntityProperty>().ToArray();
             PrincipalMultiplicity = principalMultiplicity;
             // The "as" cast leaves the navigation property null when the argument is not a
-            // NavigationEntityProperty; Register then fails when it uses that null as a dictionary
-            // key.
+            // NavigationEntityProperty; Register then leaves that side out of the navigation
+            // map.
             PrincipalNavigationProperty = principalNavigationProperty as NavigationEntityProperty;
             DependentType = dependentType;
             DependentKeyProperties = dependentKeys.OfType<DataEntityProperty>().ToArray();
@@ -204,9 +204,10 @@ namespace Intersoft.Crosslight.Data.EntityModel
 
             Dictionary<NavigationEntityProperty, EntityRelation> primaryNavigationMap =
                 EntityMetadataStore.Instance.PrincipalNavigationRelationMap[entityRelation.PrincipalType];
-            // A null navigation property throws here, because Dictionary does not accept null
+            // A null navigation property is skipped here, because Dictionary does not accept null
             // keys. Only the first relation for a given navigation property is kept.
-            if (!primaryNavigationMap.ContainsKey(entityRelation.PrincipalNavigationProperty))
+            if (entityRelation.PrincipalNavigationProperty != null &&
+                !primaryNavigationMap.ContainsKey(entityRelation.PrincipalNavigationProperty))
                 primaryNavigationMap.Add(entityRelation.PrincipalNavigationProperty, entityRelation);
 
             if (!EntityMetadataStore.Instance.DependentKeyRelationMap.ContainsKey(entityRelation.DependentType))
@@ -240,9 +241,10 @@ namespace Intersoft.Crosslight.Data.EntityModel
 
             Dictionary<NavigationEntityProperty, EntityRelation> dependentNavigationMap =
                 EntityMetadataStore.Instance.DependentNavigationRelationMap[entityRelation.DependentType];
-            // Same rule as the principal navigation map: a null key throws, and the first relation
+            // Same rule as the principal navigation map: a null key is skipped, and the first relation
             // registered wins.
-            if (!dependentNavigationMap.ContainsKey(entityRelation.DependentNavigationProperty))
+            if (entityRelation.DependentNavigationProperty != null &&
+                !dependentNavigationMap.ContainsKey(entityRelation.DependentNavigationProperty))
                 dependentNavigationMap.Add(entityRelation.DependentNavigationProperty, entityRelation);
 
             // The same instance that was passed in is returned, even when another relation with
