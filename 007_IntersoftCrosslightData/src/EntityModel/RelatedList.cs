@@ -60,9 +60,8 @@ namespace Intersoft.Crosslight.Data.EntityModel
         // Private Methods (2) 
         private void OnAdd(NotifyCollectionChangedEventArgs e)
         {
-            // Owner is dereferenced here before the later Owner null checks, so a list with no
-            // owner throws on its first add.
-            Type entityType = Owner.EntityAspect.EntityType;
+            // A list with no owner has no entity type; the later Owner null checks skip linking.
+            Type entityType = Owner != null ? Owner.EntityAspect.EntityType : null;
 
             // Looking up the metadata may construct T for the first time to register its
             // relations; when it returns null, no added item is tracked at all.
@@ -114,28 +113,29 @@ namespace Intersoft.Crosslight.Data.EntityModel
         }
 
         /// <summary>
-        /// Like OnAdd, this reads Owner before checking it for null.
+        /// A list with no owner has no entity type, as in OnAdd.
         /// </summary>
         private void OnRemove(NotifyCollectionChangedEventArgs e)
         {
-            Type entityType = Owner.EntityAspect.EntityType;
+            Type entityType = Owner != null ? Owner.EntityAspect.EntityType : null;
 
             EntityMetadata metadata = EntityMetadataStore.GetEntityMetadata(typeof(T));
             EntityRelationshipMetadata relationship = null;
 
             if (EntityContainer.Version == Version.V1)
             {
-                // In V1, items are removed from References only when a relationship is found;
-                // without one they stay in References.
-                if (metadata != null && metadata.RelationshipMetadataFromNavigationPropertyType.ContainsKey(entityType))
+                // In V1, items are removed from References whenever metadata exists; the
+                // back-reference is cleared only when a relationship is found.
+                if (metadata != null)
                 {
-                    relationship = metadata.RelationshipMetadataFromNavigationPropertyType[entityType];
+                    if (entityType != null && metadata.RelationshipMetadataFromNavigationPropertyType.ContainsKey(entityType))
+                        relationship = metadata.RelationshipMetadataFromNavigationPropertyType[entityType];
 
                     foreach (IEntity entity in e.OldItems)
                     {
                         References.Remove(entity);
 
-                        if (Owner != null && !Owner.SuspendTrackChanges)
+                        if (relationship != null && Owner != null && !Owner.SuspendTrackChanges)
                         {
                             // When the owner has no container the back-reference is cleared
                             // through SetValueNoTracking, so the removal is not recorded as a
