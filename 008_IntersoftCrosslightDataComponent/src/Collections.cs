@@ -35,10 +35,21 @@ namespace Intersoft.Crosslight.Data.ComponentModel
                     item.PropertyChanged += OnItemPropertyChanged;
 
             // Detaching removed items stops them from raising ItemChanged after they leave the
-            // collection. A Reset carries no OldItems, so items cleared that way stay subscribed.
+            // collection. A Reset carries no OldItems, so ClearItems detaches cleared items first.
             if (e.OldItems != null)
                 foreach (INotifyPropertyChanged item in e.OldItems)
                     item.PropertyChanged -= OnItemPropertyChanged;
+        }
+
+        /// <summary>
+        /// Detaches item handlers before removing all items from the collection.
+        /// </summary>
+        protected override void ClearItems()
+        {
+            foreach (INotifyPropertyChanged item in this)
+                item.PropertyChanged -= OnItemPropertyChanged;
+
+            base.ClearItems();
         }
 
         /// <summary>
