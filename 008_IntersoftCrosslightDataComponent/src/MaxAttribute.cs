@@ -56,7 +56,7 @@ namespace Intersoft.Crosslight.Data.ComponentModel
 
 		public override ValidationResult Validate(ValidationContext context)
 		{
-			Boolean result = false;
+			Boolean result = context.Source == null || context.Value == null;
 			if (context.Source != null)
 			{
 				if (!(context.Value == null))
