@@ -204,7 +204,7 @@ namespace Intersoft.Crosslight.Data.ComponentModel
             }
 
             if (includePageDescriptor)
-                copy.PageDescriptor = this.PageDescriptor;
+                copy._pageDescriptor = this.PageDescriptor;
 
             return copy;
         }
