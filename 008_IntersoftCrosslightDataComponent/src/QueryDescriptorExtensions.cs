@@ -463,7 +463,7 @@ namespace Intersoft.Crosslight.Data.ComponentModel
             // For more information regarding the formatting, please see 
             // http://msdn.microsoft.com/en-us/library/system.uri.escapedatastring.aspx. 
             // Unfortunately, Uri.EscapeDataString escapes spaces using '%20' rather than using '+', which the server interprets as a plus sign in a query literal.
-            string filterValue = Uri.EscapeDataString(source.Value.ToString());
+            string filterValue = Uri.EscapeDataString(source.Value.ToString().Replace("'", "''"));
 
             // OData boolean literals are lower case, so "True" becomes "true".
             if ((source.PropertyType == typeof(bool)) || (source.Value is Boolean))
@@ -500,16 +500,16 @@ namespace Intersoft.Crosslight.Data.ComponentModel
                         query = string.Format("not ({0}/{1} eq {2})", parameterName, propertyName, filterValue);
                     break;
                 case FilterOperator.IsLessThan:
-                    query = string.Format("{0}/{1} lt {2}", parameterName, propertyName, filterValue);
+                    query = string.Format(source.PropertyType == typeof(string) ? "{0}/{1} lt '{2}'" : "{0}/{1} lt {2}", parameterName, propertyName, filterValue);
                     break;
                 case FilterOperator.IsLessThanOrEqualTo:
-                    query = string.Format("{0}/{1} le {2}", parameterName, propertyName, filterValue);
+                    query = string.Format(source.PropertyType == typeof(string) ? "{0}/{1} le '{2}'" : "{0}/{1} le {2}", parameterName, propertyName, filterValue);
                     break;
                 case FilterOperator.IsGreaterThan:
-                    query = string.Format("{0}/{1} gt {2}", parameterName, propertyName, filterValue);
+                    query = string.Format(source.PropertyType == typeof(string) ? "{0}/{1} gt '{2}'" : "{0}/{1} gt {2}", parameterName, propertyName, filterValue);
                     break;
                 case FilterOperator.IsGreaterThanOrEqualTo:
-                    query = string.Format("{0}/{1} ge {2}", parameterName, propertyName, filterValue);
+                    query = string.Format(source.PropertyType == typeof(string) ? "{0}/{1} ge '{2}'" : "{0}/{1} ge {2}", parameterName, propertyName, filterValue);
                     break;
                 case FilterOperator.StartsWith:
                     query = string.Format("startswith({0}/{1}, '{2}') eq true", parameterName, propertyName, filterValue);
@@ -731,7 +731,7 @@ namespace Intersoft.Crosslight.Data.ComponentModel
             // For more information regarding the formatting, please see 
             // http://msdn.microsoft.com/en-us/library/system.uri.escapedatastring.aspx. 
             // Unfortunately, Uri.EscapeDataString escapes spaces using '%20' rather than using '+', which the server interprets as a plus sign in a query literal.
-            string filterValue = Uri.EscapeDataString(source.Value.ToString());
+            string filterValue = Uri.EscapeDataString(source.Value.ToString().Replace("'", "''"));
 
             if ((source.PropertyType == typeof(bool)) || (source.Value is Boolean))
                 filterValue = filterValue.ToLowerInvariant();
@@ -762,16 +762,16 @@ namespace Intersoft.Crosslight.Data.ComponentModel
                         query = string.Format("not ({0} eq {1})", propertyName, filterValue);
                     break;
                 case FilterOperator.IsLessThan:
-                    query = string.Format("{0} lt {1}", propertyName, filterValue);
+                    query = string.Format(source.PropertyType == typeof(string) ? "{0} lt '{1}'" : "{0} lt {1}", propertyName, filterValue);
                     break;
                 case FilterOperator.IsLessThanOrEqualTo:
-                    query = string.Format("{0} le {1}", propertyName, filterValue);
+                    query = string.Format(source.PropertyType == typeof(string) ? "{0} le '{1}'" : "{0} le {1}", propertyName, filterValue);
                     break;
                 case FilterOperator.IsGreaterThan:
-                    query = string.Format("{0} gt {1}", propertyName, filterValue);
+                    query = string.Format(source.PropertyType == typeof(string) ? "{0} gt '{1}'" : "{0} gt {1}", propertyName, filterValue);
                     break;
                 case FilterOperator.IsGreaterThanOrEqualTo:
-                    query = string.Format("{0} ge {1}", propertyName, filterValue);
+                    query = string.Format(source.PropertyType == typeof(string) ? "{0} ge '{1}'" : "{0} ge {1}", propertyName, filterValue);
                     break;
                 case FilterOperator.StartsWith:
                     query = string.Format("startswith({0}, '{1}') eq true", propertyName, filterValue);
