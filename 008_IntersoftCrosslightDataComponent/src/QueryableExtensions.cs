@@ -206,10 +206,10 @@ namespace Intersoft.Crosslight.Data.ComponentModel
 			Expression member;
 			LambdaExpression exp;
 
-			// Unlike OrderBy, the property name is not split on '.', so a nested path used as a
-			// secondary sort key throws instead of following the path.
+			// Like OrderBy, the property name is split on '.', so a nested path used as a
+			// secondary sort key follows the path.
 			param = Expression.Parameter( typeof( T ), "posting" );
-			member = Expression.Property( param, sortDescriptor.PropertyName );
+			member = sortDescriptor.PropertyName.Split( '.' ).Aggregate( (Expression)param, ( current, name ) => Expression.Property( current, name ) );
 
 			exp = Expression.Lambda( member, param );
 
