@@ -26,9 +26,9 @@ namespace Intersoft.Crosslight.Data.ComponentModel
 			base.OnCollectionChanged(e);
 
 			if (e.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Add &&
-				!IncludeAllMembers)
+				IncludeAllMembers)
 			{
-				// Only reached while IncludeAllMembers is already false, so once cleared it stays
+				// Only reached while IncludeAllMembers is still true, so once cleared it stays
 				// false until something sets it again.
 				IncludeAllMembers = SuspendTrackChanges;
 			}
