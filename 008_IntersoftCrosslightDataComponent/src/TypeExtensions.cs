@@ -277,9 +277,9 @@ namespace Intersoft.Crosslight.Data.ComponentModel
 
 		public static bool IsCollection (this Type type)
 		{
-			if (type.IsGenericType && typeof (IList).IsAssignableFrom (type.GetGenericTypeDefinition ()) || type.GetInterfaces ().Any (x => x.IsGenericType && x.GetGenericTypeDefinition () == typeof (IList)) || type.IsGenericType && typeof (IEnumerable).IsAssignableFrom (type.GetGenericTypeDefinition ()))
+			if (type.IsGenericType && typeof (IList).IsAssignableFrom (type.GetGenericTypeDefinition ()) || type.GetInterfaces ().Any (x => x.IsGenericType && x.GetGenericTypeDefinition () == typeof (IList<>)) || type.IsGenericType && typeof (IEnumerable).IsAssignableFrom (type.GetGenericTypeDefinition ()))
 				return true;
-			return type.GetInterfaces ().Any (x => x.IsGenericType && x.GetGenericTypeDefinition () == typeof (IEnumerable));
+			return type.GetInterfaces ().Any (x => x.IsGenericType && x.GetGenericTypeDefinition () == typeof (IEnumerable<>));
 		}
 
 		/// <summary>
@@ -396,7 +396,7 @@ namespace Intersoft.Crosslight.Data.ComponentModel
 		{
 			if (type.IsGenericType && typeof (IEnumerable).IsAssignableFrom (type.GetGenericTypeDefinition ()))
 				return true;
-			return type.GetInterfaces ().Any (x => x.IsGenericType && x.GetGenericTypeDefinition () == typeof (IEnumerable));
+			return type.GetInterfaces ().Any (x => x.IsGenericType && x.GetGenericTypeDefinition () == typeof (IEnumerable<>));
 		}
 
 		internal static bool IsEnumerableType (this Type enumerableType)
