@@ -98,8 +98,8 @@ namespace Intersoft.Crosslight.Data.ComponentModel
 					// instance.
 					if (ResourceManager == null)
 					{
-						PropertyInfo property = type.GetProperty("ResourceManager");
-						ResourceManager = (property.GetValue(null, null) as ResourceManager);
+						PropertyInfo property = type.GetProperty("ResourceManager", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+						ResourceManager = (property != null ? property.GetValue(null, null) as ResourceManager : null);
 					}
 					if (ResourceManager != null)
 					{
