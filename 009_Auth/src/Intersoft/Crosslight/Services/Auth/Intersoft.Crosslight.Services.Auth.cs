@@ -83,7 +83,7 @@ namespace Intersoft.Crosslight.Services.Auth
                                 // Any action other than Cancel is read from the result data: an
                                 // IAuthenticationResult completes the task, an Exception faults
                                 // it, and any other type faults it with the type name. With null
-                                // data the task is not completed here.
+                                // data the task is cancelled.
                                 default:
                                     var data = result.Data;
 
@@ -96,6 +96,8 @@ namespace Intersoft.Crosslight.Services.Auth
                                         else
                                             this.authenticationCompletionSource.TrySetException(new InvalidOperationException("Unsupported result data '" + result.Data.GetType().FullName + "'"));
                                     }
+                                    else
+                                        this.authenticationCompletionSource.TrySetCanceled();
                                     break;
                                 case NavigationResultAction.Cancel:
                                     this.authenticationCompletionSource.TrySetCanceled();
