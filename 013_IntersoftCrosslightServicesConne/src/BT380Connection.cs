@@ -21,10 +21,14 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
 				string message = Encoding.ASCII.GetString(array, 0, array.Length);
 				int num;
 				// The reading is cut at the first carriage return, or else at the first NUL. If
-				// neither is present, num is -1 and Substring throws.
+				// neither is present, the whole reading is kept.
 				if ((num = message.IndexOf('\r')) < 0)
 				{
 					num = message.IndexOf('\0');
+				}
+				if (num < 0)
+				{
+					num = message.Length;
 				}
 				message = message.Substring(0, num);
 				PeripheralConnection owner = b;
