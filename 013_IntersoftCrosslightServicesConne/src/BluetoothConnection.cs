@@ -81,6 +81,8 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
 
         public class BluetoothConnectThread : PeripheralConnectThread
         {
+            private System.Exception _lookupError;
+
             public BluetoothConnectThread(BluetoothConnection connection, Intersoft.Crosslight.Services.Connectivity.PeripheralDevice device)
                 : base(connection, device)
             {
@@ -123,9 +125,8 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
             }
 
             /// <summary>
-            /// Runs during construction, on the caller's thread. Lookup errors are swallowed,
-            /// leaving the device or socket null, and Run then does nothing and never reports a
-            /// state.
+            /// Runs during construction, on the caller's thread. Lookup errors are kept,
+            /// leaving the device or socket null, and Run then reports the connection as failed.
             /// </summary>
             protected override void Initialize()
             {
@@ -152,8 +153,9 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
                     }
                 }
 
-                catch 
-                {               
+                catch (System.Exception ex)
+                {
+                    _lookupError = ex;
                 }
 
                 // Create the data used to connect.
@@ -161,7 +163,7 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
             }
 
             /// <summary>
-            /// A null socket skips the whole body, so the state stays Connecting.
+            /// A null socket skips the connect attempt and reports the connection as failed.
             /// </summary>
             public override void Run()
             {
@@ -212,6 +214,13 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
 
                     // Start the connected thread.
                     base.Run();
+                }
+                else if (connection != null)
+                {
+                    if (_lookupError != null)
+                        connection.LastConnectionError = _lookupError;
+
+                    connection.ConnectionFailed();
                 }
             }
         }
