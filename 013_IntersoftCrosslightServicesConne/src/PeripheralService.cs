@@ -187,7 +187,18 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
                         return;
                     }
 
-                    bool connected = await adapter.ConnectAsync(device);
+                    bool connected;
+
+                    try
+                    {
+                        connected = await adapter.ConnectAsync(device);
+                    }
+                    catch (Exception ex)
+                    {
+                        completionSource.TrySetException(ex);
+                        return;
+                    }
+
                     completionSource.TrySetResult(connected);
 
                     if (!connected)
