@@ -467,10 +467,15 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
                     {
                         int bytesRead = inputStream.Read(buffer, 0, buffer.Length);
 
-                        // A read of zero bytes posts nothing. The loop then reads again
-                        // immediately.
+                        // A read of zero bytes means the stream has ended, so the connection
+                        // is reported lost and the loop ends.
                         if (bytesRead > 0)
                             connection.SendToUIThread(buffer, 0, bytesRead);
+                        else
+                        {
+                            connection.ConnectionLost();
+                            break;
+                        }
                     }
 
                     catch (Java.IO.IOException)

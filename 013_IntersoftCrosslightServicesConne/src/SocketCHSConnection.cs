@@ -51,12 +51,17 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
 						{
 							int bytes = inputStream.Read(buffer, 0, buffer.Length);
 
-							if (bytes > 0)
+							if (bytes >= 7)
 							{
 								// Drops a 5-byte header and a 2-byte trailer from each read. For
 								// example, 20 bytes read sends bytes 5 to 17 (13 bytes). A read
-								// shorter than 7 bytes gives a negative count.
+								// shorter than 7 bytes is skipped.
 								connection.SendToUIThread(buffer, 5, bytes - 7);
+							}
+							else if (bytes == 0)
+							{
+								connection.ConnectionLost();
+								break;
 							}
 						}
 						catch
