@@ -96,9 +96,10 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
                         Java.Net.Socket socket = serverSocket.Accept();
                         try
                         {
+                            var reader = new Java.IO.BufferedReader(new Java.IO.InputStreamReader(socket.InputStream));
                             while (socket.IsClosed == false)
                             {
-                                string requestString = new Java.IO.BufferedReader(new Java.IO.InputStreamReader(socket.InputStream)).ReadLine();
+                                string requestString = reader.ReadLine();
 
                                 SocketResponse response = null;
                                 bool close = false;
@@ -164,6 +165,7 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
                             }
                         }
                         catch (Exception) { }
+                        try { socket.Close(); } catch (Exception) { }
                         socket = null;
                     }
                 }
