@@ -90,7 +90,10 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
 							// This command is sent again on every pass of the loop; every reply is
 							// expected to begin with the same four bytes.
 							byte[] setTextMode = new byte[4] { 0x1B, (byte)'\x1d', (byte)'B', (byte)'2' };
-							outputStream.Write(setTextMode, 0, setTextMode.Length);
+							lock (Connection.m)
+							{
+								outputStream.Write(setTextMode, 0, setTextMode.Length);
+							}
 
 							int bytesRead = inputStream.Read(buffer, 0, buffer.Length);
 
