@@ -198,8 +198,12 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
 					if (UsbData.Connection != null)
 					{
 						UsbData.Connection.ClaimInterface(intf, true);
-             			UsbData.Connection.BulkTransfer(UsbData.OutputEndPoint, buffer, buffer.Length, 1000);
-                     	UsbData.Connection.ReleaseInterface(intf);
+						int transferred = UsbData.Connection.BulkTransfer(UsbData.OutputEndPoint, buffer, buffer.Length, 1000);
+						UsbData.Connection.ReleaseInterface(intf);
+						if (transferred < 0)
+						{
+							throw new System.IO.IOException("USB bulk transfer failed.");
+						}
 					}
 				}
 				catch (Exception ex)
