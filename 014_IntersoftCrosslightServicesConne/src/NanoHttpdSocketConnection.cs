@@ -220,7 +220,7 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.NanoHttpd.Androi
                 var socketService = ServiceProvider.GetService<ISocketService>() as NanoHttpdSocketService;
 
                 var socketResponse = await ExecuteAsync(socketRequest, socketService.ConnectTimeout);
-                if (socketResponse.Exception == null)
+                if (socketResponse != null && socketResponse.Exception == null)
                 {
                     SetState(ConnectionState.Connected);
 
@@ -231,6 +231,10 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.NanoHttpd.Androi
                     // The state is set to Disconnected before the error is rethrown, so listeners
                     // hear of the disconnect even when the caller gets the exception.
                     SetState(ConnectionState.Disconnected);
+                    if (socketResponse == null)
+                    {
+                        return false;
+                    }
                     throw socketResponse.Exception;
                 }
             }
