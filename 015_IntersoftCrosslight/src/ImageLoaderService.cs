@@ -257,13 +257,20 @@ namespace Intersoft.Crosslight
 			context.Settings = loaderSettings;
 
 			var cache = ServiceProvider.GetService<IResourceCacheService>();
+			// Opens the session here if OnStateChanged(Starting) has not done so; without a
+			// session the cache is not used for this load.
+			if ((cache != null) && (this._session == null))
+			{
+				await this.InitializeCacheSession();
+				if (this._session == null)
+					cache = null;
+			}
+
 			// Skipped entirely when ForceLoad is set, so the image is always fetched from the
 			// network and the cache is only written afterwards.
 			if ((cache != null) && !loaderSettings.ForceLoad)
 			{
-				// Waits until OnStateChanged(Starting) has opened the session, polling every 10
-				// ms. If the cache service is present but the session never opens, this loop does
-				// not end.
+				// The session is already open at this point, so this loop does not wait.
 				while (this._session == null)
 				{
 					await System.Threading.Tasks.Task.Delay(10);
