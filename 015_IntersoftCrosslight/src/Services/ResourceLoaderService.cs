@@ -18,7 +18,7 @@ namespace Intersoft.Crosslight.Services
         /// <summary>
         /// If no tracked request uses this source, the token is still cancelled so an untracked or
         /// finished load sees it. Without a delegate, cancellation surfaces as
-        /// OperationCanceledException from this call, before disposal.
+        /// OperationCanceledException from this call, after disposal.
         /// </summary>
         public void CancelLoad(CancellationTokenSource cancellationToken)
         {
@@ -28,14 +28,19 @@ namespace Intersoft.Crosslight.Services
             {
                 wrapper.Context.CancellationToken.Cancel();
 
-                if (wrapper.Delegate != null)
-                    wrapper.Delegate.Canceled(wrapper.Context, "Requested");
-                else
-                    wrapper.Context.CancellationToken.Token.ThrowIfCancellationRequested();
+                try
+                {
+                    if (wrapper.Delegate != null)
+                        wrapper.Delegate.Canceled(wrapper.Context, "Requested");
+                    else
+                        wrapper.Context.CancellationToken.Token.ThrowIfCancellationRequested();
+                }
+                finally
+                {
+                    Tracer.Log("Loader", "Aborted:" + wrapper.Context.Url);
 
-                Tracer.Log("Loader", "Aborted:" + wrapper.Context.Url);
-
-                DisposeRequest(null, wrapper);
+                    DisposeRequest(null, wrapper);
+                }
             }
             else cancellationToken.Cancel();
         }
@@ -85,6 +90,8 @@ namespace Intersoft.Crosslight.Services
             request.RetryFromSendingFailure = true;
             if (request.Delegate != null)
                 LoadResourceAsync(request.Context.Url, request.Context.UserData, request.Delegate, request.Context.CancellationToken);
+            else
+                DisposeRequest(null, request);
         }
 
         public async Task<byte[]> LoadResourceAsync(string url, object userData = null, IResourceLoaderDelegate loaderDelegate = null, CancellationTokenSource cancellationToken = null)
@@ -104,11 +111,11 @@ namespace Intersoft.Crosslight.Services
             if (request != null)
             {
                 // A retry carries its attempt count into the new wrapper. The old wrapper is
-                // cancelled and removed first, so the list holds one entry per URL.
+                // disposed and removed first, so the list holds one entry per URL.
                 if (request.RetryFromSendingFailure)
                 {
                     currentAttempt = request.Attempt;
-                    CancelLoad(request.Context.CancellationToken);
+                    DisposeRequest(null, request);
                     Tracer.Log("Critical", "Retry:" + url);
                 }
                 else
@@ -256,7 +263,9 @@ namespace Intersoft.Crosslight.Services
                                 // BytesReceived adds up across chunks. For example, 4096 of 8192
                                 // bytes gives 50. The Min keeps the value at or below 100 when
                                 // more bytes arrive than ContentLength promised.
-                                progress.PercentCompleted = Math.Min(Convert.ToInt32(Convert.ToDouble((progress.BytesReceived += totalRead)) / Convert.ToDouble(progress.TotalBytes) * 100), 100);
+                                progress.BytesReceived += totalRead;
+                                if (contentLength > 0)
+                                    progress.PercentCompleted = Math.Min(Convert.ToInt32(Convert.ToDouble(progress.BytesReceived) / Convert.ToDouble(progress.TotalBytes) * 100), 100);
 
                                 if (loaderDelegate != null)
                                     loaderDelegate.Progress(context, progress);
