@@ -104,10 +104,23 @@ namespace Intersoft.Crosslight.Services.Payment.Android
               isPlaintext = true;
             }
 
-            // This path assumes a card reader is attached; CurrentNativeDevice must be an
-            // ST100Device here.
+            // The PIN block is requested from the attached card reader; without one the
+            // transaction is reported as failed.
             var readerDevice = CurrentNativeDevice as ST100Device;
-            readerDevice.RequestPinBlock(isPlaintext);
+            if (readerDevice != null)
+              readerDevice.RequestPinBlock(isPlaintext);
+            else
+            {
+              transactionResult.Success = false;
+              transactionResult.Status = TransactionStatus.Failed;
+              transactionResult.ResponseCode = response.ResponseCode;
+
+              if (taskCompletionSource != null)
+              {
+                taskCompletionSource.TrySetResult(transactionResult);
+                this.Clear();
+              }
+            }
           }
           else if (response.ResponseCode == "-998")
           {
@@ -325,6 +338,7 @@ namespace Intersoft.Crosslight.Services.Payment.Android
               // The reset runs on both branches. Without it, a following approval would again be
               // reported as a reversal.
               savedTransactionData.SetReversalType(ReversalType.None);
+              return;
             }
 
             var ARC = string.Empty;
@@ -460,9 +474,9 @@ namespace Intersoft.Crosslight.Services.Payment.Android
       requestData.Add("expiry_mm", parameters["expiry_mm"]);
 
       requestData.Add("currency_code", paymentSettings.CurrencyCode);
-      // "n2" formats with the current culture's group and decimal separators. For example, 1234.5
-      // gives "1,234.50" under an English culture.
-      requestData.Add("amount", transactionData.Amount.ToString("n2"));
+      // "F2" with the invariant culture formats without group separators and with a period as the
+      // decimal mark. For example, 1234.5 gives "1234.50".
+      requestData.Add("amount", transactionData.Amount.ToString("F2", System.Globalization.CultureInfo.InvariantCulture));
       double intNum;
       // A tip is sent only when tips are supported, the command is not refund, and the tip parses
       // to a number above zero. "0" and "abc" are both omitted.
