@@ -4,14 +4,14 @@ using Com.Jalrania.Android.Sdk.Login;
 namespace Intersoft.Crosslight.Services.Payment.Android
 {
     /// <summary>
-    /// Fills the shared Response in place and completes the task; expiry, new-version and
-    /// activation callbacks never complete it.
+    /// Fills the shared Response in place and completes the task; expiry and new-version
+    /// callbacks complete it as errors, activation callbacks never complete it.
     /// </summary>
     public class JalraniaLoginListener : JalraniaListenerBase<JalraniaLoginResponse>, ICLLoginService
     {
-        public void OnApplicationExpired(CLErrorResponse p0) { }
+        public void OnApplicationExpired(CLErrorResponse p0) { OnLoginError(p0); }
 
-        public void OnNewVersionAvailable(CLErrorResponse p0) { }
+        public void OnNewVersionAvailable(CLErrorResponse p0) { OnLoginError(p0); }
 
         public void OnLoginError(CLErrorResponse errorResponse)
         {
