@@ -73,9 +73,11 @@ namespace Intersoft.Crosslight.Services.Payment.Android
             this.response.Status = MakeTransactionStatus.Declined;
             this.response.Data = result;
 
-            // Throws when "transaction_message" is missing. The default branch also requires
-            // "transaction_response_code".
-            string msg = result["transaction_message"].ToLowerInvariant();
+            // A missing "transaction_message" reads as empty. The default branch also reads
+            // "transaction_response_code", which may be missing too.
+            string msg;
+            result.TryGetValue("transaction_message", out msg);
+            msg = (msg ?? string.Empty).ToLowerInvariant();
 
             switch (msg)
             {
@@ -83,7 +85,8 @@ namespace Intersoft.Crosslight.Services.Payment.Android
                     this.response.ErrorMessage = "Unable to connect to the server";
                     break;
                 default:
-                    string code = result["transaction_response_code"];
+                    string code;
+                    result.TryGetValue("transaction_response_code", out code);
 
                     this.response.ResponseCode = code;
                     this.response.ErrorMessage = msg;
