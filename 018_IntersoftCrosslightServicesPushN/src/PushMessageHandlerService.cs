@@ -119,9 +119,10 @@ namespace Intersoft.Crosslight.Services.PushNotification.Android
 
             intentStartAppOnNotificationClicked.PutExtra(GoogleCloudMessagingIntentService.Info, json);
 
-            // The request code is fixed per handler instance, and UpdateCurrent overwrites earlier
-            // extras, so an older notification opens with the newest payload.
-            var notificationIntent = PendingIntent.GetActivity(context, GetHashCode(), intentStartAppOnNotificationClicked, PendingIntentFlags.UpdateCurrent);
+            // The request code follows the notification id, so each notification keeps its own
+            // extras.
+            int notificationId = GenerateNotificationId();
+            var notificationIntent = PendingIntent.GetActivity(context, notificationId, intentStartAppOnNotificationClicked, PendingIntentFlags.UpdateCurrent);
 
             NotificationCompat.Builder notification = 
                 new NotificationCompat.Builder(intentService)
@@ -135,7 +136,7 @@ namespace Intersoft.Crosslight.Services.PushNotification.Android
 
             // Each notification gets a fresh id, so new ones are added beside earlier ones instead
             // of replacing them.
-            nm.Notify(GenerateNotificationId(), notification.Build());
+            nm.Notify(notificationId, notification.Build());
         }
 
         int GenerateNotificationId()
