@@ -241,9 +241,9 @@ namespace Intersoft.Crosslight.Services.Social
             return Task.FromResult(false);
         }
         /// <summary>
-        /// This always returns false, even after a successful reauthorize, and failures are only
-        /// logged. The reauthorize branch in EnsureAuthorizedRequest therefore never retries, and
-        /// the relogin path handles the rejection.
+        /// Returns true after a successful reauthorize, so the reauthorize branch in
+        /// EnsureAuthorizedRequest retries the request. Failures are only logged and return false,
+        /// and the relogin path handles the rejection.
         /// </summary>
         public virtual async Task<bool> ReauthorizeAsync(CancellationToken token = default(CancellationToken))
         {
@@ -263,6 +263,8 @@ namespace Intersoft.Crosslight.Services.Social
                             // built from the renewed account with the same authenticator.
                             await SignOutAsync();
                             OnSignedIn(new AuthenticationResult(acct), auth);
+                            ForceLogin = false;
+                            return true;
                         }
                     }
                 }
@@ -386,8 +388,15 @@ namespace Intersoft.Crosslight.Services.Social
                                 ForceLogin = false;//  Reset after being processed by SigninAsync
                             }
                         }
-                        var retVal = await EnsureAuthorizedRequest<T>(func, options, token);
-						return retVal;
+                        try
+                        {
+                            var retVal = await EnsureAuthorizedRequest<T>(func, options, token);
+                            return retVal;
+                        }
+                        finally
+                        {
+                            autoReauthorized = false;
+                        }
                     }
                 }
 
