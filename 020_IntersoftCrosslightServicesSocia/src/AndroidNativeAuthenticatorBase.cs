@@ -218,12 +218,25 @@ namespace Intersoft.Crosslight.Services.Social.Android
 
             string type = GetServiceIdentifier(account.ServiceId);
             AccountManager.InvalidateAuthToken(type, AccountManager.PeekAuthToken(androidAccount, type));
-            AccountManager.GetAuthToken(androidAccount,
+            var future = AccountManager.GetAuthToken(androidAccount,
                                         GetServiceIdentifier(account.ServiceId),
                                         null,
                                         __appContext as Activity,
                                         Callback,
                                         new Handler(message => {}));
+
+            Task.Run(() =>
+            {
+                try
+                {
+                    var tokenResult = future.Result;
+                    result.TrySetResult(account);
+                }
+                catch (Exception ex)
+                {
+                    result.TrySetException(ex);
+                }
+            });
 
             return result.Task;
         }
