@@ -37,6 +37,7 @@ namespace Intersoft.Crosslight.Services.Social.Android
             {
                 case "post":
                     request.RequestMethod = "POST";
+                    request.DoOutput = true;
                     break;
                 case "get":
                     request.RequestMethod = "GET";
@@ -92,12 +93,17 @@ namespace Intersoft.Crosslight.Services.Social.Android
 
             Action runnable = () =>
             {
-                // Connect runs on the background thread, because network access on the UI thread
-                // is refused by Android.
-                __request.Connect();
-
                 try
                 {
+                    // Connect runs on the background thread, because network access on the UI thread
+                    // is refused by Android.
+                    __request.Connect();
+
+                    if (__request.DoOutput)
+                    {
+                        UpdateParameters(__request);
+                    }
+
                     var stream = __request.InputStream;
                     var reader = new BufferedReader(new InputStreamReader(stream));
                     string line;
@@ -122,7 +128,13 @@ namespace Intersoft.Crosslight.Services.Social.Android
                     // reaches the caller.
                     completionSource.TrySetException(ex);
 
-                    var reader = new BufferedReader(new InputStreamReader(__request.ErrorStream));
+                    var errorStream = __request.ErrorStream;
+                    if (errorStream == null)
+                    {
+                        return;
+                    }
+
+                    var reader = new BufferedReader(new InputStreamReader(errorStream));
                     string line;
                     var text = "";
 
@@ -152,7 +164,7 @@ namespace Intersoft.Crosslight.Services.Social.Android
             var dictionary = Parameters.ToDictionary(p => p.Name, p => p.Value.ToString());
             var query = GetQuery(dictionary);
 
-            var writer = new OutputStreamWriter(request.InputStream);
+            var writer = new OutputStreamWriter(request.OutputStream);
 
             writer.Write(query);
             writer.Close();

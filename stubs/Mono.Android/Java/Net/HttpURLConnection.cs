@@ -26,12 +26,28 @@ namespace Java.Net
 
         public bool DoOutput { get; set; }
 
+        System.IO.MemoryStream body;
+
+        // What is written here goes as the request's form body, sent when the answer is first read.
+        public System.IO.Stream OutputStream => body ??= new System.IO.MemoryStream ();
+
         public void Connect ()
+        {
+            if (!DoOutput)
+                Send ();
+        }
+
+        void Send ()
         {
             if (response != null)
                 return;
+            var message = new HttpRequestMessage (new HttpMethod (RequestMethod), url);
+            if (body != null) {
+                message.Content = new ByteArrayContent (body.ToArray ());
+                message.Content.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue ("application/x-www-form-urlencoded");
+            }
             try {
-                response = client.Send (new HttpRequestMessage (new HttpMethod (RequestMethod), url));
+                response = client.Send (message);
             } catch (HttpRequestException e) {
                 throw new Java.IO.IOException (e.Message);
             } catch (TaskCanceledException e) {
@@ -42,7 +58,7 @@ namespace Java.Net
         // The body of a successful response; a failed one (4xx/5xx) throws, its body is in ErrorStream.
         public System.IO.Stream InputStream {
             get {
-                Connect ();
+                Send ();
                 if ((int) response.StatusCode >= 400)
                     throw new Java.IO.IOException (url + ": " + (int) response.StatusCode);
                 return response.Content.ReadAsStream ();
