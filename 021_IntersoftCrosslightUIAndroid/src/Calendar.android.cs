@@ -290,6 +290,21 @@ namespace Intersoft.Crosslight.UI.Android
         protected override void OnAttachedToWindow()
         {
             base.OnAttachedToWindow();
+
+            while (previousMonthButton != null)
+            {
+                previousMonthButton.Click -= OnPreviousMonthButtonClick;
+                previousMonthButton.Click += OnPreviousMonthButtonClick;
+                break;
+            }
+
+            while (nextMonthButton != null)
+            {
+                nextMonthButton.Click -= OnNextMonthButtonClick;
+                nextMonthButton.Click += OnNextMonthButtonClick;
+                break;
+            }
+
             // The grid is rebuilt each time the view is attached, so the weekday headers, dates
             // and today marker are filled in before it shows.
             UpdateCalendar();
@@ -300,8 +315,8 @@ namespace Intersoft.Crosslight.UI.Android
         /// </summary>
         protected override void OnDetachedFromWindow()
         {
-            // The click handlers are removed when the view is detached but added only in
-            // Initialize. Once the flag is set, attaching the view again does not restore them.
+            // The click handlers are removed when the view is detached and added again when it
+            // is attached.
             while (previousMonthButton != null)
             {
                 previousMonthButton.Click -= OnPreviousMonthButtonClick;
