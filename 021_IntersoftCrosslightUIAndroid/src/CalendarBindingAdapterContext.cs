@@ -73,7 +73,7 @@ internal class CalendarBindingAdapterContext : ViewBindingAdapterContext
                             newEvent.Date = (DateTime) dataObject.GetPropertyPathValue(eventBinding.DateMemberPath);
                             
                         if (!string.IsNullOrEmpty(eventBinding.DisplayMemberPath))
-                            newEvent.Text = dataObject.GetPropertyPathValue(eventBinding.DisplayMemberPath).ToString();
+                            newEvent.Text = Convert.ToString(dataObject.GetPropertyPathValue(eventBinding.DisplayMemberPath));
                         
                         // The source object is kept so a day click can pass it to the select-day
                         // command as its parameter.
