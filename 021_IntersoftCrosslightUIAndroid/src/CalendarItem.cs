@@ -195,7 +195,7 @@ namespace Intersoft.Crosslight.UI.Android
                 }
 
                 // Touch and click handlers are attached here and removed in OnDetachedFromWindow;
-                // a cell that is attached again after detaching does not subscribe again.
+                // a cell that is attached again after detaching subscribes again in OnAttachedToWindow.
                 this.Touch += OnCalendarItemTouch;
                 
                 this.Click += OnCalendarItemClick;
@@ -226,6 +226,17 @@ namespace Intersoft.Crosslight.UI.Android
             }
             
             return drawableState;
+        }
+
+        protected override void OnAttachedToWindow()
+        {
+            base.OnAttachedToWindow();
+
+            this.Touch -= OnCalendarItemTouch;
+            this.Touch += OnCalendarItemTouch;
+
+            this.Click -= OnCalendarItemClick;
+            this.Click += OnCalendarItemClick;
         }
 
         protected override void OnDetachedFromWindow()
