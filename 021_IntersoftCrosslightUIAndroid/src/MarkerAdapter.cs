@@ -235,6 +235,18 @@ namespace Intersoft.Crosslight.UI.Android
 
         private void OnMarkersCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
+            // Reset: every tracked item is detached and the current contents are attached again
+            if (e.Action == NotifyCollectionChangedAction.Reset)
+            {
+                foreach (var oldItem in new List<object>(InternalMarkers.Keys))
+                    DetachMarker(oldItem);
+
+                foreach (var item in Markers)
+                    AttachMarker(item);
+
+                return;
+            }
+
             // Items removed
             if (e.OldItems != null)
             {
@@ -451,8 +463,7 @@ namespace Intersoft.Crosslight.UI.Android
 
                     if (coordinate != null)
                     {
-                        position.Latitude = coordinate.Latitude;
-                        position.Longitude = coordinate.Longitude;
+                        position = new LatLng(coordinate.Latitude, coordinate.Longitude);
                     }
                 }
             }
@@ -749,10 +760,10 @@ namespace Intersoft.Crosslight.UI.Android
             return textView;
         }
 
-        // Find the detail text view: a widget with the Text1 or DetailTextLabel id.
+        // Find the detail text view: a widget with the Text2 or DetailTextLabel id.
         private TextView GetDetailLabel(View view)
         {
-            TextView textView = ObjectExtensions.FindName<TextView>(view, "Text1") ??
+            TextView textView = ObjectExtensions.FindName<TextView>(view, "Text2") ??
                 ObjectExtensions.FindName<TextView>(view, "DetailTextLabel");
 
             return textView;
