@@ -199,6 +199,18 @@ namespace Intersoft.Crosslight.UI.Android
         /// </summary>
         private void OnPolylinesCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
+            if (e.Action == NotifyCollectionChangedAction.Reset)
+            {
+                foreach (RouteData key in InternalPolylines.Keys.ToList())
+                    DetachPolyline(key);
+                if (_polylines != null)
+                {
+                    foreach (RouteData obj in _polylines)
+                        AttachPolyline(obj);
+                }
+                return;
+            }
+
             if (e.OldItems != null)
             {
                 foreach (var obj in e.OldItems)
