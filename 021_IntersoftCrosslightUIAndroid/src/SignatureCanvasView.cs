@@ -13,7 +13,7 @@ namespace Intersoft.Crosslight.UI.Android
     /// <summary>
     /// The drawing surface of a signature pad: it keeps the strokes the finger draws, one list of points a stroke,
     /// and gives them as an image (SignatureByte, PNG) each time a stroke ends. The signature pad binds its stroke
-    /// settings, target height and signature to the properties of the same names here.
+    /// settings, target height and width and signature to the properties of the same names here.
     /// </summary>
     public class SignatureCanvasView : ViewBase
     {
@@ -61,12 +61,22 @@ namespace Intersoft.Crosslight.UI.Android
         }
 
         /// <summary>
-        /// The height of the image made (the canvas's own height when not set); its width keeps the canvas's proportion.
+        /// The height of the image made (the canvas's own height when not set); its width keeps the canvas's proportion
+        /// unless TargetWidth is set.
         /// </summary>
         public int? TargetHeight
         {
             get { return (int?)GetValue(TargetHeightProperty); }
             set { SetValue(TargetHeightProperty, value); }
+        }
+
+        /// <summary>
+        /// The width of the image made (when not set, it keeps the canvas's proportion).
+        /// </summary>
+        public int? TargetWidth
+        {
+            get { return (int?)GetValue(TargetWidthProperty); }
+            set { SetValue(TargetWidthProperty, value); }
         }
 
         /// <summary>
@@ -113,18 +123,19 @@ namespace Intersoft.Crosslight.UI.Android
             SignatureByte = new byte[0];
         }
 
-        // The strokes drawn on a white image of the canvas's size (scaled to TargetHeight), compressed as PNG.
+        // The strokes drawn on a white image of the canvas's size (scaled to TargetHeight and TargetWidth), compressed as PNG.
         private byte[] DrawImage()
         {
             int height = Math.Max(Height, 1);
             float scale = TargetHeight > 0 ? (float)TargetHeight.Value / height : 1f;
-            var bitmap = Bitmap.CreateBitmap(Math.Max((int)(Math.Max(Width, 1) * scale), 1), Math.Max((int)(height * scale), 1), Bitmap.Config.Argb8888);
+            float scaleX = TargetWidth > 0 ? (float)TargetWidth.Value / Math.Max(Width, 1) : scale;
+            var bitmap = Bitmap.CreateBitmap(Math.Max((int)(Math.Max(Width, 1) * scaleX), 1), Math.Max((int)(height * scale), 1), Bitmap.Config.Argb8888);
             var canvas = new Canvas(bitmap);
             var paint = new Paint { AntiAlias = true, Color = StrokeColor, StrokeWidth = StrokeWidth * scale };
             canvas.DrawColor(Color.White);
             foreach (var stroke in strokes)
                 for (int i = 1; i < stroke.Count; i++)
-                    canvas.DrawLine(stroke[i - 1].X * scale, stroke[i - 1].Y * scale, stroke[i].X * scale, stroke[i].Y * scale, paint);
+                    canvas.DrawLine(stroke[i - 1].X * scaleX, stroke[i - 1].Y * scale, stroke[i].X * scaleX, stroke[i].Y * scale, paint);
 
             using (var stream = new MemoryStream())
             {
@@ -148,6 +159,9 @@ namespace Intersoft.Crosslight.UI.Android
 
         public static Property TargetHeightProperty =
             Metadata.Register(new Property(typeof(SignatureCanvasView), "TargetHeight", typeof(int?), PropertyTypes.Integer));
+
+        public static Property TargetWidthProperty =
+            Metadata.Register(new Property(typeof(SignatureCanvasView), "TargetWidth", typeof(int?), PropertyTypes.Integer));
 
         public static Property SignatureByteProperty =
             Metadata.Register(new Property(typeof(SignatureCanvasView), "SignatureByte", typeof(byte[]), new byte[0], 0, PropertyTypes.Object));

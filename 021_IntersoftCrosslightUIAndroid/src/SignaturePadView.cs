@@ -177,10 +177,9 @@ namespace Intersoft.Crosslight.UI.Android
         }
 
         /// <summary>
-        /// This binds to CanvasView.TargetHeight, the same target as TargetHeight, so a TargetWidth
-        /// value lands on the canvas height.
+        /// This binds to CanvasView.TargetWidth, so a TargetWidth value lands on the canvas width.
         /// </summary>
-        [TemplateBinding("CanvasView.TargetHeight")]
+        [TemplateBinding("CanvasView.TargetWidth")]
         public int? TargetWidth
         {
             get { return (int?)GetValue (TargetWidthProperty); }
