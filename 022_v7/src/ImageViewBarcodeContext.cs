@@ -19,6 +19,12 @@ internal class ImageViewBarcodeContext : ImageViewBindingAdapterContext
         // back to the base handling.
         if (imageView != null && property == BarcodeRendererProperties.DataProperty)
         {
+            if (value == null)
+            {
+                imageView.SetImageBitmap(null);
+                return true;
+            }
+
             var qrCodeWriter = new QRCodeWriter();
             var text = value.ToString();
 
