@@ -65,6 +65,25 @@ namespace cymeTia.Tests
         }
     
         [Fact]
+        public async Task AFilteredPageCountsOnlyTheMatchingRows()
+        {
+            await NewDatabase();
+            await Save(new Customer { Id = Guid.NewGuid(), Name = "Cid", LoyaltyPoints = 30 },
+                       new Customer { Id = Guid.NewGuid(), Name = "Ann", LoyaltyPoints = 10 },
+                       new Customer { Id = Guid.NewGuid(), Name = "Bea", LoyaltyPoints = 20 },
+                       new Customer { Id = Guid.NewGuid(), Name = "Dan", LoyaltyPoints = 5 });
+
+            var query = new QueryDescriptor();
+            query.FilterDescriptors.Add(new FilterDescriptor("LoyaltyPoints", FilterOperator.IsGreaterThanOrEqualTo, 10m));
+            query.SortDescriptors.Add(new SortDescriptor("Name"));
+            query.PageDescriptor.PageSize = 2;
+            var result = await new EditableLocalEntityRepository<Customer> { EnableIncrementalLoading = true }.GetAllAsync(new SelectParameter(query));
+
+            Assert.Equal(new[] { "Ann", "Bea" }, result.Items.Select(c => c.Name));
+            Assert.Equal(3, result.ItemCount);
+        }
+
+        [Fact]
         public async Task StringFiltersIgnoreCaseAndCompositeFiltersCanBeAlternatives()
         {
             await NewDatabase();
