@@ -47,10 +47,9 @@ namespace cymeTia.Tests
             Assert.Equal(12.5m, read.LoyaltyPoints);
         }
 
-        [Fact]
-        public async Task EntitiesAreQueriedWithAFilterAndASort()
+        // Cid 30, Ann 10, Bea 20 and Dan 5 points; the query keeps those with 10 or more.
+        private static async Task<QueryDescriptor> SaveFourCustomersAndFilterFromTenPoints()
         {
-            await NewDatabase();
             await Save(new Customer { Id = Guid.NewGuid(), Name = "Cid", LoyaltyPoints = 30 },
                        new Customer { Id = Guid.NewGuid(), Name = "Ann", LoyaltyPoints = 10 },
                        new Customer { Id = Guid.NewGuid(), Name = "Bea", LoyaltyPoints = 20 },
@@ -58,6 +57,14 @@ namespace cymeTia.Tests
 
             var query = new QueryDescriptor();
             query.FilterDescriptors.Add(new FilterDescriptor("LoyaltyPoints", FilterOperator.IsGreaterThanOrEqualTo, 10m));
+            return query;
+        }
+
+        [Fact]
+        public async Task EntitiesAreQueriedWithAFilterAndASort()
+        {
+            await NewDatabase();
+            var query = await SaveFourCustomersAndFilterFromTenPoints();
             query.SortDescriptors.Add(new SortDescriptor("Name", ListSortDirection.Descending));
             var result = await new EditableLocalEntityRepository<Customer>().GetAllAsync(new SelectParameter(query));
 
@@ -68,13 +75,7 @@ namespace cymeTia.Tests
         public async Task AFilteredPageCountsOnlyTheMatchingRows()
         {
             await NewDatabase();
-            await Save(new Customer { Id = Guid.NewGuid(), Name = "Cid", LoyaltyPoints = 30 },
-                       new Customer { Id = Guid.NewGuid(), Name = "Ann", LoyaltyPoints = 10 },
-                       new Customer { Id = Guid.NewGuid(), Name = "Bea", LoyaltyPoints = 20 },
-                       new Customer { Id = Guid.NewGuid(), Name = "Dan", LoyaltyPoints = 5 });
-
-            var query = new QueryDescriptor();
-            query.FilterDescriptors.Add(new FilterDescriptor("LoyaltyPoints", FilterOperator.IsGreaterThanOrEqualTo, 10m));
+            var query = await SaveFourCustomersAndFilterFromTenPoints();
             query.SortDescriptors.Add(new SortDescriptor("Name"));
             query.PageDescriptor.PageSize = 2;
             var result = await new EditableLocalEntityRepository<Customer> { EnableIncrementalLoading = true }.GetAllAsync(new SelectParameter(query));

@@ -270,12 +270,6 @@ namespace Intersoft.Crosslight
 			// network and the cache is only written afterwards.
 			if ((cache != null) && !loaderSettings.ForceLoad)
 			{
-				// The session is already open at this point, so this loop does not wait.
-				while (this._session == null)
-				{
-					await System.Threading.Tasks.Task.Delay(10);
-				}
-
 				var cachedItem = cache.GetCachedItem(this._session, url);
 				bool isValidCache = false;
 

@@ -57,18 +57,7 @@ namespace Intersoft.AppFramework.ModelServices
             // the page count; with no paging ItemCount stays 0 rather than the number of items
             // returned. The count applies the query's filters but not its paging.
             if (queryDescriptor != null && queryDescriptor.PageDescriptor.PageSize > 0)
-            {
-                int pageSize = queryDescriptor.PageDescriptor.PageSize;
-                queryDescriptor.PageDescriptor.PageSize = 0;
-                try
-                {
-                    itemCount = (await connection.GetTable(entityType).ToArrayAsync(queryDescriptor)).Length;
-                }
-                finally
-                {
-                    queryDescriptor.PageDescriptor.PageSize = pageSize;
-                }
-            }
+                itemCount = await CountWithoutPagingAsync(queryDescriptor, async () => (await connection.GetTable(entityType).ToArrayAsync(queryDescriptor)).Length);
 
             ISelectResult selectResult = new SelectResult()
             {
@@ -100,18 +89,7 @@ namespace Intersoft.AppFramework.ModelServices
             // callers must always pass one; the parameterless overload passes a new
             // SelectParameter for this reason.
             if (queryDescriptor.PageDescriptor.PageSize > 0)
-            {
-                int pageSize = queryDescriptor.PageDescriptor.PageSize;
-                queryDescriptor.PageDescriptor.PageSize = 0;
-                try
-                {
-                    itemCount = await connection.Table<TEntity>().Parse(queryDescriptor).CountAsync();
-                }
-                finally
-                {
-                    queryDescriptor.PageDescriptor.PageSize = pageSize;
-                }
-            }
+                itemCount = await CountWithoutPagingAsync(queryDescriptor, () => connection.Table<TEntity>().Parse(queryDescriptor).CountAsync());
 
             ISelectResult<TEntity> selectResult = new Models.SelectResult<TEntity>()
             {
@@ -122,6 +100,24 @@ namespace Intersoft.AppFramework.ModelServices
             ISelectResult<TEntity> finalSelectResult = OnGetAllAsyncCompleted(selectResult);
 
             return finalSelectResult;
+        }
+
+        /// <summary>
+        /// Runs the count with the query's paging turned off, so it covers every row that the
+        /// filters match, and puts the page size back afterwards.
+        /// </summary>
+        private static async Task<int> CountWithoutPagingAsync(QueryDescriptor queryDescriptor, Func<Task<int>> count)
+        {
+            int pageSize = queryDescriptor.PageDescriptor.PageSize;
+            queryDescriptor.PageDescriptor.PageSize = 0;
+            try
+            {
+                return await count();
+            }
+            finally
+            {
+                queryDescriptor.PageDescriptor.PageSize = pageSize;
+            }
         }
 
         /// <summary>

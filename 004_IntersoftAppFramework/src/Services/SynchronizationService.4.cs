@@ -219,7 +219,6 @@ namespace Intersoft.AppFramework.Services
                     syncResult.DeletedEntities.AddRange(pagedSynchronizationResult.DeletedEntities);
                 }
 
-                bool merged = true;
                 try
                 {
                     // A failure of the local merge is recorded in exceptions, and the channel
@@ -229,17 +228,7 @@ namespace Intersoft.AppFramework.Services
                 catch(Exception e)
                 {
                     exceptions.Add(e);
-                    merged = false;
-                }
-
-                if (!merged)
-                {
-                    channelSyncInfo.State = SynchronizationState.LastSyncFailed;
-                    channelSyncInfo.LastSyncErrorMessage = AggregateErrorMessage(exceptions);
-                    await StoreSynchronizationInfoAsync(synchronizationInfo);
-
-                    syncResult.Exception = new AggregateException("One or more errors have occurred during data synchronization.", exceptions.AsEnumerable());
-                    ShowSynchronizationStatus(synchronizationChannel, "Error: " + syncResult.Exception.InnerExceptions[0].Message, syncResult.Exception);
+                    await RecordFailedSyncAsync(channelSyncInfo, synchronizationInfo, synchronizationChannel, syncResult, exceptions);
                     PublishEvent(syncResult);
                     return;
                 }
@@ -263,10 +252,6 @@ namespace Intersoft.AppFramework.Services
                 // yet the event is still published.
                 if (exceptions.Count > 0)
                 {
-                    channelSyncInfo.State = SynchronizationState.LastSyncFailed;
-                    channelSyncInfo.LastSyncErrorMessage = AggregateErrorMessage(exceptions);
-                    await StoreSynchronizationInfoAsync(synchronizationInfo);
-
                     // Only the first exception is checked for server error details, and only when
                     // its inner exception is a SynchronizationException.
                     var syncException = exceptions.First().InnerException as SynchronizationException;
@@ -274,12 +259,25 @@ namespace Intersoft.AppFramework.Services
                     if(syncException != null && syncException.ServerException != null)
                         syncResult.Errors = syncException.ServerException;
 
-                    syncResult.Exception = new AggregateException("One or more errors have occurred during data synchronization.", exceptions.AsEnumerable());
-                    ShowSynchronizationStatus(synchronizationChannel, "Error: " + syncResult.Exception.InnerExceptions[0].Message, syncResult.Exception);
+                    await RecordFailedSyncAsync(channelSyncInfo, synchronizationInfo, synchronizationChannel, syncResult, exceptions);
                 }
 
                 PublishEvent(syncResult);
             }
+        }
+
+        /// <summary>
+        /// Marks the channel as failed with the exceptions' message, stores it, and shows the first
+        /// error with the exceptions set on the result.
+        /// </summary>
+        private async Task RecordFailedSyncAsync(ChannelSyncInfo channelSyncInfo, SynchronizationUserInfo synchronizationInfo, SynchronizationChannel synchronizationChannel, Models.SynchronizationResult syncResult, List<Exception> exceptions)
+        {
+            channelSyncInfo.State = SynchronizationState.LastSyncFailed;
+            channelSyncInfo.LastSyncErrorMessage = AggregateErrorMessage(exceptions);
+            await StoreSynchronizationInfoAsync(synchronizationInfo);
+
+            syncResult.Exception = new AggregateException("One or more errors have occurred during data synchronization.", exceptions.AsEnumerable());
+            ShowSynchronizationStatus(synchronizationChannel, "Error: " + syncResult.Exception.InnerExceptions[0].Message, syncResult.Exception);
         }
     }
 

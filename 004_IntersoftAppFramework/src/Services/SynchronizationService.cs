@@ -499,18 +499,9 @@ namespace Intersoft.AppFramework.Services
 				}
 				
 				// The pass adds syncInfo.ProcessedEntities to the channel total once, since nothing
-				// in the loop requests further entities.
+				// here requests further entities.
 				if(save)
-				{
-					do
-					{
-						channelSyncInfo.ProcessedEntities += syncInfo.ProcessedEntities;
-                        
-                        if (entities == null || (syncInfo.ProcessedEntities >= entities.LongCount()))
-							break;
-                    }
-					while (false);
-				}
+					channelSyncInfo.ProcessedEntities += syncInfo.ProcessedEntities;
             }
             catch (Exception ex)
             {

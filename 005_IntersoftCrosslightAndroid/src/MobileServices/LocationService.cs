@@ -291,18 +291,7 @@ namespace Intersoft.Crosslight.Android.MobileServices
 
 			// The reverse lookup uses the coordinates returned by the Geocoding API, not the
 			// device position, to fill in the address fields.
-			IList<Address> addresses;
-
-			try
-			{
-				addresses = geocoder.GetFromLocation(place.Geometry.Location.Latitude, place.Geometry.Location.Longitude, 1);
-			}
-			catch (Java.IO.IOException)
-			{
-				addresses = new List<Address>();
-			}
-
-			var current = addresses.FirstOrDefault();
+			var current = GetAddresses(geocoder, place.Geometry.Location.Latitude, place.Geometry.Location.Longitude, 1).FirstOrDefault();
 
 			if (current == null)
 			{
@@ -368,18 +357,7 @@ namespace Intersoft.Crosslight.Android.MobileServices
 				var geocoder = new Geocoder(context, context.Resources.Configuration.Locale);
 				// Up to 3 candidate addresses are requested; the result list is empty when none
 				// are found or the geocoder is absent.
-				IList<Address> addresses;
-
-				try
-				{
-					addresses = geocoder.GetFromLocation(location.Coordinate.Latitude, location.Coordinate.Longitude, 3);
-				}
-				catch (Java.IO.IOException)
-				{
-					addresses = new List<Address>();
-				}
-
-				foreach (Address address in addresses)
+				foreach (Address address in GetAddresses(geocoder, location.Coordinate.Latitude, location.Coordinate.Longitude, 3))
 				{
 					PlacemarkAddress addressTemplate = new PlacemarkAddress(address.GetAddressLine(0), address.AdminArea,
 						address.PostalCode, address.SubAdminArea, address.CountryName);
@@ -437,6 +415,20 @@ namespace Intersoft.Crosslight.Android.MobileServices
 			}
 			// An unsupported device reports every target as out of range, whatever the distance.
 			return false;
+		}
+
+		// Looks the coordinates up with the geocoder; an unavailable geocoder (IOException) finds
+		// no address.
+		private static IList<Address> GetAddresses(Geocoder geocoder, double latitude, double longitude, int maxResults)
+		{
+			try
+			{
+				return geocoder.GetFromLocation(latitude, longitude, maxResults);
+			}
+			catch (Java.IO.IOException)
+			{
+				return new List<Address>();
+			}
 		}
 
 		// Builds the query.
