@@ -421,13 +421,14 @@ namespace Intersoft.Crosslight.UI.Android.v7
                             Text = "0.";
                             ValueString = "0";
                         }
-                        // Existing separators are stripped first so at most one remains. A "." is
-                        // always appended, whatever the culture separator is.
-                        ValueString = ValueString.
+                        // A separator is appended only when none is present yet, so at most one
+                        // remains. A "." is appended, whatever the culture separator is.
+                        var withoutSeparators = ValueString.
                             Replace(NumberFormat.CurrencyDecimalSeparator, "").
                             Replace(NumberFormat.NumberDecimalSeparator, "").
                             Replace(NumberFormat.PercentDecimalSeparator, "");
-                        ValueString += keyAction;
+                        if (withoutSeparators == ValueString)
+                            ValueString += keyAction;
                         break;
                 }
 
