@@ -125,7 +125,7 @@ namespace Intersoft.Crosslight.UI.DataVisualization
                 if (isTickVisible != value)
                 {
                     isTickVisible = value;
-                    OnPropertyChanged("IsStripVisible");
+                    OnPropertyChanged("IsTickVisible");
                 }
             }
         }
@@ -155,7 +155,7 @@ namespace Intersoft.Crosslight.UI.DataVisualization
                 if (tickColor != value)
                 {
                     tickColor = value;
-                    OnPropertyChanged("StripColor");
+                    OnPropertyChanged("TickColor");
                 }
             }
         }
