@@ -104,12 +104,12 @@ namespace Intersoft.Crosslight.UI.DataVisualization
                 if (ChartArea.IndependentAxis.Orientation == Orientations.X)
                 {
                     // Integer division gives whole pixels per step. If counts is zero (a range
-                    // narrower than one interval), this division throws.
-                    widthOfTicks = (int)availableWidth / counts;
+                    // narrower than one interval), the whole length is used as one step.
+                    widthOfTicks = (int)availableWidth / Math.Max(counts, 1);
                 }
                 else
                 {
-                    widthOfTicks = (int)availableHeight / counts;
+                    widthOfTicks = (int)availableHeight / Math.Max(counts, 1);
                 }
 
                 heightOfTicks = ChartView.GetTextHeight(font1);
@@ -308,7 +308,7 @@ namespace Intersoft.Crosslight.UI.DataVisualization
 
                     //Calculate the area.
 
-                    if (ChartView.IndependentAxisAppearance.AxisPosition == AxisPositions.Right)
+                    if (ChartView.DependentAxisAppearance.AxisPosition == AxisPositions.Right)
                     {
                         xAxis = ChartArea.Area.Left;
                     }

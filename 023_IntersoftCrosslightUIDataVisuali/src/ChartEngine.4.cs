@@ -84,7 +84,7 @@ namespace Intersoft.Crosslight.UI.DataVisualization
                 }
 
                 // Number of interval steps, so there are ratio + 1 tick labels. If the range is
-                // zero, ratio is 0 and the division by ratio below throws.
+                // zero, ratio is 0 and the whole length is used as one step below.
                 ratio = (int)
                     ((((NumericAxis)ChartArea.DependentAxis).Maximum - ((NumericAxis)ChartArea.DependentAxis).Minimum) /
                     ((NumericAxis)ChartArea.DependentAxis).Interval);
@@ -92,9 +92,9 @@ namespace Intersoft.Crosslight.UI.DataVisualization
                 // Pixels between two adjacent ticks. Example: 400 px over a ratio of 5 gives 80
                 // px.
                 if (ChartArea.DependentAxis.Orientation == Orientations.X)
-                    width = (int)availableWidth / ratio;
+                    width = (int)availableWidth / Math.Max(ratio, 1);
                 else
-                    width = (int)availableHeight / ratio;
+                    width = (int)availableHeight / Math.Max(ratio, 1);
 
                 textHeight = ChartView.GetTextHeight(dependentFont);
                 string format = ((NumericAxis)ChartView.DependentAxisAppearance).NumberFormat;
