@@ -97,7 +97,7 @@ namespace Intersoft.Crosslight.UI.DataVisualization
                     width = (int)availableHeight / Math.Max(ratio, 1);
 
                 textHeight = ChartView.GetTextHeight(dependentFont);
-                string format = ((NumericAxis)ChartView.DependentAxisAppearance).NumberFormat;
+                string format = ChartView.DependentAxisAppearance is NumericAxis ? ((NumericAxis)ChartView.DependentAxisAppearance).NumberFormat : null;
                 // An empty or null NumberFormat falls back to "N0", a grouped whole number with no
                 // decimals.
                 if (format == null || format == "")
@@ -274,7 +274,7 @@ namespace Intersoft.Crosslight.UI.DataVisualization
                 // does not sit on the axis edge.
                 if (!hasDates && previousMinimum.Equals(dateTimeAxis.Minimum))
                 {
-                    if (!((DateTimeAxis)ChartView.DependentAxisAppearance).Minimum.HasValue)
+                    if (!(ChartView.DependentAxisAppearance is DateTimeAxis) || !((DateTimeAxis)ChartView.DependentAxisAppearance).Minimum.HasValue)
                         dateTimeAxis.Minimum = dateTimeAxis.Minimum - dateTimeAxis.Interval;
                 }
 
@@ -313,7 +313,7 @@ namespace Intersoft.Crosslight.UI.DataVisualization
                         {
                             int month = currentDate.Month + monthOffset;
                             // Months past December wrap around. Example: 11 + 3 = 14 becomes 2.
-                            // February is always counted as 28 days.
+                            // February is counted as 29 days in a leap year and 28 otherwise.
                             if (month > 12)
                                 month %= 12;
 
@@ -329,7 +329,7 @@ namespace Intersoft.Crosslight.UI.DataVisualization
                                     days += 31;
                                     break;
                                 case 2:
-                                    days += 28;
+                                    days += DateTime.IsLeapYear(currentDate.AddMonths(monthOffset).Year) ? 29 : 28;
                                     break;
                                 case 4:
                                 case 6:
@@ -347,7 +347,7 @@ namespace Intersoft.Crosslight.UI.DataVisualization
 
                 // With no dates and no user Maximum, one more tick is added past the last one and
                 // Maximum moves out to it, so the data does not end exactly on the axis edge.
-                if (!hasDates && !((DateTimeAxis)ChartView.DependentAxisAppearance).Maximum.HasValue)
+                if (!hasDates && (!(ChartView.DependentAxisAppearance is DateTimeAxis) || !((DateTimeAxis)ChartView.DependentAxisAppearance).Maximum.HasValue))
                 {
                     DateTime? maximum = dateTimeAxis.Maximum;
                     if (maximum.HasValue && maximum.Value >= dateTimeAxis.Date[dateIndex - 1])

@@ -257,11 +257,13 @@ namespace Intersoft.Crosslight.UI.DataVisualization
         private string CreateDateFormat(DateTime dateTime)
         {
             string result = string.Empty;
-            string yearFormatString = ((DateTimeAxis)ChartView.DependentAxisAppearance).YearFormat;
-            string dateFormatString = ((DateTimeAxis)ChartView.DependentAxisAppearance).DateFormat;
-            string monthFormatString = ((DateTimeAxis)ChartView.DependentAxisAppearance).MonthFormat;
-            string dateTimeFormatString = ((DateTimeAxis)ChartView.DependentAxisAppearance).DateTimeFormat; 
-            string dateTimeMilliSecondFormatString = ((DateTimeAxis)ChartView.DependentAxisAppearance).DateTimeMiliSecondFormat; 
+            // An appearance that is not a DateTimeAxis carries no formats, so the defaults are used.
+            DateTimeAxis appearance = ChartView.DependentAxisAppearance as DateTimeAxis ?? new DateTimeAxis();
+            string yearFormatString = appearance.YearFormat;
+            string dateFormatString = appearance.DateFormat;
+            string monthFormatString = appearance.MonthFormat;
+            string dateTimeFormatString = appearance.DateTimeFormat; 
+            string dateTimeMilliSecondFormatString = appearance.DateTimeMiliSecondFormat; 
 
            
             if (this.ChartArea.DependentAxis.DateTimeIntervalType == DateTimeIntervalTypes.Years)

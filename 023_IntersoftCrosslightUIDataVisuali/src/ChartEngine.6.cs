@@ -280,7 +280,7 @@ namespace Intersoft.Crosslight.UI.DataVisualization
 
             height = ChartView.GetTextHeight(f);
 
-            String numberFormat = ((NumericAxis)ChartView.DependentAxisAppearance).NumberFormat;
+            String numberFormat = ChartView.DependentAxisAppearance is NumericAxis ? ((NumericAxis)ChartView.DependentAxisAppearance).NumberFormat : null;
 
             if (numberFormat == null || numberFormat == "")
                 numberFormat = "N0";
