@@ -357,12 +357,12 @@ namespace Intersoft.Crosslight.UI.DataVisualization
                     }
                 }
 
-                // Divides by the number of gaps between ticks. A single date makes this division
-                // by zero.
+                // Divides by the number of gaps between ticks. A single date uses the whole length
+                // as one gap.
                 if (ChartArea.DependentAxis.Orientation == Orientations.X)
-                    width = (int)availableWidth / (dateTimeAxis.Date.Count - 1);
+                    width = (int)availableWidth / Math.Max(dateTimeAxis.Date.Count - 1, 1);
                 else
-                    width = (int)availableHeight / (dateTimeAxis.Date.Count - 1);
+                    width = (int)availableHeight / Math.Max(dateTimeAxis.Date.Count - 1, 1);
 
                 textHeight = ChartView.GetTextHeight(dependentFont);
 

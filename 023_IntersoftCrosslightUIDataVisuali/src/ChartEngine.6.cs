@@ -16,13 +16,17 @@ namespace Intersoft.Crosslight.UI.DataVisualization
         {
             Int32 x = 0, width = 0, y = 0, height = 0;
 
+            Int32 tickIntervals = ((DateTimeAxis)ChartArea.DependentAxis).Date.Count - 1;
+            if (tickIntervals == 0)
+                tickIntervals = 1;
+
             switch (ChartArea.DependentAxis.Orientation)
             {
                 case Orientations.Horizontal:
-                    ChartArea.DependentAxis.SpaceBetweenTick = (Int32)ChartArea.DependentAxis.Area.Width / (((DateTimeAxis)ChartArea.DependentAxis).Date.Count - 1);
+                    ChartArea.DependentAxis.SpaceBetweenTick = (Int32)ChartArea.DependentAxis.Area.Width / tickIntervals;
                     break;
                 case Orientations.Vertical:
-                    ChartArea.DependentAxis.SpaceBetweenTick = (Int32)ChartArea.DependentAxis.Area.Height / (((DateTimeAxis)ChartArea.DependentAxis).Date.Count - 1);
+                    ChartArea.DependentAxis.SpaceBetweenTick = (Int32)ChartArea.DependentAxis.Area.Height / tickIntervals;
                     break;
             }
 
