@@ -212,7 +212,7 @@ namespace Intersoft.Crosslight.UI.DataVisualization
             double lastValue = 0;
             if (Convert.ToInt32(independentValue) > int.MinValue)
             {
-                lastValue = isStacked100 ? lastTotalIndependentValue[index] : (lastTotalIndependentValue[index] - ((NumericAxis)ChartArea.IndependentAxis).Minimum);
+                lastValue = isStacked100 ? (lastTotalIndependentValue[index] * 100) / totalIndependentValue[index] : (lastTotalIndependentValue[index] - ((NumericAxis)ChartArea.IndependentAxis).Minimum);
             }
             // A negative running total is clamped, so a segment never starts before the axis line.
             if (lastValue < 0)
