@@ -77,13 +77,13 @@ namespace Intersoft.Crosslight.UI.DataVisualization
         /// </summary>
         public DateTimeAxis()
         {
-            // These are custom DateTime format patterns. "hh" is the 12-hour clock with no AM/PM
-            // designator, so a morning time and an afternoon time with the same hour and minute
-            // format alike. "fff" adds milliseconds to three digits. Hyphens separate every part,
+            // These are custom DateTime format patterns. "HH" is the 24-hour clock, so a morning
+            // time and an afternoon time with the same hour and minute
+            // format differently. "fff" adds milliseconds to three digits. Hyphens separate every part,
             // time included.
             DateFormat = "dd-MM-yyyy";
-            DateTimeFormat = "dd-MM-yyyy hh-mm-ss";
-            DateTimeMiliSecondFormat = "dd-MM-yyyy hh-mm-ss-fff";
+            DateTimeFormat = "dd-MM-yyyy HH-mm-ss";
+            DateTimeMiliSecondFormat = "dd-MM-yyyy HH-mm-ss-fff";
             MonthFormat = "MMMM-yyyy";
             YearFormat = "yyyy";
         }
