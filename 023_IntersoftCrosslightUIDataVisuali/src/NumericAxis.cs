@@ -34,7 +34,7 @@ namespace Intersoft.Crosslight.UI.DataVisualization
         /// Supports NumericAxis constructor with parameter ChartArea.
         /// </summary>
         /// <param name="chartArea">ChartArea instance.</param>
-        public NumericAxis(ChartArea chartArea)
+        public NumericAxis(ChartArea chartArea) : this()
         {
             this.ChartArea = chartArea;
         }    
