@@ -18,7 +18,7 @@ namespace Intersoft.Crosslight.UI.DataVisualization
 				bool flag = this.selector == null;
 				if (flag)
 				{
-					this.selector = new System.Func<object, double, ColorBase>(this.GetDataPointColor);
+					this.selector = new System.Func<object, double, ColorBase>((dependentValue, independentValue) => null);
 				}
 				return this.selector;
 			}
