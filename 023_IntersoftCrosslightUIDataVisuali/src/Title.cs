@@ -89,7 +89,7 @@ namespace Intersoft.Crosslight.UI.DataVisualization
 				if (flag)
 				{
 					this.titleAlignment = value;
-					base.OnPropertyChanged("TitleAlignment ");
+					base.OnPropertyChanged("TitleAlignment");
 				}
 			}
 		}
