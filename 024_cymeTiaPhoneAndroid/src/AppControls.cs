@@ -186,6 +186,7 @@ namespace cymeTia.Phone.Android
 
             TextPaint paint = this.Paint;
             paint.TextSize = TextSize;
+            float originalTextSize = TextSize;
 
             Rect bounds = new Rect();
             paint.GetTextBounds(textChars, 0, textChars.Length, bounds);
@@ -210,11 +211,11 @@ namespace cymeTia.Phone.Android
                 }
             }
 
-            // Recorded after the loop, but TextSize still holds the size from before this resize,
-            // so the pre-shrink size is kept.
+            // Recorded after the loop from the size captured before this resize, so the
+            // pre-shrink size is kept.
             if (DefaultTextSize == 0)
             {
-                DefaultTextSize = (int)TextSize;
+                DefaultTextSize = (int)originalTextSize;
             }
 
             this.SetTextSize(ComplexUnitType.Px, paint.TextSize);
