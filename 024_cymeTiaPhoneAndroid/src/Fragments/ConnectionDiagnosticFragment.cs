@@ -86,7 +86,7 @@ namespace cymeTia.Phone.Android.Fragments
 
             // Each new result scrolls toward the bottom so the latest log lines stay in view.
             if (e.PropertyName == "Result" && ScrollView != null)
-                ScrollView.ScrollTo(0, this.View.Height);
+                ScrollView.Post(() => ScrollView.FullScroll(FocusSearchDirection.Down));
         }
 
         #endregion

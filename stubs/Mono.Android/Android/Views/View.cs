@@ -208,6 +208,7 @@ namespace Android.Views
         public void ForceLayout() { IsLayoutRequested = true; }
         public void Invalidate() { }
         public void PostInvalidate() { }
+        public bool Post(Action action) { return new global::Android.OS.Handler(global::Android.OS.Looper.MainLooper).Post(action); }
         public bool IsScrollContainer { get; private set; }
         public virtual void SetScrollContainer(bool isScrollContainer) { IsScrollContainer = isScrollContainer; }
         public virtual void ScrollTo(int x, int y)
