@@ -1073,6 +1073,9 @@ namespace cymeTia.Phone.Android.Fragments
                 // Removing all children first keeps a repeated "GenerateLayout" from stacking a
                 // second footer under the first.
                 CartFooterLayout.RemoveAllViews();
+                IndividualOrderAdditionalLayoutDictionary.Clear();
+                IndividualSubtotalAdditionalLayoutDictionary.Clear();
+                IndividualTotalAdditionalLayoutDictionary.Clear();
                 // Each section generator replaces its property with a new view. Labels captured
                 // earlier point at views that have been detached.
                 GenerateOrderAdditionalChargeLayout();
