@@ -183,7 +183,7 @@ public class ProductListFragment : SearchableRecyclerViewFragment<ProductListVie
         }
         ContentLayout = View.FindViewById<LinearLayout>(Resource.Id.contentlayout);
         ModifierLayout = View.FindViewById<LinearLayout>(Resource.Id.modifierLayout);
-        ModifierListFragment = new ModifierListFragment();
+        ModifierListFragment = Fragments.ContainsKey(Resource.Id.modifierLayout) ? Fragments[Resource.Id.modifierLayout] as ModifierListFragment : new ModifierListFragment();
         // Registering each panel fragment once per container id keeps repeated view initialisation
         // from adding a duplicate entry.
         if (!Fragments.ContainsKey(Resource.Id.modifierLayout))
@@ -192,7 +192,7 @@ public class ProductListFragment : SearchableRecyclerViewFragment<ProductListVie
         }
 
         BundleLayout = View.FindViewById<LinearLayout>(Resource.Id.bundleLayout);
-        BundleListFragment = new BundleListFragment();
+        BundleListFragment = Fragments.ContainsKey(Resource.Id.bundleLayout) ? Fragments[Resource.Id.bundleLayout] as BundleListFragment : new BundleListFragment();
         if (!Fragments.ContainsKey(Resource.Id.bundleLayout))
         {
             Fragments.Add(Resource.Id.bundleLayout, BundleListFragment);
@@ -704,7 +704,8 @@ public class ProductListFragment : SearchableRecyclerViewFragment<ProductListVie
             try
             {
                 // Reads the view and collection menu items by position, in the order the bar items
-                // are added in Initialize. If the menu has fewer items, GetItem throws, the
+                // are added in Initialize; the Clear item makes no menu item, so the collection
+                // item is the third. If the menu has fewer items, GetItem throws, the
                 // exception is swallowed, and the existing references are kept.
                 this.ViewMenuBar = menu.GetItem(1);
                 this.CollectionMenuBar = menu.GetItem(2);
@@ -977,7 +978,7 @@ public class ProductListFragment : SearchableRecyclerViewFragment<ProductListVie
 
             // The number passed is the column count: List uses one column and the row layout;
             // every other view uses the image layout with 3, 2 or 5 columns.
-            switch (this.ViewModel.CommerceAppSettings.GeneralSettings.ProductView.Value)
+            switch (this.ViewModel.CommerceAppSettings.GeneralSettings.ProductView)
             {
                 case iSeller.ProductView.List:
                     this.SetLayoutType(1, delay);
