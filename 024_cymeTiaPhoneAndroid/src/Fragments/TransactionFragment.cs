@@ -185,12 +185,16 @@ namespace cymeTia.Phone.Android.Fragments
         protected override void InitializeView()
         {
             base.InitializeView();
-            // A new child fragment is made on every view initialization, but it is only registered
-            // when the slot is still empty; an earlier registration keeps its instance.
-            PaymentTypeGroupFragment = new PaymentTypeGroupFragment(this.ViewModel);
+            // A child fragment is made and registered only when the slot is still empty; an
+            // earlier registration keeps its instance, which the property then refers to.
             if (!this.Fragments.ContainsKey(Resource.Id.PaymentTypeGroup))
             {
+                PaymentTypeGroupFragment = new PaymentTypeGroupFragment(this.ViewModel);
                 this.Fragments.Add(Resource.Id.PaymentTypeGroup, PaymentTypeGroupFragment);
+            }
+            else
+            {
+                PaymentTypeGroupFragment = this.Fragments[Resource.Id.PaymentTypeGroup] as PaymentTypeGroupFragment;
             }
         }
 
