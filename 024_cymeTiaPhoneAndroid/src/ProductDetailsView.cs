@@ -51,15 +51,22 @@ namespace cymeTia.Phone.Android
                 {
                     this.ProductImageLayout.Visibility = ViewStates.Gone;
                 }
+                else
+                {
+                    this.ProductImageLayout.Visibility = ViewStates.Visible;
+                }
                 this.ProductSKULabel.Text = "SKU : " + product.SKU;
                 this.ProductPriceLabel.Text = "Price : " + product.OutletPrice;
                 this.ProductSoldCountLabel.Text = "Sold Count : " + product.SoldCount;
                 ProductInventory productInventory = product.GetInventory(this.CommerceAppSettings.OutletId);
-                // When inventory is missing or the shop hides stock, the stock label is not
-                // written and keeps its earlier text.
+                // When inventory is missing or the shop hides stock, the stock label is cleared.
                 if ((productInventory != null) && !this.CommerceAppSettings.GeneralSettings.HideUnitInStock)
                 {
                     this.ProductStockLabel.Text = "Stock : " + productInventory.UnitInStock;
+                }
+                else
+                {
+                    this.ProductStockLabel.Text = string.Empty;
                 }
                 this.ProductNameLabel.Text = product.ProductHeader.Name;
                 // A description containing escaped angle brackets is not shown, and the label
