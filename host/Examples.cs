@@ -201,7 +201,7 @@ static class Examples
     }
 
     // 022: a QR code of a text put on an image view as the barcode binding puts it (its bitmap renderer draws the
-    // code's modules), then read back from the image's pixels; an amount keyed into the currency editor.
+    // code's modules), then read back from the image's pixels; amounts keyed into the currency editor.
     static void Widgets()
     {
         var context = (Android.Content.Context)ActivityThread.TopActivity ?? Application.Context;
@@ -217,10 +217,13 @@ static class Examples
         Console.WriteLine("barcode image of \"" + text + "\": " + bitmap.Width + "x" + bitmap.Height + " px, " + pixels.Count(p => p == Android.Graphics.Color.Black.ToArgb()) +
             " dark; read back: " + (read == null ? "nothing" : "\"" + read.Text + "\""));
 
-        var editor = (Android.Widget.EditText)New("Intersoft.Crosslight.UI.Android.v7.CurrencyEditor", context);
-        var keys = new[] { "Num1", "Num2", "Num5", "Num0", "Period", "Num7", "Num5", "Num9" };
-        foreach (var key in keys) editor.OnKeyDown(Enum.Parse<Android.Views.Keycode>(key), null);
-        Console.WriteLine("currency editor, keys " + string.Join(" ", keys) + ": shows \"" + editor.Text + "\", value " + Get(editor, "Value"));
+        // the second amount has the decimal key pressed again once it has decimals
+        foreach (var keys in new[] { new[] { "Num1", "Num2", "Num5", "Num0", "Period", "Num7", "Num5", "Num9" }, new[] { "Num1", "Num2", "Period", "Num5", "Period", "Num7" } })
+        {
+            var editor = (Android.Widget.EditText)New("Intersoft.Crosslight.UI.Android.v7.CurrencyEditor", context);
+            foreach (var key in keys) editor.OnKeyDown(Enum.Parse<Android.Views.Keycode>(key), null);
+            Console.WriteLine("currency editor, keys " + string.Join(" ", keys) + ": shows \"" + editor.Text + "\", value " + Get(editor, "Value"));
+        }
     }
 
     // ---- finding the parts' types and members by name

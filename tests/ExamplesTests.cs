@@ -39,6 +39,8 @@ namespace cymeTia.Tests
 
             Assert.Contains("300x300 px, 22600 dark; read back: \"ORDER 0042 TOTAL 99000\"", output);
             Assert.Contains("shows \"1,250.75\", value 1250.75", output);
+            // a second decimal key keeps the first decimal point
+            Assert.Contains("keys Num1 Num2 Period Num5 Period Num7: shows \"12.57\", value 12.57", output);
         }
 
         [Fact]
