@@ -291,18 +291,16 @@ namespace Intersoft.Crosslight.UI.Android
         {
             base.OnAttachedToWindow();
 
-            while (previousMonthButton != null)
+            if (previousMonthButton != null)
             {
                 previousMonthButton.Click -= OnPreviousMonthButtonClick;
                 previousMonthButton.Click += OnPreviousMonthButtonClick;
-                break;
             }
 
-            while (nextMonthButton != null)
+            if (nextMonthButton != null)
             {
                 nextMonthButton.Click -= OnNextMonthButtonClick;
                 nextMonthButton.Click += OnNextMonthButtonClick;
-                break;
             }
 
             // The grid is rebuilt each time the view is attached, so the weekday headers, dates

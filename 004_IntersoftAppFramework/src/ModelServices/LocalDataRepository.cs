@@ -374,10 +374,6 @@ namespace Intersoft.AppFramework.ModelServices
 
             foreach (var property in metadata.KeyProperties)
             {
-                // Every key property must be present in the dictionary.
-                if (!keys.ContainsKey(property.Name))
-                    throw new Exception(String.Format("Key {0} of entity with type {1} is not specified.", property.Name, entityType));
-
                 if (keys.ContainsKey(property.Name))
                 {
                     queryDescriptor.FilterDescriptors.Add(new FilterDescriptor()
@@ -386,6 +382,11 @@ namespace Intersoft.AppFramework.ModelServices
                             Operator = FilterOperator.IsEqualTo,
                             Value = keys[property.Name]
                         });
+                }
+                else
+                {
+                    // Every key property must be present in the dictionary.
+                    throw new Exception(String.Format("Key {0} of entity with type {1} is not specified.", property.Name, entityType));
                 }
             }
 

@@ -303,10 +303,6 @@ namespace Intersoft.AppFramework.ModelServices
             QueryDescriptor queryDescriptor = new QueryDescriptor();
             foreach (var property in metadata.KeyProperties)
             {
-                // Every key property must be present in the dictionary.
-                if (!keys.ContainsKey(property.Name))
-                    throw new Exception(string.Format("Key {0} of entity with type {1} is not specified.", property.Name, type));
-
                 if (keys.ContainsKey(property.Name))
                 {
                     queryDescriptor.FilterDescriptors.Add(new FilterDescriptor()
@@ -315,6 +311,11 @@ namespace Intersoft.AppFramework.ModelServices
                         Operator = FilterOperator.IsEqualTo,
                         Value = keys[property.Name]
                     });
+                }
+                else
+                {
+                    // Every key property must be present in the dictionary.
+                    throw new Exception(string.Format("Key {0} of entity with type {1} is not specified.", property.Name, type));
                 }
             }
 
