@@ -9,7 +9,7 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
 	/// </summary>
 	public class BT380Connection : SocketCHSConnection
 	{
-		private class BT380MessageHandler : aj
+		private class BT380MessageHandler : PeripheralConnection.ConnectionHandler
 		{
 			public BT380MessageHandler(PeripheralConnection owner) : base(owner)
 			{
@@ -31,7 +31,7 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
 					num = message.Length;
 				}
 				message = message.Substring(0, num);
-				PeripheralConnection owner = b;
+				PeripheralConnection owner = ConnectionOwner;
 				if (owner != null)
 				{
 					owner.OnMessageReceived(message);
@@ -41,7 +41,7 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
 
 		public BT380Connection(PeripheralDevice device) : base(device)
 		{
-			b = new BT380Connection.BT380MessageHandler(this);
+			MessageHandler = new BT380Connection.BT380MessageHandler(this);
 		}
 	}
 }

@@ -53,7 +53,7 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
 			/// </summary>
 			public override void Cancel() 
 			{
-				lock (Connection.m)
+				lock (Connection)
 				{
 					Java.Net.Socket socket = null;
 					if (EthernetData != null) { socket = EthernetData.ClientSocket; }
@@ -90,7 +90,7 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
 				EthernetConnection connection = EthernetConnection;
 				// The whole connect runs holding the connection's lock, so Write and Cancel on the
 				// same connection wait until it finishes.
-				lock (connection.m) 
+				lock (connection) 
 				{
 					Java.Net.Socket service = null;
 					SocketAddress socketAddress = null;
@@ -149,7 +149,7 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
 
 			public override void Cancel()
 			{
-				lock (Connection.m)
+				lock (Connection)
 				{
 					Java.Net.Socket socket = null;
 

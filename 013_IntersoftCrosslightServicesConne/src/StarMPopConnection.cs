@@ -58,7 +58,7 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
 			/// </summary>
 			public override void Write(byte[] buffer)
 			{
-				lock (Connection.m)
+				lock (Connection)
 				{
 					try
 					{
@@ -90,7 +90,7 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
 							// This command is sent again on every pass of the loop; every reply is
 							// expected to begin with the same four bytes.
 							byte[] setTextMode = new byte[4] { 0x1B, (byte)'\x1d', (byte)'B', (byte)'2' };
-							lock (Connection.m)
+							lock (Connection)
 							{
 								outputStream.Write(setTextMode, 0, setTextMode.Length);
 							}

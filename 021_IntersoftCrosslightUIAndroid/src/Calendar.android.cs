@@ -247,7 +247,7 @@ namespace Intersoft.Crosslight.UI.Android
                     inflater.Inflate(Resource.Layout.calendarlayout, this, true);
                 }
 
-                customFont = global::f.GetFontFromResource(context, Resource.Raw.proxima);
+                customFont = context.GetFontFromResource(Resource.Raw.proxima);
                 previousMonthButton = FindViewById<ImageButton>(Resource.Id.PreviousMonthButton);
 
                 while (previousMonthButton != null)
