@@ -13,17 +13,17 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
 	/// </summary>
 	public class UsbConnection : PeripheralConnection
 	{
-		private int b;
+		private int timeout;
 
 		public int Timeout
 		{
 			get
 			{
-				return b;
+				return timeout;
 			}
 			set
 			{
-				b = value;
+				timeout = value;
 			}
 		}
 
@@ -216,25 +216,25 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
 
 		public class UsbConnectionData : PeripheralConnection.PeripheralConnectionData
 		{
-			private PeripheralDevice e;
+			private PeripheralDevice device;
 
-			private UsbDevice f;
+			private UsbDevice usbDevice;
 
-			private UsbDeviceConnection g;
+			private UsbDeviceConnection connection;
 
-			private UsbEndpoint h;
+			private UsbEndpoint outputEndPoint;
 
-			private UsbInterface i;
+			private UsbInterface usbInterface;
 
 			public PeripheralDevice Device
 			{
 				get
 				{
-					return this.e;
+					return this.device;
 				}
 				set
 				{
-					this.e = value;
+					this.device = value;
 				}
 			}
 
@@ -242,11 +242,11 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
 			{
 				get
 				{
-					return this.f;
+					return this.usbDevice;
 				}
 				set
 				{
-					this.f = value;
+					this.usbDevice = value;
 				}
 			}
 
@@ -254,11 +254,11 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
 			{
 				get
 				{
-					return this.g;
+					return this.connection;
 				}
 				set
 				{
-					this.g = value;
+					this.connection = value;
 				}
 			}
 
@@ -266,11 +266,11 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
 			{
 				get
 				{
-					return this.h;
+					return this.outputEndPoint;
 				}
 				set
 				{
-					this.h = value;
+					this.outputEndPoint = value;
 				}
 			}
 
@@ -278,11 +278,11 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
 			{
 				get
 				{
-					return this.i;
+					return this.usbInterface;
 				}
 				set
 				{
-					this.i = value;
+					this.usbInterface = value;
 				}
 			}
 		}
