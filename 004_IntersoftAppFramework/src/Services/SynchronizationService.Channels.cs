@@ -21,7 +21,7 @@ namespace Intersoft.AppFramework.Services
     {
         #region SynchronizationInfo
 
-#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.7.cs
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.SyncInfoAndLocalData.cs
         /// <summary>
         /// Gets the asynchronous task that provides an instance of the SynchronizationInfo component.
         /// </summary>
@@ -72,7 +72,7 @@ namespace Intersoft.AppFramework.Services
         }
 #endif
 
-#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.7.cs
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.SyncInfoAndLocalData.cs
         /// <summary>
         /// Loads the data to the local repository.
         /// This will clear the local database before calling.
@@ -302,7 +302,7 @@ namespace Intersoft.AppFramework.Services
                 SynchronizationChannels.Add(synchronizationChannel.Name, synchronizationChannel);
         }
 
-#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.7.cs (named DeleteLocalItemsAsync there until its callers' name was given to it)
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.SyncInfoAndLocalData.cs (named DeleteLocalItemsAsync there until its callers' name was given to it)
         /// <summary>
         /// Removes an entire list of specified entities from the storage which contains the changes
         /// that are made while offline mode and waiting for a needed synchronization.
@@ -349,7 +349,7 @@ namespace Intersoft.AppFramework.Services
         
         #region Start/Stop
 
-#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.7.cs (named AddToSynchronizationQueueAsync there until its callers' name was given to it)
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.SyncInfoAndLocalData.cs (named AddToSynchronizationQueueAsync there until its callers' name was given to it)
         /// <summary>
         /// Main procedure to synchonize with the server repository. This method checks the connection to
         /// the synchronization repository and then synchronizes the data of the specified channel.
@@ -433,7 +433,7 @@ namespace Intersoft.AppFramework.Services
 
         #region StartImmediately
 
-#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.8.cs
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.StartImmediately.cs
         /// <summary>
         /// Performs a manual, immediate synchronization.
         /// </summary>
@@ -477,7 +477,7 @@ namespace Intersoft.AppFramework.Services
         }
 #endif
 
-#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.8.cs (named RunSynchronizeAsync there until its callers' name was given to it)
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.StartImmediately.cs (named RunSynchronizeAsync there until its callers' name was given to it)
         /// <summary>
         /// Performs a manual, immediate synchronization.
         /// </summary>
@@ -515,7 +515,7 @@ namespace Intersoft.AppFramework.Services
         }
         #endregion
 
-#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.8.cs (named EnsureSyncProgressInfoForItemAsync there until its callers' name was given to it)
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.StartImmediately.cs (named EnsureSyncProgressInfoForItemAsync there until its callers' name was given to it)
         /// <summary>
         /// Stores the specified entity as a pending change waiting for a needed synchronization.
         /// </summary>
@@ -602,7 +602,7 @@ namespace Intersoft.AppFramework.Services
         #region Private Support Methods
         private static object serializationLock = new object();
 
-#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.8.cs
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.StartImmediately.cs
         private async Task<ISynchronizationResult> ExecuteSynchronizeDataAsyncFromSmartPaging(SynchronizationChannel synchronizationChannel, SynchronizeAction action, SynchronizationUserInfo synchronizationInfo, ChannelSyncInfo channelSyncInfo, IEnumerable<IEntity> pendingChanges, SynchronizationInfo syncInfo, List<Exception> exceptions, List<ISynchronizationResult> pagedSynchronizationResults = null, bool finalizeUnsyncNewDeletedItems = false)
         {
             // Local changes are pushed first, and the entities that come back from the push feed
@@ -645,7 +645,7 @@ namespace Intersoft.AppFramework.Services
         }
 #endif
 
-#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.9.cs (named ExecuteSynchronizeDataAsyncFromSmartPaging there until its callers' name was given to it)
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.SmartPaging.cs (named ExecuteSynchronizeDataAsyncFromSmartPaging there until its callers' name was given to it)
         private async Task ExecuteSynchronizeSmartPagedDataAsync(SynchronizationChannel synchronizationChannel, SynchronizeAction action, SynchronizationUserInfo synchronizationInfo, ChannelSyncInfo channelSyncInfo, SynchronizationInfo syncInfo, List<Exception> exceptions, bool finalizeUnsyncNewDeletedItems = false)
         {
             // This first pass runs with no pending changes. Pending changes are prepared and

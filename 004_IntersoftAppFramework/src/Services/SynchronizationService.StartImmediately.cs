@@ -17,7 +17,7 @@ namespace Intersoft.AppFramework.Services
     public partial class SynchronizationService : ISynchronizationService, IService
     {
         #region Methods
-#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.7.cs
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.SyncInfoAndLocalData.cs
         /// <inheritdoc/>
         public async Task SynchronizeDataAsync(
             SynchronizationChannel synchronizationChannel, SynchronizeAction synchronizeAction = SynchronizeAction.SyncData)

@@ -405,7 +405,7 @@ namespace Intersoft.AppFramework.Services
 
         #region SynchronizePagedData Aux
 
-#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.4.cs (named AwtProcessSynchronization there until its callers' name was given to it)
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.SynchronizePagedData.cs (named AwtProcessSynchronization there until its callers' name was given to it)
         /// <summary>
         /// Synchronizes the data routine.
         /// </summary>
@@ -481,7 +481,7 @@ namespace Intersoft.AppFramework.Services
         }
 #endif
 
-#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.9.cs (named ExecuteSynchronizeDataAsyncFromSmartPaging there until its callers' name was given to it)
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.SmartPaging.cs (named ExecuteSynchronizeDataAsyncFromSmartPaging there until its callers' name was given to it)
         /// <summary>
         /// Synchronizes the data smart paging routine for Client to Server.
         /// </summary>

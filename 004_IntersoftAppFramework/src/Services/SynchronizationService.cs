@@ -233,7 +233,7 @@ namespace Intersoft.AppFramework.Services
 			}
 		}
 
-#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.3.cs
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.SynchronizeData.cs
         async Task ExecuteSynchronizeDataAsync(SynchronizationChannel synchronizationChannel, SynchronizeAction action, SynchronizationUserInfo synchronizationInfo, ChannelSyncInfo channelSyncInfo, IEnumerable<IEntity> pendingChanges, SynchronizationInfo syncInfo, List<Exception> exceptions, SynchronizationMode? synchronizationMode, bool finalizeUnsyncNewDeletedItems = false)
         {
             switch (action)
@@ -250,7 +250,7 @@ namespace Intersoft.AppFramework.Services
         }
 #endif
 
-#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.3.cs (named ExecuteSynchronizeChannelAsync there until its callers' name was given to it)
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.SynchronizeData.cs (named ExecuteSynchronizeChannelAsync there until its callers' name was given to it)
 		async Task ExecuteSynchronizeDataAsync(SynchronizationChannel synchronizationChannel, SynchronizeAction action, SynchronizationUserInfo synchronizationInfo, UserSyncInfo userSyncInfo, ChannelSyncInfo channelSyncInfo, IEnumerable<IEntity> pendingChanges, List<Exception> exceptions)
 		{
 			try
@@ -276,7 +276,7 @@ namespace Intersoft.AppFramework.Services
 		}
 #endif
 
-#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.3.cs
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.SynchronizeData.cs
 		async Task<ISynchronizationResult> ExecuteSynchronizeDataCoreAsync(SynchronizationChannel synchronizationChannel, SynchronizeAction action, SynchronizationUserInfo synchronizationInfo, ChannelSyncInfo channelSyncInfo, IEnumerable<IEntity> pendingChanges, SynchronizationInfo syncInfo, List<Exception> exceptions,
 																		    List<ISynchronizationResult> pagedSynchronizationResults, bool finalizeUnsyncNewDeletedItems)
         {
@@ -286,7 +286,7 @@ namespace Intersoft.AppFramework.Services
         }
 #endif
 		
-#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.4.cs (named AwtProcessSynchronization there until its callers' name was given to it)
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.SynchronizePagedData.cs (named AwtProcessSynchronization there until its callers' name was given to it)
 		async Task ExecuteSynchronizePagedDataAsync(SynchronizationChannel synchronizationChannel, SynchronizeAction action, SynchronizationUserInfo synchronizationInfo, ChannelSyncInfo channelSyncInfo, SynchronizationInfo syncInfo, List<Exception> exceptions, bool finalizeUnsyncNewDeletedItems = false)
         {
 			try
@@ -310,7 +310,7 @@ namespace Intersoft.AppFramework.Services
 		}
 #endif
 
-#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.4.cs
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.SynchronizePagedData.cs
 		/// <summary>
 		/// This is async void, so callers cannot await it, and exceptions are caught inside it
 		/// rather than reaching the caller. The nested finally blocks make sure the status is
@@ -437,7 +437,7 @@ namespace Intersoft.AppFramework.Services
          ViewService.RunOnUIThread(() => EventAggregator.Default.Publish<SynchronizedEvent, ISynchronizationResult>(syncResult));
 		}
 
-#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.4.cs
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.SynchronizePagedData.cs
 		async Task<ISynchronizationResult> ExecuteSynchronizePagedDataAsync(SynchronizationChannel synchronizationChannel, SynchronizeAction action, SynchronizationUserInfo synchronizationInfo, ChannelSyncInfo channelSyncInfo,
 			TypeSyncInfo typeSyncInfo, SynchronizationInfo syncInfo, List<Exception> exceptions, List<ISynchronizationResult> pagedSynchronizationResults,
 			bool finalizeUnsyncNewDeletedItems)
@@ -580,7 +580,7 @@ namespace Intersoft.AppFramework.Services
             }
         }
 
-#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.5.cs
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.Finalization.cs
 		async Task<IEnumerable> FinalizePendingChanges(SynchronizationChannel synchronizationChannel, ISynchronizationResult synchronizationResult,
 													   List<Exception> exceptions, bool finalizeUnsyncDeletedItems)
 		{
@@ -588,7 +588,7 @@ namespace Intersoft.AppFramework.Services
 		}
 #endif
 
-#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.5.cs (named RemoveLogicalDeletedItems there until its callers' name and parameters were given to it)
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.Finalization.cs (named RemoveLogicalDeletedItems there until its callers' name and parameters were given to it)
 		async Task FinalizeSynchronizationResult(ISynchronizationResult synchronizationResult, List<Exception> exceptions)
         {
 						
@@ -673,7 +673,7 @@ namespace Intersoft.AppFramework.Services
 		{
 		}
 		
-#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.6.cs (named GetPendingChangesAsync there until its callers' name was given to it)
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.QueueAndPendingChanges.cs (named GetPendingChangesAsync there until its callers' name was given to it)
 		async Task<PendingChangesResult> PreparePendingChanges(SynchronizationChannel synchronizationChannel, ChannelSyncInfo channelSyncInfo, List<Exception> exceptions)
 		{
 			PendingChangesResult pendingChangesResult = null;
@@ -787,7 +787,7 @@ namespace Intersoft.AppFramework.Services
 				RunSynchronizationQueueCore();
 		}
 
-#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.6.cs
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.QueueAndPendingChanges.cs
 		async void RunSynchronizationQueueCore()
 		{
 			try
@@ -1026,7 +1026,7 @@ namespace Intersoft.AppFramework.Services
             return SynchronizeDataAsync(synchronizationChannel, synchronizeAction ?? SynchronizeAction.SyncData);
         }
 
-#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.6.cs
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.QueueAndPendingChanges.cs
 		async protected virtual Task StoreSynchronizationInfoAsync(SynchronizationUserInfo synchronizationInfo)
         {
         }
@@ -1036,7 +1036,7 @@ namespace Intersoft.AppFramework.Services
         {
         }
 
-#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.7.cs
+#if SYNC_ALT_COPY // repeated method: the body built is the one in SynchronizationService.SyncInfoAndLocalData.cs
 		async Task SynchronizeDataAsync(SynchronizationChannel synchronizationChannel, SynchronizeAction synchronizeAction)
         {
             SynchronizationInfo.UpdateCheckCount();
