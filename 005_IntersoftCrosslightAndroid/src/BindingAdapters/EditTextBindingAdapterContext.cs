@@ -118,10 +118,8 @@ namespace Intersoft.Crosslight.Android.BindingAdapters {
             var editText = sender as EditText;
             if (editText != null) {
                 ImeAction imeOptions = e.ActionId;
-                const int ImeActionDone = 6;
-                // The value 6 is compared as the Done action. Done hides the keyboard, clears
-                // focus and runs the bound command.
-                if (imeOptions == (ImeAction)ImeActionDone) {
+                // Done hides the keyboard, clears focus and runs the bound command.
+                if (imeOptions == ImeAction.Done) {
                     AndroidUtility.HideKeyboard(editText.Context, editText);
                     editText.ClearFocus();
 
