@@ -407,8 +407,6 @@ namespace Intersoft.AppFramework.Services
 
 		protected virtual async Task LoadLocalDataAsync(SynchronizationChannel synchronizationChannel)
 		{
-			Guid runGuid = Guid.NewGuid();
-
 			var definition = synchronizationChannel.QueryDefinition;
 
 			// Local data is only loaded when synchronization info exists; otherwise nothing has

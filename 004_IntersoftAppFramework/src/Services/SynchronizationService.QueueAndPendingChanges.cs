@@ -26,8 +26,6 @@ public partial class SynchronizationService : ISynchronizationService, IService
     {
         try
         {
-            Guid runGuid = System.Guid.NewGuid();
-
             // A zero or negative limit would never let a channel start, so it is rejected up
             // front.
             if (MaximumConcurrentChannel <= 0)

@@ -28,7 +28,6 @@ namespace Intersoft.AppFramework.Services
     {
       try
       {
-        Guid.NewGuid();
         SynchronizationUserInfo synchronizationInfo = await this.GetSynchronizationInfoAsync();
         if (synchronizationInfo == null)
         {
