@@ -722,7 +722,7 @@ namespace Intersoft.AppFramework.ViewModels
                                     string path = types[entityType];
                                     foreach (TModel sourceItem in this.SourceItems)
                                     {
-                                        object itemObject = (object)sourceItem;
+                                        object itemObject = sourceItem;
                                         // Items already counted as updated are skipped. This
                                         // avoids duplicate notifications, and since updatedItems
                                         // only grows, the same item is never added twice.
