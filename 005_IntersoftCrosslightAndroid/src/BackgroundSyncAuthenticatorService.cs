@@ -14,8 +14,7 @@ namespace Intersoft.Crosslight.Android
         public override IBinder OnBind(Intent intent)
         {
             // Authenticator is created in OnCreate, which the platform calls before OnBind.
-            IBinder ret = Authenticator.IBinder;
-            return ret;
+            return Authenticator.IBinder;
         }
 
         /// <summary>

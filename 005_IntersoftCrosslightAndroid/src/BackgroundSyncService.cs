@@ -24,8 +24,7 @@ namespace Intersoft.Crosslight.Android
         public override IBinder OnBind(Intent intent)
         {
             // Relies on OnCreate having already created SyncAdapter.
-            IBinder ret = SyncAdapter.SyncAdapterBinder;
-            return ret;
+            return SyncAdapter.SyncAdapterBinder;
         }
 
         public override void OnCreate()

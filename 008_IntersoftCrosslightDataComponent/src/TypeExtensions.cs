@@ -68,8 +68,7 @@ namespace Intersoft.Crosslight.Data.ComponentModel
 		{
 			// Instance members are preferred. A static member is returned only when no instance
 			// member of that name exists.
-			var obj = type.FindPropertyOrField (memberName, false) ?? type.FindPropertyOrField (memberName, true);
-			return obj;
+			return type.FindPropertyOrField (memberName, false) ?? type.FindPropertyOrField (memberName, true);
 		}
 
 		internal static MemberInfo FindPropertyOrField (this Type type, string memberName, bool staticAccess)
@@ -248,7 +247,7 @@ namespace Intersoft.Crosslight.Data.ComponentModel
 				// Rejects "[" alone and unterminated segments such as "[0".
 				if (propertyPath.Length < 2 || propertyPath [propertyPath.Length - 1] != ']')
 					return null;
-				var result = (PropertyInfo)null;
+				PropertyInfo result = null;
 				text = propertyPath.Substring (1, propertyPath.Length - 2);
 				result = FindIndexerInMembers (type.GetDefaultMembers (), text, out index);
 				if (result != null)
@@ -265,8 +264,7 @@ namespace Intersoft.Crosslight.Data.ComponentModel
 		{
 			var type2 = type.GetNonNullableType ();
 			// Nullable types are rendered with a trailing "?", as in "Int32?".
-			var text = type2 == type ? type2.Name : type2.GetTypeName () + "?";
-			return text;
+			return type2 == type ? type2.Name : type2.GetTypeName () + "?";
 		}
 
 		public static bool IsClass (this Type type)
