@@ -39,15 +39,15 @@ namespace Intersoft.Crosslight.Android.v7
                 CollapsingToolbarLayout collapsingToolbarLayout = null;
                 ToolbarSettings toolbarSettings = fragmentBase.ToolbarSettings;
                 var context = fragmentBase.Activity;
-                var rootLayout = new FrameLayout((Context)context) { LayoutParameters = new ViewGroup.LayoutParams(-1, -1) };
-                var mainLayout = new LinearLayout((Context)context) { LayoutParameters = new ViewGroup.LayoutParams(-1, -1), Orientation = Orientation.Vertical };
+                var rootLayout = new FrameLayout(context) { LayoutParameters = new ViewGroup.LayoutParams(-1, -1) };
+                var mainLayout = new LinearLayout(context) { LayoutParameters = new ViewGroup.LayoutParams(-1, -1), Orientation = Orientation.Vertical };
                 // Weight 1 with match-parent height lets the coordinator take all space the footer
                 // does not claim below it.
-                var coordinatorLayout = new CoordinatorLayout((Context)context) { Id = fragmentBase.CoordinatorLayoutId, LayoutParameters = new LinearLayout.LayoutParams(-1, -1, 1f) };
-                var footerLayout = new LinearLayout((Context)context) { LayoutParameters = new LinearLayout.LayoutParams(-1, -2), Orientation = Orientation.Vertical };
+                var coordinatorLayout = new CoordinatorLayout(context) { Id = fragmentBase.CoordinatorLayoutId, LayoutParameters = new LinearLayout.LayoutParams(-1, -1, 1f) };
+                var footerLayout = new LinearLayout(context) { LayoutParameters = new LinearLayout.LayoutParams(-1, -2), Orientation = Orientation.Vertical };
                 // Added after the main layout, the overlay draws above everything. It starts
                 // transparent and gone, so it neither shows nor takes touches until made visible.
-                var overlayLayout = new FrameLayout((Context)context) { LayoutParameters = new ViewGroup.LayoutParams(-1, -1), Alpha = 0, Visibility = ViewStates.Gone };
+                var overlayLayout = new FrameLayout(context) { LayoutParameters = new ViewGroup.LayoutParams(-1, -1), Alpha = 0, Visibility = ViewStates.Gone };
                 overlayLayout.SetBackground(new ColorDrawable(global::Android.Graphics.Color.Black));
                 var activity = context as AppCompatActivityBase;
                 if (activity != null)
