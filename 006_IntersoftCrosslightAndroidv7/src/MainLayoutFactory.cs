@@ -39,15 +39,15 @@ namespace Intersoft.Crosslight.Android.v7
                 CollapsingToolbarLayout collapsingToolbarLayout = null;
                 ToolbarSettings toolbarSettings = fragmentBase.ToolbarSettings;
                 var context = fragmentBase.Activity;
-                var rootLayout = new FrameLayout(context) { LayoutParameters = new ViewGroup.LayoutParams(-1, -1) };
-                var mainLayout = new LinearLayout(context) { LayoutParameters = new ViewGroup.LayoutParams(-1, -1), Orientation = Orientation.Vertical };
+                var rootLayout = new FrameLayout(context) { LayoutParameters = new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent) };
+                var mainLayout = new LinearLayout(context) { LayoutParameters = new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent), Orientation = Orientation.Vertical };
                 // Weight 1 with match-parent height lets the coordinator take all space the footer
                 // does not claim below it.
-                var coordinatorLayout = new CoordinatorLayout(context) { Id = fragmentBase.CoordinatorLayoutId, LayoutParameters = new LinearLayout.LayoutParams(-1, -1, 1f) };
-                var footerLayout = new LinearLayout(context) { LayoutParameters = new LinearLayout.LayoutParams(-1, -2), Orientation = Orientation.Vertical };
+                var coordinatorLayout = new CoordinatorLayout(context) { Id = fragmentBase.CoordinatorLayoutId, LayoutParameters = new LinearLayout.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent, 1f) };
+                var footerLayout = new LinearLayout(context) { LayoutParameters = new LinearLayout.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent), Orientation = Orientation.Vertical };
                 // Added after the main layout, the overlay draws above everything. It starts
                 // transparent and gone, so it neither shows nor takes touches until made visible.
-                var overlayLayout = new FrameLayout(context) { LayoutParameters = new ViewGroup.LayoutParams(-1, -1), Alpha = 0, Visibility = ViewStates.Gone };
+                var overlayLayout = new FrameLayout(context) { LayoutParameters = new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent), Alpha = 0, Visibility = ViewStates.Gone };
                 overlayLayout.SetBackground(new ColorDrawable(global::Android.Graphics.Color.Black));
                 var activity = context as AppCompatActivityBase;
                 if (activity != null)
@@ -62,9 +62,9 @@ namespace Intersoft.Crosslight.Android.v7
                 rootLayout.AddView(overlayLayout);
                 mainLayout.AddView(coordinatorLayout);
                 mainLayout.AddView(footerLayout);
-                // -1 is match-parent. Content with no layout params fills the coordinator.
-                int width = -1;
-                int height = -1;
+                // Content with no layout params fills the coordinator.
+                int width = ViewGroup.LayoutParams.MatchParent;
+                int height = ViewGroup.LayoutParams.MatchParent;
                 if (contentView.LayoutParameters != null)
                 {
                     width = contentView.LayoutParameters.Width;
@@ -93,14 +93,14 @@ namespace Intersoft.Crosslight.Android.v7
             CollapsingToolbarLayout newCollapsingToolbarLayout = null;
             ToolbarSettings newToolbarSettings = fragmentBase.ToolbarSettings;
             var newContext = fragmentBase.Activity;
-            var newRootLayout = new FrameLayout(newContext) { LayoutParameters = new ViewGroup.LayoutParams(-1, -1) };
-            var newMainLayout = new LinearLayout(newContext) { LayoutParameters = new ViewGroup.LayoutParams(-1, -1), Orientation = Orientation.Vertical };
-            var newCoordinatorLayout = new CoordinatorLayout(newContext) { Id = fragmentBase.CoordinatorLayoutId, LayoutParameters = new LinearLayout.LayoutParams(-1, -1, 1f) };
-            // Default mode wraps the toolbar's height (-2). Collapsing mode uses the configured
+            var newRootLayout = new FrameLayout(newContext) { LayoutParameters = new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent) };
+            var newMainLayout = new LinearLayout(newContext) { LayoutParameters = new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent), Orientation = Orientation.Vertical };
+            var newCoordinatorLayout = new CoordinatorLayout(newContext) { Id = fragmentBase.CoordinatorLayoutId, LayoutParameters = new LinearLayout.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent, 1f) };
+            // Default mode wraps the toolbar's height. Collapsing mode uses the configured
             // expanded height in dp, converted to pixels.
-            var newAppBar = new AppBarLayout(newContext) { Id = fragmentBase.AppBarLayoutId, LayoutParameters = new CoordinatorLayout.LayoutParams(-1, newToolbarSettings.Mode == ToolbarMode.Default ? -2 : newContext.ConvertDpToPixel(newToolbarSettings.CollapsingToolbarSettings.ExpandedHeight)) { Behavior = new AppBarLayout.Behavior() } };
-            var newFooterLayout = new LinearLayout(newContext) { LayoutParameters = new LinearLayout.LayoutParams(-1, -2), Orientation = Orientation.Vertical };
-            var newOverlayLayout = new FrameLayout(newContext) { LayoutParameters = new ViewGroup.LayoutParams(-1, -1), Alpha = 0, Visibility = ViewStates.Gone };
+            var newAppBar = new AppBarLayout(newContext) { Id = fragmentBase.AppBarLayoutId, LayoutParameters = new CoordinatorLayout.LayoutParams(ViewGroup.LayoutParams.MatchParent, newToolbarSettings.Mode == ToolbarMode.Default ? ViewGroup.LayoutParams.WrapContent : newContext.ConvertDpToPixel(newToolbarSettings.CollapsingToolbarSettings.ExpandedHeight)) { Behavior = new AppBarLayout.Behavior() } };
+            var newFooterLayout = new LinearLayout(newContext) { LayoutParameters = new LinearLayout.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent), Orientation = Orientation.Vertical };
+            var newOverlayLayout = new FrameLayout(newContext) { LayoutParameters = new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent), Alpha = 0, Visibility = ViewStates.Gone };
             newOverlayLayout.SetBackground(new ColorDrawable(global::Android.Graphics.Color.Black));
 
             var newActivity = newContext as AppCompatActivityBase;
@@ -213,8 +213,8 @@ namespace Intersoft.Crosslight.Android.v7
             // children.
             newCoordinatorLayout.AddView(newAppBar);
             newCoordinatorLayout.Initialize(newAppBar);
-            int newWidth = -1;
-            int newHeight = -1;
+            int newWidth = ViewGroup.LayoutParams.MatchParent;
+            int newHeight = ViewGroup.LayoutParams.MatchParent;
             if (contentView.LayoutParameters != null)
             {
                 newWidth = contentView.LayoutParameters.Width;
