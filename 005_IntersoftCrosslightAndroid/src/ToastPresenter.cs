@@ -324,7 +324,7 @@ namespace Intersoft.Crosslight.Android {
                                 // A MaxWidth or MaxHeight of 0 or less keeps the inflated layout's
                                 // own dimension (wrapping its content: a layout inflated with a
                                 // null parent has no LayoutParameters).
-                                ViewGroup.LayoutParams inflatedParams = toastLayout.LayoutParameters ?? new ViewGroup.LayoutParams(-2, -2);
+                                ViewGroup.LayoutParams inflatedParams = toastLayout.LayoutParameters ?? new ViewGroup.LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
                                 LinearLayout.LayoutParams layoutSettings = new LinearLayout.LayoutParams((settings.MaxWidth > 0.0f) ? Convert.ToInt32(settings.MaxWidth) : inflatedParams.Width, (settings.MaxHeight > 0.0f) ? Convert.ToInt32(settings.MaxHeight) : inflatedParams.Height);
                                 toastLayout.LayoutParameters = layoutSettings;
 

@@ -466,9 +466,8 @@ namespace Intersoft.Crosslight.Android.v7.Controls
                             height = Context.ConvertDpToPixel(toolbarSettings2.Size.Value);
                     }
 
-                    // -1 is MatchParent, so the toolbar spans the full width and sits along the
-                    // bottom edge.
-                    ComponentModel.Toolbar.LayoutParameters = new CoordinatorLayout.LayoutParams(-1, height) { Gravity = (int)GravityFlags.Bottom };
+                    // The toolbar spans the full width and sits along the bottom edge.
+                    ComponentModel.Toolbar.LayoutParameters = new CoordinatorLayout.LayoutParams(ViewGroup.LayoutParams.MatchParent, height) { Gravity = (int)GravityFlags.Bottom };
                     // Kept invisible so nothing flashes before OnToolbarLayoutChange runs the
                     // reveal.
                     ComponentModel.Toolbar.Visibility = ViewStates.Invisible;
