@@ -164,7 +164,7 @@ namespace Intersoft.AppFramework.Services
         foreach (LocalTypeQueryDefinition.LocalQuery query in queryDefinition.Queries)
         {
           ISelectResult result = await this.LocalDataRepository.GetAllAsync(query.EntityType, new SelectParameter(query.QueryDescriptor));
-          items.AddRange(((IEnumerable)result.Items).OfType<object>());
+          items.AddRange(result.Items.OfType<object>());
         }
 
         selectResult = new SelectResult();
@@ -175,7 +175,7 @@ namespace Intersoft.AppFramework.Services
       if (selectResult != null)
       {
         List<EntityBase> list = new List<EntityBase>();
-        foreach (object item in ((IEnumerable)selectResult.Items))
+        foreach (object item in selectResult.Items)
         {
           EntityBase entityBase = item as EntityBase;
           // Rows marked as deleted locally are not attached, so pending deletes do not reappear in
