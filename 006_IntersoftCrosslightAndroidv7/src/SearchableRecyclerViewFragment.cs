@@ -222,8 +222,8 @@ namespace Intersoft.Crosslight.Android.v7
                     if (managingToolbar == null)
                         managingToolbar = ((v7.FragmentBase)this.ParentFragment).Toolbar;
                     SearchView searchView1 = actionView as SearchView;
-                    searchView1.SetOnQueryTextListener((SearchView.IOnQueryTextListener)this);
-                    searchView1.SetOnCloseListener((SearchView.IOnCloseListener)this);
+                    searchView1.SetOnQueryTextListener(this);
+                    searchView1.SetOnCloseListener(this);
 
 					// The saved query is restored with submit set to true and the box expanded,
 					// only on the results screen, so recreation brings the results back.
