@@ -176,12 +176,12 @@ namespace Intersoft.Crosslight.UI.DataVisualization
             return new Rectangle(x, y, width, height);
         }
 
-        private int h;
+        private int _space;
 
         internal int Space
         {
-            get { return h; }
-            set { h = value; }
+            get { return _space; }
+            set { _space = value; }
         }
 
         /// <summary>

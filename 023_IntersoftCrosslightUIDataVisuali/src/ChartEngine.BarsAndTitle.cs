@@ -278,17 +278,17 @@ namespace Intersoft.Crosslight.UI.DataVisualization
             return new Rectangle(left, top, right, bottom);
         }
 
-        private Font f;
+        private Font _titleFont;
 
         internal Font TitleFont
         {
             get
             {
-                return f;
+                return _titleFont;
             }
             set
             {
-                f = value;
+                _titleFont = value;
             }
         }
 
