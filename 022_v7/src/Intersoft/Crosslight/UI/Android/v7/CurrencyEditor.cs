@@ -123,21 +123,21 @@ namespace Intersoft.Crosslight.UI.Android.v7
                 (keyCode >= Keycode.Numpad0 && keyCode <= Keycode.Numpad9))
                 return new KeyAction 
                 { 
-                    KeyActionMode = KeyActionMode2.Digit, 
+                    KeyActionMode = KeyActionMode.Digit, 
                     KeyCode = keyCode
                 };
 
             if (keyCode == Keycode.Comma || keyCode == Keycode.Period || keyCode == Keycode.NumpadComma)
                 return new KeyAction 
                 { 
-                    KeyActionMode = KeyActionMode2.Decimal, 
+                    KeyActionMode = KeyActionMode.Decimal, 
                     KeyCode = keyCode
                 };
 
             if (keyCode == Keycode.Back || keyCode == Keycode.Del || keyCode == Keycode.ForwardDel)
                 return new KeyAction 
                 { 
-                    KeyActionMode = KeyActionMode2.Delete, 
+                    KeyActionMode = KeyActionMode.Delete, 
                     KeyCode = keyCode
                 };
 
@@ -378,7 +378,7 @@ namespace Intersoft.Crosslight.UI.Android.v7
             {
                 switch (keyAction.KeyActionMode)
                 {
-                    case KeyActionMode2.Digit:
+                    case KeyActionMode.Digit:
                         // KeyAction.ToString yields the digit character, so this appends one digit
                         // to the typed string.
                         var tmp = ValueString + keyAction;
@@ -408,12 +408,12 @@ namespace Intersoft.Crosslight.UI.Android.v7
                             needCancel = true;
 
                         break;
-                    case KeyActionMode2.Delete:
+                    case KeyActionMode.Delete:
                         if (!string.IsNullOrEmpty(ValueString))
                             ValueString = ValueString.Substring(0, ValueString.Length - 1);
 
                         break;
-                    case KeyActionMode2.Decimal:
+                    case KeyActionMode.Decimal:
                         // A decimal key on an empty entry shows "0." and seeds "0". The "0." early
                         // return in InvalidateValue then keeps that text.
                         if (string.IsNullOrEmpty(ValueString))
@@ -635,17 +635,17 @@ namespace Intersoft.Crosslight.UI.Android.v7
         /// </summary>
         internal class KeyAction
         {
-            internal KeyActionMode2 KeyActionMode { get; set; }
+            internal KeyActionMode KeyActionMode { get; set; }
             internal Keycode KeyCode { get; set; }
 
             public override string ToString()
             {
                 // The decimal key always yields ".", not the culture separator. Parsing removes
                 // culture separators only from ValueString.
-                if (KeyActionMode == KeyActionMode2.Decimal)
+                if (KeyActionMode == KeyActionMode.Decimal)
                     return ".";
 
-                if (KeyActionMode == KeyActionMode2.Digit)
+                if (KeyActionMode == KeyActionMode.Digit)
                     switch (KeyCode)
                     {
                         case Keycode.Num0:
@@ -688,7 +688,7 @@ namespace Intersoft.Crosslight.UI.Android.v7
         /// <summary>
         /// The kinds of key the editor reacts to. Every other key is ignored.
         /// </summary>
-        internal enum KeyActionMode2
+        internal enum KeyActionMode
         {
             Digit = 0,
             Decimal = 1,
