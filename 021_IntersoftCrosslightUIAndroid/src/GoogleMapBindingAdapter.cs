@@ -381,8 +381,8 @@ internal class GoogleMapBindingAdapter : ViewBindingAdapterContext
         Directions.Leg leg = route.Legs.FirstOrDefault();
         if (leg != null)
         {
-            result.Duration = (double)leg.Duration.Value;
-            result.Distance = (double)leg.Distance.Value;
+            result.Duration = leg.Duration.Value;
+            result.Distance = leg.Distance.Value;
 
             ObservableCollection<Step> steps = new ObservableCollection<Step>();
 
@@ -390,7 +390,7 @@ internal class GoogleMapBindingAdapter : ViewBindingAdapterContext
             {
                 Step step = new Step()
                 {
-                    Distance = (double)impl.Distance.Value,
+                    Distance = impl.Distance.Value,
                     Instructions = Regex.Replace(impl.HtmlInstructions, @"\<.*?\>", "")
                 };
                 Intersoft.Crosslight.UI.Android.Directions.TravelMode travelMode = impl.TravelMode;

@@ -333,7 +333,7 @@ namespace Intersoft.Crosslight.UI.Android
 
         public static Property StrokeWidthProperty =
             Metadata.Register(new Property(typeof(SignaturePadView), "StrokeWidth",
-                                           typeof(int), (int)4,
+                                           typeof(int), 4,
                                  Resource.Styleable.SignaturePadView_StrokeWidth,
                                  PropertyTypes.Integer, UI.Core.SignaturePadViewProperties.StrokeWidthProperty));
 
