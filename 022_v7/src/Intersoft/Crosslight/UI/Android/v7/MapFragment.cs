@@ -184,7 +184,7 @@ namespace Intersoft.Crosslight.UI.Android.v7
 
 			// The view is looked up through the activity, not the fragment's own view, so
 			// MapViewId must be unique within the activity.
-			MapView = ((global::Android.App.Activity)Activity).FindViewById<MapView>(MapViewId);
+			MapView = Activity.FindViewById<MapView>(MapViewId);
 
 			if (MapView != null)
 				InitializeMapView(MapView);
@@ -196,7 +196,7 @@ namespace Intersoft.Crosslight.UI.Android.v7
 		/// </summary>
 		protected virtual void InitializeMapView(MapView mapView)
 		{
-			((global::Android.Gms.Maps.MapView)mapView).OnCreate(MapViewState);
+			mapView.OnCreate(MapViewState);
 
 			MapsInitializer.Initialize(Activity);
 
@@ -211,7 +211,7 @@ namespace Intersoft.Crosslight.UI.Android.v7
 				CachedRoutes = null;
 			}
 
-			GoogleMap googleMap = ((global::Android.Gms.Maps.MapView)mapView).Map;
+			GoogleMap googleMap = mapView.Map;
 
 			// Map may be null, in which case the type, layer and UI settings below are not
 			// applied.
@@ -256,7 +256,7 @@ namespace Intersoft.Crosslight.UI.Android.v7
 			base.OnResume();
 
 			if (MapView != null)
-				((global::Android.Gms.Maps.MapView)MapView).OnResume();
+				MapView.OnResume();
 		}
 
 		/// <summary>
@@ -268,11 +268,11 @@ namespace Intersoft.Crosslight.UI.Android.v7
 
 			if (MapView != null)
 			{
-				((global::Android.Gms.Maps.MapView)MapView).OnPause();
+				MapView.OnPause();
 
 				// http://stackoverflow.com/questions/16536414/how-to-disable-my-location-and-gps-in-google-map-api-v2
-				if (((global::Android.Gms.Maps.MapView)MapView).Map != null)
-					((global::Android.Gms.Maps.MapView)MapView).Map.MyLocationEnabled = false;
+				if (MapView.Map != null)
+					MapView.Map.MyLocationEnabled = false;
 			}
 		}
 
@@ -282,11 +282,11 @@ namespace Intersoft.Crosslight.UI.Android.v7
 
 			if (MapView != null)
 			{
-				((global::Android.Gms.Maps.MapView)MapView).OnDestroy();
+				MapView.OnDestroy();
 
 				// http://stackoverflow.com/questions/16536414/how-to-disable-my-location-and-gps-in-google-map-api-v2
-				if (((global::Android.Gms.Maps.MapView)MapView).Map != null)
-					((global::Android.Gms.Maps.MapView)MapView).Map.MyLocationEnabled = false;
+				if (MapView.Map != null)
+					MapView.Map.MyLocationEnabled = false;
 			}
 		}
 
@@ -295,7 +295,7 @@ namespace Intersoft.Crosslight.UI.Android.v7
 			base.OnLowMemory();
 
 			if (MapView != null)
-				((global::Android.Gms.Maps.MapView)MapView).OnLowMemory();
+				MapView.OnLowMemory();
 		}
 
 		#endregion
@@ -311,7 +311,7 @@ namespace Intersoft.Crosslight.UI.Android.v7
 			base.OnSaveInstanceState(outState);
 
 			if (MapView != null)
-				((global::Android.Gms.Maps.MapView)MapView).OnSaveInstanceState(viewStateData);
+				MapView.OnSaveInstanceState(viewStateData);
 		}
 
 		/// <summary>
