@@ -386,7 +386,7 @@ namespace Intersoft.Crosslight.UI.DataVisualization
             // A hidden tick still keeps a 2-dp gap, scaled by density, between the axis line and
             // the labels.
             if (!ChartView.DependentAxisAppearance.IsTickVisible)
-                ChartArea.DependentAxis.TickWidth = (int)((float)2 * ChartView.ScaledDensity);
+                ChartArea.DependentAxis.TickWidth = (int)(2 * ChartView.ScaledDensity);
 
             // On a horizontal axis the label mode steps up one level for each whole multiple of
             // the tick spacing that the widest label fills. Example: spacing 50 and widest label

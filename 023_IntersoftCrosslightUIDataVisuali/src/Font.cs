@@ -266,7 +266,7 @@ namespace Intersoft.Crosslight.UI.DataVisualization
                     g = int.Parse(count, System.Globalization.NumberStyles.HexNumber);
                     rhex = temporaryString.Substring(5, 2);
                     b = int.Parse(rhex, System.Globalization.NumberStyles.HexNumber);
-                    TextColor = Drawing.Color.FromArgb((byte)255, (byte)r, (byte)g, (byte)b);
+                    TextColor = Drawing.Color.FromArgb(255, (byte)r, (byte)g, (byte)b);
                     continue;
                 }
                 // Any whole number is taken as the size; no range check is made, so zero or
@@ -361,11 +361,11 @@ namespace Intersoft.Crosslight.UI.DataVisualization
                     b = int.Parse(rhex, System.Globalization.NumberStyles.HexNumber);
                     if (platform.Equals("iOS"))
                     {
-                        iOSFont.TextColor = Drawing.Color.FromArgb((byte)255, (byte)r, (byte)g, (byte)b);
+                        iOSFont.TextColor = Drawing.Color.FromArgb(255, (byte)r, (byte)g, (byte)b);
                     }
                     else
                     {
-                        AndroidFont.TextColor = Drawing.Color.FromArgb((byte)255, (byte)r, (byte)g, (byte)b);
+                        AndroidFont.TextColor = Drawing.Color.FromArgb(255, (byte)r, (byte)g, (byte)b);
                     }
                     continue;
                 }
