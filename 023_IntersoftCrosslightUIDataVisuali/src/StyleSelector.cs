@@ -30,8 +30,7 @@ namespace Intersoft.Crosslight.UI.DataVisualization
 
 		public ColorBase GetDataPointColor(object dependentValue, double independentValue)
 		{
-			ColorBase colorBase = this.Selector(dependentValue, independentValue);
-			return colorBase;
+			return this.Selector(dependentValue, independentValue);
 		}
 
 		public StyleSelector()
