@@ -12,10 +12,10 @@ namespace Intersoft.Crosslight.UI.DataVisualization
         /// </summary>
         public Rectangle GetNumericAdditionalGridLinesArea(double startValue, double endValue, string dependentOrIndependent)
         {
-            float i = 0;
-            float j = 0;
-            float k = 0;
-            float l = 0;
+            float left = 0;
+            float top = 0;
+            float right = 0;
+            float bottom = 0;
 
             // The match is exact and case-sensitive. Any other string, including "Independent",
             // takes the dependent-axis branch. A null argument throws NullReferenceException.
@@ -32,42 +32,42 @@ namespace Intersoft.Crosslight.UI.DataVisualization
                 if (ChartArea.DependentAxis.Orientation == Orientations.X)
                 {
                     // When the axis sits on top, offsets grow downward from its Bottom edge. So
-                    // startValue gives the top edge (j) and endValue gives the bottom edge (l).
+                    // startValue gives top and endValue gives bottom.
                     if (ChartView.DependentAxisAppearance.AxisPosition == AxisPositions.Top)
                     {
-                        j = ChartArea.DependentAxis.Area.Bottom + (float) lineWidth;
+                        top = ChartArea.DependentAxis.Area.Bottom + (float) lineWidth;
                         difference = Convert.ToDouble(endValue) - ((NumericAxis)ChartArea.IndependentAxis).Minimum;
                         lineWidth = ChartArea.IndependentAxis.LineWidth * difference / numerator;
-                        l = ChartArea.DependentAxis.Area.Bottom + (float) lineWidth;
+                        bottom = ChartArea.DependentAxis.Area.Bottom + (float) lineWidth;
                     }
                     else
                     {
                         // Here offsets are subtracted from Top. A larger value lands higher on
-                        // screen, so startValue sets the far edge (l) and endValue sets the near
-                        // edge (j). With startValue < endValue, j stays above l.
-                        l = ChartArea.DependentAxis.Area.Top - (float) lineWidth;
+                        // screen, so startValue sets the far edge (bottom) and endValue sets the near
+                        // edge (top). With startValue < endValue, top stays above bottom.
+                        bottom = ChartArea.DependentAxis.Area.Top - (float) lineWidth;
                         difference = Convert.ToDouble(endValue) - ((NumericAxis)ChartArea.IndependentAxis).Minimum;
                         lineWidth = ChartArea.IndependentAxis.LineWidth * difference / numerator;
-                        j = ChartArea.DependentAxis.Area.Top - (float) lineWidth;
+                        top = ChartArea.DependentAxis.Area.Top - (float) lineWidth;
                     }
                 }
                 else if (ChartView.DependentAxisAppearance.AxisPosition == AxisPositions.Top)
                 {
                     // On a vertical axis the same rule applies horizontally. Offsets are added to
-                    // Right, so startValue gives i and endValue gives k.
-                    i = ChartArea.DependentAxis.Area.Right + (float) lineWidth;
+                    // Right, so startValue gives left and endValue gives right.
+                    left = ChartArea.DependentAxis.Area.Right + (float) lineWidth;
                     difference = Convert.ToDouble(endValue) - ((NumericAxis)ChartArea.IndependentAxis).Minimum;
                     lineWidth = ChartArea.IndependentAxis.LineWidth * difference / numerator;
-                    k = ChartArea.DependentAxis.Area.Right + (float) lineWidth;
+                    right = ChartArea.DependentAxis.Area.Right + (float) lineWidth;
                 }
                 else
                 {
                     // Offsets are subtracted from Left, so the assignments swap as in the bottom
-                    // case: startValue sets k and endValue sets i.
-                    k = ChartArea.DependentAxis.Area.Left - (float) lineWidth;
+                    // case: startValue sets right and endValue sets left.
+                    right = ChartArea.DependentAxis.Area.Left - (float) lineWidth;
                     difference = Convert.ToDouble(endValue) - ((NumericAxis)ChartArea.IndependentAxis).Minimum;
                     lineWidth = ChartArea.IndependentAxis.LineWidth * difference / numerator;
-                    i = ChartArea.DependentAxis.Area.Left - (float) lineWidth;
+                    left = ChartArea.DependentAxis.Area.Left - (float) lineWidth;
                 }
             }
             else
@@ -83,40 +83,40 @@ namespace Intersoft.Crosslight.UI.DataVisualization
                 {
                     if (ChartView.IndependentAxisAppearance.AxisPosition == AxisPositions.Top)
                     {
-                        j = ChartArea.IndependentAxis.Area.Bottom + (float) lineWidth;
+                        top = ChartArea.IndependentAxis.Area.Bottom + (float) lineWidth;
                         difference = Convert.ToDouble(endValue) - ((NumericAxis)ChartArea.DependentAxis).Minimum;
                         lineWidth = ChartArea.DependentAxis.LineWidth * difference / numerator;
-                        l = ChartArea.IndependentAxis.Area.Bottom + (float) lineWidth;
+                        bottom = ChartArea.IndependentAxis.Area.Bottom + (float) lineWidth;
                     }
                     else
                     {
                         // The assignments are swapped for the same reason as the subtracting case
                         // above: a larger value maps to a smaller coordinate.
-                        l = ChartArea.IndependentAxis.Area.Top - (float) lineWidth;
+                        bottom = ChartArea.IndependentAxis.Area.Top - (float) lineWidth;
                         difference = Convert.ToDouble(endValue) - ((NumericAxis)ChartArea.DependentAxis).Minimum;
                         lineWidth = ChartArea.DependentAxis.LineWidth * difference / numerator;
-                        j = ChartArea.IndependentAxis.Area.Top - (float) lineWidth;
+                        top = ChartArea.IndependentAxis.Area.Top - (float) lineWidth;
                     }
                 }
                 else if (ChartView.IndependentAxisAppearance.AxisPosition == AxisPositions.Top)
                 {
-                    i = ChartArea.IndependentAxis.Area.Right + (float) lineWidth;
+                    left = ChartArea.IndependentAxis.Area.Right + (float) lineWidth;
                     difference = Convert.ToDouble(endValue) - ((NumericAxis)ChartArea.DependentAxis).Minimum;
                     lineWidth = ChartArea.DependentAxis.LineWidth * difference / numerator;
-                    k = ChartArea.IndependentAxis.Area.Right + (float) lineWidth;
+                    right = ChartArea.IndependentAxis.Area.Right + (float) lineWidth;
                 }
                 else
                 {
-                    k = ChartArea.IndependentAxis.Area.Left - (float) lineWidth;
+                    right = ChartArea.IndependentAxis.Area.Left - (float) lineWidth;
                     difference = Convert.ToDouble(endValue) - ((NumericAxis)ChartArea.DependentAxis).Minimum;
                     lineWidth = ChartArea.DependentAxis.LineWidth * difference / numerator;
-                    i = ChartArea.IndependentAxis.Area.Left - (float) lineWidth;
+                    left = ChartArea.IndependentAxis.Area.Left - (float) lineWidth;
                 }
             }
 
             // All four values are absolute coordinates measured from an axis edge, not sizes
-            // relative to i and j.
-            return new Rectangle(i, j, k, l);
+            // relative to left and top.
+            return new Rectangle(left, top, right, bottom);
         }
 
         /// <summary>
@@ -128,7 +128,7 @@ namespace Intersoft.Crosslight.UI.DataVisualization
         /// </summary>
         public Rectangle GetDateTimeAdditionalGridLinesArea(DateTime startValue, DateTime endValue)
         {
-            float x = 0, y = 0, width = 0, height = 0;
+            float left = 0, top = 0, right = 0, bottom = 0;
             TimeSpan? totalDifference = null, difference = null;
             double lineWidth = 0;
 
@@ -141,39 +141,39 @@ namespace Intersoft.Crosslight.UI.DataVisualization
             {
                 if (ChartView.IndependentAxisAppearance.AxisPosition == AxisPositions.Top)
                 {
-                    y = ChartArea.IndependentAxis.Area.Bottom + (float) lineWidth;
+                    top = ChartArea.IndependentAxis.Area.Bottom + (float) lineWidth;
                     difference = endValue.Subtract(((DateTimeAxis)ChartArea.DependentAxis).Minimum.Value);
                     lineWidth = difference.Value.TotalDays / totalDifference.Value.TotalDays * Convert.ToDouble(ChartArea.DependentAxis.LineWidth);
-                    height = ChartArea.IndependentAxis.Area.Bottom + (float) lineWidth;
+                    bottom = ChartArea.IndependentAxis.Area.Bottom + (float) lineWidth;
                 }
                 else
                 {
                     // The value is subtracted from Top, so endValue produces the smaller
-                    // coordinate. Start therefore fills height and end fills y.
-                    height = ChartArea.IndependentAxis.Area.Top - (float) lineWidth;
+                    // coordinate. Start therefore fills bottom and end fills top.
+                    bottom = ChartArea.IndependentAxis.Area.Top - (float) lineWidth;
                     difference = endValue.Subtract(((DateTimeAxis)ChartArea.DependentAxis).Minimum.Value);
                     lineWidth = difference.Value.TotalDays / totalDifference.Value.TotalDays * Convert.ToDouble(ChartArea.DependentAxis.LineWidth);
-                    y = ChartArea.IndependentAxis.Area.Top - (float) lineWidth;
+                    top = ChartArea.IndependentAxis.Area.Top - (float) lineWidth;
                 }
             }
             else if (ChartView.IndependentAxisAppearance.AxisPosition == AxisPositions.Top)
             {
-                x = ChartArea.IndependentAxis.Area.Right + (float) lineWidth;
+                left = ChartArea.IndependentAxis.Area.Right + (float) lineWidth;
                 difference = endValue.Subtract(((DateTimeAxis)ChartArea.DependentAxis).Minimum.Value);
                 lineWidth = difference.Value.TotalDays / totalDifference.Value.TotalDays * Convert.ToDouble(ChartArea.DependentAxis.LineWidth);
-                width = ChartArea.IndependentAxis.Area.Right + (float) lineWidth;
+                right = ChartArea.IndependentAxis.Area.Right + (float) lineWidth;
             }
             else
             {
                 // As in the vertical case, subtracting from Left puts startValue on the far edge
-                // (width) and endValue on the near edge (x).
-                width = ChartArea.IndependentAxis.Area.Left - (float) lineWidth;
+                // (right) and endValue on the near edge (left).
+                right = ChartArea.IndependentAxis.Area.Left - (float) lineWidth;
                 difference = endValue.Subtract(((DateTimeAxis)ChartArea.DependentAxis).Minimum.Value);
                 lineWidth = difference.Value.TotalDays / totalDifference.Value.TotalDays * Convert.ToDouble(ChartArea.DependentAxis.LineWidth);
-                x = ChartArea.IndependentAxis.Area.Left - (float) lineWidth;
+                left = ChartArea.IndependentAxis.Area.Left - (float) lineWidth;
             }
 
-            return new Rectangle(x, y, width, height);
+            return new Rectangle(left, top, right, bottom);
         }
 
         private int _space;
