@@ -1,4 +1,4 @@
-// Host examples of the parts that no screen of the app uses (issue 9): `example chart | calendar | image | social | widgets`.
+// Host examples of the parts that no screen of the app uses: `example chart | calendar | image | social | widgets`.
 // Each creates the part's real classes on the platform stand-in, runs them on input it makes and prints what came
 // back. The part's types are looked up by name, so the host builds while a part is still out of the build.
 using System;

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace cymeTia.Tests
 {
-    // Issue 7: the app's settings through 004's UserSettingsService, and a push message through 018's receiver.
+    // The app's settings through 004's UserSettingsService, and a push message through 018's receiver.
     public class AppDataTests
     {
         [Fact]

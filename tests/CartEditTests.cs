@@ -112,7 +112,7 @@ namespace cymeTia.Tests
             Assert.DoesNotContain("ActionButton \"Later\"", reopened);
         }
 
-        // Issue 30.2: the first line's actions shown, the second line's discount saved: no row shows its actions (a
+        // The first line's actions shown, the second line's discount saved: no row shows its actions (a
         // row view reused for another line does not keep them open).
         [Fact]
         public void ALinesEditSavedLeavesNoRowsActionsOpen()
@@ -127,7 +127,7 @@ namespace cymeTia.Tests
             Assert.DoesNotContain("ActionButton", saved);
         }
 
-        // Issue 44.3: two Croissants (50,000) with a line discount of 40,000, then a quantity of 1: the discount is lowered to
+        // Two Croissants (50,000) with a line discount of 40,000, then a quantity of 1: the discount is lowered to
         // the line's price, so the line is nothing and Pay the charge alone, not below zero.
         [Fact]
         public void ALowerQuantityLowersTheLinesDiscountToItsPrice()
@@ -141,7 +141,7 @@ namespace cymeTia.Tests
             Assert.Contains("Button #MakePaymentButton \"Pay ¤2,000.00\"", cart);
         }
 
-        // Issue 47.2 and 47.3: a split shares a line's discount between the two lines; a new price lowers it to that price.
+        // A split shares a line's discount between the two lines; a new price lowers it to that price.
         [Theory]
         [InlineData("tap Split\nscreen\n", "¤3,000.00", "Pay ¤8,600.00")]
         [InlineData("pick recycler_view 0\nscreen\npick dialog 2\nscreen\ntype \"Price\" 15000\n", "¤0.00", "Pay ¤2,000.00")]
@@ -156,7 +156,7 @@ namespace cymeTia.Tests
             Assert.Contains("Button #MakePaymentButton \"" + pay + "\"", cart);
         }
 
-        // Issue 52.1: with Happy Hour (10 % off) on, the Americano's (28,000) discount of 3,000, or its new price,
+        // With Happy Hour (10 % off) on, the Americano's (28,000) discount of 3,000, or its new price,
         // shows its row at once with the promotion worked out again (the footer's Subtotal less Promotion).
         [Theory]
         [InlineData("pick dialog 1\nscreen\ntype \"Discount\" 3000\n", "¤22,500.00")]
@@ -169,7 +169,7 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #totalPriceLabel_textview \"" + line + "\"", output.After("tap DialogPositiveButton"));
         }
 
-        // Issue 30.4: a rate saved in Settings > Payment taxes the open order that has no lines yet.
+        // A rate saved in Settings > Payment taxes the open order that has no lines yet.
         [Fact]
         public void ASavedRateTaxesTheOpenOrderWithoutLines()
         {

@@ -17,7 +17,7 @@ using Xunit;
 
 namespace cymeTia.Tests
 {
-    // Issue 4: the framework core's binding, commands, navigation, services, events and licence check, on the app
+    // The framework core's binding, commands, navigation, services, events and licence check, on the app
     // as its start leaves it (the sign-in screen, HomeActivity, bound to HomeViewModel by LoginBindingProvider).
     public class CoreTests
     {

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace cymeTia.Tests
 {
-    // Issue 9: the parts that no screen uses (015, 019/020, 021/022, 023), each run by the host on input it makes.
+    // The parts that no screen uses (015, 019/020, 021/022, 023), each run by the host on input it makes.
     public class ExamplesTests
     {
         [Fact]

@@ -37,7 +37,7 @@ namespace cymeTia.Tests
             Assert.Contains("(the app has no activity left on the screen)", output.After("back"));
         }
 
-        // Issue 28.1: the data of the session signed out of is loaded again on the next sign-in, without a hang.
+        // The data of the session signed out of is loaded again on the next sign-in, without a hang.
         [Fact]
         public void AfterSignOutTheNextSignInShowsTheUsers()
         {
@@ -47,7 +47,7 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #TextLabel \"Ani Wijaya\"", output.After("tap LoginButton"));
         }
 
-        // Issue 34: signing out while another user's account is still stored (budi's, of the run before) shows the
+        // Signing out while another user's account is still stored (budi's, of the run before) shows the
         // sign-in screen at once, and budi then signs in.
         [Fact]
         public void SignOutWithAnotherUsersAccountStoredShowsTheSignIn()

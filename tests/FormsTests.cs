@@ -6,7 +6,7 @@ using Xunit;
 
 namespace cymeTia.Tests
 {
-    // Issue 5: a form built from a view model's form metadata (its save refused without the reason: OrderTests).
+    // A form built from a view model's form metadata (its save refused without the reason: OrderTests).
     public class FormsTests
     {
         [Fact]

@@ -68,7 +68,7 @@ namespace cymeTia.Tests
             Assert.Contains("device Star Micronics: [drawer]", output.After("menu \"Open Cash Drawer\""));
         }
 
-        // Issue 31.1: on a register whose printer is the Star mPOP, a sale's receipt prints there.
+        // On a register whose printer is the Star mPOP, a sale's receipt prints there.
         [Fact]
         public void ASalePrintsItsReceiptOnTheMPop()
         {
@@ -78,7 +78,7 @@ namespace cymeTia.Tests
             Assert.Contains("device STAR mPOP-21003: Order ", output.After("tap DialogPositiveButton"));
         }
 
-        // Issue 31.2: the printer and the scanner saved with "Connect automatically" are connected at the next start.
+        // The printer and the scanner saved with "Connect automatically" are connected at the next start.
         [Fact]
         public void DevicesSavedToConnectAutomaticallyAreConnectedAfterARestart()
         {

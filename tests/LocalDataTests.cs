@@ -12,7 +12,7 @@ using Xunit;
 
 namespace cymeTia.Tests
 {
-    // Issues 5 and 7: the app's local data in a SQLite file through 004's local repositories, as the app joins them
+    // The app's local data in a SQLite file through 004's local repositories, as the app joins them
     // (SynchronizationSetup registers the SQLite service and the local data repository), queried with 008's descriptors.
     public class LocalDataTests
     {

@@ -29,7 +29,7 @@ namespace cymeTia.Tests
             this.service = service;
         }
 
-        // A search emptied shows every order again, also back from an order it opens (issue 30.5), and a status filter
+        // A search emptied shows every order again, also back from an order it opens, and a status filter
         // picked after it is not narrowed by the old text.
         [Fact]
         public void AnEmptiedSearchShowsTheOrdersAgain()
@@ -45,7 +45,7 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #TextLabel \"1003\"", output.After("pick recycler_view 1"));
         }
 
-        // Issue 35: back from a search's results shows the Orders list itself (every order, no search text, the side menu
+        // Back from a search's results shows the Orders list itself (every order, no search text, the side menu
         // opens), and a later search left with its text does not narrow a status filter picked after it.
         [Fact]
         public void BackFromASearchShowsTheOrdersUnsearched()
@@ -76,7 +76,7 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #TextLabel \"Oat milk\"", detail);
         }
 
-        // Issue 44.4: a day's header picked opens no (empty) order; the list stays.
+        // A day's header picked opens no (empty) order; the list stays.
         [Fact]
         public void ADayHeaderOpensNoOrder()
         {
@@ -97,8 +97,8 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #TextLabel \"R1001\"", output.After("back"));
         }
 
-        // Issue 19.1: a refunded line is not offered again (the Latte, 2 of 2); the order whose lines are all refunded
-        // shows as refunded. Issue 29.4: the second refund has a number of its own.
+        // A refunded line is not offered again (the Latte, 2 of 2); the order whose lines are all refunded
+        // shows as refunded. The second refund has a number of its own.
         [Fact]
         public void ARefundReturnsOnlyWhatIsStillUnrefunded()
         {
@@ -113,7 +113,7 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #TextLabel \"R1001-2\"", output.After("back"));
         }
 
-        // Issue 19.2: a full refund gives back the order's additional charges too (the Americano's 2,000 packaging).
+        // A full refund gives back the order's additional charges too (the Americano's 2,000 packaging).
         [Fact]
         public void AFullRefundGivesBackTheCharges()
         {
@@ -124,7 +124,7 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #DetailTextLabel \"(¤32,800.00)\"", output.After("back"));
         }
 
-        // Issue 29.3: a refund takes back the order discount's share of what it gives back: the Americano (28,000) of an
+        // A refund takes back the order discount's share of what it gives back: the Americano (28,000) of an
         // order with a Caffe Latte (35,000) and 10 % off gives back 25,200 and its tax.
         [Fact]
         public void ARefundTakesBackTheOrderDiscountsShare()
@@ -137,10 +137,10 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #DetailTextLabel \"(¤27,720.00)\"", output.After("back"));
         }
 
-        // Issue 59: the refund that completes an order refunded in parts takes what is left of its discount, tax and
+        // The refund that completes an order refunded in parts takes what is left of its discount, tax and
         // promotions: Americano × 3 less 10,000 (83,400) refunded one at a time (27,133.34 twice, then 29,133.32), and
         // Americano × 2 and a Croissant with Member Deal (85,600) refunded an Americano (28,898.76), then the rest (56,701.24).
-        // Issue 62: the last refund opened keeps them, in its detail and then in the list.
+        // The last refund opened keeps them, in its detail and then in the list.
         private const string RefundOneAmericano = "menu Refund\nscreen\npick recycler_view 1\nscreen\npick recycler_view 0\nscreen\n" +
             "tap increase_button\ntap DialogPositiveButton\nscreen\ntap DialogPositiveButton\nscreen\n";
 
@@ -160,7 +160,7 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #DetailTextLabel \"" + last + "\"", output.After("back"));
         }
 
-        // Issue 43: an order paid with a promotion (an Americano with Happy Hour, 10 % off: 29,720) keeps it when Orders
+        // An order paid with a promotion (an Americano with Happy Hour, 10 % off: 29,720) keeps it when Orders
         // opens it: its detail and then the list show what was paid, not 32,800.
         [Fact]
         public void AnOrderReadBackKeepsItsPromotion()
@@ -173,7 +173,7 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #DetailTextLabel \"¤29,720.00\"", output.After("back"));
         }
 
-        // Issue 47.1: Member Deal (5,000 off) takes off exactly 5,000 from a cart of 118,000 (paid 130,000: change 3,700)
+        // Member Deal (5,000 off) takes off exactly 5,000 from a cart of 118,000 (paid 130,000: change 3,700)
         // and from one of 66,000 (Pay 69,100), not a cent more or less.
         [Fact]
         public void AFixedPromotionTakesOffExactlyItsValue()
@@ -187,7 +187,7 @@ namespace cymeTia.Tests
 
             Assert.Contains("TextView #ChangeLabel \"¤3,700.00\"", output);
             Assert.Contains("Button #MakePaymentButton \"Pay ¤69,100.00\"", output.After("screen"));
-            Assert.Contains("TextView #promotionLabel_textview \"Member Deal\"", output.After("screen"));   // issue 47.4: the rows show it at once
+            Assert.Contains("TextView #promotionLabel_textview \"Member Deal\"", output.After("screen"));   // the rows show it at once
         }
 
         [Fact]
@@ -201,7 +201,7 @@ namespace cymeTia.Tests
             Assert.Contains("TextView \"Order 1001 (voided)\"", output.After("tap DialogPositiveButton"));
         }
 
-        // Issue 19.3: a voided order makes no refund: none of its lines is offered.
+        // A voided order makes no refund: none of its lines is offered.
         [Fact]
         public void AVoidedOrderIsNotRefunded()
         {
@@ -214,7 +214,7 @@ namespace cymeTia.Tests
             Assert.Contains("message: Choose what to refund.", output.After("tap DialogPositiveButton"));
         }
 
-        // Issue 55.2: a line voided in the cart (the Americano) is not offered for refund; the order's other line is.
+        // A line voided in the cart (the Americano) is not offered for refund; the order's other line is.
         [Fact]
         public void AVoidedLineIsNotOfferedForRefund()
         {
@@ -228,8 +228,8 @@ namespace cymeTia.Tests
             Assert.DoesNotContain("Americano", list);
         }
 
-        // Issue 19.4: an edited order that was paid (117,700) is due only the difference (a second Croissant: 27,500).
-        // Issue 29.5: an edit that lowers its total (the Croissant removed: 90,200) completes at once and gives the
+        // An edited order that was paid (117,700) is due only the difference (a second Croissant: 27,500).
+        // An edit that lowers its total (the Croissant removed: 90,200) completes at once and gives the
         // difference back as change.
         [Theory]
         [InlineData("increase_button", "TotalLabel \"¤145,200.00\"", "RemainingLabel \"¤27,500.00\"")]
@@ -244,7 +244,7 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #" + difference, payment);
         }
 
-        // Issue 39: back from Edit Order of a paid order (32,800) leaves it as it was, and the cart holds again the sale open
+        // Back from Edit Order of a paid order (32,800) leaves it as it was, and the cart holds again the sale open
         // before (two Americanos), not the paid order to be paid again.
         [Fact]
         public void BackFromEditOrderGivesTheCartTheSaleOpenBefore()
@@ -257,7 +257,7 @@ namespace cymeTia.Tests
             Assert.Contains("Button #CartButton \"Cart (2) ¤63,600.00\"", output.After("pick recycler_view 0"));
         }
 
-        // Issue 44.1: a Croissant in the cart (29,500), then order 1001 edited (a second Croissant) and paid: New Sale gives the
+        // A Croissant in the cart (29,500), then order 1001 edited (a second Croissant) and paid: New Sale gives the
         // cart the Croissant sale again, not an empty one.
         [Fact]
         public void NewSaleAfterAPaidEditGivesTheCartTheSaleOpenBefore()
@@ -270,7 +270,7 @@ namespace cymeTia.Tests
             Assert.Contains("Button #CartButton \"Cart (1) ¤29,500.00\"", output.After("tap DoneButton"));
         }
 
-        // Issue 48.1: a sale (Americano, Croissant: 60,300) synced, then two paid edits with no Sync between (a second Americano,
+        // A sale (Americano, Croissant: 60,300) synced, then two paid edits with no Sync between (a second Americano,
         // then the Croissant removed) and a Sync: the service's order has no Croissant line and the device shows 63,600. On a
         // service of its own, as the sync adds an order there.
         [Fact]
@@ -295,7 +295,7 @@ namespace cymeTia.Tests
             }
         }
 
-        // Issue 19.5: Print Receipt of a stored order (an Americano with its 2,000 packaging) on a 58 mm network printer,
+        // Print Receipt of a stored order (an Americano with its 2,000 packaging) on a 58 mm network printer,
         // here a listening socket reached through the app's printer service: a row a line, 32 characters wide, and the
         // charges, so that the amounts add up. In the test's own device (no printer connects through the host yet).
         [Fact]
@@ -346,7 +346,7 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #TextLabel \"Croissant\"", again);
         }
 
-        // Issue 40.2: a fulfilled line takes its modifier lines with it: the Latte's Oat milk goes up fulfilled too. On a
+        // A fulfilled line takes its modifier lines with it: the Latte's Oat milk goes up fulfilled too. On a
         // service of its own, as the sync changes order 1001 there.
         [Fact]
         public void AFulfilledLineTakesItsModifierLines()

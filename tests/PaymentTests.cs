@@ -33,7 +33,7 @@ namespace cymeTia.Tests
             Assert.Contains("\"OutletId\":\"10000000-0000-4000-8000-000000000001\"", uploaded);
         }
 
-        // Issue 30.2: a payment added for part of the amount shows in the list without its actions open.
+        // A payment added for part of the amount shows in the list without its actions open.
         [Fact]
         public void APaymentAddedShowsWithoutItsActionsOpen()
         {
@@ -116,7 +116,7 @@ namespace cymeTia.Tests
             Assert.NotEmpty(Convert.FromBase64String((string)payments[0]["Signature"]));
         }
 
-        // Each group of custom payment types lists its own types only; so does the Debit group (issue 29.6: not the Card
+        // Each group of custom payment types lists its own types only; so does the Debit group (not the Card
         // group's "Debit card").
         [Theory]
         [InlineData("pick recycler_view 5", "CustomPaymentTypeListFragment", "Gift card", "Voucher")]
@@ -151,7 +151,7 @@ namespace cymeTia.Tests
             Assert.DoesNotContain("Void Card Payment", voided);
         }
 
-        // Issue 29.2: after a restart the MP200 reader connects and logs in for a void as for a payment: the provider voids
+        // After a restart the MP200 reader connects and logs in for a void as for a payment: the provider voids
         // the payment it approved in the run before, and the order is voided on the screen and on the service.
         [Fact]
         public void ACardVoidAfterARestartGoesThroughTheReader()
@@ -162,7 +162,7 @@ namespace cymeTia.Tests
             Assert.Contains("\"Status\":\"voided\"", service.Get("api/Order?$orderby=CreatedDate%20desc&$top=1"));
         }
 
-        // Issue 29.2: a void the provider refuses (it no longer knows the payment) leaves the order as it was, on the
+        // A void the provider refuses (it no longer knows the payment) leaves the order as it was, on the
         // screen and on the service.
         [Fact]
         public void ACardVoidRefusedAfterARestartLeavesTheOrder()
@@ -186,7 +186,7 @@ namespace cymeTia.Tests
                 "type \"Reason\" card test\nscreen\nscreen\ntap DialogPositiveButton\nscreen\ntap button1\ntap DialogNegativeButton\nback\nmenu home\ntap SyncButton\nquit\n", service.Url, data);
         }
 
-        // Issue 22: a CP100 reader added in Settings > Hardware logs in and connects through the Jalrania SDK stand-in
+        // A CP100 reader added in Settings > Hardware logs in and connects through the Jalrania SDK stand-in
         // (as the register's user); then a sale in the cart, Card > CyleTec Pay, and the amount screen.
         private const string ToCardAmount = HostRun.ToMainScreen + "menu home\npick recycler_view 4\nscreen\npick recycler_view 5\n" +
             "tap AddButton\nscreen\npick recycler_view 2\nscreen\npick recycler_view 0\nscreen\ntype \"Name\" CP100S 7781\n" +
@@ -223,7 +223,7 @@ namespace cymeTia.Tests
             Assert.DoesNotContain("Void Card Payment", voided);
         }
 
-        // Issue 48.2: an MP200 reader saved first, then a CP100: a payment on the CP100 is voided through the CP100.
+        // An MP200 reader saved first, then a CP100: a payment on the CP100 is voided through the CP100.
         [Fact]
         public void ACardPaymentOnTheSecondReaderIsVoidedThroughIt()
         {

@@ -14,7 +14,7 @@ using Xunit;
 
 namespace cymeTia.Tests
 {
-    // Issue 8: peripherals, card payment and the socket service on the stand-in device, whose Bluetooth is paired
+    // Peripherals, card payment and the socket service on the stand-in device, whose Bluetooth is paired
     // with the stand-in devices only; the payment SDKs' Java side is the card readers' stand-in (stubs/CardReaderSdks).
     public class PeripheralPaymentTests
     {

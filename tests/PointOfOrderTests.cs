@@ -7,7 +7,7 @@ using Xunit;
 
 namespace cymeTia.Tests
 {
-    // Issue 23: a register and a point-of-order device (two hosts: the device adds its register in Settings >
+    // A register and a point-of-order device (two hosts: the device adds its register in Settings >
     // Hardware as a Point of Order), and a kitchen display (stubs/KitchenDisplay) that fired items go to.
     public class PointOfOrderTests : IClassFixture<RemoteService>
     {
@@ -109,7 +109,7 @@ namespace cymeTia.Tests
             }
         }
 
-        // Issue 55.1: Connect All connects a kitchen display (saved without "Connect automatically"), after one where
+        // Connect All connects a kitchen display (saved without "Connect automatically"), after one where
         // nothing listens, which stays not connected.
         [Fact]
         public void ConnectAllConnectsAKitchenDisplay()
@@ -130,7 +130,7 @@ namespace cymeTia.Tests
             }
         }
 
-        // Issue 58.1: a point of order saved with "Connect automatically" while its register answers is connected.
+        // A point of order saved with "Connect automatically" while its register answers is connected.
         [Fact]
         public void APointOfOrderIsConnectedToItsRegister()
         {
@@ -143,7 +143,7 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #TextLabel \"Front Register\"\n                      TextView #DetailTextLabel \"Connected\"", output.After("tap StatusButton"));
         }
 
-        // Issue 58.2: a connected kitchen display that stops answering: a Fire to it ends with the failure in the Logs, and
+        // A connected kitchen display that stops answering: a Fire to it ends with the failure in the Logs, and
         // after the row's Connect fails the status list shows it not connected.
         [Fact]
         public void AKitchenDisplayThatStopsAnsweringFailsAndIsNotConnected()
@@ -163,7 +163,7 @@ namespace cymeTia.Tests
             Assert.Contains("TextView #TextLabel \"Kitchen\"\n                      TextView #DetailTextLabel \"Not connected\"", output.After("tap StatusButton"));
         }
 
-        // Issue 52.3: a kitchen display saved with "Connect automatically" is connected at the next start.
+        // A kitchen display saved with "Connect automatically" is connected at the next start.
         [Fact]
         public void AKitchenDisplayIsConnectedAfterARestart()
         {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace cymeTia.Tests
 {
-    // Issue 24: push messages. After sign-in the register registers with Google's messaging (the stand-in) and the
+    // Push messages. After sign-in the register registers with Google's messaging (the stand-in) and the
     // token it gets is registered with the remote service for the signed-in user; a message reaches the app.
     public class PushTests : IClassFixture<RemoteService>
     {

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace cymeTia.Tests
 {
-    // Issue 5: the framework's REST client against a tiny server on 127.0.0.1 that this test starts.
+    // The framework's REST client against a tiny server on 127.0.0.1 that this test starts.
     public class RestClientTests
     {
         // Serves one request: records it and answers with the given status and JSON.

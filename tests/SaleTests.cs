@@ -55,7 +55,7 @@ namespace cymeTia.Tests
             Assert.Contains("fragments: CollectionListFragment", output.After("menu Sets"));
         }
 
-        // Issue 52.2: the extra picked for the last product, picked again for the next, is added to it too.
+        // The extra picked for the last product, picked again for the next, is added to it too.
         [Fact]
         public void TheSameExtraPickedForTheNextProductIsAdded()
         {
@@ -65,7 +65,7 @@ namespace cymeTia.Tests
             Assert.Contains("Button #CartButton \"Cart (2) ¤74,600.00\"", output.After("tap DoneButton"));
         }
 
-        // Issue 30.1: the product list shown again after the side menu's Orders keeps its cart button up to date.
+        // The product list shown again after the side menu's Orders keeps its cart button up to date.
         [Fact]
         public void TheCartButtonFollowsTheOrderAfterAnotherScreen()
         {
@@ -91,7 +91,7 @@ namespace cymeTia.Tests
             Assert.Contains("\"OutletId\":\"10000000-0000-4000-8000-000000000001\",\"EmployeeId\":\"20000000-0000-4000-8000-000000000001\"", saved);
         }
 
-        // Issue 29.1: a saved cart deleted after it went up is deleted on the service too (the class's other carts stay).
+        // A saved cart deleted after it went up is deleted on the service too (the class's other carts stay).
         [Fact]
         public void ASavedCartDeletedAfterASyncIsDeletedOnTheService()
         {

@@ -20,7 +20,7 @@ namespace cymeTia.Tests
             Assert.Contains("toast: Synchronization Last synced: ", output.After("long SyncButton"));
         }
 
-        // Issue 40.3: the side menu's entry of the screen shown (Orders) picked again closes the menu; another entry
+        // The side menu's entry of the screen shown (Orders) picked again closes the menu; another entry
         // opens its screen.
         [Fact]
         public void PickingTheShownScreensEntryClosesTheMenu()
@@ -35,7 +35,7 @@ namespace cymeTia.Tests
             Assert.Contains("fragments: NavigationListFragment, RegisterShiftFragment", output.After("pick recycler_view 3"));
         }
 
-        // Issue 44.2: Change User, closed with back, opens again when picked again.
+        // Change User, closed with back, opens again when picked again.
         [Fact]
         public void ChangeUserOpensAgainAfterBack()
         {
@@ -55,7 +55,7 @@ namespace cymeTia.Tests
             Assert.Contains("activity: RegisterClosedActivity", output.After("tap DialogPositiveButton"));
         }
 
-        // Issue 17: a refused cash adjustment keeps its dialog with the form's message; the amount entered after it is
+        // A refused cash adjustment keeps its dialog with the form's message; the amount entered after it is
         // recorded once.
         [Fact]
         public void ARefusedAdjustmentKeepsItsDialogAndTheNextIsRecorded()
@@ -72,7 +72,7 @@ namespace cymeTia.Tests
             Assert.Matches("\"Cash in\"\\s+TextView #DetailTextLabel \"¤25.00\"", detail);   // the outlet's shift may hold other tests' sales
         }
 
-        // Issue 19.6: the shift's figures follow from its activities, on the register and on the service, and a cash sale
+        // The shift's figures follow from its activities, on the register and on the service, and a cash sale
         // is recorded with its order number.
         [Fact]
         public void ACashSaleIsRecordedInTheShiftWithItsOrderNumber()
@@ -85,7 +85,7 @@ namespace cymeTia.Tests
             Assert.Matches("\"Kind\":\"sale\",\"Amount\":32800.0,\"Note\":\"\\d{12}\"", service.Get("api/ShiftActivity"));
         }
 
-        // Issue 36: a cash payment left by going back from the payment screen adds nothing to the shift; the sale paid
+        // A cash payment left by going back from the payment screen adds nothing to the shift; the sale paid
         // again is recorded with its full amount.
         [Fact]
         public void ACashPaymentLeftByGoingBackIsNotRecordedInTheShift()

@@ -57,7 +57,7 @@ namespace cymeTia.Tests
             }
         }
 
-        // Issue 40.1: Settings > Tools > Synchronize now says a sync that failed (the service stopped) failed, with its
+        // Settings > Tools > Synchronize now says a sync that failed (the service stopped) failed, with its
         // message, as a good one is said to be done.
         [Fact]
         public void SynchronizeNowThatFailsSaysItsError()
@@ -73,7 +73,7 @@ namespace cymeTia.Tests
             Assert.DoesNotContain("Synchronized.", failed);
         }
 
-        // Issue 51: a deletion (a saved cart deleted after it went up) is no longer pending after the Sync that sent it, and
+        // A deletion (a saved cart deleted after it went up) is no longer pending after the Sync that sent it, and
         // the deleted cart stays deleted on the device.
         [Fact]
         public void ADeletionIsNoLongerPendingAfterTheSyncThatSentIt()
@@ -88,7 +88,7 @@ namespace cymeTia.Tests
             Assert.DoesNotContain("#TextLabel", output.After("menu \"Retrieve Cart\""));
         }
 
-        // Issue 28.2: the service answers 500 with a body that is no sync result; the sync shows and logs that failure.
+        // The service answers 500 with a body that is no sync result; the sync shows and logs that failure.
         [Fact]
         public void ASyncTheServiceRefusesShowsItsFailure()
         {

@@ -76,7 +76,7 @@ namespace cymeTia.Tests
             Assert.Contains("fragments: UserDetailFragment", account);
         }
 
-        // Issue 58.3: Settings > Hardware beside the Settings list: a kitchen display added (Connect automatically off) is
+        // Settings > Hardware beside the Settings list: a kitchen display added (Connect automatically off) is
         // listed right after Save, and Connect All connects it.
         [Fact]
         public void ADeviceAddedBesideTheSettingsIsListedAndConnectAllConnectsIt()
