@@ -82,7 +82,7 @@ namespace cyleTec.ApplicationServices
                     var line = new OrderDetail();
                     line.Id = part == pair.Key ? lineId : Guid.NewGuid();
                     line.OrderId = refund.Id;
-                    line.ParentId = part == pair.Key ? (Guid?)null : lineId;
+                    line.ParentId = part == pair.Key ? null : lineId;
                     line.RefundedDetailId = part.Id;
                     line.ProductId = part.ProductId;
                     line.ModifierOptionId = part.ModifierOptionId;

@@ -57,7 +57,7 @@ namespace cyleTec.ApplicationServices
             var shift = new RegisterShift();
             shift.Id = Guid.NewGuid();
             shift.OutletId = Container.Current.Resolve<CommerceAppSettings>().OutletId;
-            shift.EmployeeId = employee != null ? (Guid?)employee.Id : null;
+            shift.EmployeeId = employee != null ? employee.Id : null;
             shift.OpenedDate = DateTime.UtcNow;
             shift.OpeningCash = openingCash;
             shift.ExpectedCash = openingCash;

@@ -65,7 +65,7 @@ namespace cyleTec.DomainModels
                 if (!Peripherals.TryGetValue(key, out device))
                 {
                     device = this.IsBluetooth
-                        ? new PeripheralDevice(this.Name, this.Address, (string)null)
+                        ? new PeripheralDevice(this.Name, this.Address, null)
                         : new PeripheralDevice(this.Name, this.Address, null, this.Port);
                     Peripherals[key] = device;
                 }

@@ -49,8 +49,8 @@ namespace cyleTec.ViewModels
         /// </summary>
         public void SetDateRange(DateTime? fromDate, DateTime? toDate)
         {
-            _fromDate = fromDate.HasValue ? fromDate.Value.Date : (DateTime?)null;
-            _toDate = toDate.HasValue ? toDate.Value.Date : (DateTime?)null;
+            _fromDate = fromDate.HasValue ? fromDate.Value.Date : null;
+            _toDate = toDate.HasValue ? toDate.Value.Date : null;
             OnPropertyChanged("FromDate");
             OnPropertyChanged("ToDate");
             ApplyFilters();

@@ -526,7 +526,7 @@ namespace cyleTec.ViewModels
         /// </summary>
         public void SetCustomer(Customer customer)
         {
-            this.Order.CustomerId = customer != null ? (Guid?)customer.Id : null;
+            this.Order.CustomerId = customer != null ? customer.Id : null;
             this.Customer = customer;
 
             // The customers' promotions go with the customer.
@@ -558,7 +558,7 @@ namespace cyleTec.ViewModels
         public void SetTable(Table table)
         {
             _table = table;
-            this.Order.TableId = table != null ? (Guid?)table.Id : null;
+            this.Order.TableId = table != null ? table.Id : null;
             OnPropertyChanged("ReservationToolbarMode");
             Refresh();
         }
