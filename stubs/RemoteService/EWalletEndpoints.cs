@@ -39,7 +39,7 @@ namespace RemoteService
             app.MapGet("/api/ewallet/charges", () =>
             {
                 lock (Charges)
-                    return Responses.Json(new JsonArray(Charges.Select(o => (JsonNode)o.DeepClone()).ToArray()));
+                    return Responses.Json(new JsonArray(Charges.Select(o => o.DeepClone()).ToArray()));
             });
 
             app.MapGet("/api/ewallet/{reference}", (string reference) =>

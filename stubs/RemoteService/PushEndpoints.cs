@@ -29,7 +29,7 @@ namespace RemoteService
                 string userId = request.Query["UserId"];
                 lock (Devices)
                     return Responses.Json(new JsonArray(Devices.Values.Where(o => userId == null || (string)o["UserId"] == userId)
-                        .Select(o => (JsonNode)o.DeepClone()).ToArray()));
+                        .Select(o => o.DeepClone()).ToArray()));
             });
         }
 

@@ -32,7 +32,7 @@ namespace Android.Content
         public Context() { }
         protected Context(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) { }
 
-        public virtual Context ApplicationContext => (Context)global::Android.App.Application.Context ?? this;
+        public virtual Context ApplicationContext => global::Android.App.Application.Context ?? this;
         public virtual string PackageName => global::Android.App.ActivityThread.PackageName;
         public virtual global::Android.Content.Res.Resources Resources => global::Android.Content.Res.Resources.System;
         public virtual global::Android.Content.PM.PackageManager PackageManager => global::Android.Content.PM.PackageManager.Instance;

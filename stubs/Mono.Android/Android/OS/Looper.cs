@@ -111,7 +111,7 @@ namespace Android.OS
         }
 
         /// <summary>Stand-in device: the time until the next queued message is due (null when the queue is empty).</summary>
-        public long? NextDueInMillis { get { lock (gate) return queue.Count == 0 ? (long?)null : Math.Max(0, queue[0].When - SystemClock.UptimeMillis()); } }
+        public long? NextDueInMillis { get { lock (gate) return queue.Count == 0 ? null : Math.Max(0, queue[0].When - SystemClock.UptimeMillis()); } }
 
         public static void Loop()
         {

@@ -295,7 +295,7 @@ namespace Android.Views
             if (v.StartsWith("@android:color/", StringComparison.Ordinal))
             {
                 string n = v.Substring(15);
-                return n == "transparent" ? Color.Transparent : n == "white" ? Color.White : n == "black" ? Color.Black : (Color?)null;
+                return n == "transparent" ? Color.Transparent : n == "white" ? Color.White : n == "black" ? Color.Black : null;
             }
             if (!v.StartsWith("#", StringComparison.Ordinal)) return null;
             if (v.Length == 4 || v.Length == 5) v = "#" + string.Concat(v.Substring(1).Select(c => new string(c, 2)));

@@ -109,7 +109,7 @@ namespace Android.Views
         public virtual void SetBackgroundColor(Color color) { Background = new ColorDrawable(color); }
         public virtual void SetBackgroundDrawable(Drawable d) { Background = d; }
         public virtual void SetBackgroundResource(int resid) { BackgroundResourceId = resid; Background = resid == 0 ? null : Context.Resources.GetDrawable(resid); }
-        public Color? BackgroundColor { get { var c = Background as ColorDrawable; return c == null ? (Color?)null : c.Color; } }
+        public Color? BackgroundColor { get { var c = Background as ColorDrawable; return c == null ? null : c.Color; } }
 
         // Tags by key.
         public virtual global::Java.Lang.Object GetTag(int key)

@@ -36,7 +36,7 @@ namespace Android.Views
         public ViewPropertyAnimator SetInterpolator(global::Android.Views.Animations.ITimeInterpolator interpolator) { return this; }
         public ViewPropertyAnimator SetListener(global::Android.Animation.Animator.IAnimatorListener listener) { this.listener = listener; return this; }
         public ViewPropertyAnimator WithEndAction(Action action) { endAction = action; return this; }
-        public ViewPropertyAnimator WithEndAction(global::Java.Lang.IRunnable runnable) { endAction = runnable == null ? null : (Action)runnable.Run; return this; }
+        public ViewPropertyAnimator WithEndAction(global::Java.Lang.IRunnable runnable) { endAction = runnable == null ? null : runnable.Run; return this; }
         public ViewPropertyAnimator WithStartAction(Action action) { startAction = action; return this; }
         public ViewPropertyAnimator WithLayer() { return this; }
         public void Cancel() { changes.Clear(); }
