@@ -304,7 +304,7 @@ namespace Intersoft.Crosslight.Data.SQLite
             names.Add(TableMapping.Quote(TableMapping.PendingColumn));
             args.Add(pending ? 1L : 0L);
             names.Add(TableMapping.Quote(TableMapping.StateColumn));
-            args.Add(pending ? (object)(long)state : null);
+            args.Add(pending ? (long)state : null);
 
             string sql = "INSERT " + GetConflictClause(conflictResolution) + "INTO " + TableMapping.Quote(mapping.TableName) + " (" + string.Join(", ", names) +
                          ") VALUES (" + string.Join(", ", names.Select(o => "?")) + ")";
