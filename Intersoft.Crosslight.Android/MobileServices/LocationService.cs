@@ -9,7 +9,7 @@ using Android.Locations;
 using Intersoft.Crosslight;
 using Intersoft.Crosslight.Containers;
 using Intersoft.Crosslight.Mobile;
-using Inventory.Crosslight.Android.Models;
+using Intersoft.Crosslight.Android.Models;
 using AndroidLocation = Android.Locations.Location;
 using Location = Intersoft.Crosslight.Mobile.Location;
 

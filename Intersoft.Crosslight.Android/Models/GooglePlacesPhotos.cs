@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 
-namespace Inventory.Crosslight.Android.Models
+namespace Intersoft.Crosslight.Android.Models
 {
     /// <summary>
     /// A photo of a place.
