@@ -338,7 +338,7 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.NanoHttpd.Androi
         {
             // The handler is submitted before it is added to Running, so it may already be
             // running, or even finished, when it is added.
-            var task = ExecutorService.Submit((Java.Lang.IRunnable)clientHandler);
+            var task = ExecutorService.Submit(clientHandler);
 
             lock (((System.Collections.ICollection)Running).SyncRoot)
             {
