@@ -53,9 +53,7 @@ namespace Intersoft.Crosslight.Services.Payment.Android
 
                 if (response != null)
                 {
-                    // The response is cast to JalraniaResponse to reach its Exception, so that
-                    // member comes from the base response type.
-                    result.Exception = ((JalraniaResponse)response).Exception;
+                    result.Exception = response.Exception;
                     result.ErrorMessage = response.ErrorMessage;
                     result.Success = response.IsPaymentSuccess;
                     result.ErrorCode = response.ErrorCode;

@@ -49,7 +49,7 @@ namespace Intersoft.Crosslight.Services.Payment.Android
         {
             // No bundle is supplied, so the handler is created without saved state. Errors here
             // are not caught and reach the caller.
-            var handler = new CLPaymentHandler(activity, (Bundle)null);
+            var handler = new CLPaymentHandler(activity, null);
             handler.DoConnectLocationProvider();
         }
     }
