@@ -32,9 +32,9 @@ namespace Intersoft.Crosslight.Services.PushNotification.Android
         {
             // Either value is null when the push omits that key, and the check further down
             // depends on that.
-            string message = (string)intent.GetStringExtra(GoogleCloudMessagingIntentService.Message);
+            string message = intent.GetStringExtra(GoogleCloudMessagingIntentService.Message);
 
-            string title = (string)intent.GetStringExtra(GoogleCloudMessagingIntentService.Title);
+            string title = intent.GetStringExtra(GoogleCloudMessagingIntentService.Title);
 
             string json = string.Empty;
 
