@@ -115,7 +115,7 @@ namespace cymeTia.Phone.Android
             get
             {
                 // Resolved from the container on every access, not cached.
-                return ((IDependencyResolver) Intersoft.AppFramework.Container.Current).Resolve<CommerceAppSettings>();
+                return Intersoft.AppFramework.Container.Current.Resolve<CommerceAppSettings>();
             }
         }
 

@@ -283,8 +283,8 @@ namespace cymeTia.Phone.Android.Fragments
 
             // Values are dp converted to pixels and truncated to int. For example, 32dp at density
             // 2.0 gives 64px.
-            var labelTextSize = (int)Activity.ConvertDpToPixel(32f);
-            var singlePadding = (int)Activity.ConvertDpToPixel(16);
+            var labelTextSize = Activity.ConvertDpToPixel(32f);
+            var singlePadding = Activity.ConvertDpToPixel(16);
 
             //top layout
             var topLayout = new LinearLayout(Activity)
@@ -324,8 +324,8 @@ namespace cymeTia.Phone.Android.Fragments
             additionalChargeValueLabel.Text = (property != null) ? formatCurrency.Convert(property.Amount, false) : "0";
 
             // additional charge separator
-            labelTextSize = (int)this.Context.ConvertDpToPixel(1);
-            singlePadding = (int)this.Context.ConvertDpToPixel(0);
+            labelTextSize = this.Context.ConvertDpToPixel(1);
+            singlePadding = this.Context.ConvertDpToPixel(0);
             var subtotalAdditionalChargeLine = new View(Activity);
             var subtotalAdditionalChargeLineLayoutParams = new LinearLayout.LayoutParams(ViewGroup.LayoutParams.MatchParent, labelTextSize) { LeftMargin = singlePadding, RightMargin = singlePadding, Gravity = GravityFlags.Bottom };
             subtotalAdditionalChargeLine.LayoutParameters = subtotalAdditionalChargeLineLayoutParams;
@@ -341,7 +341,7 @@ namespace cymeTia.Phone.Android.Fragments
 
             // The tap area is 33dp high, 1dp taller than the 32dp row, so the row and the line
             // under it both fit inside the frame.
-            labelTextSize = (int)Activity.ConvertDpToPixel(33);
+            labelTextSize = Activity.ConvertDpToPixel(33);
             var additionalChargeButtonLayout = new FrameLayout(Activity)
             {
                 LayoutParameters = new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, labelTextSize),
@@ -398,7 +398,7 @@ namespace cymeTia.Phone.Android.Fragments
             {
                 Orientation = global::Android.Widget.Orientation.Vertical
             };
-            var singlePadding = (int)Activity.ConvertDpToPixel(16);
+            var singlePadding = Activity.ConvertDpToPixel(16);
             OrderAdditionalChargeTextLayout.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent, LinearLayout.LayoutParams.WrapContent) { LeftMargin = singlePadding, RightMargin = singlePadding };
 
             CartFooterLayout.AddView(OrderAdditionalChargeTextLayout);
@@ -412,8 +412,8 @@ namespace cymeTia.Phone.Android.Fragments
         {
             CurrencyFormatConverter formatCurrency = new CurrencyFormatConverter();
 
-            var labelTextSize = (int)Activity.ConvertDpToPixel(32);
-            var singlePadding = (int)Activity.ConvertDpToPixel(16);
+            var labelTextSize = Activity.ConvertDpToPixel(32);
+            var singlePadding = Activity.ConvertDpToPixel(16);
 
             //top layout
             var topLayout = new LinearLayout(Activity)
@@ -431,8 +431,8 @@ namespace cymeTia.Phone.Android.Fragments
             additionalChargeRow.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent, labelTextSize);
 
             // additional charge separator
-            labelTextSize = (int)Activity.ConvertDpToPixel(1);
-            singlePadding = (int)Activity.ConvertDpToPixel(0);
+            labelTextSize = Activity.ConvertDpToPixel(1);
+            singlePadding = Activity.ConvertDpToPixel(0);
             var subtotalAdditionalChargeLine = new View(Activity);
             var subtotalAdditionalChargeLineLayoutParams = new LinearLayout.LayoutParams(ViewGroup.LayoutParams.MatchParent, labelTextSize) { LeftMargin = singlePadding, RightMargin = singlePadding, Gravity = GravityFlags.Bottom };
             subtotalAdditionalChargeLine.LayoutParameters = subtotalAdditionalChargeLineLayoutParams;
@@ -469,7 +469,7 @@ namespace cymeTia.Phone.Android.Fragments
 
             // The frame is exactly the row height. The 1dp separator above the row therefore takes
             // part of that height.
-            labelTextSize = (int)Activity.ConvertDpToPixel(32);
+            labelTextSize = Activity.ConvertDpToPixel(32);
             var additionalChargeButtonLayout = new FrameLayout(Activity)
             {
                 LayoutParameters = new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, labelTextSize),
@@ -519,7 +519,7 @@ namespace cymeTia.Phone.Android.Fragments
             {
                 Orientation = global::Android.Widget.Orientation.Vertical
             };
-            var singlePadding = (int)Activity.ConvertDpToPixel(16);
+            var singlePadding = Activity.ConvertDpToPixel(16);
             SubtotalAdditionalChargeTextLayout.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent, LinearLayout.LayoutParams.WrapContent) { LeftMargin = singlePadding, RightMargin = singlePadding };
 
             CartFooterLayout.AddView(SubtotalAdditionalChargeTextLayout);
@@ -534,8 +534,8 @@ namespace cymeTia.Phone.Android.Fragments
         {
             CurrencyFormatConverter formatCurrency = new CurrencyFormatConverter();
 
-            var labelTextSize = (int)Activity.ConvertDpToPixel(32f);
-            var singlePadding = (int)Activity.ConvertDpToPixel(16);
+            var labelTextSize = Activity.ConvertDpToPixel(32f);
+            var singlePadding = Activity.ConvertDpToPixel(16);
 
             //top layout
             var topLayout = new LinearLayout(Activity)
@@ -575,8 +575,8 @@ namespace cymeTia.Phone.Android.Fragments
             additionalChargeValueLabel.Text = (property != null) ? formatCurrency.Convert(property.Amount, false) : "0";
 
             // additional charge separator
-            labelTextSize = (int)Activity.ConvertDpToPixel(1);
-            singlePadding = (int)Activity.ConvertDpToPixel(0);
+            labelTextSize = Activity.ConvertDpToPixel(1);
+            singlePadding = Activity.ConvertDpToPixel(0);
             var subtotalAdditionalChargeLine = new View(Activity);
             var subtotalAdditionalChargeLineLayoutParams = new LinearLayout.LayoutParams(ViewGroup.LayoutParams.MatchParent, labelTextSize) { LeftMargin = singlePadding, RightMargin = singlePadding, Gravity = GravityFlags.Bottom };
             subtotalAdditionalChargeLine.LayoutParameters = subtotalAdditionalChargeLineLayoutParams;
@@ -588,7 +588,7 @@ namespace cymeTia.Phone.Android.Fragments
             topLayout.AddView(subtotalAdditionalChargeLine);
             topLayout.AddView(additionalChargeRow);
 
-            labelTextSize = (int)Activity.ConvertDpToPixel(32f);
+            labelTextSize = Activity.ConvertDpToPixel(32f);
             var additionalChargeButtonLayout = new FrameLayout(Activity)
             {
                 LayoutParameters = new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, labelTextSize),
@@ -638,7 +638,7 @@ namespace cymeTia.Phone.Android.Fragments
             {
                 Orientation = global::Android.Widget.Orientation.Vertical
             };            
-            var singlePadding = (int)Activity.ConvertDpToPixel(16);
+            var singlePadding = Activity.ConvertDpToPixel(16);
             TotalAdditionalChargeTextLayout.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent, LinearLayout.LayoutParams.WrapContent) { LeftMargin = singlePadding, RightMargin = singlePadding };
 
             CartFooterLayout.AddView(TotalAdditionalChargeTextLayout);
@@ -650,8 +650,8 @@ namespace cymeTia.Phone.Android.Fragments
         /// </summary>
         private void GenerateRoundingLayout()
         {
-            var labelTextSize = (int)Activity.ConvertDpToPixel(32);
-            var singlePadding = (int)Activity.ConvertDpToPixel(16);
+            var labelTextSize = Activity.ConvertDpToPixel(32);
+            var singlePadding = Activity.ConvertDpToPixel(16);
             RoundingTextLayout = new LinearLayout(Activity)
             {
                 Orientation = global::Android.Widget.Orientation.Vertical
@@ -683,8 +683,8 @@ namespace cymeTia.Phone.Android.Fragments
             RoundingValueLabel.Text = "0";
 
             //separator
-            var lineLabelTextSize = (int)Activity.ConvertDpToPixel(1);
-            singlePadding = (int)Activity.ConvertDpToPixel(0);
+            var lineLabelTextSize = Activity.ConvertDpToPixel(1);
+            singlePadding = Activity.ConvertDpToPixel(0);
             var subtotalRoundingLine = new View(Activity);
             var subtotalPromotionLineLayoutParams = new LinearLayout.LayoutParams(ViewGroup.LayoutParams.MatchParent, lineLabelTextSize) { LeftMargin = singlePadding, RightMargin = singlePadding, Gravity = GravityFlags.Bottom };
             subtotalRoundingLine.LayoutParameters = subtotalPromotionLineLayoutParams;
@@ -705,8 +705,8 @@ namespace cymeTia.Phone.Android.Fragments
         /// </summary>
         private void GeneratePromotionLayout()
         {
-            var labelTextSize = (int) Activity.ConvertDpToPixel(33);
-            var singlePadding= (int)Activity.ConvertDpToPixel(16);
+            var labelTextSize = Activity.ConvertDpToPixel(33);
+            var singlePadding= Activity.ConvertDpToPixel(16);
             PromotionFrameLayout = new FrameLayout(Activity)
             {
                 LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent, labelTextSize),
@@ -746,8 +746,8 @@ namespace cymeTia.Phone.Android.Fragments
             PromotionValueLabel.Text = "0";
 
             //separator
-            var lineLabelTextSize = (int)this.Context.ConvertDpToPixel(1);
-            singlePadding = (int)this.Context.ConvertDpToPixel(0);
+            var lineLabelTextSize = this.Context.ConvertDpToPixel(1);
+            singlePadding = this.Context.ConvertDpToPixel(0);
             var subtotalPromotionLine = new View(Activity);
             var subtotalPromotionLineLayoutParams = new LinearLayout.LayoutParams(ViewGroup.LayoutParams.MatchParent, lineLabelTextSize) { LeftMargin = singlePadding, RightMargin = singlePadding, Gravity = GravityFlags.Bottom };
             subtotalPromotionLine.LayoutParameters = subtotalPromotionLineLayoutParams;
@@ -790,8 +790,8 @@ namespace cymeTia.Phone.Android.Fragments
         /// </summary>
         private void GenerateSubtotalLayout()
         {
-            var labelTextSize = (int)Activity.ConvertDpToPixel(32);
-            var singlePadding = (int)Activity.ConvertDpToPixel(16);
+            var labelTextSize = Activity.ConvertDpToPixel(32);
+            var singlePadding = Activity.ConvertDpToPixel(16);
             SubtotalTextLayout = new LinearLayout(Activity)
             {
                 Orientation = global::Android.Widget.Orientation.Horizontal
@@ -827,8 +827,8 @@ namespace cymeTia.Phone.Android.Fragments
         /// </summary>
         private void GenerateSeparator()
         {
-            var labelTextSize = (int)Activity.ConvertDpToPixel(1f);
-            var singlePadding = (int)Activity.ConvertDpToPixel(16);
+            var labelTextSize = Activity.ConvertDpToPixel(1f);
+            var singlePadding = Activity.ConvertDpToPixel(16);
 
             // separator
             var separatorLine = new View(Activity);
@@ -845,8 +845,8 @@ namespace cymeTia.Phone.Android.Fragments
         /// </summary>
         private void GenerateDiscountLayout()
         {
-            var labelTextSize = (int)Activity.ConvertDpToPixel(32);
-            var singlePadding = (int)Activity.ConvertDpToPixel(16);
+            var labelTextSize = Activity.ConvertDpToPixel(32);
+            var singlePadding = Activity.ConvertDpToPixel(16);
             DiscountFrameLayout = new FrameLayout(Activity)
             {
                 LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent, labelTextSize),
@@ -915,8 +915,8 @@ namespace cymeTia.Phone.Android.Fragments
         /// </summary>
         private void GenerateTaxLayout()
         {
-            var labelTextSize = (int)Activity.ConvertDpToPixel(32);
-            var singlePadding = (int)Activity.ConvertDpToPixel(16);
+            var labelTextSize = Activity.ConvertDpToPixel(32);
+            var singlePadding = Activity.ConvertDpToPixel(16);
             TaxFrameLayout = new FrameLayout(Activity)
             {
                 LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent, labelTextSize),

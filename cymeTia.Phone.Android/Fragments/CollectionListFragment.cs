@@ -323,7 +323,7 @@ namespace cymeTia.Phone.Android.Fragments
                     // The switch is looked up by its property name "ApplyDiscount", which must
                     // stay in step with the form definition. If the name is missing,
                     // FirstOrDefault returns null and nothing is changed.
-                    var applyDiscount = this.Form.GetProperties().Where(o=>o.PropertyName == "ApplyDiscount").FirstOrDefault() as Intersoft.Crosslight.Forms.PropertyDefinition;
+                    var applyDiscount = this.Form.GetProperties().Where(o=>o.PropertyName == "ApplyDiscount").FirstOrDefault();
                     if(applyDiscount != null){
                         var su = applyDiscount.View as Intersoft.Crosslight.Android.v7.FormBuilders.SwitchWidget;
                         // The format needs both the resource string and the charge. If any part is
@@ -644,7 +644,7 @@ namespace cymeTia.Phone.Android.Fragments
                 if(this.Form != null){
                     // Looks up the field whose property name is "Input". If no such field exists,
                     // nothing is changed.
-                    var input = this.Form.GetProperties().FirstOrDefault(o=>o.PropertyName == "Input") as Intersoft.Crosslight.Forms.PropertyDefinition;
+                    var input = this.Form.GetProperties().FirstOrDefault(o=>o.PropertyName == "Input");
                     if(input != null){
 
                         // Only views derived from FormComponentBase have the TitleText that is set

@@ -65,7 +65,7 @@ namespace cymeTia.Phone.Android.Fragments
             if (e.PropertyName == "Close")
             {
                 // Assumes the fragment is still attached when the signal arrives.
-                Activity activity = (Activity)this.Activity;
+                Activity activity = this.Activity;
                 activity.Finish();
             }
         }

@@ -91,7 +91,7 @@ namespace cymeTia.Phone.Android.Fragments
             {
                 // Assumes the fragment is still attached; a detached fragment has no activity to
                 // finish.
-                Activity activity = (Activity)this.Activity;
+                Activity activity = this.Activity;
                 activity.Finish();
             }
         }

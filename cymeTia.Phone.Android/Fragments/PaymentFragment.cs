@@ -348,7 +348,7 @@ namespace cymeTia.Phone.Android.Fragments
 
             if (valueLabel != null)
             {
-                valueLabel.Text = curCurrencyConverter.Convert(property.Amount, false) as string;
+                valueLabel.Text = curCurrencyConverter.Convert(property.Amount, false);
             }
         }
 
@@ -378,21 +378,21 @@ namespace cymeTia.Phone.Android.Fragments
                 DiscountTextLabel.Text = this.ViewModel.OrderViewModel.DiscountText;
                 // Discount and promotion amounts go through DiscountAmountConverter. Every other
                 // amount uses the plain currency format.
-                DiscountValueLabel.Text = disAmountConverter.Convert(this.ViewModel.OrderViewModel.DiscountValue, false) as string;
+                DiscountValueLabel.Text = disAmountConverter.Convert(this.ViewModel.OrderViewModel.DiscountValue, false);
 
-                SubtotalValueLabel.Text = curCurrencyConverter.Convert(this.ViewModel.OrderViewModel.SubtotalPrice, false) as string;
-                TotalValueLabel.Text = curCurrencyConverter.Convert(this.ViewModel.OrderViewModel.TotalPrice, false) as string;
+                SubtotalValueLabel.Text = curCurrencyConverter.Convert(this.ViewModel.OrderViewModel.SubtotalPrice, false);
+                TotalValueLabel.Text = curCurrencyConverter.Convert(this.ViewModel.OrderViewModel.TotalPrice, false);
 
                 TaxTextLabel.Text = this.ViewModel.OrderViewModel.TaxText;
 
-                TaxValueLabel.Text = curCurrencyConverter.Convert(this.ViewModel.OrderViewModel.TaxValue, false) as string;
+                TaxValueLabel.Text = curCurrencyConverter.Convert(this.ViewModel.OrderViewModel.TaxValue, false);
 
                 PromotionTextLayout.Visibility = OrderViewModel.PromotionLabelVisible ? ViewStates.Visible : ViewStates.Gone;
                 PromotionTextLabel.Text = this.ViewModel.OrderViewModel.PromotionText;
-                PromotionValueLabel.Text = disAmountConverter.Convert(this.ViewModel.OrderViewModel.PromotionPrice, false) as string;
+                PromotionValueLabel.Text = disAmountConverter.Convert(this.ViewModel.OrderViewModel.PromotionPrice, false);
 
                 RoundingTextLayout.Visibility = OrderViewModel.RoundingVisible ? ViewStates.Visible : ViewStates.Gone;
-                RoundingValueLabel.Text = curCurrencyConverter.Convert(this.ViewModel.OrderViewModel.RoundingValue, false) as string;
+                RoundingValueLabel.Text = curCurrencyConverter.Convert(this.ViewModel.OrderViewModel.RoundingValue, false);
 
                 OrderAdditionalChargeTextLayout.Visibility = OrderViewModel.OrderAdditionalChargeLayoutVisible ? ViewStates.Visible : ViewStates.Gone;
 
@@ -530,7 +530,7 @@ namespace cymeTia.Phone.Android.Fragments
                     titleLabel.Text = this.ViewModel.Resources.GetString("AdditionalChargeText");
                 }
             }
-            valueLabel.Text = (property != null) ? curCurrencyConverter.Convert(property.Amount, false) as String : "0";
+            valueLabel.Text = (property != null) ? curCurrencyConverter.Convert(property.Amount, false) : "0";
 
 
 
@@ -639,7 +639,7 @@ namespace cymeTia.Phone.Android.Fragments
                     titleLabel.Text = this.ViewModel.Resources.GetString("AdditionalChargeText");
                 }
             }
-            valueLabel.Text = (property != null) ? curCurrencyConverter.Convert(property.Amount, false) as String : "0";
+            valueLabel.Text = (property != null) ? curCurrencyConverter.Convert(property.Amount, false) : "0";
 
 
 
@@ -742,7 +742,7 @@ namespace cymeTia.Phone.Android.Fragments
                     titleLabel.Text = this.ViewModel.Resources.GetString("AdditionalChargeText");
                 }
             }
-            valueLabel.Text = (property != null) ? curCurrencyConverter.Convert(property.Amount, false) as String : "0";
+            valueLabel.Text = (property != null) ? curCurrencyConverter.Convert(property.Amount, false) : "0";
 
 
 

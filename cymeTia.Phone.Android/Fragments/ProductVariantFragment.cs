@@ -101,7 +101,7 @@ namespace cymeTia.Phone.Android.Fragments
             // Does nothing until the recycler view exists and the items are loaded.
             if (this.RecyclerView != null && this.ViewModel.Items != null)
             {
-                var variantItems = this.ViewModel.Items as IList;
+                var variantItems = this.ViewModel.Items;
                 var groupItems = this.ViewModel.GroupItems as IList;
 
                 // The last position counts both lists: with 5 variants and 2 group items it

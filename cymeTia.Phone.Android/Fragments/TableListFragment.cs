@@ -79,7 +79,7 @@ namespace cymeTia.Phone.Android.Fragments
             // handled.
             if (e.PropertyName == "Close")
             {
-                ((Activity)this.Activity).Finish();
+                this.Activity.Finish();
             }
         }
     }

@@ -76,7 +76,7 @@ namespace norroRen.Phone.Android.Infrastructure
 				{
 					Dictionary<string, object> data = new Dictionary<string, object>()
 					{
-						{ "Exception", ((Exception)exc).ToString() },
+						{ "Exception", exc.ToString() },
 						{ "Message", exc.Message },
 						{ "StackTrace", exc.StackTrace }
 					};
