@@ -152,9 +152,7 @@ namespace Intersoft.Crosslight.Services.Social.Android
             if (accessToken != null)
                 parameters = new Dictionary<string, string>(parameters ?? new Dictionary<string, string>()) { { "access_token", accessToken } };
 
-            var request = new NativeRequest(uri, method, account, parameters);
-
-            return request;
+            return new NativeRequest(uri, method, account, parameters);
         }
 
         /// <summary>
