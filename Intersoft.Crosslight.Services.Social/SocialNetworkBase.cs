@@ -390,8 +390,7 @@ namespace Intersoft.Crosslight.Services.Social
                         }
                         try
                         {
-                            var retVal = await EnsureAuthorizedRequest<T>(func, options, token);
-                            return retVal;
+                            return await EnsureAuthorizedRequest<T>(func, options, token);
                         }
                         finally
                         {
