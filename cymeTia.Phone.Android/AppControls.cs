@@ -339,14 +339,14 @@ namespace cymeTia.Phone.Android
                     if (layout.Height > 0)
                     {
                         // Any positive height requested in the layout attribute becomes
-                        // wrap_content (-2), not the given value.
-                        view.LayoutParameters.Height = -2;
+                        // wrap_content, not the given value.
+                        view.LayoutParameters.Height = ViewGroup.LayoutParams.WrapContent;
                     }
                     // Determines the width of the control.
                     if (layout.Width > 0)
                     {
-                        // Any positive width becomes match_parent (-1).
-                        view.LayoutParameters.Width = -1;
+                        // Any positive width becomes match_parent.
+                        view.LayoutParameters.Width = ViewGroup.LayoutParams.MatchParent;
                     }
                 }
 
