@@ -103,12 +103,12 @@ namespace Intersoft.Crosslight.Services.Payment.Android
             }
 
             // With no listener there is nothing to complete later, so the result is read at once
-            // from State, where 3 counts as connected.
+            // from State.
             if (this.Listener == null || this.Listener.ConnectionTaskSource == null)
             {
                 var tcs = new TaskCompletionSource<bool>();
                 
-                if (this.State == 3)
+                if (this.State == SerialInterfaceListener.StateConnected)
                 {
                     tcs.TrySetResult(true);
                 }
