@@ -67,11 +67,11 @@ namespace Intersoft.Crosslight.Services.Social.Auth
                 // Any status other than 401 or 403, including a failure with no HTTP response, is
                 // reported as Other.
                 SocialExceptionKind kind = SocialExceptionKind.Other;
-                if ((int)response.StatusCode == 401)
+                if (response.StatusCode == System.Net.HttpStatusCode.Unauthorized)
                 {
                     kind = SocialExceptionKind.Unauthorized;
                 }
-                else if (kind == SocialExceptionKind.Other && (int)response.StatusCode == 403)
+                else if (kind == SocialExceptionKind.Other && response.StatusCode == System.Net.HttpStatusCode.Forbidden)
                 {
                     kind = SocialExceptionKind.Forbidden;
                 }
