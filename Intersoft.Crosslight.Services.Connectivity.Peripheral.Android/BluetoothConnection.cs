@@ -58,7 +58,7 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
 
             // Default service UUID used when the RFCOMM socket is created. A different value set
             // after construction only affects connect threads created later.
-            this.Uuid = UUID.FromString("00001101-0000-1000-8000-00805f9b34fb");
+            this.Uuid = UUID.FromString(BluetoothServiceUuid.SPP);
         }
 
         #endregion
