@@ -280,7 +280,10 @@ namespace Intersoft.AppFramework.Services
 		async Task<ISynchronizationResult> ExecuteSynchronizeDataCoreAsync(SynchronizationChannel synchronizationChannel, SynchronizeAction action, SynchronizationUserInfo synchronizationInfo, ChannelSyncInfo channelSyncInfo, IEnumerable<IEntity> pendingChanges, SynchronizationInfo syncInfo, List<Exception> exceptions,
 																		    List<ISynchronizationResult> pagedSynchronizationResults, bool finalizeUnsyncNewDeletedItems)
         {
-			ISynchronizationResult synchronizationResult = await ExecuteSynchronizePagedDataAsync(synchronizationChannel, action, synchronizationInfo, channelSyncInfo, synchronizationChannel.GetTypeSyncInfo(), syncInfo, exceptions, pagedSynchronizationResults, finalizeUnsyncNewDeletedItems);
+			ISynchronizationResult synchronizationResult = await SynchronizationRepository.SynchronizeData(pendingChanges, syncInfo);
+
+			if (synchronizationResult != null)
+				pagedSynchronizationResults.Add(synchronizationResult);
             
             return synchronizationResult;
         }
