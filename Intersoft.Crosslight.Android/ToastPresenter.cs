@@ -334,14 +334,17 @@ namespace Intersoft.Crosslight.Android {
                                 if (titleLabel != null && settings.MaxTitleLines > 0)
                                     titleLabel.SetMaxLines(settings.MaxTitleLines);
 
-                                // The overlay view is created once per presenter and added to the
-                                // Activity's content only the first time; later calls reuse it and
-                                // only restyle and re-animate it. If the owner later becomes a
-                                // different Activity, the flag stops the view from being added
-                                // there.
+                                // The overlay view is created once per Activity and added to its
+                                // content only the first time; later calls there reuse it and only
+                                // restyle and re-animate it. When the owner becomes a different
+                                // Activity, the old view is hidden, a new view is made and added
+                                // there, and the old Activity is no longer held.
                                 if (settings.OverlayEnabled) {
-                                    if (this.overlayLayout == null) {
+                                    if (this.overlayLayout == null || this.overlayLayout.Context != this.context) {
+                                        if (this.overlayLayout != null)
+                                            this.overlayLayout.Visibility = ViewStates.Gone;
                                         this.overlayLayout = new LinearLayout(this.context);
+                                        this.isOverlayAdded = false;
                                     }
 
                                     LinearLayout.LayoutParams overlayLayoutSettings = new LinearLayout.LayoutParams(

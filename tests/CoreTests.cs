@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using Android.App;
 using Android.Content;
+using Android.Views;
 using Android.Widget;
 using cyleTec;
 using cyleTec.DomainModels;
@@ -175,6 +176,31 @@ namespace cymeTia.Tests
             aggregator.Publish<FatalEvent, Exception>(new InvalidOperationException("second"));
 
             Assert.Equal(new[] { first }, received);
+        }
+
+        // A toast with an overlay, shown over one screen and then, its owner set anew, over another:
+        // the overlay covers the second screen too.
+        [Fact]
+        public void AToastsOverlayCoversEachScreenItsOwnerBecomes()
+        {
+            var first = (Activity)Device.SignInScreen();
+            Device.Run(() => Application.Context.StartActivity(new Intent(Application.Context, typeof(HomeActivity)).AddFlags(ActivityFlags.NewTask)));
+            var second = Device.Run(() => ActivityThread.TopActivity);
+            var presenter = new Intersoft.Crosslight.Android.ToastPresenter();
+            try
+            {
+                presenter.SetOwner(first);
+                Device.Run(() => presenter.Show("Saved", null, null, new ToastSettings { OverlayEnabled = true }));
+                var shown = Device.Run(() => ((ViewGroup)second.Window.DecorView).ChildCount);
+                presenter.SetOwner(second);
+                Device.Run(() => presenter.Show("Saved", null, null, new ToastSettings { OverlayEnabled = true }));
+
+                Assert.Equal(shown + 1, Device.Run(() => ((ViewGroup)second.Window.DecorView).ChildCount));
+            }
+            finally
+            {
+                Device.Run(() => second.Finish());
+            }
         }
     }
 }
