@@ -235,7 +235,7 @@ namespace Intersoft.Crosslight.Android
 			var urlConnection = (HttpURLConnection) url.OpenConnection ();
 
 			urlConnection.RequestMethod = "GET";
-			urlConnection.DoOutput = true;
+			urlConnection.DoOutput = false;
 			urlConnection.DoInput = true;
 			urlConnection.Connect ();
 
