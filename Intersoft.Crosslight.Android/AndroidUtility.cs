@@ -312,11 +312,18 @@ namespace Intersoft.Crosslight.Android
 			var intent = context.PackageManager.GetLaunchIntentForPackage (context.PackageName);
 			var resolveInfo = context.PackageManager.ResolveActivity (intent, PackageInfoFlags.MatchDefaultOnly);
 
-			// The cast throws when the launcher icon is not a bitmap drawable, for example an
-			// adaptive or vector icon.
-			BitmapDrawable drawable = (BitmapDrawable) resolveInfo.LoadIcon (context.PackageManager);
+			// A launcher icon that is not a bitmap drawable, for example an adaptive or vector
+			// icon, is drawn into a new bitmap of its own size.
+			Drawable icon = resolveInfo.LoadIcon (context.PackageManager);
+			if (icon is BitmapDrawable drawable)
+				return drawable.Bitmap;
 
-			return drawable.Bitmap;
+			var bitmap = Bitmap.CreateBitmap (icon.IntrinsicWidth, icon.IntrinsicHeight, Bitmap.Config.Argb8888);
+			var canvas = new Canvas (bitmap);
+			icon.SetBounds (0, 0, canvas.Width, canvas.Height);
+			icon.Draw (canvas);
+
+			return bitmap;
 		}
 
 		/// <summary>
