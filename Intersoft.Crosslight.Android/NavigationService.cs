@@ -456,9 +456,9 @@ namespace Intersoft.Crosslight.Android
 			{
 				isMasterDetailNavigation = navigationTarget.Parameter.NavigationTargetKind == NavigationTargetKind.Detail;
 			}
-			// Non-fragment navigation resolves a Fragment-based view first; if none is registered
-			// it falls back to an Activity view and switches to fragment navigation, marking the
-			// parameter with the fragment flag.
+			// The type given to FindViewContextType is the one passed over: non-fragment navigation
+			// resolves an Activity view first; if none is registered it falls back to a Fragment
+			// view and switches to fragment navigation, marking the parameter with the fragment flag.
 			if (!isFragmentNavigation)
 			{
 				viewContextType = ApplicationManager.FindViewContextType(navigationTarget, typeof(global::Android.Support.V4.App.Fragment), false);
