@@ -472,7 +472,7 @@ namespace Intersoft.Crosslight.Android
             {
 #pragma warning disable 612
                 // Without a binding description, the item's ToString() is shown in the display
-                // text view, which is found in the same order as above.
+                // text view (none for a null item), which is found in the same order as above.
                 if (holder.DisplayTextView == null)
                 {
                     var viewName = "Item";
@@ -506,7 +506,7 @@ namespace Intersoft.Crosslight.Android
                 }
                 else if (holder.DisplayTextView != null)
                 {
-                    holder.DisplayTextView.Text = item.ToString();
+                    holder.DisplayTextView.Text = item != null ? item.ToString() : null;
                 }
 #pragma warning restore 612
             }

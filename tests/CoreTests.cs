@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using Android.App;
 using Android.Content;
+using Android.Support.V4.View;
 using Android.Widget;
 using cyleTec;
 using cyleTec.DomainModels;
@@ -11,6 +12,8 @@ using cyleTec.Infrastructure;
 using cyleTec.ViewModels;
 using cymeTia.Phone.Android.Activities;
 using Intersoft.Crosslight;
+using Intersoft.Crosslight.Android;
+using Intersoft.Crosslight.ViewModels;
 using Intersoft.AppFramework;
 using Intersoft.AppFramework.Identity;
 using Xunit;
@@ -159,6 +162,32 @@ namespace cymeTia.Tests
                 Assert.Same(Container.Current.Resolve<AppViewModel>(), Container.Current.Resolve<AppViewModel>());
                 Assert.IsAssignableFrom<UserRepository>(Container.Current.Resolve<IUserRepository>());
             });
+        }
+
+        sealed class Slides<T> : ListViewModelBase<T> where T : class { public void Changed(T item) => RaiseDataChanged(item); }
+
+        [Fact]
+        public void ASliderPageWhoseItemWasRemovedOutlivesAChange()
+        {
+            int pages = -1;
+            Device.Run(() =>
+            {
+                var items = new List<string> { "one", "two" };
+                var vm = new Slides<string> { Items = items };
+                var pager = new ViewPager(Application.Context);
+                pager.Adapter = new ViewSliderAdapter(Application.Context, new AdapterOptions
+                {
+                    ItemLayoutId = Intersoft.Crosslight.Android.Resource.Layout.spinnerlayout,
+                    ListViewModel = vm,
+                    DefaultItems = items
+                });
+                pager.CurrentItem = 1;
+
+                items.RemoveAt(1);
+                vm.Changed("one");
+                pages = pager.ChildCount;
+            });
+            Assert.Equal(1, pages);
         }
 
         [Fact]
