@@ -64,8 +64,7 @@ namespace Intersoft.Crosslight.Android
         }
 
         /// <summary>
-        /// The inner adapter receives the folded position, but its GetItemPosition reports the Tag
-        /// that it stored, which is also the folded position and not the pager's large one.
+        /// The inner adapter receives the folded position, not the pager's large one.
         /// </summary>
         public override void DestroyItem(ViewGroup container, int position, Object @object)
         {
@@ -200,7 +199,7 @@ namespace Intersoft.Crosslight.Android
                 return base.GetItemPosition(@object);
             }
 
-            // the inner adapter reports a folded index, so let the pager recreate the page at its own position
+            // a folded index from the inner adapter is not the pager's, so let the pager recreate the page at its own position
             int position = ViewPagerAdapter.GetItemPosition(@object);
             return position >= 0 ? PositionNone : position;
         }

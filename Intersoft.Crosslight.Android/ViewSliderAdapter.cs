@@ -171,10 +171,9 @@ namespace Intersoft.Crosslight.Android
 
         public override int GetItemPosition(Object @object)
         {
-            var view = @object as View;
-            // The pager page key is the position stored in the view's Tag by GetView, so a view
-            // whose Tag is not a boxed int throws here.
-            return (int)view.Tag;
+            // The pager asks only after NotifyDataSetChanged, when the items were replaced, so no
+            // page keeps its place and each is built again from the new items.
+            return PositionNone;
         }
 
         public override bool IsViewFromObject(View view, Object @object)
@@ -659,7 +658,7 @@ namespace Intersoft.Crosslight.Android
                 // Rebinds only the pages that are currently alive. Items is read from the view
                 // model here rather than from this.Items, and a position past the end rebinds with
                 // a null item.
-                var position = GetItemPosition(view);
+                var position = (int)view.Tag;
                 var item = ListViewModel.Items.OfType<object>().Skip(position).FirstOrDefault();
 
                 ApplyBinding(view, position, item);

@@ -164,7 +164,30 @@ namespace cymeTia.Tests
             });
         }
 
+        sealed class Slide { public string Title { get; set; } }
+
         sealed class Slides<T> : ListViewModelBase<T> where T : class { public void Changed(T item) => RaiseDataChanged(item); }
+
+        [Fact]
+        public void ASliderShowsTheItemsThatReplaceItsItems()
+        {
+            string shown = null;
+            Device.Run(() =>
+            {
+                var vm = new Slides<Slide> { Items = new List<Slide> { new Slide { Title = "one" } } };
+                var pager = new ViewPager(Application.Context);
+                pager.Adapter = new ViewSliderAdapter(Application.Context, new AdapterOptions
+                {
+                    ItemLayoutId = Intersoft.Crosslight.Android.Resource.Layout.spinnerlayout,
+                    ListViewModel = vm,
+                    ItemBindingDescription = new ItemBindingDescription { ItemsMemberPath = "Items", DisplayMemberPath = "Title" }
+                });
+
+                vm.Items = new List<Slide> { new Slide { Title = "two" } };
+                shown = ((TextView)pager.GetChildAt(0)).Text;
+            });
+            Assert.Equal("two", shown);
+        }
 
         [Fact]
         public void ASliderPageWhoseItemWasRemovedOutlivesAChange()
