@@ -213,6 +213,22 @@ namespace cymeTia.Tests
             Assert.Equal(1, pages);
         }
 
+        sealed class Pick { public int Index { get; set; } }
+
+        [Fact]
+        public void AGridChecksTheRowOfItsBoundSelectedIndex()
+        {
+            int checkedRow = -1;
+            Device.Run(() =>
+            {
+                var grid = new GridView(Application.Context) { ChoiceMode = ChoiceMode.Single };
+                grid.Adapter = new ArrayAdapter<string>(Application.Context, Intersoft.Crosslight.Android.Resource.Layout.spinnerlayout, new[] { "one", "two" });
+                BindingManager.Register(null, new BindingContext(grid, BindableProperties.SelectedIndexProperty, new BindingDescription("Index", new Pick { Index = 0 })));
+                checkedRow = grid.CheckedItemPosition;
+            });
+            Assert.Equal(0, checkedRow);
+        }
+
         [Fact]
         public void EventAggregatorDeliversToSubscribersUntilTheyLeave()
         {

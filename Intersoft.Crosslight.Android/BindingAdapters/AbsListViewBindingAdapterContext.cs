@@ -70,9 +70,10 @@ namespace Intersoft.Crosslight.Android.BindingAdapters {
                 if (property == BindableProperties.SelectedIndexProperty) {
                     if (value is int) {
                         int position = (int)value;
-                        // The bound index is shifted by one before it is checked, so an index of 0
-                        // checks row 1. A value that is not an int is ignored.
-                        absListView.SetItemChecked(position + 1, true);
+                        // The bound index is shifted by one past the header row before it is checked,
+                        // as OnItemClick reads it; grid views and the framework's own list check the
+                        // raw index. A value that is not an int is ignored.
+                        absListView.SetItemChecked(absListView is GridView || absListView is Controls.ListView ? position : position + 1, true);
                     }
 
                     // Returning false after handling the property lets the base adapter see it as
