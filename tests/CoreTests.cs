@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using Android.App;
 using Android.Content;
+using Android.Support.V4.View;
 using Android.Views;
 using Android.Widget;
 using cyleTec;
@@ -12,6 +13,8 @@ using cyleTec.Infrastructure;
 using cyleTec.ViewModels;
 using cymeTia.Phone.Android.Activities;
 using Intersoft.Crosslight;
+using Intersoft.Crosslight.Android;
+using Intersoft.Crosslight.ViewModels;
 using Intersoft.AppFramework;
 using Intersoft.AppFramework.Identity;
 using Xunit;
@@ -160,6 +163,71 @@ namespace cymeTia.Tests
                 Assert.Same(Container.Current.Resolve<AppViewModel>(), Container.Current.Resolve<AppViewModel>());
                 Assert.IsAssignableFrom<UserRepository>(Container.Current.Resolve<IUserRepository>());
             });
+        }
+
+        sealed class Slide { public string Title { get; set; } }
+
+        sealed class Slides<T> : ListViewModelBase<T> where T : class { public void Changed(T item) => RaiseDataChanged(item); }
+
+        [Fact]
+        public void ASliderShowsTheItemsThatReplaceItsItems()
+        {
+            string shown = null;
+            Device.Run(() =>
+            {
+                var vm = new Slides<Slide> { Items = new List<Slide> { new Slide { Title = "one" } } };
+                var pager = new ViewPager(Application.Context);
+                pager.Adapter = new ViewSliderAdapter(Application.Context, new AdapterOptions
+                {
+                    ItemLayoutId = Intersoft.Crosslight.Android.Resource.Layout.spinnerlayout,
+                    ListViewModel = vm,
+                    ItemBindingDescription = new ItemBindingDescription { ItemsMemberPath = "Items", DisplayMemberPath = "Title" }
+                });
+
+                vm.Items = new List<Slide> { new Slide { Title = "two" } };
+                shown = ((TextView)pager.GetChildAt(0)).Text;
+            });
+            Assert.Equal("two", shown);
+        }
+
+        [Fact]
+        public void ASliderPageWhoseItemWasRemovedOutlivesAChange()
+        {
+            int pages = -1;
+            Device.Run(() =>
+            {
+                var items = new List<string> { "one", "two" };
+                var vm = new Slides<string> { Items = items };
+                var pager = new ViewPager(Application.Context);
+                pager.Adapter = new ViewSliderAdapter(Application.Context, new AdapterOptions
+                {
+                    ItemLayoutId = Intersoft.Crosslight.Android.Resource.Layout.spinnerlayout,
+                    ListViewModel = vm,
+                    DefaultItems = items
+                });
+                pager.CurrentItem = 1;
+
+                items.RemoveAt(1);
+                vm.Changed("one");
+                pages = pager.ChildCount;
+            });
+            Assert.Equal(1, pages);
+        }
+
+        sealed class Pick { public int Index { get; set; } }
+
+        [Fact]
+        public void AGridChecksTheRowOfItsBoundSelectedIndex()
+        {
+            int checkedRow = -1;
+            Device.Run(() =>
+            {
+                var grid = new GridView(Application.Context) { ChoiceMode = ChoiceMode.Single };
+                grid.Adapter = new ArrayAdapter<string>(Application.Context, Intersoft.Crosslight.Android.Resource.Layout.spinnerlayout, new[] { "one", "two" });
+                BindingManager.Register(null, new BindingContext(grid, BindableProperties.SelectedIndexProperty, new BindingDescription("Index", new Pick { Index = 0 })));
+                checkedRow = grid.CheckedItemPosition;
+            });
+            Assert.Equal(0, checkedRow);
         }
 
         [Fact]
