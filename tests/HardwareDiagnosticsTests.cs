@@ -192,5 +192,26 @@ namespace cymeTia.Tests
             Assert.Contains("intent: android.intent.action.SEND type=message/rfc822", mailed);
             Assert.Contains("SUBJECT: Logs", mailed);
         }
+
+        // The mail service is one for the app: a mail without attachments after one with an attachment carries none.
+        [Fact]
+        public void AMailAfterOneWithAnAttachmentCarriesNone()
+        {
+            var sent = Device.Run(() =>
+            {
+                var mail = Intersoft.Crosslight.ServiceProvider.GetService<Intersoft.Crosslight.Mobile.IMailService>();
+                mail.SetOwner(Android.App.Application.Context);
+                Android.App.ActivityThread.TakeStartedElsewhere();
+                var first = new Intersoft.Crosslight.Mobile.MailMessage { Subject = "Logs", Body = "Logs" };
+                first.Attachments.Add(new Intersoft.Crosslight.Mobile.MailAttachment { FileName = "logs.txt", Data = new byte[] { 65 } });
+                mail.ComposeMail(first, null);
+                mail.ComposeMail(new Intersoft.Crosslight.Mobile.MailMessage { Subject = "Pending changes", Body = "Orders" }, null);
+                return Android.App.ActivityThread.TakeStartedElsewhere();
+            });
+
+            Assert.Equal(2, sent.Count);
+            Assert.Contains("android.intent.extra.STREAM", sent[0]);
+            Assert.DoesNotContain("android.intent.extra.STREAM", sent[1]);
+        }
     }
 }

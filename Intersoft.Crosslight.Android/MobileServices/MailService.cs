@@ -81,6 +81,8 @@ namespace Intersoft.Crosslight.Android.MobileServices
 
 						this.intent.PutExtra(global::Android.Content.Intent.ExtraStream, global::Android.Net.Uri.FromFile(f));
 					}
+					else
+						this.intent.RemoveExtra(global::Android.Content.Intent.ExtraStream);
 				}
 
 				var modalActivity = context as ISupportModalActivity;
