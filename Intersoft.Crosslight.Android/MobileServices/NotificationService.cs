@@ -126,9 +126,14 @@ namespace Intersoft.Crosslight.Android.MobileServices
 				if (alarmIntent == null)
 					Initialize();
 
-				// This stops the whole alarm service, so other pending notifications are stopped
-				// too, not only this identifier.
-				context.StopService(alarmIntent);
+				// Only the alarm scheduled under this identifier's request code is cancelled; the
+				// other pending notifications keep theirs.
+				var resultIntent = new Intent("Intersoft.Crosslight.Android.AlarmResult");
+
+				if (AndroidUtility.IsIceCreamSandwichOrHigher())
+					resultIntent.SetPackage(context.PackageName);
+
+				alarmManager.Cancel(PendingIntent.GetBroadcast(context, AndroidUtility.GuidToInt(notificationIdentifier), resultIntent, PendingIntentFlags.UpdateCurrent));
 			}
 		}
 
@@ -167,6 +172,7 @@ namespace Intersoft.Crosslight.Android.MobileServices
 			// The shared intent is reused, so each schedule overwrites the extras from the
 			// previous one before starting the service.
 			alarmIntent.PutExtra("NotificationData", notificationData);
+			alarmIntent.PutExtra(Constants.NotificationRequestCode, AndroidUtility.GuidToInt(notification.Identifier));
 
 			var startActivityType = GetStartActivityUserType();
 			var launchIntent = startActivityType != null
