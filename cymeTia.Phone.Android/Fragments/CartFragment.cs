@@ -1003,6 +1003,12 @@ namespace cymeTia.Phone.Android.Fragments
                 // sits at its own position: order charges first, subtotal charges after discount,
                 // and final charges after tax, before rounding.
                 CartFooterLayout.RemoveAllViews();
+                // The old rows go with their containers, so RefreshBinding adds them anew.
+                IndividualOrderAdditionalLayoutDictionary.Clear();
+                IndividualSubtotalAdditionalLayoutDictionary.Clear();
+                IndividualTotalAdditionalLayoutDictionary.Clear();
+                if (AdditionalChargeButtonDictionary != null)
+                    AdditionalChargeButtonDictionary.Clear();
                 // This call and the other container calls below create new container layouts on
                 // every rebuild. The individual rows inside them are added later, by
                 // RefreshBinding.
