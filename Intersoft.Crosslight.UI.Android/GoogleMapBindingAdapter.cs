@@ -140,8 +140,8 @@ internal class GoogleMapBindingAdapter : ViewBindingAdapterContext
         if (MapUIProperties.GetHasPendingCameraInitialization(mapView))
         {
             object cameraSettings = mapView.GetPropertyValue(MapProperties.CameraSettingsProperty);
-            OnCameraSettingsChanged(mapView, cameraSettings);
             MapUIProperties.SetHasPendingCameraInitialization(mapView, false);
+            OnCameraSettingsChanged(mapView, cameraSettings);
         }
     }
 
