@@ -263,8 +263,7 @@ namespace Intersoft.Crosslight.UI.DataVisualization
                 if (_Position != value)
                 {
                     _Position = value;
-                    // Notified as "TitlePosition", so listeners must watch that name.
-                    OnPropertyChanged("TitlePosition");
+                    OnPropertyChanged("Position");
                 }
             }
         }

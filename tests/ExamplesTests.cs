@@ -14,6 +14,19 @@ namespace cymeTia.Tests
             Assert.Contains("points: (90,162)  (150,90)  (210,138)  (270,30)  (330,102)", output);
         }
 
+        // A legend moved to the right tells those watching its Position (a binding, the chart's layout).
+        [Fact]
+        public void ALegendsNewPositionIsNotifiedAsPosition()
+        {
+            var legend = new Intersoft.Crosslight.UI.DataVisualization.Legend();
+            string changed = null;
+            legend.PropertyChanged += (sender, e) => changed = e.PropertyName;
+
+            legend.Position = Intersoft.Crosslight.UI.DataVisualization.Positions.Right;
+
+            Assert.Equal("Position", changed);
+        }
+
         [Fact]
         public void CalendarShowsOnlyTheEventsOfItsMonth()
         {
