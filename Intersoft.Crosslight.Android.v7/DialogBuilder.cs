@@ -10,13 +10,14 @@ namespace Intersoft.Crosslight.Android.v7
         #region IDialogBuilder implementation
 
         /// <summary>
-        /// A null context falls back to the application context. Each section is added only when
-        /// its text or settings are present, so empty strings produce no title, message or button.
+        /// A null context falls back to the active activity, whose window a dialog needs. Each
+        /// section is added only when its text or settings are present, so empty strings produce
+        /// no title, message or button.
         /// </summary>
         public Dialog CreateAlertDialog(Context context, AlertDialogSettings settings)
         {
             if (context == null)
-                context = Application.Context;
+                context = AndroidUtility.GetActiveActivity();
 
             AlertDialog.Builder builder = new AlertDialog.Builder(context);
             // adjust for Material design style Dialog title, create alert dialog with no title,

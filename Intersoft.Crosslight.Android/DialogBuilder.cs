@@ -7,12 +7,12 @@ namespace Intersoft.Crosslight.Android
     {
 		/// <summary>
 		/// Builds an AlertDialog from whichever settings subtype is given; a null context falls
-		/// back to the application context.
+		/// back to the active activity, as a dialog needs an activity's window.
 		/// </summary>
 		public Dialog CreateAlertDialog (Context context, AlertDialogSettings settings)
         {
 			if (context == null)
-				context = Application.Context;
+				context = AndroidUtility.GetActiveActivity ();
 
 			var builder = new AlertDialog.Builder (context);
 
