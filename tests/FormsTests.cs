@@ -1,6 +1,7 @@
 using System.Linq;
 using cyleTec.ViewModels;
 using Intersoft.Crosslight;
+using Intersoft.Crosslight.Android;
 using Intersoft.Crosslight.Forms;
 using Xunit;
 
@@ -25,6 +26,24 @@ namespace cymeTia.Tests
                 Assert.NotNull(builders.GetViewBuilder(form));
                 Assert.NotNull(builders.GetViewBuilder(reason));
             });
+        }
+
+        // A section with its fields after its images gets the container with an image slot and a controls slot.
+        [Fact]
+        public void ASectionWithItsFieldsAfterItsImagesHasItsImageAndControlsSlots()
+        {
+            var section = new SectionDefinition(new FormDefinition(), typeof(VoidViewModel),
+                new System.Attribute[] { new SectionAttribute { Style = SectionLayoutStyle.ImageWithFieldsLast } });
+
+            Device.SignInScreen();
+            var slots = Device.Run(() =>
+            {
+                var view = new Intersoft.Crosslight.Android.v7.FormBuilders.SectionContainerView(Android.App.ActivityThread.TopActivity, section);
+                return view.ContainerLayout.GetElement<Android.Views.ViewGroup>("ImagePlaceholder") != null
+                    && view.ContainerLayout.GetElement<Android.Views.ViewGroup>("ControlsPlaceholder") != null;
+            });
+
+            Assert.True(slots);
         }
     }
 }
