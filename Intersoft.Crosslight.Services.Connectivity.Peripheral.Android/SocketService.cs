@@ -62,7 +62,8 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
                     throw;
                 }
 
-                var responseString = await deviceAdapter.Send(device, requestString);
+                // The adapter gives null, not a task, while the device is not connected.
+                var responseString = await (deviceAdapter.Send(device, requestString) ?? Task.FromResult<string>(null));
 
                 if (!String.IsNullOrEmpty(responseString))
                 {

@@ -86,5 +86,21 @@ namespace cymeTia.Tests
                 socket.StopAsync(free).Wait();
             }
         }
+
+        // 013's socket service with its own TCP adapter, sending to a device it has not connected
+        [Fact]
+        public void SocketServiceSendToADeviceNotConnectedCompletesWithoutAnAnswer()
+        {
+            Device.EnsureStarted();
+            var send = new TcpSocketService().SendAsync(new PeripheralDevice("POS", "127.0.0.1", null, 8080), "ping");
+
+            Assert.True(send.Wait(TimeSpan.FromSeconds(10)));
+            Assert.Null(send.Result);
+        }
+
+        class TcpSocketService : Intersoft.Crosslight.Services.Connectivity.Peripheral.Android.SocketService
+        {
+            protected override IPeripheralAdapter ResolveAdapter(PeripheralDevice device) => new Intersoft.Crosslight.Services.Connectivity.Peripheral.Android.SocketAdapter();
+        }
     }
 }
