@@ -34,20 +34,16 @@ namespace Intersoft.Crosslight.Services.Auth
                 throw new NotImplementedException();
 
             var header = authenticationContext.Request.GetParameter("Authorization");
-            // A request that already has an Authorization parameter is left unchanged, and this
-            // path returns a null task instead of a result, so callers awaiting it must handle
-            // null.
+            // A request that already has an Authorization parameter is left unchanged.
             if (header == null)
             {
                 // For example, user "ann" with password "pw" gives the token "ann:pw", which is
                 // UTF-8 encoded and then Base64 encoded before being sent in the header.
                 var token = Convert.ToBase64String(Encoding.UTF8.GetBytes(GetAuthorizationToken(authenticationContext)));
                 authenticationContext.Request.AddHeader("Authorization", String.Format("Basic {0}", token));
-
-                return OnAuthenticatedAsync(authenticationContext.Account);
             }
 
-            return null;
+            return OnAuthenticatedAsync(authenticationContext.Account);
         }
 
         /// <summary>

@@ -6,7 +6,10 @@ using System.Text;
 using System.Threading.Tasks;
 using cyleTec.DomainModels;
 using cyleTec.Infrastructure;
+using Intersoft.Crosslight;
 using Intersoft.Crosslight.RestClient;
+using Intersoft.Crosslight.RestClient.Auth;
+using Intersoft.Crosslight.Services.Auth;
 using Xunit;
 
 namespace cymeTia.Tests
@@ -123,6 +126,20 @@ namespace cymeTia.Tests
 
             Assert.NotNull(response.ErrorException);
             Assert.Null(response.Data);
+        }
+
+        // A request that carries its Authorization already (signed before) is left as it is and the account authenticated.
+        [Fact]
+        public void HttpBasicAuthenticatesARequestThatCarriesItsAuthorizationAlready()
+        {
+            var request = new RestRequest("customers");
+            request.AddHeader("Authorization", "Basic YW5uOnB3");
+            Task<IAuthenticationResult> authentication = null;
+            Device.Run(() => authentication = new HttpBasicAuthenticator().AuthenticateAsync(new WebAuthenticationContext(new Account("ann", "HttpBasic"), request, null)));
+
+            Assert.NotNull(authentication);
+            Assert.True(authentication.Wait(TimeSpan.FromSeconds(10)));
+            Assert.True(authentication.Result.IsAuthenticated);
         }
     }
 }
