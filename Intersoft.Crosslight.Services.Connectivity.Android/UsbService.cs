@@ -72,12 +72,12 @@ namespace Intersoft.Crosslight.Services.Connectivity.Android
                 {
                     UsbDevice dev = d.Value.Value;
                     var permissionIntent = PendingIntent.GetBroadcast(context, 0, new Intent(UsbService.UsbPermission), 0);
-                    // The permission request is sent before the receiver is registered. The
-                    // receiver relies on the user's answer arriving after registration.
-                    manager.RequestPermission(dev, permissionIntent);
+                    // The receiver is registered before the permission request is sent, so an
+                    // answer broadcast at once (permission already granted) is not missed.
                     UsbPermissionBroadcastReceiver receiver = new UsbPermissionBroadcastReceiver { PermissionTask = permissionTask, Context = context };
                     var filter = new IntentFilter(UsbPermission);
                     context.RegisterReceiver(receiver, new IntentFilter(filter));
+                    manager.RequestPermission(dev, permissionIntent);
                 }
                 else
                 {
