@@ -74,11 +74,19 @@ namespace Intersoft.Crosslight.Services.Payment.Android
 
                 if (merchantSettings.TipsSupported)
                 {
-                    // float.Parse uses the current culture and throws on null or malformed text.
+                    // The SDK's text is read in the invariant culture; a missing or malformed value
+                    // is returned as the response's exception, and the task is still completed.
                     // Percentages become fractions, for example "15" gives 0.15.
-                    settings.TipPercentage1 = float.Parse(merchantSettings.TipPercentage1) / 100;
-                    settings.TipPercentage2 = float.Parse(merchantSettings.TipPercentage2) / 100;
-                    settings.TipPercentage3 = float.Parse(merchantSettings.TipPercentage3) / 100;
+                    try
+                    {
+                        settings.TipPercentage1 = float.Parse(merchantSettings.TipPercentage1, CultureInfo.InvariantCulture) / 100;
+                        settings.TipPercentage2 = float.Parse(merchantSettings.TipPercentage2, CultureInfo.InvariantCulture) / 100;
+                        settings.TipPercentage3 = float.Parse(merchantSettings.TipPercentage3, CultureInfo.InvariantCulture) / 100;
+                    }
+                    catch (Exception ex)
+                    {
+                        this.response.Exception = ex;
+                    }
                 }
 
                 settings.InstallmentSuppported = merchantSettings.InstallmentSupported;
