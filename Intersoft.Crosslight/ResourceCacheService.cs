@@ -277,6 +277,13 @@ namespace Intersoft.Crosslight
                         item = new ResourceCacheItem(url);
                         add = true;
                     }
+                    else
+                    {
+                        // An existing entry leaves the list as well, so the purges below never
+                        // pick it, and is added back last like a new one.
+                        session.ToSession().Items.Remove(item);
+                        add = true;
+                    }
 
                     // Without a server date the current time is recorded, so later
                     // lastModifiedDate comparisons in GetCachedResource still apply.
@@ -296,7 +303,7 @@ namespace Intersoft.Crosslight
                         ResourceCacheMode == ResourceCacheMode.MemoryAndDisk)
                     {
                         // Room is made on disk before writing; PurgeDisk counts only items already
-                        // in the list, and a new item is added afterwards.
+                        // in the list, and the item being stored is added afterwards.
                         await PurgeDisk(session.ToSession(), data.Length);
 
                         await StorageService.WriteFileAsync(data, item.CacheId, LocalFolderKind.Cache);

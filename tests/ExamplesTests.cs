@@ -1,3 +1,5 @@
+using System.Threading.Tasks;
+using Intersoft.Crosslight;
 using Xunit;
 
 namespace cymeTia.Tests
@@ -30,6 +32,28 @@ namespace cymeTia.Tests
 
             Assert.Contains("cache item: local:Data//example.png, 29 bytes read back, same as written", output);
             Assert.Contains("29 bytes read back from the file, same as written", output);
+        }
+
+        sealed class OneMegabyteOnDisk : IResourceCacheSettings
+        {
+            public int MaxDiskCacheSize => 1;
+            public int MaxMemoryCacheSize => 40;
+        }
+
+        // An image cached on disk only is cached again (loaded anew) while the disk is nearly full: the entry stays.
+        [Fact]
+        public async Task AnImageCachedAgainOnANearlyFullDiskStaysInTheCache()
+        {
+            Device.EnsureStarted();
+            var cache = ServiceProvider.GetService<IResourceCacheService>();
+            var session = await cache.OpenCacheSession("AgainOnDisk", new OneMegabyteOnDisk());
+            var image = new byte[600000];
+
+            await cache.AddToCache(session, "local:Data//again.png", image, ResourceCacheMode.Disk);
+            await cache.AddToCache(session, "local:Data//again.png", image, ResourceCacheMode.Disk);
+
+            Assert.NotNull(cache.GetCachedItem(session, "local:Data//again.png"));
+            Assert.Equal(image.Length, (await cache.GetCachedResource(session, "local:Data//again.png")).Length);
         }
 
         [Fact]
