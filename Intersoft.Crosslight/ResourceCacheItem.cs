@@ -1,6 +1,7 @@
 namespace Intersoft.Crosslight
 {
 	using System;
+	using System.Runtime.Serialization;
 
 	/// <summary>
 	/// One cached resource: where it came from, its data in memory (raw or as a platform object),
@@ -20,6 +21,7 @@ namespace Intersoft.Crosslight
 
 		public byte[] RawData { get; set; }
 
+		[IgnoreDataMember]
 		public object NativeObject { get; set; }
 
 		/// <summary>

@@ -1,5 +1,11 @@
+using System.IO;
 using System.Threading.Tasks;
+using Android.App;
+using Android.Graphics;
+using Android.Widget;
 using Intersoft.Crosslight;
+using Intersoft.Crosslight.Android;
+using Intersoft.Crosslight.Mobile;
 using Xunit;
 
 namespace cymeTia.Tests
@@ -54,6 +60,28 @@ namespace cymeTia.Tests
 
             Assert.NotNull(cache.GetCachedItem(session, "local:Data//again.png"));
             Assert.Equal(image.Length, (await cache.GetCachedResource(session, "local:Data//again.png")).Length);
+        }
+
+        // An image shown a second time is drawn from the cache, which then keeps the drawn image; the cache is saved
+        // when the app goes to the background.
+        [Fact]
+        public async Task TheImageCacheIsSavedAfterAnImageIsShownFromIt()
+        {
+            Device.EnsureStarted();
+            var png = new MemoryStream();
+            Bitmap.CreateBitmap(2, 2, Bitmap.Config.Argb8888).Compress(Bitmap.CompressFormat.Png, 100, png);
+            await ServiceProvider.GetService<ILocalStorageService>().WriteFileAsync(png.ToArray(), "shown.png", LocalFolderKind.Data);
+            var loader = ServiceProvider.GetService<IImageLoaderService>();
+            ImageView view = null;
+            Device.Run(() => view = new ImageView(Application.Context));
+
+            await loader.LoadImageAsync("local:Data//shown.png", null, view, new BitmapLoaderDelegate());
+            await loader.LoadImageAsync("local:Data//shown.png", null, view, new BitmapLoaderDelegate());
+            var session = loader.GetImageLoaderCacheSession();
+            Assert.NotNull(ServiceProvider.GetService<IResourceCacheService>().GetCachedItem(session, "local:Data//shown.png").NativeObject);
+            await ServiceProvider.GetService<IResourceCacheService>().SaveCacheSession(session);
+
+            Assert.Contains("local:Data//shown.png", await ServiceProvider.GetService<ILocalStorageService>().ReadTextFileAsync("ImageLoaderService.cache", LocalFolderKind.Cache));
         }
 
         [Fact]
