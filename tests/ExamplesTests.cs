@@ -1,3 +1,11 @@
+using System.IO;
+using System.Threading.Tasks;
+using Android.App;
+using Android.Graphics;
+using Android.Widget;
+using Intersoft.Crosslight;
+using Intersoft.Crosslight.Android;
+using Intersoft.Crosslight.Mobile;
 using Xunit;
 
 namespace cymeTia.Tests
@@ -43,6 +51,50 @@ namespace cymeTia.Tests
 
             Assert.Contains("cache item: local:Data//example.png, 29 bytes read back, same as written", output);
             Assert.Contains("29 bytes read back from the file, same as written", output);
+        }
+
+        sealed class OneMegabyteOnDisk : IResourceCacheSettings
+        {
+            public int MaxDiskCacheSize => 1;
+            public int MaxMemoryCacheSize => 40;
+        }
+
+        // An image cached on disk only is cached again (loaded anew) while the disk is nearly full: the entry stays.
+        [Fact]
+        public async Task AnImageCachedAgainOnANearlyFullDiskStaysInTheCache()
+        {
+            Device.EnsureStarted();
+            var cache = ServiceProvider.GetService<IResourceCacheService>();
+            var session = await cache.OpenCacheSession("AgainOnDisk", new OneMegabyteOnDisk());
+            var image = new byte[600000];
+
+            await cache.AddToCache(session, "local:Data//again.png", image, ResourceCacheMode.Disk);
+            await cache.AddToCache(session, "local:Data//again.png", image, ResourceCacheMode.Disk);
+
+            Assert.NotNull(cache.GetCachedItem(session, "local:Data//again.png"));
+            Assert.Equal(image.Length, (await cache.GetCachedResource(session, "local:Data//again.png")).Length);
+        }
+
+        // An image shown a second time is drawn from the cache, which then keeps the drawn image; the cache is saved
+        // when the app goes to the background.
+        [Fact]
+        public async Task TheImageCacheIsSavedAfterAnImageIsShownFromIt()
+        {
+            Device.EnsureStarted();
+            var png = new MemoryStream();
+            Bitmap.CreateBitmap(2, 2, Bitmap.Config.Argb8888).Compress(Bitmap.CompressFormat.Png, 100, png);
+            await ServiceProvider.GetService<ILocalStorageService>().WriteFileAsync(png.ToArray(), "shown.png", LocalFolderKind.Data);
+            var loader = ServiceProvider.GetService<IImageLoaderService>();
+            ImageView view = null;
+            Device.Run(() => view = new ImageView(Application.Context));
+
+            await loader.LoadImageAsync("local:Data//shown.png", null, view, new BitmapLoaderDelegate());
+            await loader.LoadImageAsync("local:Data//shown.png", null, view, new BitmapLoaderDelegate());
+            var session = loader.GetImageLoaderCacheSession();
+            Assert.NotNull(ServiceProvider.GetService<IResourceCacheService>().GetCachedItem(session, "local:Data//shown.png").NativeObject);
+            await ServiceProvider.GetService<IResourceCacheService>().SaveCacheSession(session);
+
+            Assert.Contains("local:Data//shown.png", await ServiceProvider.GetService<ILocalStorageService>().ReadTextFileAsync("ImageLoaderService.cache", LocalFolderKind.Cache));
         }
 
         [Fact]
