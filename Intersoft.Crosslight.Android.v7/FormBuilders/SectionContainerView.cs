@@ -72,20 +72,20 @@ namespace Intersoft.Crosslight.Android.v7.FormBuilders
 	        {
 	            switch (_sectionAttribute.Style)
 	            {
-	                // Every style before ImageWithFieldsLast shares the default container layout.
+	                // These styles share the default container layout.
 	                case IOC.SectionLayoutStyle.Undefined:
 	                case IOC.SectionLayoutStyle.Default:
 	                case IOC.SectionLayoutStyle.HeaderFieldsDefault:
 	                case IOC.SectionLayoutStyle.HeaderWithImage:
 	                case IOC.SectionLayoutStyle.ImagesWithFields:
-	                case IOC.SectionLayoutStyle.ImagesWithFillableFields:
 	                case IOC.SectionLayoutStyle.DetailOnly:
 	                    _layoutContainer = LayoutInflater.FromContext(_context)
 	                        .Inflate(Resource.Layout.form_section_container_layout, null) as ViewGroup;
 	                    break;
 
-	                // Only this style has its own container layout: AddView puts its image editors
-	                // in the image slot and the others in the controls slot.
+	                // Only these styles have their own container layout; AddView puts the image
+	                // editors of ImageWithFieldsLast in its image slot and the others in its controls slot.
+	                case IOC.SectionLayoutStyle.ImagesWithFillableFields:
 	                case IOC.SectionLayoutStyle.ImageWithFieldsLast:
 	                    _layoutContainer = LayoutInflater.FromContext(_context)
 	                        .Inflate(Resource.Layout.form_section_images_with_fields_layout, null) as ViewGroup;
