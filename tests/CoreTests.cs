@@ -37,11 +37,9 @@ namespace cymeTia.Tests
                 vm.UserName = "alice";
                 Assert.Equal("alice", field.Text);
 
-                // as a user types: focus, text, focus leaves (the default trigger writes back on focus loss)
+                // as a user types: the sign-in fields write back on each change (the PropertyChanged trigger)
                 field.RequestFocus();
                 field.Text = "bob";
-                Assert.Equal("alice", vm.UserName);
-                screen.FindName<EditText>("PasswordTextField").RequestFocus();
                 Assert.Equal("bob", vm.UserName);
             });
         }

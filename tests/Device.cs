@@ -14,7 +14,8 @@ namespace cymeTia.Tests
 {
     // The stand-in's device in this test process, started as the app's start starts it (the Application, then the
     // framework's and app's initializers; the app's own start pieces join them once they are in the build) on a UI thread of its own. Run(...) does a step on that UI thread and then runs
-    // its queue until idle, as the host does after each command.
+    // its queue until idle, as the host does after each command; what the step throws (a failed assertion) fails the test,
+    // and does not reach the app's handler of uncaught exceptions.
     public static class Device
     {
         static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
@@ -54,7 +55,7 @@ namespace cymeTia.Tests
             {
                 try
                 {
-                    if (action != null) new Handler(Looper.MainLooper).Post(action);
+                    if (action != null) new Handler(Looper.MainLooper).Post(() => { try { action(); } catch (Exception e) { failure = e; } });
                     Looper.MainLooper.Drain(200);
                 }
                 catch (Exception e) { failure = e; }
