@@ -203,8 +203,9 @@ namespace Intersoft.Crosslight.Android.MobileServices
 
 						if (supportLocationResult != null)
 						{
-							// Zero time and zero distance mean every change is reported, so
-							// resultCallback may fire many times for a single request.
+							// Zero time and zero distance report the first change at once; the
+							// screen removes its listener after the first location, so
+							// resultCallback fires once for a request.
 							supportLocationResult.RequestLocationUpdates(BestProvider, 0L, 0f, (request, list) =>
 							{
 								// Other request kinds, such as provider status changes, share this
