@@ -270,20 +270,12 @@ namespace Intersoft.Crosslight
                 // only stored when the entry is missing or its memory copy has been purged.
                 if (item == null || (item.RawData == null && item.NativeObject == null))
                 {
-                    bool add = false;
-
+                    // An existing entry leaves the list, so the purges below never pick it, and is
+                    // added back last like a new one.
                     if (item == null)
-                    {
                         item = new ResourceCacheItem(url);
-                        add = true;
-                    }
                     else
-                    {
-                        // An existing entry leaves the list as well, so the purges below never
-                        // pick it, and is added back last like a new one.
                         session.ToSession().Items.Remove(item);
-                        add = true;
-                    }
 
                     // Without a server date the current time is recorded, so later
                     // lastModifiedDate comparisons in GetCachedResource still apply.
@@ -311,11 +303,8 @@ namespace Intersoft.Crosslight
 
                     item.LastAccessedDate = DateTime.Now;
 
-                    if (add)
-                    {
-                        // Added last, so the purges above never pick the item being stored.
-                        session.ToSession().Items.Add(item);
-                    }
+                    // Added last, so the purges above never pick the item being stored.
+                    session.ToSession().Items.Add(item);
 
                     session.ToSession().IsDirty = true;
                 }
