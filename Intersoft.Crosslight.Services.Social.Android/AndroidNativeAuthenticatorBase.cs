@@ -112,17 +112,25 @@ namespace Intersoft.Crosslight.Services.Social.Android
                     // The Android account is read from the "nativeaccount" property, which
                     // CreateAccount attaches.
                     androidAccount = account.GetProperty<Account>("nativeaccount");
-                    AccountManager.GetAuthToken(androidAccount,
+                    var future = AccountManager.GetAuthToken(androidAccount,
                                                 GetServiceIdentifier(account.ServiceId),
                                                 null,
                                                 __appContext as Activity,
                                                 Callback,
                                                 new Handler(message => { Log.WriteLine(LogPriority.Info, "AndroidNativeAuthenticatorBase", message.ToString()); }));
+
+                    // The account is authenticated once the account manager hands out its token; a
+                    // failed token request faults the task with the account manager's error.
+                    return Task.Run(() =>
+                    {
+                        var tokenResult = future.Result;
+                        return (IAuthenticationResult)new AuthenticationResult(account);
+                    });
                 }
             }
 
-            // The returned task is faulted with an AuthenticationException on every path through
-            // this method.
+            // Without an account, or when user interaction or a forced login is asked for, the
+            // returned task is faulted with an AuthenticationException.
             var result = new TaskCompletionSource<IAuthenticationResult>();
             result.TrySetException(new AuthenticationException("Unable to find a valid account from the store while user interaction is not allowed."));
             return result.Task;

@@ -108,6 +108,32 @@ namespace cymeTia.Tests
             Assert.Contains("keys Num1 Num2 Period Num5 Period Num7: shows \"12.57\", value 12.57", output);
         }
 
+        // 020's native authenticator asked without options (as a request of a signed-in account asks it) takes the
+        // device account of its type and its token.
+        [Fact]
+        public void TheNativeAuthenticatorAuthenticatesTheDeviceAccountWithItsToken()
+        {
+            Device.EnsureStarted();
+            var manager = Android.Accounts.AccountManager.Get(Application.Context);
+            var account = new Android.Accounts.Account("rina@example.com", "com.facebook.auth.login");
+            manager.AddAccountExplicitly(account, null, null);
+            manager.SetAuthToken(account, "com.facebook.auth.login", "token-1");
+            try
+            {
+                Task<IAuthenticationResult> authentication = null;
+                Device.Run(() => authentication = new Intersoft.Crosslight.Services.Social.Android.FacebookNativeAuthenticator()
+                    .AuthenticateAsync(new Intersoft.Crosslight.RestClient.Auth.WebAuthenticationContext(null, null, null)));
+
+                Assert.True(authentication.Wait(System.TimeSpan.FromSeconds(10)));
+                Assert.True(authentication.Result.IsAuthenticated);
+                Assert.Equal("rina@example.com", authentication.Result.Account.Username);
+            }
+            finally
+            {
+                manager.RemoveAccountExplicitly(account);
+            }
+        }
+
         [Fact]
         public void SocialSignsInWithTheDeviceAccountReadsItsProfileAndRefusesAnAccountNotThere()
         {
