@@ -1,12 +1,14 @@
 using Com.Albenix.Sdk;
+using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 
 namespace Intersoft.Crosslight.Services.Payment.Android
 {
     /// <summary>
-    /// The task completes with the same empty response whether the settings arrive or an error is
-    /// reported. Neither the received values nor the error code or message are copied into it.
+    /// The task completes whether the settings arrive or an error is reported; the received values
+    /// are not copied into the response, and a reported error is its Exception, with the error
+    /// code and message.
     /// </summary>
     internal class MerchantListListener : PaymentServiceBase, IGetUserSettingListener
     {
@@ -29,6 +31,7 @@ namespace Intersoft.Crosslight.Services.Payment.Android
 
         void IGetUserSettingListener.OnReceiveUserSettingsError(int p0, string p1)
         {
+            _albenixResult.Exception = new Exception("Error " + p0 + ": " + p1);
             MerchantListCompletion.TrySetResult(_albenixResult);
         }
     }
