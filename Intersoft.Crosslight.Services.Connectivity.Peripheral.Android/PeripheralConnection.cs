@@ -263,9 +263,9 @@ namespace Intersoft.Crosslight.Services.Connectivity.Peripheral.Android
         /// </summary>
         public virtual Task<bool> ConnectAsync()
         {
-            // Any earlier task that has not completed is replaced without being completed, so a
-            // caller still awaiting it is never released.
-            TaskCompletionSource<bool> taskCompletionSource = new TaskCompletionSource<bool>();
+            // A task still pending from an earlier call is shared, so its caller learns the outcome
+            // of the connect that replaces the earlier one.
+            TaskCompletionSource<bool> taskCompletionSource = this.CompletionSource ?? new TaskCompletionSource<bool>();
             this.CompletionSource = taskCompletionSource;
 
             this.Connect(this.Device);

@@ -98,6 +98,43 @@ namespace cymeTia.Tests
             Assert.Null(send.Result);
         }
 
+        // a connect asked for again while the first is still connecting: the first caller learns the outcome too
+        [Fact]
+        public void AConnectAskedForAgainWhileTheFirstIsPendingCompletesBoth()
+        {
+            Task<bool> first = null, second = null;
+            Device.Run(() =>
+            {
+                var connection = new SlowConnection(new PeripheralDevice("Slow", "00:11:22:33:44:66", ""));
+                first = connection.ConnectAsync();
+                second = connection.ConnectAsync();
+            });
+
+            Assert.True(second.Wait(TimeSpan.FromSeconds(10)) && second.Result);
+            Assert.True(first.Wait(TimeSpan.FromSeconds(1)) && first.Result);
+        }
+
+        // a link that takes a moment to come up; a cancelled attempt stays silent
+        class SlowConnection : Intersoft.Crosslight.Services.Connectivity.Peripheral.Android.PeripheralConnection
+        {
+            public SlowConnection(PeripheralDevice device) : base(device) { }
+            protected override PeripheralConnectThread ResolveConnectThread(PeripheralDevice device) => new Link(this, device);
+            protected override PeripheralConnectedThread ResolveConnectedThread(PeripheralConnectionData data) => new Idle(this, data);
+
+            class Link : PeripheralConnectThread
+            {
+                bool cancelled;
+                public Link(SlowConnection connection, PeripheralDevice device) : base(connection, device) { }
+                public override void Cancel() => cancelled = true;
+                public override void Run() { Java.Lang.Thread.Sleep(200); if (!cancelled) base.Run(); }
+            }
+
+            class Idle : PeripheralConnectedThread
+            {
+                public Idle(SlowConnection connection, PeripheralConnectionData data) : base(connection, data) { }
+            }
+        }
+
         class TcpSocketService : Intersoft.Crosslight.Services.Connectivity.Peripheral.Android.SocketService
         {
             protected override IPeripheralAdapter ResolveAdapter(PeripheralDevice device) => new Intersoft.Crosslight.Services.Connectivity.Peripheral.Android.SocketAdapter();
