@@ -70,8 +70,8 @@ namespace cymeTia.Phone.Android
                 }
                 this.ProductNameLabel.Text = product.ProductHeader.Name;
                 // A description containing escaped angle brackets is not shown, and the label
-                // keeps its earlier text. Description must not be null, or Contains throws.
-                if (!product.ProductHeader.Description.Contains("&lt;") && !product.ProductHeader.Description.Contains("&gt;"))
+                // keeps its earlier text. A product without a description clears it.
+                if (product.ProductHeader.Description == null || (!product.ProductHeader.Description.Contains("&lt;") && !product.ProductHeader.Description.Contains("&gt;")))
                 {
                     this.ProductDescriptionLabel.Text = product.ProductHeader.Description;
                 }

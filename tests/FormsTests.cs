@@ -45,5 +45,20 @@ namespace cymeTia.Tests
 
             Assert.True(slots);
         }
+
+        // The product details form editor (editor "ProductDetailView").
+        [Fact]
+        public void AProductWithoutADescriptionShowsItsDetails()
+        {
+            Device.SignInScreen();
+            var name = Device.Run(() =>
+            {
+                var view = new cymeTia.Phone.Android.ProductDetailsView(Android.App.ActivityThread.TopActivity);
+                view.ApplyProduct(new cyleTec.DomainModels.Commerce.Product { SKU = "CR-01", ProductHeader = new cyleTec.DomainModels.Commerce.ProductHeader { Name = "Croissant", Description = null } });
+                return view.ProductNameLabel.Text + "|" + view.ProductDescriptionLabel.Text;
+            });
+
+            Assert.Equal("Croissant|", name);
+        }
     }
 }
