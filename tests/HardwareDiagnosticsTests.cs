@@ -213,5 +213,21 @@ namespace cymeTia.Tests
             Assert.Contains("android.intent.extra.STREAM", sent[0]);
             Assert.DoesNotContain("android.intent.extra.STREAM", sent[1]);
         }
+
+        // A mail not marked as HTML carries its body as written.
+        [Fact]
+        public void APlainTextMailKeepsItsBodyAsWritten()
+        {
+            var sent = Device.Run(() =>
+            {
+                var mail = Intersoft.Crosslight.ServiceProvider.GetService<Intersoft.Crosslight.Mobile.IMailService>();
+                mail.SetOwner(Android.App.Application.Context);
+                Android.App.ActivityThread.TakeStartedElsewhere();
+                mail.ComposeMail(new Intersoft.Crosslight.Mobile.MailMessage { Subject = "Note", Body = "Orders <5> & more" }, null);
+                return Android.App.ActivityThread.TakeStartedElsewhere();
+            });
+
+            Assert.Contains("android.intent.extra.TEXT: Orders <5> & more", Assert.Single(sent));
+        }
     }
 }

@@ -44,9 +44,12 @@ namespace Intersoft.Crosslight.Android.MobileServices
 
 				this.intent.PutExtra(global::Android.Content.Intent.ExtraEmail, mailMessage.ToRecipients.ToArray());
 				this.intent.PutExtra(global::Android.Content.Intent.ExtraSubject, mailMessage.Subject);
-				// The body always goes through Html.FromHtml, so plain-text bodies lose
-				// markup-like characters and line breaks are collapsed.
-				this.intent.PutExtra(global::Android.Content.Intent.ExtraText, global::Android.Text.Html.FromHtml(mailMessage.Body));
+				// Only a body marked as HTML goes through Html.FromHtml; a plain-text body is sent
+				// as it is.
+				if (mailMessage.IsHTML)
+					this.intent.PutExtra(global::Android.Content.Intent.ExtraText, global::Android.Text.Html.FromHtml(mailMessage.Body));
+				else
+					this.intent.PutExtra(global::Android.Content.Intent.ExtraText, mailMessage.Body);
 
 				// Two or more attachments need ActionSendMultiple with a parcelable list; zero or
 				// one uses ActionSend.

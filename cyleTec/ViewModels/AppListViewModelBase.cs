@@ -172,7 +172,7 @@ namespace cyleTec.ViewModels
 
         /// <summary>
         /// Opens the device's mail app with a mail of the shown items: the list's title as subject,
-        /// each item as a line of the body (the mail service reads the body as HTML); no recipient.
+        /// each item as a line of the plain-text body; no recipient.
         /// </summary>
         protected async void ExecuteMail(object parameter)
         {
@@ -181,8 +181,8 @@ namespace cyleTec.ViewModels
                 return;
 
             mailService.SetOwner(this);
-            var lines = this.Items.Cast<object>().Where(o => o != null).Select(o => WebUtility.HtmlEncode(o.ToString()));
-            await mailService.ComposeMailAsync(new MailMessage { Subject = this.Title, Body = string.Join("<br/>", lines) });
+            var lines = this.Items.Cast<object>().Where(o => o != null).Select(o => o.ToString());
+            await mailService.ComposeMailAsync(new MailMessage { Subject = this.Title, Body = string.Join("\n", lines) });
         }
     }
 }
