@@ -229,5 +229,30 @@ namespace cymeTia.Tests
 
             Assert.Contains("android.intent.extra.TEXT: Orders <5> & more", Assert.Single(sent));
         }
+
+        // Print in the share menu hands the picture to another app as a send of the file.
+        [Fact]
+        public void PrintFromTheShareMenuSendsThePicture()
+        {
+            var sent = Device.Run(() =>
+            {
+                Intersoft.Crosslight.ServiceProvider.AddService<Intersoft.Crosslight.IActionPresenterService>(new FirstOption());
+                var social = new Intersoft.Crosslight.Android.MobileServices.SocialService();
+                social.SetOwner(Android.App.Application.Context);
+                Android.App.ActivityThread.TakeStartedElsewhere();
+                social.Share("Receipt", new byte[] { 1 }, new byte[0][], new[] { Intersoft.Crosslight.Mobile.ShareActivityType.Print });
+                return Android.App.ActivityThread.TakeStartedElsewhere();
+            });
+
+            Assert.Contains("android.intent.action.SEND type=image/png", Assert.Single(sent));
+        }
+
+        // An action dialog whose user picks the first option.
+        sealed class FirstOption : Intersoft.Crosslight.IActionPresenterService, Intersoft.Crosslight.IActionDialogPresenter
+        {
+            public Intersoft.Crosslight.IActionDialogPresenter GetActionPresenter() => this;
+            public void ShowActionDialog(string title, string destructive, string cancel, string[] others, Action<int> callback) => callback(0);
+            public void Dismiss() { }
+        }
     }
 }

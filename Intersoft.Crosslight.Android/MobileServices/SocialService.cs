@@ -434,8 +434,8 @@ namespace Intersoft.Crosslight.Android.MobileServices
                             case ShareActivityType.Print:
 
                                 {
-                                    var intent = new Intent();
-                                    intent.SetType("application/pdf");
+                                    var intent = new Intent(Intent.ActionSend);
+                                    intent.SetType("image/png");
                                     intent.PutExtra("title", text);
                                     intent.PutExtra(Intent.ExtraText, text);
 
@@ -454,11 +454,11 @@ namespace Intersoft.Crosslight.Android.MobileServices
                                     tempCacheDirectory.Mkdirs();
 
                                     // One file name per service instance, so each print overwrites
-                                    // the previous temporary PDF.
-                                    File tempFile = new File(tempCacheDirectory, this.GetHashCode().ToString(System.Globalization.CultureInfo.InvariantCulture) + ".pdf");
+                                    // the previous temporary file.
+                                    File tempFile = new File(tempCacheDirectory, this.GetHashCode().ToString(System.Globalization.CultureInfo.InvariantCulture) + ".png");
 
                                     // All image byte arrays are written into this one file, in
-                                    // order, and sent as "application/pdf".
+                                    // order, and sent as "image/png"; a reader shows the first.
                                     AndroidUtility.WriteFile(tempFile, dataBytes);
 
                                     intent.PutExtra(Intent.ExtraStream, global::Android.Net.Uri.FromFile(tempFile));
