@@ -669,8 +669,8 @@ namespace Intersoft.Crosslight.Android
         private void OnViewModelPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             // Only a change to the items path replaces the data source; other property changes are
-            // ignored.
-            if (e.PropertyName == ItemBindingDescription.ItemsMemberPath)
+            // ignored, as is every change when no binding description names that path.
+            if (ItemBindingDescription != null && e.PropertyName == ItemBindingDescription.ItemsMemberPath)
             {
                 OnItemsChanged(Items, ListViewModel.GetPropertyPathValue<IEnumerable>(ItemBindingDescription.ItemsMemberPath));
             }

@@ -212,6 +212,28 @@ namespace cymeTia.Tests
             Assert.Equal(1, pages);
         }
 
+        [Fact]
+        public void ASliderWithItsItemsGivenOutlivesAChangeOfItsViewModel()
+        {
+            int pages = -1;
+            Device.Run(() =>
+            {
+                var items = new List<string> { "one" };
+                var vm = new Slides<string> { Items = items };
+                var pager = new ViewPager(Application.Context);
+                pager.Adapter = new ViewSliderAdapter(Application.Context, new AdapterOptions
+                {
+                    ItemLayoutId = Intersoft.Crosslight.Android.Resource.Layout.spinnerlayout,
+                    ListViewModel = vm,
+                    DefaultItems = items
+                });
+
+                vm.Items = new List<string> { "two" };
+                pages = pager.ChildCount;
+            });
+            Assert.Equal(1, pages);
+        }
+
         sealed class Pick { public int Index { get; set; } }
 
         [Fact]
