@@ -966,6 +966,7 @@ namespace Intersoft.Crosslight.Android
             : this()
         {
             viewModelParameter = viewModel;
+            ViewModel = viewModel;
         }
 
         protected Fragment(IntPtr intPtr, global::Android.Runtime.JniHandleOwnership handleOwnership)

@@ -234,6 +234,28 @@ namespace cymeTia.Tests
             Assert.Equal(1, pages);
         }
 
+        sealed class VoidPage : Intersoft.Crosslight.Android.Fragment<VoidViewModel>
+        {
+            public VoidPage(VoidViewModel viewModel) : base(viewModel) { }
+            protected override int ContentLayoutId => Intersoft.Crosslight.Android.Resource.Layout.spinnerlayout;
+        }
+
+        [Fact]
+        public void AFragmentGivenAViewModelShowsThatViewModel()
+        {
+            var screen = (Android.Support.V4.App.FragmentActivity)Device.SignInScreen();
+            var given = Device.Run(() => new VoidViewModel());
+            var shown = Device.Run(() =>
+            {
+                var page = new VoidPage(given);
+                screen.SupportFragmentManager.BeginTransaction().Add(page, "void").CommitNow();
+                var viewModel = page.ViewModel;
+                screen.SupportFragmentManager.BeginTransaction().Remove(page).CommitNow();
+                return viewModel;
+            });
+            Assert.Same(given, shown);
+        }
+
         sealed class Pick { public int Index { get; set; } }
 
         [Fact]
