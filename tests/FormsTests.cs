@@ -45,5 +45,33 @@ namespace cymeTia.Tests
 
             Assert.True(slots);
         }
+
+        sealed class VoidPage : Intersoft.Crosslight.Android.Fragment<VoidViewModel>
+        {
+            protected override int ContentLayoutId => Intersoft.Crosslight.Android.Resource.Layout.spinnerlayout;
+        }
+
+        sealed class Reasons
+        {
+            [ListView(InteractionMode = ListViewInteractionMode.Navigate), Binding("Items", SourceType = BindingSourceType.ViewModel)]
+            public System.Collections.Generic.List<string> Items { get; set; }
+        }
+
+        // A list that navigates but names no target is built, and no list page is placed for it.
+        [Fact]
+        public void AListThatNavigatesWithoutATargetIsBuilt()
+        {
+            var screen = (Android.Support.V4.App.FragmentActivity)Device.SignInScreen();
+            var built = Device.Run(() =>
+            {
+                var page = new VoidPage();
+                screen.SupportFragmentManager.BeginTransaction().Add(page, "void").CommitNow();
+                var property = FormDefinition.CreateFrom(typeof(Reasons)).GetProperties().Single();
+                var widget = new Intersoft.Crosslight.Android.Views.ListViewWidget(page, property);
+                screen.SupportFragmentManager.BeginTransaction().Remove(page).CommitNow();
+                return widget.Editor != null;
+            });
+            Assert.True(built);
+        }
     }
 }

@@ -153,7 +153,7 @@ namespace Intersoft.Crosslight.Android.Views
             ListViewWidgetFragment listFragment = null;
 
             // A navigation or choice mode without its matching attribute leaves listFragment null,
-            // and the transaction then receives a null fragment.
+            // and no fragment is placed then.
             if (listAttr.InteractionMode == ListViewInteractionMode.Navigate)
             {
                 var attr = this.GetAttribute<NavigateActionAttribute>();
@@ -193,14 +193,14 @@ namespace Intersoft.Crosslight.Android.Views
 
             // A fragment-hosted form must use the child fragment manager, so the list fragment is
             // nested inside the owning fragment's lifecycle.
-            if (ctx is global::Android.Support.V4.App.FragmentActivity)
+            if (listFragment != null && ctx is global::Android.Support.V4.App.FragmentActivity)
             {
                 global::Android.Support.V4.App.FragmentActivity activity = ctx as global::Android.Support.V4.App.FragmentActivity;
                 var transaction = activity.SupportFragmentManager.BeginTransaction();
                 transaction.Replace(Editor.Id, listFragment);
                 transaction.Commit();
             }
-            else if(ctx is Android_Fragment)
+            else if(listFragment != null && ctx is Android_Fragment)
             {
                 var parent = ctx as Android_Fragment;
                 var transaction = parent.ChildFragmentManager.BeginTransaction();
