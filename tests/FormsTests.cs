@@ -48,13 +48,37 @@ namespace cymeTia.Tests
 
         sealed class VoidPage : Intersoft.Crosslight.Android.Fragment<VoidViewModel>
         {
-            protected override int ContentLayoutId => Intersoft.Crosslight.Android.Resource.Layout.spinnerlayout;
+            protected override int ContentLayoutId => Intersoft.Crosslight.Android.Resource.Layout.form;
         }
 
         sealed class Reasons
         {
             [ListView(InteractionMode = ListViewInteractionMode.Navigate), Binding("Items", SourceType = BindingSourceType.ViewModel)]
             public System.Collections.Generic.List<string> Items { get; set; }
+        }
+
+        sealed class VoidLines
+        {
+            [ListView]
+            public System.Collections.Generic.List<string> Lines { get; set; }
+        }
+
+        // The void's input tells no one of its changes; a list of its lines is built all the same.
+        [Fact]
+        public void AListOnAnItemThatTellsNoChangesIsBuilt()
+        {
+            var screen = (Android.Support.V4.App.FragmentActivity)Device.SignInScreen();
+            var built = Device.Run(() =>
+            {
+                var page = new VoidPage();
+                screen.SupportFragmentManager.BeginTransaction().Add(page, "void").CommitNow();
+                var property = FormDefinition.CreateFrom(typeof(VoidLines)).GetProperties().Single();
+                var widget = new Intersoft.Crosslight.Android.Views.ListViewWidget(page, property);
+                ((Android.Views.ViewGroup)page.View).AddView(widget);
+                screen.SupportFragmentManager.BeginTransaction().Remove(page).CommitNow();
+                return widget.Editor != null;
+            });
+            Assert.True(built);
         }
 
         // A list that navigates but names no target is built, and no list page is placed for it.

@@ -129,7 +129,8 @@ namespace Intersoft.Crosslight.Android.Views
             {
                 items = ViewModel.Item.GetPropertyPathValue<IEnumerable<object>>(binding);
                 INotifyPropertyChanged itemsChanged = ViewModel.Item as INotifyPropertyChanged;
-                itemsChanged.PropertyChanged += OnItemChanged;
+                if (itemsChanged != null)
+                    itemsChanged.PropertyChanged += OnItemChanged;
                 this.subscribedItem = itemsChanged;
             }
 
