@@ -213,11 +213,12 @@ namespace Intersoft.Crosslight
 
                 if (item.LastModifiedDate != null && lastModifiedDate != null)
                 {
-                    // A newer lastModifiedDate from the caller invalidates the in-memory copy,
-                    // forcing a reload from disk below.
+                    // A newer lastModifiedDate from the caller makes the entry stale: it is dropped,
+                    // file included, and reported as a miss, so the caller loads and caches it anew.
                     if (lastModifiedDate > item.LastModifiedDate)
                     {
-                        item.RawData = null;
+                        await RemoveFromCache(session, url);
+                        return null;
                     }
                 }
 

@@ -75,6 +75,20 @@ namespace cymeTia.Tests
             Assert.Equal(image.Length, (await cache.GetCachedResource(session, "local:Data//again.png")).Length);
         }
 
+        // An image asked for with a modified date newer than the cached one's is a miss, so it is loaded anew.
+        [Fact]
+        public async Task AnImageModifiedSinceItWasCachedIsNotReturnedFromTheCache()
+        {
+            Device.EnsureStarted();
+            var cache = ServiceProvider.GetService<IResourceCacheService>();
+            var session = await cache.OpenCacheSession("ModifiedSince");
+            var cachedOn = new System.DateTime(2026, 1, 1);
+
+            await cache.AddToCache(session, "local:Data//modified.png", new byte[] { 1, 2, 3 }, ResourceCacheMode.MemoryAndDisk, cachedOn);
+
+            Assert.Null(await cache.GetCachedResource(session, "local:Data//modified.png", cachedOn.AddDays(1)));
+        }
+
         // An image shown a second time is drawn from the cache, which then keeps the drawn image; the cache is saved
         // when the app goes to the background.
         [Fact]
