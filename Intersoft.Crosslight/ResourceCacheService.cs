@@ -359,8 +359,7 @@ namespace Intersoft.Crosslight
             session.ToSession().Items.Clear();
             session.ToSession().IsDirty = true;
 
-            // Writes the cleared state straight away; SaveCacheSession skips an empty list,
-            // though, so the previous .cache file stays on disk.
+            // Writes the cleared state straight away, overwriting the previous .cache file.
             await SaveCacheSession(session);
         }
 
@@ -369,9 +368,9 @@ namespace Intersoft.Crosslight
         {
             if (session != null)
             {
-                // Nothing is written when the list is empty or unchanged since the last save.
-                if (session.ToSession().Items.Count > 0 &&
-                    session.ToSession().IsDirty)
+                // Nothing is written when the list is unchanged since the last save; an empty list
+                // is written too, so entries cleared or removed do not come back on the next open.
+                if (session.ToSession().IsDirty)
                 {
                     var serialized = SimpleJson.SerializeObject(session.ToSession().Items);
 

@@ -89,6 +89,21 @@ namespace cymeTia.Tests
             Assert.Null(await cache.GetCachedResource(session, "local:Data//modified.png", cachedOn.AddDays(1)));
         }
 
+        // A cleared image cache stays empty when it is opened again (the next start of the app).
+        [Fact]
+        public async Task AClearedImageCacheIsEmptyWhenOpenedAgain()
+        {
+            Device.EnsureStarted();
+            var cache = ServiceProvider.GetService<IResourceCacheService>();
+            var session = await cache.OpenCacheSession("Cleared");
+            await cache.AddToCache(session, "local:Data//cleared.png", new byte[] { 1, 2, 3 }, ResourceCacheMode.Disk);
+            await cache.SaveCacheSession(session);
+
+            await cache.ClearCache(session);
+
+            Assert.Empty(cache.GetCachedItems(await cache.OpenCacheSession("Cleared")));
+        }
+
         // An image shown a second time is drawn from the cache, which then keeps the drawn image; the cache is saved
         // when the app goes to the background.
         [Fact]
