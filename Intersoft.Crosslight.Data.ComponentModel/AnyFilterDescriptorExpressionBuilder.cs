@@ -78,13 +78,13 @@ namespace Intersoft.Crosslight.Data.ComponentModel
 
         internal override Expression CreateBodyExpression()
         {
-            LambdaExpression bodyLambdaExpression
-                = Expression.Lambda(this.CreateBodyExpressionCore(), new ParameterExpression[] { this.AnyParameterExpression });
-
             Type type = this.ChildType;
             // Without a resolvable element type no Any call can be built and null is returned.
             if (type != null)
             {
+                LambdaExpression bodyLambdaExpression
+                    = Expression.Lambda(this.CreateBodyExpressionCore(), new ParameterExpression[] { this.AnyParameterExpression });
+
                 Expression expression = this.ParameterExpression;
                 // Walks the dotted path from the outer parameter, e.g. "Customer.Orders" gives
                 // x.Customer.Orders.

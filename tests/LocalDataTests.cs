@@ -1,9 +1,11 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Linq.Expressions;
 using System.Threading.Tasks;
 using cyleTec.Data;
 using cyleTec.DomainModels;
+using cyleTec.DomainModels.Commerce;
 using Intersoft.AppFramework;
 using Intersoft.AppFramework.Models;
 using Intersoft.AppFramework.ModelServices;
@@ -105,6 +107,13 @@ namespace cymeTia.Tests
             var repository = new EditableLocalEntityRepository<Customer>();
             Assert.Equal(new[] { "Anna Smith", "Bob Smithers" }, (await repository.GetAllAsync(new SelectParameter(contains))).Items.Select(c => c.Name));
             Assert.Equal(new[] { "Bob Smithers", "Cy Jones" }, (await repository.GetAllAsync(new SelectParameter(either))).Items.Select(c => c.Name));
+        }
+
+        // An "any" filter on an array (a payment's signature bytes) has no element type to test, so it gives no condition.
+        [Fact]
+        public void AnAnyFilterOnAnArrayGivesNoConditionInsteadOfAnError()
+        {
+            Assert.Null(new AnyFilterDescriptor("Signature").CreateFilterExpression(Expression.Parameter(typeof(Payment), "item")));
         }
 
         [Fact]
