@@ -14,11 +14,12 @@ using Android.Widget;
 
 public static class Program
 {
-    const int QuietMillis = 300;   // the UI thread counts as idle when nothing becomes due for this long
+    const int QuietMillis = 300;   // the app counts as idle when nothing becomes due on the UI thread for this long
 
     public static int Main(string[] args)
     {
         Looper.PrepareMainLooper();
+        System.Diagnostics.DiagnosticListener.AllListeners.Subscribe(new Requests());
         ActivityThread.DataDirectory = System.Environment.GetEnvironmentVariable("HOST_DATA_DIR") ?? Path.Combine(AppContext.BaseDirectory, "device-data");
         LoadAppAssembly();
 
@@ -102,7 +103,7 @@ public static class Program
         try
         {
             if (action != null) new Handler(Looper.MainLooper).Post(action);
-            Looper.MainLooper.Drain(QuietMillis);
+            Settle();
         }
         catch (Exception e)
         {
@@ -111,6 +112,28 @@ public static class Program
             PrintScreen();
             Console.WriteLine("(the app has stopped)");
             System.Environment.Exit(1);
+        }
+    }
+
+    // Runs the UI thread's queue until the app is idle: nothing became due for QuietMillis, no request of the app
+    // waits for its answer, no pool thread runs its work, and its other threads used little of the processor
+    // meanwhile (a download being stored is still work on the way to the next screen). A user waits as long for the
+    // screen, up to 30 s.
+    static void Settle()
+    {
+        long now() => System.Environment.TickCount64;
+        double cpu() => System.Diagnostics.Process.GetCurrentProcess().TotalProcessorTime.TotalMilliseconds;
+        long end = now() + 30000, quietSince = now();
+        double used = cpu();
+        while (now() < end)
+        {
+            if (Looper.MainLooper.Drain(50) > 0) { quietSince = now(); used = cpu(); continue; }
+            if (now() - quietSince < QuietMillis) continue;
+            System.Threading.ThreadPool.GetAvailableThreads(out int free, out _);
+            System.Threading.ThreadPool.GetMaxThreads(out int max, out _);
+            if (Requests.Open == 0 && free == max && cpu() - used < QuietMillis / 30) return;
+            quietSince = now();
+            used = cpu();
         }
     }
 
@@ -486,4 +509,24 @@ public static class Program
         if (v is ViewGroup g)
             for (int i = 0; i < g.ChildCount; i++) PrintView(g.GetChildAt(i), depth + 1);
     }
+}
+
+// Counts the app's HTTP requests on their way (the runtime's HttpHandlerDiagnosticListener tells each start and stop).
+sealed class Requests : IObserver<System.Diagnostics.DiagnosticListener>, IObserver<KeyValuePair<string, object>>
+{
+    public static int Open;
+
+    public void OnNext(System.Diagnostics.DiagnosticListener listener)
+    {
+        if (listener.Name == "HttpHandlerDiagnosticListener") listener.Subscribe(this);
+    }
+
+    public void OnNext(KeyValuePair<string, object> e)
+    {
+        if (e.Key == "System.Net.Http.HttpRequestOut.Start") System.Threading.Interlocked.Increment(ref Open);
+        else if (e.Key == "System.Net.Http.HttpRequestOut.Stop") System.Threading.Interlocked.Decrement(ref Open);
+    }
+
+    public void OnCompleted() { }
+    public void OnError(Exception error) { }
 }
