@@ -188,6 +188,19 @@ namespace cymeTia.Tests
             Assert.Equal("two", shown);
         }
 
+        // A pager with a slider of VM's items, its items given to it too, without a binding description.
+        static ViewPager SliderOf(Slides<string> vm)
+        {
+            var pager = new ViewPager(Application.Context);
+            pager.Adapter = new ViewSliderAdapter(Application.Context, new AdapterOptions
+            {
+                ItemLayoutId = Intersoft.Crosslight.Android.Resource.Layout.spinnerlayout,
+                ListViewModel = vm,
+                DefaultItems = vm.Items
+            });
+            return pager;
+        }
+
         [Fact]
         public void ASliderPageWhoseItemWasRemovedOutlivesAChange()
         {
@@ -196,13 +209,7 @@ namespace cymeTia.Tests
             {
                 var items = new List<string> { "one", "two" };
                 var vm = new Slides<string> { Items = items };
-                var pager = new ViewPager(Application.Context);
-                pager.Adapter = new ViewSliderAdapter(Application.Context, new AdapterOptions
-                {
-                    ItemLayoutId = Intersoft.Crosslight.Android.Resource.Layout.spinnerlayout,
-                    ListViewModel = vm,
-                    DefaultItems = items
-                });
+                var pager = SliderOf(vm);
                 pager.CurrentItem = 1;
 
                 items.RemoveAt(1);
@@ -220,13 +227,7 @@ namespace cymeTia.Tests
             {
                 var items = new List<string> { "one" };
                 var vm = new Slides<string> { Items = items };
-                var pager = new ViewPager(Application.Context);
-                pager.Adapter = new ViewSliderAdapter(Application.Context, new AdapterOptions
-                {
-                    ItemLayoutId = Intersoft.Crosslight.Android.Resource.Layout.spinnerlayout,
-                    ListViewModel = vm,
-                    DefaultItems = items
-                });
+                var pager = SliderOf(vm);
 
                 vm.Items = new List<string> { "two" };
                 pages = pager.ChildCount;

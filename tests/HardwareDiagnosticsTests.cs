@@ -193,20 +193,29 @@ namespace cymeTia.Tests
             Assert.Contains("SUBJECT: Logs", mailed);
         }
 
-        // The mail service is one for the app: a mail without attachments after one with an attachment carries none.
-        [Fact]
-        public void AMailAfterOneWithAnAttachmentCarriesNone()
+        // The intents that leave for the mail app while COMPOSE uses the app's mail service.
+        static System.Collections.Generic.IReadOnlyList<string> MailsSent(Action<Intersoft.Crosslight.Mobile.IMailService> compose)
         {
-            var sent = Device.Run(() =>
+            return Device.Run(() =>
             {
                 var mail = Intersoft.Crosslight.ServiceProvider.GetService<Intersoft.Crosslight.Mobile.IMailService>();
                 mail.SetOwner(Android.App.Application.Context);
                 Android.App.ActivityThread.TakeStartedElsewhere();
+                compose(mail);
+                return Android.App.ActivityThread.TakeStartedElsewhere();
+            });
+        }
+
+        // The mail service is one for the app: a mail without attachments after one with an attachment carries none.
+        [Fact]
+        public void AMailAfterOneWithAnAttachmentCarriesNone()
+        {
+            var sent = MailsSent(mail =>
+            {
                 var first = new Intersoft.Crosslight.Mobile.MailMessage { Subject = "Logs", Body = "Logs" };
                 first.Attachments.Add(new Intersoft.Crosslight.Mobile.MailAttachment { FileName = "logs.txt", Data = new byte[] { 65 } });
                 mail.ComposeMail(first, null);
                 mail.ComposeMail(new Intersoft.Crosslight.Mobile.MailMessage { Subject = "Pending changes", Body = "Orders" }, null);
-                return Android.App.ActivityThread.TakeStartedElsewhere();
             });
 
             Assert.Equal(2, sent.Count);
@@ -218,14 +227,7 @@ namespace cymeTia.Tests
         [Fact]
         public void APlainTextMailKeepsItsBodyAsWritten()
         {
-            var sent = Device.Run(() =>
-            {
-                var mail = Intersoft.Crosslight.ServiceProvider.GetService<Intersoft.Crosslight.Mobile.IMailService>();
-                mail.SetOwner(Android.App.Application.Context);
-                Android.App.ActivityThread.TakeStartedElsewhere();
-                mail.ComposeMail(new Intersoft.Crosslight.Mobile.MailMessage { Subject = "Note", Body = "Orders <5> & more" }, null);
-                return Android.App.ActivityThread.TakeStartedElsewhere();
-            });
+            var sent = MailsSent(mail => mail.ComposeMail(new Intersoft.Crosslight.Mobile.MailMessage { Subject = "Note", Body = "Orders <5> & more" }, null));
 
             Assert.Contains("android.intent.extra.TEXT: Orders <5> & more", Assert.Single(sent));
         }
