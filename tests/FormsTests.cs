@@ -78,39 +78,35 @@ namespace cymeTia.Tests
             public System.Collections.Generic.List<string> Lines { get; set; }
         }
 
+        // Builds the list widget of FORM's one property on a page of the sign-in screen (put in the page's view when
+        // SHOWN), then removes the page; tells whether the widget has its editor.
+        static bool ListBuilt(System.Type form, bool shown)
+        {
+            var screen = (Android.Support.V4.App.FragmentActivity)Device.SignInScreen();
+            return Device.Run(() =>
+            {
+                var page = new VoidPage();
+                screen.SupportFragmentManager.BeginTransaction().Add(page, "void").CommitNow();
+                var property = FormDefinition.CreateFrom(form).GetProperties().Single();
+                var widget = new Intersoft.Crosslight.Android.Views.ListViewWidget(page, property);
+                if (shown) ((Android.Views.ViewGroup)page.View).AddView(widget);
+                screen.SupportFragmentManager.BeginTransaction().Remove(page).CommitNow();
+                return widget.Editor != null;
+            });
+        }
+
         // The void's input tells no one of its changes; a list of its lines is built all the same.
         [Fact]
         public void AListOnAnItemThatTellsNoChangesIsBuilt()
         {
-            var screen = (Android.Support.V4.App.FragmentActivity)Device.SignInScreen();
-            var built = Device.Run(() =>
-            {
-                var page = new VoidPage();
-                screen.SupportFragmentManager.BeginTransaction().Add(page, "void").CommitNow();
-                var property = FormDefinition.CreateFrom(typeof(VoidLines)).GetProperties().Single();
-                var widget = new Intersoft.Crosslight.Android.Views.ListViewWidget(page, property);
-                ((Android.Views.ViewGroup)page.View).AddView(widget);
-                screen.SupportFragmentManager.BeginTransaction().Remove(page).CommitNow();
-                return widget.Editor != null;
-            });
-            Assert.True(built);
+            Assert.True(ListBuilt(typeof(VoidLines), shown: true));
         }
 
         // A list that navigates but names no target is built, and no list page is placed for it.
         [Fact]
         public void AListThatNavigatesWithoutATargetIsBuilt()
         {
-            var screen = (Android.Support.V4.App.FragmentActivity)Device.SignInScreen();
-            var built = Device.Run(() =>
-            {
-                var page = new VoidPage();
-                screen.SupportFragmentManager.BeginTransaction().Add(page, "void").CommitNow();
-                var property = FormDefinition.CreateFrom(typeof(Reasons)).GetProperties().Single();
-                var widget = new Intersoft.Crosslight.Android.Views.ListViewWidget(page, property);
-                screen.SupportFragmentManager.BeginTransaction().Remove(page).CommitNow();
-                return widget.Editor != null;
-            });
-            Assert.True(built);
+            Assert.True(ListBuilt(typeof(Reasons), shown: false));
         }
     }
 }
