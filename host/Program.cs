@@ -122,7 +122,7 @@ public static class Program
     static void Settle()
     {
         long now() => System.Environment.TickCount64;
-        double cpu() => System.Diagnostics.Process.GetCurrentProcess().TotalProcessorTime.TotalMilliseconds;
+        double cpu() => System.Environment.CpuUsage.TotalTime.TotalMilliseconds;
         long end = now() + 30000, quietSince = now();
         double used = cpu();
         while (now() < end)
